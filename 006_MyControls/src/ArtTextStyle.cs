@@ -1,0 +1,28 @@
+namespace MyControls
+{
+    /// <summary>
+    /// 艺术字类型
+    /// </summary>
+    public enum ArtTextStyle
+    {
+        /// <summary>
+        /// 正常字体
+        /// </summary>
+        None,
+
+        /// <summary>
+        /// 带边框
+        /// </summary>
+        Border,
+
+        /// <summary>
+        /// 浮雕 
+        /// </summary>
+        Relievo,
+
+        /// <summary>
+        /// 线条
+        /// </summary>
+        Forme
+    }
+}

@@ -1,0 +1,523 @@
+namespace GalteZo.Store.UI
+{
+    partial class FrmInOrderDetailStat
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmInOrderDetailStat));
+            this.MyWork = new System.ComponentModel.BackgroundWorker();
+            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.orderno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.billno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.informdate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pdno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pdname = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.spec = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.informqty = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.qty = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.opqty = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.packtype = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.packtqty = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.vol = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.grossweight = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.netweight = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.batchno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.remark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.storeID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.MainTool = new System.Windows.Forms.ToolStrip();
+            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
+            this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.昨天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.天内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PicTitle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).BeginInit();
+            this.MainTool.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lbl_Title
+            // 
+            this.lbl_Title.Location = new System.Drawing.Point(0, 498);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.MainList);
+            // 
+            // MyWork
+            // 
+            this.MyWork.DoWork += new System.ComponentModel.DoWorkEventHandler(this.MyWork_DoWork);
+            this.MyWork.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.MyWork_RunWorkerCompleted);
+            // 
+            // MainList
+            // 
+            this.MainList.AllowUserToAddRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.MainList.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.MainList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.MainList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.MainList.BackgroundColor = System.Drawing.Color.White;
+            this.MainList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.MainList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(235)))), ((int)(((byte)(243)))));
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.MainList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.MainList.ColumnHeadersHeight = 22;
+            this.MainList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.MainList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.csname,
+            this.orderno,
+            this.billno,
+            this.informdate,
+            this.whsname,
+            this.pdno,
+            this.pdname,
+            this.spec,
+            this.informqty,
+            this.qty,
+            this.opqty,
+            this.packtype,
+            this.packtqty,
+            this.vol,
+            this.grossweight,
+            this.netweight,
+            this.batchno,
+            this.remark,
+            this.Column1,
+            this.storeID});
+            this.MainList.GridColor = System.Drawing.Color.Silver;
+            this.MainList.HighlightSelectedColumnHeaders = false;
+            this.MainList.IsShowMenu = true;
+            this.MainList.Location = new System.Drawing.Point(2, 7);
+            this.MainList.MultiSelect = false;
+            this.MainList.Name = "MainList";
+            this.MainList.PaintEnhancedSelection = false;
+            this.MainList.ReadOnly = true;
+            this.MainList.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.DodgerBlue;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.MainList.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.MainList.RowHeadersWidth = 40;
+            this.MainList.Roworder = true;
+            dataGridViewCellStyle4.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(213)))), ((int)(((byte)(141)))));
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.Black;
+            this.MainList.RowsDefaultCellStyle = dataGridViewCellStyle4;
+            this.MainList.RowTemplate.Height = 21;
+            this.MainList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.MainList.Size = new System.Drawing.Size(876, 491);
+            this.MainList.TabIndex = 21;
+            // 
+            // csname
+            // 
+            this.csname.DataPropertyName = "csname";
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.csname.DefaultCellStyle = dataGridViewCellStyle5;
+            this.csname.FillWeight = 70F;
+            this.csname.HeaderText = "Customer";
+            this.csname.Name = "csname";
+            this.csname.ReadOnly = true;
+            this.csname.Width = 66;
+            // 
+            // orderno
+            // 
+            this.orderno.DataPropertyName = "orderno";
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.orderno.DefaultCellStyle = dataGridViewCellStyle6;
+            this.orderno.FillWeight = 40F;
+            this.orderno.HeaderText = "Order No.";
+            this.orderno.Name = "orderno";
+            this.orderno.ReadOnly = true;
+            this.orderno.Width = 120;
+            // 
+            // billno
+            // 
+            this.billno.DataPropertyName = "billno";
+            this.billno.FillWeight = 70F;
+            this.billno.HeaderText = "Bill No.";
+            this.billno.Name = "billno";
+            this.billno.ReadOnly = true;
+            this.billno.Width = 120;
+            // 
+            // informdate
+            // 
+            this.informdate.DataPropertyName = "informdate";
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle7.Format = "yyyy-MM-dd";
+            dataGridViewCellStyle7.NullValue = null;
+            this.informdate.DefaultCellStyle = dataGridViewCellStyle7;
+            this.informdate.FillWeight = 50F;
+            this.informdate.HeaderText = "Notice Date";
+            this.informdate.Name = "informdate";
+            this.informdate.ReadOnly = true;
+            this.informdate.Width = 90;
+            // 
+            // whsname
+            // 
+            this.whsname.DataPropertyName = "whsname";
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.whsname.DefaultCellStyle = dataGridViewCellStyle8;
+            this.whsname.FillWeight = 70F;
+            this.whsname.HeaderText = "Warehouse";
+            this.whsname.Name = "whsname";
+            this.whsname.ReadOnly = true;
+            this.whsname.Width = 80;
+            // 
+            // pdno
+            // 
+            this.pdno.DataPropertyName = "pdno";
+            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.pdno.DefaultCellStyle = dataGridViewCellStyle9;
+            this.pdno.FillWeight = 50F;
+            this.pdno.HeaderText = "Product No.";
+            this.pdno.Name = "pdno";
+            this.pdno.ReadOnly = true;
+            // 
+            // pdname
+            // 
+            this.pdname.DataPropertyName = "pdname";
+            this.pdname.HeaderText = "Product Name";
+            this.pdname.Name = "pdname";
+            this.pdname.ReadOnly = true;
+            this.pdname.Width = 120;
+            // 
+            // spec
+            // 
+            this.spec.DataPropertyName = "spec";
+            this.spec.HeaderText = "Specification";
+            this.spec.Name = "spec";
+            this.spec.ReadOnly = true;
+            this.spec.Width = 158;
+            // 
+            // informqty
+            // 
+            this.informqty.DataPropertyName = "informqty";
+            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle10.NullValue = "0";
+            this.informqty.DefaultCellStyle = dataGridViewCellStyle10;
+            this.informqty.HeaderText = "Notice Qty";
+            this.informqty.Name = "informqty";
+            this.informqty.ReadOnly = true;
+            this.informqty.Width = 70;
+            // 
+            // qty
+            // 
+            this.qty.DataPropertyName = "qty";
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle11.NullValue = null;
+            this.qty.DefaultCellStyle = dataGridViewCellStyle11;
+            this.qty.HeaderText = "Qty";
+            this.qty.Name = "qty";
+            this.qty.ReadOnly = true;
+            this.qty.Width = 70;
+            // 
+            // opqty
+            // 
+            this.opqty.DataPropertyName = "opqty";
+            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle12.Format = "N2";
+            this.opqty.DefaultCellStyle = dataGridViewCellStyle12;
+            this.opqty.HeaderText = "Received Qty";
+            this.opqty.Name = "opqty";
+            this.opqty.ReadOnly = true;
+            this.opqty.Width = 70;
+            // 
+            // packtype
+            // 
+            this.packtype.DataPropertyName = "packtype";
+            this.packtype.HeaderText = "Pack Type";
+            this.packtype.Name = "packtype";
+            this.packtype.ReadOnly = true;
+            this.packtype.Width = 60;
+            // 
+            // packtqty
+            // 
+            this.packtqty.DataPropertyName = "packtqty";
+            dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.packtqty.DefaultCellStyle = dataGridViewCellStyle13;
+            this.packtqty.HeaderText = "Pack Qty";
+            this.packtqty.Name = "packtqty";
+            this.packtqty.ReadOnly = true;
+            this.packtqty.Width = 66;
+            // 
+            // vol
+            // 
+            this.vol.DataPropertyName = "vol";
+            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle14.Format = "N2";
+            dataGridViewCellStyle14.NullValue = null;
+            this.vol.DefaultCellStyle = dataGridViewCellStyle14;
+            this.vol.FillWeight = 50F;
+            this.vol.HeaderText = "Volume";
+            this.vol.Name = "vol";
+            this.vol.ReadOnly = true;
+            this.vol.Width = 80;
+            // 
+            // grossweight
+            // 
+            this.grossweight.DataPropertyName = "grossweight";
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle15.Format = "N2";
+            this.grossweight.DefaultCellStyle = dataGridViewCellStyle15;
+            this.grossweight.HeaderText = "Gross Weight";
+            this.grossweight.Name = "grossweight";
+            this.grossweight.ReadOnly = true;
+            this.grossweight.Width = 80;
+            // 
+            // netweight
+            // 
+            this.netweight.DataPropertyName = "netweight";
+            dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle16.Format = "N2";
+            dataGridViewCellStyle16.NullValue = null;
+            this.netweight.DefaultCellStyle = dataGridViewCellStyle16;
+            this.netweight.HeaderText = "Net Weight";
+            this.netweight.Name = "netweight";
+            this.netweight.ReadOnly = true;
+            this.netweight.Width = 80;
+            // 
+            // batchno
+            // 
+            this.batchno.DataPropertyName = "batchno";
+            dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.batchno.DefaultCellStyle = dataGridViewCellStyle17;
+            this.batchno.FillWeight = 60F;
+            this.batchno.HeaderText = "Batch No.";
+            this.batchno.Name = "batchno";
+            this.batchno.ReadOnly = true;
+            // 
+            // remark
+            // 
+            this.remark.DataPropertyName = "remark";
+            this.remark.HeaderText = "Remark";
+            this.remark.Name = "remark";
+            this.remark.ReadOnly = true;
+            this.remark.Width = 158;
+            // 
+            // Column1
+            // 
+            this.Column1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.Column1.HeaderText = "";
+            this.Column1.Name = "Column1";
+            this.Column1.ReadOnly = true;
+            // 
+            // storeID
+            // 
+            this.storeID.DataPropertyName = "storeID";
+            this.storeID.HeaderText = "Store ID";
+            this.storeID.Name = "storeID";
+            this.storeID.ReadOnly = true;
+            this.storeID.Visible = false;
+            // 
+            // MainTool
+            // 
+            this.MainTool.AutoSize = false;
+            this.MainTool.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(244)))), ((int)(((byte)(249)))));
+            this.MainTool.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.MainTool.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.MainTool.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Btn_Close,
+            this.toolStripSeparator1,
+            this.Btn_Out,
+            this.toolStripSeparator,
+            this.Btn_Qry});
+            this.MainTool.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            this.MainTool.Location = new System.Drawing.Point(0, 0);
+            this.MainTool.Name = "MainTool";
+            this.MainTool.Size = new System.Drawing.Size(880, 27);
+            this.MainTool.TabIndex = 66;
+            // 
+            // Btn_Close
+            // 
+            this.Btn_Close.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Close.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Close.Image")));
+            this.Btn_Close.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Close.Margin = new System.Windows.Forms.Padding(2, 1, 2, 2);
+            this.Btn_Close.Name = "Btn_Close";
+            this.Btn_Close.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Close.Size = new System.Drawing.Size(68, 24);
+            this.Btn_Close.Text = "Close";
+            this.Btn_Close.Click += new System.EventHandler(this.Btn_Close_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 27);
+            // 
+            // Btn_Out
+            // 
+            this.Btn_Out.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Out.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Out.Image")));
+            this.Btn_Out.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Out.Margin = new System.Windows.Forms.Padding(2, 1, 2, 2);
+            this.Btn_Out.Name = "Btn_Out";
+            this.Btn_Out.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Out.Size = new System.Drawing.Size(68, 24);
+            this.Btn_Out.Text = "Export";
+            this.Btn_Out.Click += new System.EventHandler(this.Btn_Out_Click);
+            // 
+            // toolStripSeparator
+            // 
+            this.toolStripSeparator.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripSeparator.Name = "toolStripSeparator";
+            this.toolStripSeparator.Size = new System.Drawing.Size(6, 27);
+            // 
+            // Btn_Qry
+            // 
+            this.Btn_Qry.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Qry.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.当天数据ToolStripMenuItem,
+            this.昨天数据ToolStripMenuItem,
+            this.天内数据ToolStripMenuItem});
+            this.Btn_Qry.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Qry.Image")));
+            this.Btn_Qry.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Qry.Margin = new System.Windows.Forms.Padding(2, 1, 2, 2);
+            this.Btn_Qry.Name = "Btn_Qry";
+            this.Btn_Qry.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Qry.Size = new System.Drawing.Size(80, 24);
+            this.Btn_Qry.Text = "Query";
+            this.Btn_Qry.ButtonClick += new System.EventHandler(this.Btn_Qry_Click);
+            // 
+            // 当天数据ToolStripMenuItem
+            // 
+            this.当天数据ToolStripMenuItem.Name = "当天数据ToolStripMenuItem";
+            this.当天数据ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.当天数据ToolStripMenuItem.Text = "Today";
+            this.当天数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Now_Click);
+            // 
+            // 昨天数据ToolStripMenuItem
+            // 
+            this.昨天数据ToolStripMenuItem.Name = "昨天数据ToolStripMenuItem";
+            this.昨天数据ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.昨天数据ToolStripMenuItem.Text = "Yesterday";
+            this.昨天数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Three_Click);
+            // 
+            // 天内数据ToolStripMenuItem
+            // 
+            this.天内数据ToolStripMenuItem.Name = "天内数据ToolStripMenuItem";
+            this.天内数据ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.天内数据ToolStripMenuItem.Text = "One month ago";
+            this.天内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Thirty_Click);
+            // 
+            // TxtSearch
+            // 
+            this.TxtSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(244)))), ((int)(((byte)(249)))));
+            this.TxtSearch.BorderColor = System.Drawing.Color.LightGray;
+            this.TxtSearch.DropDownButtonBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(244)))), ((int)(((byte)(249)))));
+            this.TxtSearch.EmptyTextTip = "Search";
+            this.TxtSearch.Image = ((System.Drawing.Image)(resources.GetObject("TxtSearch.Image")));
+            this.TxtSearch.Location = new System.Drawing.Point(0, 0);
+            this.TxtSearch.Name = "TxtSearch";
+            this.TxtSearch.Size = new System.Drawing.Size(200, 24);
+            this.TxtSearch.TabIndex = 67;
+            this.TxtSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtSearch_KeyDown);
+            // 
+            // FrmInOrderDetailStat
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Billtype = "InOrderDetailStat";
+            this.ClientSize = new System.Drawing.Size(880, 523);
+            this.Controls.Add(this.TxtSearch);
+            this.Controls.Add(this.MainTool);
+            this.Name = "FrmInOrderDetailStat";
+            this.Text = "Inbound Order Detail Statistics";
+            this.Load += new System.EventHandler(this.FrmAuditingList_Load);
+            this.Controls.SetChildIndex(this.groupBox1, 0);
+            this.Controls.SetChildIndex(this.lbl_Title, 0);
+            this.Controls.SetChildIndex(this.PicTitle, 0);
+            this.Controls.SetChildIndex(this.MainTool, 0);
+            this.Controls.SetChildIndex(this.TxtSearch, 0);
+            this.groupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.PicTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).EndInit();
+            this.MainTool.ResumeLayout(false);
+            this.MainTool.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private System.ComponentModel.BackgroundWorker MyWork;
+        private GalteZo.Controls.MyDataGridView MainList;
+        private System.Windows.Forms.ToolStrip MainTool;
+        private GalteZo.Controls.MyToolStripButton Btn_Close;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private GalteZo.Controls.MyToolStripButton Btn_Out;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator;
+        private GalteZo.Controls.WatermarkSearchBox TxtSearch;
+        private GalteZo.Controls.MyToolStripSplitButton Btn_Qry;
+        private System.Windows.Forms.ToolStripMenuItem 当天数据ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 昨天数据ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 天内数据ToolStripMenuItem;
+        private System.Windows.Forms.DataGridViewTextBoxColumn csname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn orderno;
+        private System.Windows.Forms.DataGridViewTextBoxColumn billno;
+        private System.Windows.Forms.DataGridViewTextBoxColumn informdate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn whsname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pdno;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pdname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn spec;
+        private System.Windows.Forms.DataGridViewTextBoxColumn informqty;
+        private System.Windows.Forms.DataGridViewTextBoxColumn qty;
+        private System.Windows.Forms.DataGridViewTextBoxColumn opqty;
+        private System.Windows.Forms.DataGridViewTextBoxColumn packtype;
+        private System.Windows.Forms.DataGridViewTextBoxColumn packtqty;
+        private System.Windows.Forms.DataGridViewTextBoxColumn vol;
+        private System.Windows.Forms.DataGridViewTextBoxColumn grossweight;
+        private System.Windows.Forms.DataGridViewTextBoxColumn netweight;
+        private System.Windows.Forms.DataGridViewTextBoxColumn batchno;
+        private System.Windows.Forms.DataGridViewTextBoxColumn remark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn storeID;
+    }
+}

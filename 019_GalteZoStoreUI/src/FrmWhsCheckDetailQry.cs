@@ -1,0 +1,573 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using GalteZo.Controls;
+using GalteZo.Common.Client;
+using DevComponents.Editors;
+using DevComponents.Editors.DateTimeAdv;
+
+
+namespace GalteZo.Store.UI
+{
+    /// <summary>
+    /// 类说明：库存盘点数据查询条件窗体
+    /// 版    本：1.0
+    /// </summary> 
+    public class FrmWhsCheckDetailQry : FrmBase
+    {
+
+        #region 无边框窗体用到变量
+
+        private System.ComponentModel.IContainer components;
+        private MyButton Btn_Close;
+        private MyButton Btn_Find;
+        private GroupBox groupBox1;
+        private MyTextBox batchno;
+        private MyLabel Lbl_billno;
+        private MyTextBox pdno;
+        private MyLabel myLabel7;
+        private MyTextBox pdname;
+        private MyLabel myLabel12;
+        private MyTextBox placeno;
+        private MyLabel myLabel13;
+        private MyComBox whsname;
+        private MyLabel myLabel15;
+        private MyTextBox csno;
+        private MyLabel myLabel16;
+        private MyTextBox billno;
+        private MyLabel myLabel1;
+        private MyDateTimePaicker indate_bg;
+        private MyLabel Lbl_indate;
+        protected MyLabel myLabel10;
+        private MyDateTimePaicker indate_ed;
+        private MyFlatButton Btn_FindCsno;
+        private MyTextBox spec;
+        private MyLabel myLabel6;
+
+        public string StrWhere = "";
+        public string BgDate = "";
+        public string EdDate = "";
+
+        #endregion
+
+        #region 无边框窗体
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmWhsCheckDetailQry));
+            this.Btn_Close = new GalteZo.Controls.MyButton();
+            this.Btn_Find = new GalteZo.Controls.MyButton();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.csno = new GalteZo.Controls.MyTextBox();
+            this.Btn_FindCsno = new GalteZo.Controls.MyFlatButton();
+            this.batchno = new GalteZo.Controls.MyTextBox();
+            this.myLabel6 = new GalteZo.Controls.MyLabel();
+            this.pdname = new GalteZo.Controls.MyTextBox();
+            this.spec = new GalteZo.Controls.MyTextBox();
+            this.myLabel12 = new GalteZo.Controls.MyLabel();
+            this.myLabel7 = new GalteZo.Controls.MyLabel();
+            this.pdno = new GalteZo.Controls.MyTextBox();
+            this.myLabel10 = new GalteZo.Controls.MyLabel();
+            this.indate_ed = new GalteZo.Controls.MyDateTimePaicker();
+            this.indate_bg = new GalteZo.Controls.MyDateTimePaicker();
+            this.Lbl_indate = new GalteZo.Controls.MyLabel();
+            this.billno = new GalteZo.Controls.MyTextBox();
+            this.myLabel1 = new GalteZo.Controls.MyLabel();
+            this.myLabel16 = new GalteZo.Controls.MyLabel();
+            this.whsname = new GalteZo.Controls.MyComBox();
+            this.myLabel15 = new GalteZo.Controls.MyLabel();
+            this.placeno = new GalteZo.Controls.MyTextBox();
+            this.myLabel13 = new GalteZo.Controls.MyLabel();
+            this.Lbl_billno = new GalteZo.Controls.MyLabel();
+            this.PanrentPanel.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.indate_ed)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.indate_bg)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // PanrentPanel
+            // 
+            this.PanrentPanel.Controls.Add(this.groupBox1);
+            this.PanrentPanel.Controls.Add(this.Btn_Close);
+            this.PanrentPanel.Controls.Add(this.Btn_Find);
+            this.PanrentPanel.Size = new System.Drawing.Size(524, 210);
+            // 
+            // Btn_Close
+            // 
+            this.Btn_Close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Close.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Close.Location = new System.Drawing.Point(419, 175);
+            this.Btn_Close.Name = "Btn_Close";
+            this.Btn_Close.Size = new System.Drawing.Size(75, 25);
+            this.Btn_Close.TabIndex = 52;
+            this.Btn_Close.Text = "关闭(&C)";
+            this.Btn_Close.UseVisualStyleBackColor = false;
+            this.Btn_Close.Click += new System.EventHandler(this.Btn_Close_Click);
+            // 
+            // Btn_Find
+            // 
+            this.Btn_Find.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Find.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Find.Location = new System.Drawing.Point(336, 175);
+            this.Btn_Find.Name = "Btn_Find";
+            this.Btn_Find.Size = new System.Drawing.Size(75, 25);
+            this.Btn_Find.TabIndex = 51;
+            this.Btn_Find.Text = "确定(&O)";
+            this.Btn_Find.UseVisualStyleBackColor = false;
+            this.Btn_Find.Click += new System.EventHandler(this.Btn_Find_Click);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.groupBox1.Controls.Add(this.csno);
+            this.groupBox1.Controls.Add(this.Btn_FindCsno);
+            this.groupBox1.Controls.Add(this.batchno);
+            this.groupBox1.Controls.Add(this.myLabel6);
+            this.groupBox1.Controls.Add(this.pdname);
+            this.groupBox1.Controls.Add(this.spec);
+            this.groupBox1.Controls.Add(this.myLabel12);
+            this.groupBox1.Controls.Add(this.myLabel7);
+            this.groupBox1.Controls.Add(this.pdno);
+            this.groupBox1.Controls.Add(this.myLabel10);
+            this.groupBox1.Controls.Add(this.indate_ed);
+            this.groupBox1.Controls.Add(this.indate_bg);
+            this.groupBox1.Controls.Add(this.Lbl_indate);
+            this.groupBox1.Controls.Add(this.billno);
+            this.groupBox1.Controls.Add(this.myLabel1);
+            this.groupBox1.Controls.Add(this.myLabel16);
+            this.groupBox1.Controls.Add(this.whsname);
+            this.groupBox1.Controls.Add(this.myLabel15);
+            this.groupBox1.Controls.Add(this.placeno);
+            this.groupBox1.Controls.Add(this.myLabel13);
+            this.groupBox1.Controls.Add(this.Lbl_billno);
+            this.groupBox1.Location = new System.Drawing.Point(8, 3);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(508, 165);
+            this.groupBox1.TabIndex = 53;
+            this.groupBox1.TabStop = false;
+            // 
+            // csno
+            // 
+            this.csno.Border.Class = "TextBoxBorder";
+            this.csno.Location = new System.Drawing.Point(324, 16);
+            this.csno.Name = "csno";
+            this.csno.Number = false;
+            this.csno.Size = new System.Drawing.Size(147, 21);
+            this.csno.TabIndex = 10;
+            // 
+            // Btn_FindCsno
+            // 
+            this.Btn_FindCsno.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_FindCsno.AlwaysShowBorder = true;
+            this.Btn_FindCsno.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_FindCsno.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(66)))), ((int)(((byte)(204)))), ((int)(((byte)(255)))));
+            this.Btn_FindCsno.BaseColorEnd = System.Drawing.Color.PowderBlue;
+            this.Btn_FindCsno.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(179)))), ((int)(((byte)(199)))), ((int)(((byte)(225)))));
+            this.Btn_FindCsno.Image = ((System.Drawing.Image)(resources.GetObject("Btn_FindCsno.Image")));
+            this.Btn_FindCsno.Location = new System.Drawing.Point(470, 16);
+            this.Btn_FindCsno.Name = "Btn_FindCsno";
+            this.Btn_FindCsno.Size = new System.Drawing.Size(21, 21);
+            this.Btn_FindCsno.TabIndex = 216;
+            this.Btn_FindCsno.TabStop = false;
+            this.Btn_FindCsno.UseVisualStyleBackColor = false;
+            this.Btn_FindCsno.Click += new System.EventHandler(this.Btn_FindCsno_Click);
+            // 
+            // batchno
+            // 
+            this.batchno.Border.Class = "TextBoxBorder";
+            this.batchno.Location = new System.Drawing.Point(324, 72);
+            this.batchno.Name = "batchno";
+            this.batchno.Number = false;
+            this.batchno.Size = new System.Drawing.Size(167, 21);
+            this.batchno.TabIndex = 80;
+            // 
+            // myLabel6
+            // 
+            this.myLabel6.AutoSize = true;
+            this.myLabel6.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel6.Location = new System.Drawing.Point(260, 102);
+            this.myLabel6.Name = "myLabel6";
+            this.myLabel6.ShowBordColor = false;
+            this.myLabel6.Size = new System.Drawing.Size(59, 12);
+            this.myLabel6.TabIndex = 31;
+            this.myLabel6.Text = "规    格:";
+            this.myLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // pdname
+            // 
+            this.pdname.Border.Class = "TextBoxBorder";
+            this.pdname.Location = new System.Drawing.Point(81, 98);
+            this.pdname.Name = "pdname";
+            this.pdname.Number = false;
+            this.pdname.Size = new System.Drawing.Size(167, 21);
+            this.pdname.TabIndex = 100;
+            // 
+            // spec
+            // 
+            this.spec.Border.Class = "TextBoxBorder";
+            this.spec.Location = new System.Drawing.Point(324, 98);
+            this.spec.Name = "spec";
+            this.spec.Number = false;
+            this.spec.Size = new System.Drawing.Size(167, 21);
+            this.spec.TabIndex = 110;
+            // 
+            // myLabel12
+            // 
+            this.myLabel12.AutoSize = true;
+            this.myLabel12.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel12.Location = new System.Drawing.Point(8, 102);
+            this.myLabel12.Name = "myLabel12";
+            this.myLabel12.ShowBordColor = false;
+            this.myLabel12.Size = new System.Drawing.Size(59, 12);
+            this.myLabel12.TabIndex = 81;
+            this.myLabel12.Text = "品    名:";
+            this.myLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel7
+            // 
+            this.myLabel7.AutoSize = true;
+            this.myLabel7.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel7.Location = new System.Drawing.Point(8, 74);
+            this.myLabel7.Name = "myLabel7";
+            this.myLabel7.ShowBordColor = false;
+            this.myLabel7.Size = new System.Drawing.Size(59, 12);
+            this.myLabel7.TabIndex = 31;
+            this.myLabel7.Text = "货    号:";
+            this.myLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // pdno
+            // 
+            this.pdno.Border.Class = "TextBoxBorder";
+            this.pdno.Location = new System.Drawing.Point(81, 70);
+            this.pdno.Name = "pdno";
+            this.pdno.Number = false;
+            this.pdno.Size = new System.Drawing.Size(167, 21);
+            this.pdno.TabIndex = 70;
+            // 
+            // myLabel10
+            // 
+            this.myLabel10.AutoSize = true;
+            this.myLabel10.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel10.Location = new System.Drawing.Point(266, 135);
+            this.myLabel10.Name = "myLabel10";
+            this.myLabel10.ShowBordColor = false;
+            this.myLabel10.Size = new System.Drawing.Size(29, 12);
+            this.myLabel10.TabIndex = 213;
+            this.myLabel10.Text = "止于:";
+            this.myLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // indate_ed
+            // 
+            this.indate_ed.AutoAdvance = true;
+            this.indate_ed.BackgroundStyle.Class = "DateTimeInputBackground";
+            this.indate_ed.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
+            this.indate_ed.ButtonDropDown.Visible = true;
+            this.indate_ed.CustomFormat = "yyyy-MM-dd";
+            this.indate_ed.DisabledBackColor = System.Drawing.Color.White;
+            this.indate_ed.DisabledForeColor = System.Drawing.Color.Black;
+            this.indate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrows;
+            this.indate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
+            this.indate_ed.Location = new System.Drawing.Point(324, 128);
+            this.indate_ed.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
+            this.indate_ed.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
+            this.indate_ed.MonthCalendar.ClearButtonVisible = true;
+            this.indate_ed.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.indate_ed.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
+            this.indate_ed.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.indate_ed.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.indate_ed.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.indate_ed.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
+            this.indate_ed.MonthCalendar.DisplayMonth = new System.DateTime(2013, 1, 1, 0, 0, 0, 0);
+            this.indate_ed.MonthCalendar.MarkedDates = new DateTime[0];
+            this.indate_ed.MonthCalendar.MonthlyMarkedDates = new DateTime[0];
+            this.indate_ed.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemPressedBackground2;
+            this.indate_ed.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
+            this.indate_ed.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemPressedBackground;
+            this.indate_ed.MonthCalendar.TodayButtonVisible = true;
+            this.indate_ed.MonthCalendar.WeeklyMarkedDays = new DayOfWeek[0];
+            this.indate_ed.Name = "indate_ed";
+            this.indate_ed.Size = new System.Drawing.Size(167, 21);
+            this.indate_ed.TabIndex = 130;
+            // 
+            // indate_bg
+            // 
+            this.indate_bg.AutoAdvance = true;
+            this.indate_bg.BackgroundStyle.Class = "DateTimeInputBackground";
+            this.indate_bg.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
+            this.indate_bg.ButtonDropDown.Visible = true;
+            this.indate_bg.CustomFormat = "yyyy-MM-dd";
+            this.indate_bg.DisabledBackColor = System.Drawing.Color.White;
+            this.indate_bg.DisabledForeColor = System.Drawing.Color.Black;
+            this.indate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrows;
+            this.indate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
+            this.indate_bg.Location = new System.Drawing.Point(81, 128);
+            this.indate_bg.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
+            this.indate_bg.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
+            this.indate_bg.MonthCalendar.ClearButtonVisible = true;
+            this.indate_bg.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.indate_bg.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
+            this.indate_bg.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.indate_bg.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.indate_bg.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.indate_bg.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
+            this.indate_bg.MonthCalendar.DisplayMonth = new System.DateTime(2013, 1, 1, 0, 0, 0, 0);
+            this.indate_bg.MonthCalendar.MarkedDates = new DateTime[0];
+            this.indate_bg.MonthCalendar.MonthlyMarkedDates = new DateTime[0];
+            this.indate_bg.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemPressedBackground2;
+            this.indate_bg.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
+            this.indate_bg.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemPressedBackground;
+            this.indate_bg.MonthCalendar.TodayButtonVisible = true;
+            this.indate_bg.MonthCalendar.WeeklyMarkedDays = new DayOfWeek[0];
+            this.indate_bg.Name = "indate_bg";
+            this.indate_bg.Size = new System.Drawing.Size(167, 21);
+            this.indate_bg.TabIndex = 120;
+            // 
+            // Lbl_indate
+            // 
+            this.Lbl_indate.AutoSize = true;
+            this.Lbl_indate.BackColor = System.Drawing.Color.Transparent;
+            this.Lbl_indate.Location = new System.Drawing.Point(8, 132);
+            this.Lbl_indate.Name = "Lbl_indate";
+            this.Lbl_indate.ShowBordColor = false;
+            this.Lbl_indate.Size = new System.Drawing.Size(59, 12);
+            this.Lbl_indate.TabIndex = 211;
+            this.Lbl_indate.Text = "盘点时间:";
+            this.Lbl_indate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // billno
+            // 
+            this.billno.Border.Class = "TextBoxBorder";
+            this.billno.Location = new System.Drawing.Point(81, 16);
+            this.billno.Name = "billno";
+            this.billno.Number = false;
+            this.billno.Size = new System.Drawing.Size(167, 21);
+            this.billno.TabIndex = 0;
+            // 
+            // myLabel1
+            // 
+            this.myLabel1.AutoSize = true;
+            this.myLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel1.Location = new System.Drawing.Point(262, 76);
+            this.myLabel1.Name = "myLabel1";
+            this.myLabel1.ShowBordColor = false;
+            this.myLabel1.Size = new System.Drawing.Size(59, 12);
+            this.myLabel1.TabIndex = 125;
+            this.myLabel1.Text = "批    号:";
+            this.myLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel16
+            // 
+            this.myLabel16.AutoSize = true;
+            this.myLabel16.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel16.Location = new System.Drawing.Point(260, 20);
+            this.myLabel16.Name = "myLabel16";
+            this.myLabel16.ShowBordColor = false;
+            this.myLabel16.Size = new System.Drawing.Size(59, 12);
+            this.myLabel16.TabIndex = 121;
+            this.myLabel16.Text = "供 应 商";
+            this.myLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // whsname
+            // 
+            this.whsname.DisplayField = "whsname";
+            this.whsname.DisplayMember = "whsname";
+            this.whsname.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.whsname.Dt = null;
+            this.whsname.FormattingEnabled = true;
+            this.whsname.IsExists = true;
+            this.whsname.ItemHeight = 15;
+            this.whsname.Location = new System.Drawing.Point(324, 43);
+            this.whsname.Name = "whsname";
+            this.whsname.PopAutosize = true;
+            this.whsname.SetColName = "whsname";
+            this.whsname.SetFilterCol = "whsname";
+            this.whsname.Size = new System.Drawing.Size(167, 21);
+            this.whsname.TabIndex = 30;
+            // 
+            // myLabel15
+            // 
+            this.myLabel15.AutoSize = true;
+            this.myLabel15.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel15.Location = new System.Drawing.Point(260, 47);
+            this.myLabel15.Name = "myLabel15";
+            this.myLabel15.ShowBordColor = false;
+            this.myLabel15.Size = new System.Drawing.Size(59, 12);
+            this.myLabel15.TabIndex = 111;
+            this.myLabel15.Text = "仓    别:";
+            this.myLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // placeno
+            // 
+            this.placeno.Border.Class = "TextBoxBorder";
+            this.placeno.Location = new System.Drawing.Point(81, 43);
+            this.placeno.Name = "placeno";
+            this.placeno.Number = false;
+            this.placeno.Size = new System.Drawing.Size(167, 21);
+            this.placeno.TabIndex = 20;
+            // 
+            // myLabel13
+            // 
+            this.myLabel13.AutoSize = true;
+            this.myLabel13.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel13.Location = new System.Drawing.Point(8, 47);
+            this.myLabel13.Name = "myLabel13";
+            this.myLabel13.ShowBordColor = false;
+            this.myLabel13.Size = new System.Drawing.Size(59, 12);
+            this.myLabel13.TabIndex = 91;
+            this.myLabel13.Text = "仓    位:";
+            this.myLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Lbl_billno
+            // 
+            this.Lbl_billno.AutoSize = true;
+            this.Lbl_billno.BackColor = System.Drawing.Color.Transparent;
+            this.Lbl_billno.Location = new System.Drawing.Point(8, 20);
+            this.Lbl_billno.Name = "Lbl_billno";
+            this.Lbl_billno.ShowBordColor = false;
+            this.Lbl_billno.Size = new System.Drawing.Size(59, 12);
+            this.Lbl_billno.TabIndex = 21;
+            this.Lbl_billno.Text = "盘点单 号:";
+            this.Lbl_billno.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // FrmWhsCheckDetailQry
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(150)))), ((int)(((byte)(183)))), ((int)(((byte)(214)))));
+            this.ClientSize = new System.Drawing.Size(530, 239);
+            this.Name = "FrmWhsCheckDetailQry";
+            this.Text = "库存盘点数据查询";
+            this.Load += new System.EventHandler(this.FrmOutDetaileQry_Load);
+            this.PanrentPanel.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.indate_ed)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.indate_bg)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        #region //初始化窗体变量
+        /// <summary>
+        /// 窗体构造函数
+        /// </summary>
+        public FrmWhsCheckDetailQry()
+        {
+            InitializeComponent();//初始化窗体
+        }
+        #endregion
+
+        //载入窗体事件 
+        private void FrmOutDetaileQry_Load(object sender, EventArgs e)
+        {          
+            
+            DataTable dt = null;
+            // Uses the user's own warehouses when there are any, otherwise all warehouses.
+            if (GetBaseData.UserWhs.Rows.Count > 0)
+            {
+                dt = GetBaseData.UserWhs;
+            }
+            else
+            {
+                dt = Common.whs;
+            }
+
+            foreach (DataRow dr in dt.Rows)
+            {
+                whsname.Items.Add(dr["whsname"]);
+            }
+            ActiveControl = csno;
+            // Defaults to the last three months by server time; AddMonths clamps to the month's
+            // last valid day, so 31 May gives 29 Feb in a leap year.
+            indate_bg.Text = Common.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd");
+            indate_ed.Text = Common.GetServerDateTime().ToString("yyyy-MM-dd");
+        }
+        //供应商查询
+        private void Btn_FindCsno_Click(object sender, EventArgs e)
+        {
+            // A null result means nothing was chosen; otherwise only the first row is used.
+            DataRow[] dr = Common.SelectCs("Cs");
+            if (dr != null)
+            {
+                csno.Text = dr[0]["csno"].ToString();
+            }
+        }
+        //单引号转义
+        private static string SqlText(string value)
+        {
+            // Doubles single quotes so a typed value stays inside its quoted literal, e.g. O'Neil
+            // becomes O''Neil; null passes through unchanged.
+            return value == null ? value : value.Replace("'", "''");
+        }
+        //查询按钮事件
+        private void Btn_Find_Click(object sender, EventArgs e)
+        {
+            if (batchno.Text.Length > 0)
+            {
+                // Every clause starts with " and ", so the caller must append StrWhere after a
+                // condition it already has. Clauses add to the existing value; the form closes
+                // right after, so one instance builds it once.
+                StrWhere = StrWhere + " and batchno like '%" + SqlText(batchno.Text) + "%' ";
+            }
+            if (pdno.Text.Length > 0)
+            {
+                StrWhere = StrWhere + " and pdno like '%" + SqlText(pdno.Text) + "%' ";
+            }
+            if (pdname.Text.Length > 0)
+            {
+                StrWhere = StrWhere + " and pdname like '%" + SqlText(pdname.Text) + "%' ";
+            }
+            if (placeno.Text.Length > 0)
+            {
+                StrWhere = StrWhere + " and placeno like '%" + SqlText(placeno.Text) + "%' ";
+            }
+            if (whsname.Text.Length > 0)
+            {
+                StrWhere = StrWhere + " and whsname like '%" + SqlText(whsname.Text) + "%' ";
+            }
+            if (csno.Text.Length > 0)
+            {
+                StrWhere = StrWhere + " and csno like '%" + SqlText(csno.Text) + "%' ";
+            }
+            if (billno.Text.Length > 0)
+            {
+                StrWhere = StrWhere + " and billno like '%" + SqlText(billno.Text) + "%' ";
+            }
+            if (spec.Text.Length > 0)
+            {
+                StrWhere = StrWhere + " and spec like '%" + SqlText(spec.Text) + "%' ";
+            }
+
+            // The range is added only when both pickers have text; between includes both end
+            // dates, compared as yyyy-MM-dd strings.
+            if (indate_bg.Text.Length > 0 && indate_ed.Text.Length > 0)
+            {
+                StrWhere = StrWhere + " and indate between '" + SqlText(indate_bg.Text) + "' and '" + SqlText(indate_ed.Text) + "' ";
+            }
+            // These are copied even when empty, so the caller gets exactly what the pickers show.
+            BgDate = indate_bg.Text;
+            EdDate = indate_ed.Text;
+            // Set before Close so ShowDialog returns OK to the caller.
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+        //关闭按钮事件
+        private void Btn_Close_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+    }
+}
