@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Forms;
-using GalteZo.Controls;
+using MyControls;
 using System.Runtime.CompilerServices;
 
 namespace GalteZo.Common.Client

@@ -3,7 +3,6 @@ using System.IO;
 using System.Data;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls.ExpressLibrary;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Data.OleDb;
@@ -14,14 +13,13 @@ using System.Reflection;
 using DataSet = System.Data.DataSet;
 using MyControls;
 using System.Runtime.CompilerServices;
-using GalteZo.Controls;
 
 namespace GalteZo.Common.Client
 {
 	/// <summary>
 	/// 定义通用函数
 	/// </summary>
-	public static class BaseOp
+	public static partial class BaseOp
 	{
 		#region 委托定义
 		public delegate void AddButton(Form arg_frm);
@@ -1293,7 +1291,7 @@ namespace GalteZo.Common.Client
 		public static DataRow[] SelectCs(string arg_isMulSelect)
 		{
 			DataRow[] rows = null;
-			using (FrmFindcs frm = new FrmFindcs(arg_isMulSelect))
+			using (FrmFindAllcs frm = new FrmFindAllcs(arg_isMulSelect))
 			{
 				if (frm.ShowDialog() == DialogResult.OK)
 				{
@@ -1311,7 +1309,7 @@ namespace GalteZo.Common.Client
 		public static DataRow[] SelectUseCs(string arg_isMulSelect, string arg_iscs)
 		{
 			DataRow[] rows = null;
-			using (FrmFindcs frm = new FrmFindcs(arg_isMulSelect, vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(8644), arg_iscs))
+			using (FrmFindAllcs frm = new FrmFindAllcs(arg_isMulSelect, vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(8644), arg_iscs))
 			{
 				if (frm.ShowDialog() == DialogResult.OK)
 				{
@@ -1329,7 +1327,7 @@ namespace GalteZo.Common.Client
 		public static DataRow[] SelectCs(string arg_isMulSelect, string arg_iscs)
 		{
 			DataRow[] rows = null;
-			using (FrmFindcs frm = new FrmFindcs(arg_isMulSelect, int.Parse(arg_iscs)))
+			using (FrmFindAllcs frm = new FrmFindAllcs(arg_isMulSelect, int.Parse(arg_iscs)))
 			{
 				if (frm.ShowDialog() == DialogResult.OK)
 				{
@@ -1347,7 +1345,7 @@ namespace GalteZo.Common.Client
 		public static DataRow[] SelectUseCs(string arg_isMulSelect)
 		{
 			DataRow[] rows = null;
-			using (FrmFindcs frm = new FrmFindcs(arg_isMulSelect, vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(8644)))
+			using (FrmFindAllcs frm = new FrmFindAllcs(arg_isMulSelect, vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(8644)))
 			{
 				if (frm.ShowDialog() == DialogResult.OK)
 				{

@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Data;
 using DevComponents.DotNetBar;
-using ICSharpCode.SharpZipLib.Checksums;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Windows.Forms;
 using GalteZo.SharpZipLib;

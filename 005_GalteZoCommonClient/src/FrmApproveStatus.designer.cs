@@ -318,7 +318,7 @@ namespace GalteZo.Common.Client
             this.myloading.RotationSpeed = 68;
             this.myloading.Size = new System.Drawing.Size(30, 23);
             this.myloading.SpokeThickness = 2;
-            this.myloading.StylePreset = GalteZo.Common.Client.MyControls.MyLoading.StylePresets.MacOSX;
+            this.myloading.StylePreset = MyControls.MyLoading.StylePresets.MacOSX;
             this.myloading.TabIndex = 5;
             this.myloading.Text = "myLoad";
             this.myloading.Visible = false;

@@ -50,11 +50,13 @@ namespace GalteZo.Common.Client
                 
                 ls_count += 1;
                 DataRow dr = BillTable.NewRow();
+                // The value is set before the row joins the bound table: under Mono a value set
+                // while the grid's current cell sits on that row is dropped.
+                dr["Billno"] = ls_str;
                 BillTable.Rows.Add(dr);
                 //把光标定位到第一行
                 Dgv.Focus();
                 Dgv.CurrentCell = Dgv[0, 0];
-                dr["Billno"] = ls_str;
             }
             int yy = Dgv.Rows.Count;
             if (intCount > yy)

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using GalteZo.Controls.Msg;
 
 namespace GalteZo.Common.Client
 {

@@ -9,14 +9,11 @@ using System.Text.RegularExpressions;
 using System.Net;
 using System.IO;
 using System.Web.Services.Protocols;
-using wsXLS;
 using xlns = Microsoft.Office.Interop.Excel;
 using oobj = System.Reflection.Missing;
-using GalteZo.Controls;
 using Excel = Microsoft.Office.Interop.Excel; //EXCEL的COM组件命名空间
 using System.Drawing.Imaging;
 using System.Timers;
-using FastReport.Bars;
 
 namespace GalteZo.Common.Client
 {

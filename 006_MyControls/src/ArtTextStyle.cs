@@ -23,6 +23,16 @@ namespace MyControls
         /// <summary>
         /// 线条
         /// </summary>
-        Forme
+        Forme,
+
+        /// <summary>
+        /// 发光
+        /// </summary>
+        Glow,
+
+        /// <summary>
+        /// 浮雕（同 Relievo）
+        /// </summary>
+        Emboss = Relievo
     }
 }

@@ -18,6 +18,16 @@ namespace MyControls
         /// <summary>
         /// 关闭标签，小标签关闭
         /// </summary>
-        Close_Mini
+        Close_Mini,
+
+        /// <summary>
+        /// 只有关闭按钮（同 Close）
+        /// </summary>
+        CloseButton = Close,
+
+        /// <summary>
+        /// 只有关闭按钮（同 Close）
+        /// </summary>
+        OnlyCloseBtn = Close
     }
 }

@@ -387,7 +387,7 @@ namespace MyControls
             this.ColVisible.DataPropertyName = "Visible";
             this.ColVisible.FalseValue = "0";
             this.ColVisible.FillWeight = 40f;
-            this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ColVisible.HeaderText = "显示";
             this.ColVisible.Name = "Visible";
             this.ColVisible.Resizable = System.Windows.Forms.DataGridViewTriState.True;

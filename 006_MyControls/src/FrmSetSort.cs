@@ -388,7 +388,7 @@ namespace MyControls
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "选";
             this.selec.Name = "selec";
             this.selec.ToolTipText = "选择属性对应列是否排序";
@@ -412,7 +412,7 @@ namespace MyControls
             this.Asc.DataPropertyName = "Asc";
             this.Asc.FalseValue = "0";
             this.Asc.FillWeight = 40F;
-            this.Asc.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.Asc.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Asc.HeaderText = "升序排列";
             this.Asc.Name = "Asc";
             this.Asc.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -28,6 +28,11 @@ namespace MyControls
         /// <summary>
         /// 向下倾斜
         /// </summary>
-        Diagonal
+        Diagonal,
+
+        /// <summary>
+        /// 向左倾斜
+        /// </summary>
+        BackwardDiagonal
     }
 }

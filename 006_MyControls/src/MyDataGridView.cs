@@ -141,7 +141,7 @@ namespace MyControls
                 string fn = Application.StartupPath + GalteZo.GlobalVar.GlobalVar.SARYPAMETERLEFT + this.FindForm().Name + this.Name + GalteZo.GlobalVar.GlobalVar.SARYPAMETERRIGHT;
                 if (File.Exists(fn))
                 {
-                    DataTable dt = new DataTable("gridviews");
+                    DataTable dt = new DataTable("ColumnConfig");
                     dt.ReadXml(fn);
                     string colname = "";
                     int index = 0;//显示顺序
@@ -154,23 +154,23 @@ namespace MyControls
                         // The column name is placed inside the filter expression without escaping,
                         // so a name that contains a quote breaks the Select call. The catch then
                         // stops the restore for every remaining column.
-                        dr = dt.Select("colname='" + colname + "'");
+                        dr = dt.Select("Name='" + colname + "'");
                         if (dr.Length > 0)
                         {
                             //-----------列显示控制------------
-                            isshow = int.Parse(dr[0]["IsShow"].ToString());
+                            isshow = int.Parse(dr[0]["Visible"].ToString());
                             if (isshow == 0)
                                 column.Visible = false;
                             else
                                 column.Visible = true;
                             //-----------排序控制------------
-                            index = int.Parse(dr[0]["index"].ToString());
+                            index = int.Parse(dr[0]["Order"].ToString());
                             // Display indexes are applied one column at a time, in collection
                             // order. Setting one column shifts the others, so the final order
                             // depends on this loop order as well as on the saved values.
                             column.DisplayIndex = index;
                             //-----------列宽设置------------
-                            coltag = (dr[0]["coltag"] == DBNull.Value) ? 0 : int.Parse(dr[0]["coltag"].ToString());
+                            coltag = (dr[0]["Width"] == DBNull.Value) ? 0 : int.Parse(dr[0]["Width"].ToString());
                             // A missing or tiny saved width (2 or less) keeps the designer width
                             // instead of collapsing the column.
                             if (coltag > 2)
@@ -336,9 +336,9 @@ namespace MyControls
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
                 dgvr.Cells[0].Value = "合计：";
-                string[] ArrArg = arg_colname.Split(';');
-                // Entries are separated by semicolons. Empty entries are skipped, so "a;;b;" sums
-                // only a and b.
+                string[] ArrArg = arg_colname.Split(';', ',', '|');
+                // Entries are separated by semicolons, commas or bars (callers use all three). Empty
+                // entries are skipped, so "a;;b;" sums only a and b.
                 foreach (string ColName in ArrArg)
                     if (ColName != "")
                         drw[ColName] = dt.Compute("sum(" + ColName + ")", "");
@@ -362,7 +362,7 @@ namespace MyControls
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = System.Drawing.Color.WhiteSmoke;
                 dgvr.Cells[arg_colindex].Value = "合计：";
-                string[] ArrArg = arg_colname.Split(';');
+                string[] ArrArg = arg_colname.Split(';', ',', '|');
                 foreach (string ColName in ArrArg)
                     if (ColName != "")
                         drw[ColName] = dt.Compute("sum(" + ColName + ")", "");
@@ -383,11 +383,49 @@ namespace MyControls
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
                 dgvr.Cells[0].Value = "合计：";
-                string[] ArrArg = arg_colname.Split(';');
+                string[] ArrArg = arg_colname.Split(';', ',', '|');
                 foreach (string ColName in ArrArg)
                     if (ColName != "")
                         drw[ColName] = dt.Compute("sum(" + ColName + ")", "");
             }
+        }
+
+        /// <summary>
+        /// 设置统计列（列名以逗号、分号或竖线分隔）；表中没有的列或不是数值的列跳过
+        /// </summary>
+        public void DataGridViewShowSum(string arg_colname)
+        {
+            DataGridViewShowSum(arg_colname, 0);
+        }
+
+        /// <summary>
+        /// 设置统计列，“合计：”写在 arg_colindex 列
+        /// </summary>
+        public void DataGridViewShowSum(string arg_colname, int arg_colindex)
+        {
+            DataTable dt = this.DataSource as DataTable;
+            if (dt == null)
+                return;
+            List<string> cols = new List<string>();
+            foreach (string ColName in arg_colname.Split(';', ',', '|'))
+                if (dt.Columns.Contains(ColName) && IsNumber(dt.Columns[ColName].DataType))
+                    cols.Add(ColName);
+            ShowSum(string.Join(";", cols.ToArray()), arg_colindex);
+        }
+
+        private static bool IsNumber(Type t)
+        {
+            return t == typeof(decimal) || t == typeof(double) || t == typeof(float) || t == typeof(int) || t == typeof(long) || t == typeof(short);
+        }
+
+        public void BeginInit()
+        {
+            ((ISupportInitialize)this).BeginInit();
+        }
+
+        public void EndInit()
+        {
+            ((ISupportInitialize)this).EndInit();
         }
 
         public void ShowEditSum(string arg_colname, int arg_colindex)
@@ -401,7 +439,7 @@ namespace MyControls
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = System.Drawing.Color.WhiteSmoke;
                 dgvr.Cells[arg_colindex].Value = "合计：";
-                string[] ArrArg = arg_colname.Split(';');
+                string[] ArrArg = arg_colname.Split(';', ',', '|');
                 foreach (string ColName in ArrArg)
                 {
                     if (ColName != "")

@@ -1,0 +1,16 @@
+using System.Data;
+
+namespace GalteZo.Common.Client
+{
+	/// <summary>
+	/// 基础数据(登录时加载):helper "Main" writes the loads in GetBaseData.cs; these are the
+	/// tables 005's own files read.
+	/// </summary>
+	public static partial class GetBaseData
+	{
+		/// <summary>用户可用的业务类型(BaseOp.StoreType过滤)</summary>
+		public static DataTable UserStoretype;
+		/// <summary>用户可用的客户</summary>
+		public static DataTable UserCs;
+	}
+}

@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+namespace MyControls
+{
+    /// <summary>
+    /// 工具栏按钮；IfControl 标记按权限隐藏的按钮（BaseOp 按用户权限设置）。
+    /// </summary>
+    public class MyToolStripButton : ToolStripButton
+    {
+        public bool IfControl { get; set; }
+
+        /// <summary>启用或禁用按钮</summary>
+        public void Enable(bool value)
+        {
+            Enabled = value;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+-- Core tables of the stand-in server's SQLite database (SQLite syntax; the server maps the client's
+-- T-SQL). Built on the server's first start: every db/schema/*.sql, then every db/seed/*.sql, in name
+-- order. A part adds its tables in db/schema/NN_<part>.sql and its rows in db/seed/NN_<part>.sql.
+-- Column types use SQL Server names so the client's DataTables get the same .NET types
+-- (bigint -> Int64, int -> Int32, bit -> Boolean, decimal -> Decimal, datetime -> DateTime).
+
+-- The server's own counters and records -------------------------------------------------------
+-- GetTableId: last key handed out per table (a table not listed starts after its largest key).
+create table sys_tableid (tablename nvarchar(100) not null primary key collate nocase, id bigint not null);
+-- GetBillNo: prefix + date (in dateformat) + running number of seqlen digits, per bill type.
+create table sys_billno (billtype nvarchar(50) not null primary key collate nocase, prefix nvarchar(20),
+	dateformat nvarchar(20) default 'yyyyMMdd', seqlen int default 4, curdate nvarchar(20) default '', curno bigint default 0);
+-- GetEnterNo: running number per kind.
+create table sys_enterno (entertype nvarchar(50) not null primary key collate nocase, curno bigint not null);
+-- GetVersion: the program version the server holds (the client updates itself when its SysVersion is lower).
+create table sys_version (version int not null);
+-- InsertLog.
+create table sys_log (logid integer primary key autoincrement, username nvarchar(50), computername nvarchar(100),
+	computerip nvarchar(50), memo nvarchar(500), logtime datetime);
+-- Stored procedures the client names with exec: params '@a,@b' (positional order), body = SQL using them.
+create table standin_procedure (name nvarchar(100) not null primary key collate nocase, params nvarchar(500), body text);
+-- Messages the customs / EDI import stand-ins keep (kind 'send'; answers would be 'return' / 'result').
+create table standin_edi (ediid integer primary key autoincrement, service nvarchar(50), kind nvarchar(20),
+	filename nvarchar(200), enterprisecode nvarchar(50), copcode nvarchar(50), content text, receivetime datetime);
+
+-- Organisation, departments, users and roles (016 OparateUserCs / OparateDept, the login) ---------
+create table orgss (orgid bigint not null primary key, orgcode nvarchar(20), orgname nvarchar(100), orgshortname nvarchar(50),
+	orgename nvarchar(100), orgfullename nvarchar(200), orgaddress nvarchar(200), orgtel nvarchar(50), orgfax nvarchar(50),
+	orgemail nvarchar(100), web_site nvarchar(100), orgbank nvarchar(100), orgaccountno nvarchar(50), orgcurrency nvarchar(20));
+create table dept_t (dept_id int not null primary key, parent_id bigint, name nvarchar(50) collate nocase, orgid bigint,
+	isuse nvarchar(1) default 'Y', remark nvarchar(200));
+-- users.password holds the password as the login form sends it (plain text; the client keeps it
+-- to unlock the lock screen). zjgsid is the user's organisation. userid 0 is the system user.
+create table users (userid bigint not null primary key, usercode nvarchar(20) not null collate nocase, username nvarchar(50),
+	password nvarchar(20), logincount int default 0, ip nvarchar(20), maclist nvarchar(500), logdate nvarchar(20),
+	zjgsid bigint, deptid int, empid bigint, groupid bigint, usertel nvarchar(50), useroffadd nvarchar(200),
+	reminder nvarchar(200), feerang nvarchar(20), datarang nvarchar(20), isuse nvarchar(1) default 'Y');
+create unique index users_usercode on users (usercode);
+create table userrole (userroleid bigint not null primary key, rolename nvarchar(50), roletype int default 0,
+	ifright bit default 1, zjgsid bigint);
+create table userdetail (userdetailid bigint not null primary key, userid bigint, userroleid bigint,
+	ifright bit default 1, zjgsid bigint);
+-- What a user may see (002 OparateContract.4 filters by them).
+create table useracl (userid bigint not null, cscode nvarchar(50));
+create table userwhs (userid bigint not null, whscode nvarchar(50));
+create table userport (userid bigint not null, portcode nvarchar(50));
+create table userstoretype (userid bigint not null, storetype nvarchar(50));
+
+-- Warehouses (018 OparateOtherFee and others join BASE_WAREHOUSE on WHID) -------------------------
+create table base_warehouse (whid bigint not null primary key, whcode nvarchar(20), whname nvarchar(100), orgid bigint);

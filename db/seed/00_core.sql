@@ -1,0 +1,11 @@
+-- Core rows a first login needs. Log in as admin / admin (users.usercode / users.password).
+-- admin is userid 0, the system user: the code shows it every module and every company.
+insert into sys_version (version) values (1);
+insert into orgss (orgid, orgcode, orgname, orgshortname, orgename, orgfullename, orgaddress, orgtel, orgfax, orgemail, web_site, orgbank, orgaccountno, orgcurrency)
+	values (1, '0001', '示例物流有限公司', '示例物流', 'Demo Logistics', 'Demo Logistics Co., Ltd.', '示例路1号', '000-0000000', '000-0000001', 'office@example.com', 'www.example.com', '示例银行', '0000000000', 'RMB');
+insert into dept_t (dept_id, parent_id, name, orgid, isuse, remark) values (1, 1, '管理部', 1, 'Y', '');
+insert into users (userid, usercode, username, password, logincount, ip, maclist, logdate, zjgsid, deptid, empid, groupid, usertel, useroffadd, reminder, feerang, datarang, isuse)
+	values (0, 'admin', '系统管理员', 'admin', 0, '', '', '', 1, 1, 0, 0, '', '', '', '', '', 'Y');
+insert into userrole (userroleid, rolename, roletype, ifright, zjgsid) values (1, '系统管理员', 0, 1, 1);
+insert into userdetail (userdetailid, userid, userroleid, ifright, zjgsid) values (1, 0, 1, 1, 1);
+insert into base_warehouse (whid, whcode, whname, orgid) values (1, 'WH01', '一号仓', 1);

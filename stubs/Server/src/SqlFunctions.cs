@@ -1,0 +1,273 @@
+// Part of the stand-in application server (see stubs/Server/README.md).
+// SQL Server functions the client's SQL uses, added to SQLite (TSql rewrites convert/cast to
+// tsql_convert and quotes the date part of datediff/dateadd/datepart). Dates are held as text
+// 'yyyy-MM-dd HH:mm:ss', the form Mono.Data.Sqlite writes, so they compare in order.
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using Mono.Data.Sqlite;
+
+namespace GalteZo.StandInServer
+{
+	static class SqlFunctions
+	{
+		static bool registered;
+		internal const string DateFormat = "yyyy-MM-dd HH:mm:ss";
+		static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
+
+		internal static void Register()
+		{
+			lock (typeof(SqlFunctions))
+			{
+				if (registered) return;
+				foreach (var t in typeof(SqlFunctions).GetNestedTypes(System.Reflection.BindingFlags.NonPublic))
+					if (t.IsSubclassOf(typeof(SqliteFunction))) SqliteFunction.RegisterFunction(t);
+				registered = true;
+			}
+		}
+
+		static bool Null(object o) { return o == null || o is DBNull; }
+
+		internal static bool TryDate(object o, out DateTime d)
+		{
+			d = default(DateTime);
+			if (Null(o)) return false;
+			if (o is DateTime) { d = (DateTime)o; return true; }
+			if (o is long || o is double || o is int) { d = Base1900.AddDays(Convert.ToDouble(o, CultureInfo.InvariantCulture)); return true; }
+			string s = o.ToString().Trim();
+			if (s.Length == 8 && s.All(char.IsDigit))
+				return DateTime.TryParseExact(s, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
+			return s.Length >= 6 && (char.IsDigit(s[0])) && DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d);
+		}
+
+		static DateTime Date(object o)
+		{
+			DateTime d;
+			if (!TryDate(o, out d)) throw new FormatException("Conversion failed when converting date and/or time from character string: " + o);
+			return d;
+		}
+
+		static double Number(object o)
+		{
+			if (o is long || o is double || o is int) return Convert.ToDouble(o, CultureInfo.InvariantCulture);
+			string s = o.ToString().Trim();
+			double v;
+			if (double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out v)) return v;
+			if (s.Equals("true", StringComparison.OrdinalIgnoreCase)) return 1;
+			if (s.Equals("false", StringComparison.OrdinalIgnoreCase)) return 0;
+			DateTime d;
+			if (TryDate(s, out d)) return (d - Base1900).TotalDays;
+			throw new FormatException("Conversion failed when converting the value '" + s + "' to a number.");
+		}
+
+		static string Text(object o)
+		{
+			if (o is double) return ((double)o).ToString("0.############", CultureInfo.InvariantCulture);
+			return Convert.ToString(o, CultureInfo.InvariantCulture);
+		}
+
+		static string Style(DateTime d, int style)
+		{
+			switch (style)
+			{
+				case 23: return d.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+				case 111: return d.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
+				case 112: return d.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+				case 102: return d.ToString("yyyy.MM.dd", CultureInfo.InvariantCulture);
+				case 101: return d.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+				case 103: return d.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+				case 8: case 108: return d.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+				case 21: case 121: return d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+				case 126: return d.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture);
+				default: return d.ToString(DateFormat, CultureInfo.InvariantCulture);
+			}
+		}
+
+		/// <summary>convert(type, value[, style]) of SQL Server, for the types the client names.</summary>
+		internal static object ConvertTo(string type, object value, int? style)
+		{
+			if (Null(value)) return DBNull.Value;
+			string t = type.Trim().ToLowerInvariant();
+			int len = -1, scale = -1;
+			int p = t.IndexOf('(');
+			if (p > 0)
+			{
+				var nums = t.Substring(p + 1).TrimEnd(')').Split(',');
+				int.TryParse(nums[0].Trim(), out len);
+				if (nums.Length > 1) int.TryParse(nums[1].Trim(), out scale);
+				t = t.Substring(0, p).Trim();
+			}
+			switch (t)
+			{
+				case "datetime": case "smalldatetime": case "datetime2":
+					return Date(value).ToString(DateFormat, CultureInfo.InvariantCulture);
+				case "date":
+					return Date(value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+				case "int": case "bigint": case "smallint": case "tinyint":
+					return (long)Math.Truncate(Number(value));
+				case "bit":
+					return Number(value) != 0 ? 1L : 0L;
+				case "float": case "real":
+					return Number(value);
+				case "decimal": case "numeric": case "money":
+					double v = Number(value);
+					return Math.Round(v, scale >= 0 ? scale : (len >= 0 ? 0 : 4), MidpointRounding.AwayFromZero);
+				case "varchar": case "nvarchar": case "char": case "nchar": case "text": case "ntext":
+					string s;
+					DateTime d;
+					if (style.HasValue && TryDate(value, out d)) s = Style(d, style.Value);
+					else s = Text(value);
+					return len > 0 && s.Length > len ? s.Substring(0, len) : s;
+				default:
+					return value;
+			}
+		}
+
+		static TimeSpan Unit(string part, out int months)
+		{
+			months = 0;
+			switch (part.ToLowerInvariant())
+			{
+				case "year": case "yy": case "yyyy": months = 12; return TimeSpan.Zero;
+				case "quarter": case "qq": case "q": months = 3; return TimeSpan.Zero;
+				case "month": case "mm": case "m": months = 1; return TimeSpan.Zero;
+				case "week": case "wk": case "ww": return TimeSpan.FromDays(7);
+				case "day": case "dd": case "d": case "dayofyear": case "dy": case "y": return TimeSpan.FromDays(1);
+				case "hour": case "hh": return TimeSpan.FromHours(1);
+				case "minute": case "mi": case "n": return TimeSpan.FromMinutes(1);
+				case "second": case "ss": case "s": return TimeSpan.FromSeconds(1);
+				default: throw new ArgumentException("Unknown date part " + part);
+			}
+		}
+
+		[SqliteFunction(Name = "getdate", Arguments = 0, FuncType = FunctionType.Scalar)]
+		class GetDate : SqliteFunction
+		{ public override object Invoke(object[] a) { return DateTime.Now.ToString(DateFormat, CultureInfo.InvariantCulture); } }
+
+		/// <summary>Oracle's sysdate(), as some finance screens send it.</summary>
+		[SqliteFunction(Name = "sysdate", Arguments = 0, FuncType = FunctionType.Scalar)]
+		class SysDate : GetDate { }
+
+		[SqliteFunction(Name = "tsql_convert", Arguments = -1, FuncType = FunctionType.Scalar)]
+		class TsqlConvert : SqliteFunction
+		{
+			public override object Invoke(object[] a)
+			{
+				int? style = a.Length > 2 && !Null(a[2]) ? (int?)Convert.ToInt32(a[2], CultureInfo.InvariantCulture) : null;
+				return ConvertTo(a[0].ToString(), a[1], style);
+			}
+		}
+
+		[SqliteFunction(Name = "len", Arguments = 1, FuncType = FunctionType.Scalar)]
+		class Len : SqliteFunction
+		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Text(a[0]).TrimEnd(' ').Length; } }
+
+		[SqliteFunction(Name = "year", Arguments = 1, FuncType = FunctionType.Scalar)]
+		class Year : SqliteFunction
+		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Year; } }
+
+		[SqliteFunction(Name = "month", Arguments = 1, FuncType = FunctionType.Scalar)]
+		class Month : SqliteFunction
+		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Month; } }
+
+		[SqliteFunction(Name = "day", Arguments = 1, FuncType = FunctionType.Scalar)]
+		class Day : SqliteFunction
+		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Day; } }
+
+		[SqliteFunction(Name = "space", Arguments = 1, FuncType = FunctionType.Scalar)]
+		class Space : SqliteFunction
+		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : new string(' ', (int)Number(a[0])); } }
+
+		[SqliteFunction(Name = "str", Arguments = -1, FuncType = FunctionType.Scalar)]
+		class Str : SqliteFunction
+		{
+			public override object Invoke(object[] a)
+			{
+				if (Null(a[0])) return DBNull.Value;
+				int length = a.Length > 1 ? (int)Number(a[1]) : 10, dec = a.Length > 2 ? (int)Number(a[2]) : 0;
+				string s = Math.Round(Number(a[0]), dec, MidpointRounding.AwayFromZero).ToString("F" + dec, CultureInfo.InvariantCulture);
+				return s.Length > length ? new string('*', length) : s.PadLeft(length);
+			}
+		}
+
+		[SqliteFunction(Name = "concat", Arguments = -1, FuncType = FunctionType.Scalar)]
+		class Concat : SqliteFunction
+		{
+			public override object Invoke(object[] a)
+			{
+				var sb = new StringBuilder();
+				foreach (var o in a) if (!Null(o)) sb.Append(Text(o));
+				return sb.ToString();
+			}
+		}
+
+		/// <summary>Oracle's to_date(text, mask): the date as text in DateFormat.</summary>
+		[SqliteFunction(Name = "to_date", Arguments = 2, FuncType = FunctionType.Scalar)]
+		class ToDate : SqliteFunction
+		{
+			public override object Invoke(object[] a)
+			{
+				if (Null(a[0])) return DBNull.Value;
+				string mask = a[1].ToString().ToLowerInvariant().Replace("hh24", "HH").Replace("mi", "§").Replace("mm", "MM").Replace("§", "mm");
+				DateTime d;
+				if (!DateTime.TryParseExact(a[0].ToString().Trim(), mask, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d)) d = Date(a[0]);
+				return d.ToString(DateFormat, CultureInfo.InvariantCulture);
+			}
+		}
+
+		[SqliteFunction(Name = "datediff", Arguments = 3, FuncType = FunctionType.Scalar)]
+		class DateDiff : SqliteFunction
+		{
+			public override object Invoke(object[] a)
+			{
+				if (Null(a[1]) || Null(a[2])) return DBNull.Value;
+				DateTime x = Date(a[1]), y = Date(a[2]);
+				int months;
+				TimeSpan unit = Unit(a[0].ToString(), out months);
+				if (months > 0) return (long)(((y.Year - x.Year) * 12 + y.Month - x.Month) / months);
+				// SQL Server counts the unit boundaries crossed, so a day is counted on dates only.
+				if (unit == TimeSpan.FromDays(1)) return (long)(y.Date - x.Date).TotalDays;
+				return (long)Math.Floor((y - x).Ticks / (double)unit.Ticks);
+			}
+		}
+
+		[SqliteFunction(Name = "dateadd", Arguments = 3, FuncType = FunctionType.Scalar)]
+		class DateAdd : SqliteFunction
+		{
+			public override object Invoke(object[] a)
+			{
+				if (Null(a[1]) || Null(a[2])) return DBNull.Value;
+				double n = Number(a[1]);
+				DateTime d = Date(a[2]);
+				int months;
+				TimeSpan unit = Unit(a[0].ToString(), out months);
+				d = months > 0 ? d.AddMonths((int)n * months) : d.AddTicks((long)(unit.Ticks * n));
+				return d.ToString(DateFormat, CultureInfo.InvariantCulture);
+			}
+		}
+
+		[SqliteFunction(Name = "datepart", Arguments = 2, FuncType = FunctionType.Scalar)]
+		class DatePart : SqliteFunction
+		{
+			public override object Invoke(object[] a)
+			{
+				if (Null(a[1])) return DBNull.Value;
+				DateTime d = Date(a[1]);
+				switch (a[0].ToString().ToLowerInvariant())
+				{
+					case "year": case "yy": case "yyyy": return (long)d.Year;
+					case "quarter": case "qq": case "q": return (long)((d.Month + 2) / 3);
+					case "month": case "mm": case "m": return (long)d.Month;
+					case "day": case "dd": case "d": return (long)d.Day;
+					case "dayofyear": case "dy": case "y": return (long)d.DayOfYear;
+					case "weekday": case "dw": return (long)d.DayOfWeek + 1;
+					case "hour": case "hh": return (long)d.Hour;
+					case "minute": case "mi": case "n": return (long)d.Minute;
+					case "second": case "ss": case "s": return (long)d.Second;
+					default: throw new ArgumentException("Unknown date part " + a[0]);
+				}
+			}
+		}
+	}
+}
