@@ -279,6 +279,13 @@ namespace GalteZo.Contract.Logic
 
 			string strSql="";
 
+			// The list screens hand their filter over as " where ..." (or empty); it joins the
+			// fixed conditions below as one bracketed condition.
+			Arg_where = (Arg_where ?? "").Trim();
+			if (Arg_where.StartsWith("where", StringComparison.OrdinalIgnoreCase))
+				Arg_where = Arg_where.Substring(5);
+			Arg_where = " (" + (Arg_where.Trim() == "" ? "1=1" : Arg_where) + ") ";
+
 			strSql =" SELECT  * " +
 				",case coalesce(releaseman,0) when 0 then '未启用' else '已启用' end as isrelease"+
                 ",case gomain when 'M' then '有效订单' when 'G' then '归档订单' when 'D' then '已删除' end as gomainstr" +
@@ -286,7 +293,7 @@ namespace GalteZo.Contract.Logic
 				CreateWhere(arg_jobtype, Arg_where)+
 				" order by biocontract.id desc";
 
-			return Common.Client.BaseOp.ReturnDataTable(strSql);
+			return Common.Client.BaseOp.GetDt(strSql);
 		}
 
 		/// <summary>
@@ -417,7 +424,7 @@ namespace GalteZo.Contract.Logic
 				" FROM biocontract where "+
 				Arg_where + " order by biocontract.id desc";
 
-			return Common.Client.BaseOp.ReturnDataTable(strSql);
+			return Common.Client.BaseOp.GetDt(strSql);
 
 		}
 
@@ -540,7 +547,7 @@ namespace GalteZo.Contract.Logic
 				"case biocontract.gomain when 'M' then '有效订单' when 'G' then '归档订单' else '已删除' end gomainstr " +
 				"FROM biocontract LEFT join baseorg ON biocontract.port = baseorg.name  WHERE  cscode in (SELECT cscode	FROM V_useracl WHERE userid ="+GalteZo.Common.Client.BaseOp.Userid.ToString()+")";
 
-			DataTable mytable = Common.Client.BaseOp.ReturnDataTable(strSql);
+			DataTable mytable = Common.Client.BaseOp.GetDt(strSql);
 
 			return mytable;
 
@@ -637,7 +644,7 @@ namespace GalteZo.Contract.Logic
 				"FROM biocontract WHERE  biocontract.billmanid =" + GalteZo.Common.Client.BaseOp.Userid.ToString() +
 				" order by biocontract.id desc";
 
-			return Common.Client.BaseOp.ReturnDataTable(strSql);
+			return Common.Client.BaseOp.GetDt(strSql);
 
 		}
 		/// <summary>
@@ -662,7 +669,7 @@ namespace GalteZo.Contract.Logic
 				CreateWhere(Arg_where) +
 				" order by biocontract.id desc";
 
-			return Common.Client.BaseOp.ReturnDataTable(strSql);
+			return Common.Client.BaseOp.GetDt(strSql);
 
 		}
 
@@ -678,7 +685,7 @@ namespace GalteZo.Contract.Logic
 			strSqlmaster = strSqlmaster + "; select * from contractclause where contractid='" + Arg_ContractID.ToString() + "';";
 			strSqlmaster = strSqlmaster + "select * from contractfile where  contractid='"+Arg_ContractID.ToString()+"'";
 			DataSet ds = new DataSet();
-			ds = Common.Client.BaseOp.ReturnDataSet(strSqlmaster);
+			ds = Common.Client.BaseOp.GetDs(strSqlmaster);
 			return ds;
 
 		}
@@ -694,7 +701,7 @@ namespace GalteZo.Contract.Logic
 			strSqlmaster = strSqlmaster + "; select * from contractclause where contractid='" + Arg_ContractID.ToString() + "';";
 			strSqlmaster = strSqlmaster + "select * from contractfile where  contractid='"+Arg_ContractID.ToString()+"'";
 			DataSet ds = new DataSet();
-			ds = Common.Client.BaseOp.ReturnDataSet(strSqlmaster);
+			ds = Common.Client.BaseOp.GetDs(strSqlmaster);
 			return ds;
 
 		}
@@ -714,7 +721,7 @@ namespace GalteZo.Contract.Logic
 			string mystrsql = string.Format(myrefstr.ToString(), Arg_ContractID);
 
 			DataSet ds = new DataSet();
-			ds = Common.Client.BaseOp.ReturnDataSet(mystrsql);
+			ds = Common.Client.BaseOp.GetDs(mystrsql);
 			return ds;
 
 		}
@@ -726,7 +733,7 @@ namespace GalteZo.Contract.Logic
 		/// <param name="arg_StoreID"></param>
 		public bool IsCanDele(long arg_StoreID)
 		{
-			string rtsr= Common.Client.BaseOp.ReturnValu("select count(*) from in_stock where contractid='" + arg_StoreID.ToString() + "';");
+			string rtsr= Common.Client.BaseOp.GetValue("select count(*) from in_stock where contractid='" + arg_StoreID.ToString() + "';");
 			if (int.Parse(rtsr) > 0)
 			{
 				return true;

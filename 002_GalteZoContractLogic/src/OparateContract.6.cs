@@ -41,7 +41,7 @@ namespace GalteZo.Contract.Logic
                 sql = sql + ",isnull(b.{aqty6},0) as {aqty6} ";
                 sql = sql + " from {whs} a left join {instore} b ";
                 sql = sql + " on a.{orgid} = " + BaseOp.Orgid.ToString() + w + " and a.{whsname} = b.{whsname}";
-                dtable = BaseOp.ReturnDataTable(sql);
+                dtable = BaseOp.GetDt(sql);
                 dtable.Columns.Add("{afreeze}", Type.GetType("System.Decimal"), "");
                 dtable.Columns.Add("{ofreeze1}", Type.GetType("System.Decimal"), "");
                 dtable.Columns.Add("{conqty}", Type.GetType("System.Decimal"), "");
@@ -172,10 +172,10 @@ namespace GalteZo.Contract.Logic
             string strSql = "";
             int retvalue = 0;
             DataRowState dstate = Arg_Set.Tables[0].Rows[0].RowState;
-            strSql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "{contract}", "{ctid}");
-            strSql = strSql + BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "{inwarehouse}", "{iawid}");
-            strSql = strSql + BaseOp.ReturnSaveSql(Arg_Set.Tables[2], "{outwarehouse}", "{owid}");
-            strSql = strSql + BaseOp.ReturnSaveSql(Arg_Set.Tables[3], "{ACTION}", "{cpcnid}");
+            strSql = BaseOp.SaveSql(Arg_Set.Tables[0], "{contract}", "{ctid}");
+            strSql = strSql + BaseOp.SaveSql(Arg_Set.Tables[1], "{inwarehouse}", "{iawid}");
+            strSql = strSql + BaseOp.SaveSql(Arg_Set.Tables[2], "{outwarehouse}", "{owid}");
+            strSql = strSql + BaseOp.SaveSql(Arg_Set.Tables[3], "{ACTION}", "{cpcnid}");
 
             if (strSql.Length > 0) {
                 retvalue = BaseOp.ExcStr(strSql);
@@ -242,9 +242,9 @@ namespace GalteZo.Contract.Logic
             SetInstoreNo(Arg_Set);
 
             DataRowState dstate = Arg_Set.Tables[0].Rows[0].RowState;
-            strSql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "{inbill}", "{ibid}");
-            strSql = strSql + BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "{inbilldetail}", "{ibdid}");
-            strSql = strSql + BaseOp.ReturnSaveSql(Arg_Set.Tables[2], "{outwarehouse}", "{owid}");
+            strSql = BaseOp.SaveSql(Arg_Set.Tables[0], "{inbill}", "{ibid}");
+            strSql = strSql + BaseOp.SaveSql(Arg_Set.Tables[1], "{inbilldetail}", "{ibdid}");
+            strSql = strSql + BaseOp.SaveSql(Arg_Set.Tables[2], "{outwarehouse}", "{owid}");
 
 
             if (strSql.Length > 0) {
@@ -299,7 +299,7 @@ namespace GalteZo.Contract.Logic
         {
             string sql = "select a.{pdid},a.{pdno},a.{cspdno},a.{cspdname},a.{model}, a.{spec},a.{unit},a.{qtyonhand},a.{aqty5},a.{bitmid},a.{mid}";
             sql = sql + " from {instore} a where 1=1 " + arg_where + " order by a.{iid} desc";
-            return BaseOp.ReturnDataTable(sql);
+            return BaseOp.GetDt(sql);
         }
 
     }

@@ -15,7 +15,7 @@ namespace GalteZo.Contract.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable CsExcel(long arg_csid)
         {
-            return BaseOp.ReturnDataTable("select CSSETDID,CSSETID,ARGDESC,STOREID,CSNAME,CONTRACTNO,CARGOID,"
+            return BaseOp.GetDt("select CSSETDID,CSSETID,ARGDESC,STOREID,CSNAME,CONTRACTNO,CARGOID,"
                 + "TRACKID,STENO,CYCERTNO,UNIT,CARGOQTY,WEIQTY,PACKAGING,PLACENUM1,PLACENUM2,SHIPDATE,SYPENAME,"
                 + "PLOAD,ENTRUSTCODE,BILLNO,VSALSID,PBLWARID,PBLTRUCKID,ARGDESC,ARGDATE1 from V_CSSET_D where CSSETID = " + arg_csid.ToString() + "");
         }
@@ -32,7 +32,7 @@ namespace GalteZo.Contract.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public long GetCustomsID(long Arg_StoreID, string arg_stype)
         {
-            return long.Parse(BaseOp.ReturnValu("select csid from pb_customedi where storeid = " + Arg_StoreID.ToString() + " and stype = '" + (arg_stype ?? "").Replace("'", "''") + "'"));
+            return long.Parse(BaseOp.GetValue("select csid from pb_customedi where storeid = " + Arg_StoreID.ToString() + " and stype = '" + (arg_stype ?? "").Replace("'", "''") + "'"));
         }
         //打印单据
         //arg_billreportid 单据模板ID
@@ -47,7 +47,7 @@ namespace GalteZo.Contract.Logic
                 string SqlStr = rows[0]["SQLSTR"] == DBNull.Value ? "" : rows[0]["SQLSTR"].ToString();
                 int PrintCount = rows[0]["PRINTCOUNT"] == DBNull.Value ? 0 : int.Parse(rows[0]["PRINTCOUNT"].ToString());
                 SqlStr = SqlStr.Replace("@id", arg_StoreID.ToString());
-                ds = BaseOp.ReturnDataSet(SqlStr);
+                ds = BaseOp.GetDs(SqlStr);
                 int RowCount = ds.Tables[0].Rows.Count;
                 if (RowCount > 0 && PrintCount > 0)
                 {
@@ -71,7 +71,7 @@ namespace GalteZo.Contract.Logic
                 string Str_TransactionDefine = "0";
                 decimal qty = 0;
                 string sqlstr = "select  sum(TPQTY) qty FROM v_pl_sto where TRACKID = " + arg_Trackid.ToString();
-                Str_TransactionDefine = BaseOp.ReturnValu(sqlstr);
+                Str_TransactionDefine = BaseOp.GetValue(sqlstr);
                 qty = Convert.ToDecimal(Str_TransactionDefine);
                 return qty;
             }
@@ -84,7 +84,7 @@ namespace GalteZo.Contract.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable OverstepsStorage(long arg_storeid)
         {
-            DataTable dt = BaseOp.ReturnDataTable("select * from r_trackstoreuse where storeid = " + arg_storeid.ToString());
+            DataTable dt = BaseOp.GetDt("select * from r_trackstoreuse where storeid = " + arg_storeid.ToString());
             return dt;
         }
         //清除舱单运单关系
@@ -101,7 +101,7 @@ namespace GalteZo.Contract.Logic
         {
             string str_csqty = "";
             string sqlstr = "SELECT DECLAREITEM FROM PL_CIQORDERDLIST WHERE CIQNO='" + (arg_ciqno ?? "").Replace("'", "''") + "'" ;
-            DataTable dt = BaseOp.ReturnDataTable(sqlstr);
+            DataTable dt = BaseOp.GetDt(sqlstr);
             if (dt.Rows.Count > 0)
             {
                 str_csqty = dt.Rows[0]["DECLAREITEM"] == DBNull.Value ? "" : dt.Rows[0]["DECLAREITEM"].ToString() ;
@@ -117,7 +117,7 @@ namespace GalteZo.Contract.Logic
                 return "";
             }
             string Str_sqlstr = "select PLACENO from v_bb_track where trackid = " + trackId.ToString() ;
-            string Str_plano = BaseOp.ReturnValu(Str_sqlstr);
+            string Str_plano = BaseOp.GetValue(Str_sqlstr);
             return Str_plano;
         }
         
@@ -146,7 +146,7 @@ namespace GalteZo.Contract.Logic
                    + ",AJOBNO,AJOBDATE,BLTYPE,SCONTENT FROM AV_JOBORDER WHERE JOBTYPE ='"+ (arg_jobtype ?? "").Replace("'", "''") + "' AND SFSTATUS='起草' " + gj;
             string sqlstr;
             sqlstr = sqlstr1 + " AND " + CreateWhereNoOrg(arg_jobtype, Arg_where) + " ORDER BY AJOBID";
-            return BaseOp.ReturnDataTable(sqlstr);
+            return BaseOp.GetDt(sqlstr);
         }
         //生成放行条号
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -240,7 +240,7 @@ namespace GalteZo.Contract.Logic
                 Str_DetailData = "select * from v_customsgoodstime where CLEARID = " + Arg_StoreID.ToString() + "  Order By BILLNO, BILLNOOUT";
             }
             DataSet ds = new DataSet() ;
-            ds = BaseOp.ReturnDataSet(Str_MainData + Str_DetailData);
+            ds = BaseOp.GetDs(Str_MainData + Str_DetailData);
             return ds;
         }
         //理单细单
@@ -250,7 +250,7 @@ namespace GalteZo.Contract.Logic
             string sqlstr;
             sqlstr = "SELECT * FROM v_joborder WHERE JOBTYPE = '"+ (arg_jobtype ?? "").Replace("'", "''") + "' AND " + CreateWhereNoOrg(arg_jobtype, Arg_where)
                 + " ORDER BY JOBID DESC";
-            return BaseOp.ReturnDataTable(sqlstr);
+            return BaseOp.GetDt(sqlstr);
         }
         //清关细单
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -259,7 +259,7 @@ namespace GalteZo.Contract.Logic
             string sqlstr;
             sqlstr = "SELECT * FROM v_customsclear WHERE STYPE = '" + (arg_jobtype ?? "").Replace("'", "''") + "' AND " + CreateWhereNoOrg(arg_jobtype, Arg_where)
                 + " ORDER BY CLEARID DESC";
-            return BaseOp.ReturnDataTable(sqlstr);
+            return BaseOp.GetDt(sqlstr);
         }
         /// <summary>
         /// 获取海关车牌号
@@ -269,7 +269,7 @@ namespace GalteZo.Contract.Logic
         {
             string sqlstr = @"select * from PL_CIQORDERDLIST where ciqno = '{0}'";
             sqlstr = string.Format(sqlstr, (arg_csname ?? "").Replace("'", "''"));
-            return BaseOp.ReturnDataTable(sqlstr);
+            return BaseOp.GetDt(sqlstr);
         }
         /// <summary>
         /// 保存信息到运抵清单
@@ -279,7 +279,7 @@ namespace GalteZo.Contract.Logic
         {
             string contractno = arg_row["CONTRACTNO"] == DBNull.Value ? "" : arg_row["CONTRACTNO"].ToString();
             string ciqno = arg_row["CIQNO"] == DBNull.Value ? "" : arg_row["CIQNO"].ToString();
-            DataTable dt = BaseOp.ReturnDataTable("select * from PL_Pdsubmit where CONTRACTNO = '" + contractno.Replace("'", "''") +  "'");
+            DataTable dt = BaseOp.GetDt("select * from PL_Pdsubmit where CONTRACTNO = '" + contractno.Replace("'", "''") +  "'");
             DataRow newrow = null;
             if (dt.Rows.Count > 0)
             {
@@ -328,7 +328,7 @@ namespace GalteZo.Contract.Logic
                 newrow["SONID"] = 0;
                 newrow["ICCREATOR"] = BaseOp.Username;
                 newrow["ICCREATEDATE"] = DateTime.Now.ToString("yyyy-MM-dd");
-                return BaseOp.PublicSaveData(dt, "PL_Pdsubmit", "PDSUBMITID");
+                return BaseOp.SaveData(dt, "PL_Pdsubmit", "PDSUBMITID");
             }
             return 0;
         }

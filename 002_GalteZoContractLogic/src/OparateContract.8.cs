@@ -6,7 +6,7 @@ using GalteZo.Common.Client;
 
 namespace GalteZo.Contract.Logic
 {
-    public class OparateContract
+    public partial class OparateContract
     {
         public int Submit(long arg_ContractID, string arg_approve)
         {
@@ -97,7 +97,7 @@ namespace GalteZo.Contract.Logic
         {
             string sql = "select pdid,BillNo,billdate,ptype,ttype,arr_date,isnull(ifsend,0) ifsend,sendmode,sendadd,shipcode,printtimes,OrgID,ordertimes,credentials,urgent,emerge,printtime,package,Volume," +
                         "crane,Grossweight,rackage,Net,overweight,machine,dgdecwaybill,deliverydate,deliverypoint,dispatchno,GdsMrkNo,containerno,fluctuateprice from PickDelivery where pdid=" + SqlNumber(arg_pdid) + "";
-            return BaseOp.ReturnDataTable(sql);
+            return BaseOp.GetDt(sql);
         }
 
         public string GetTradeNo(string arg_csname)
@@ -106,7 +106,7 @@ namespace GalteZo.Contract.Logic
             try
             {
                 // Any failure, including a missing row, yields "" rather than an exception.
-                trdno = BaseOp.ReturnValu("select isnull(bascrmid,'')bascrmid from externalcustomer where scname='" + SqlText(arg_csname)
+                trdno = BaseOp.GetValue("select isnull(bascrmid,'')bascrmid from externalcustomer where scname='" + SqlText(arg_csname)
                     + "'").ToString();
             }
             catch (Exception)
@@ -127,7 +127,7 @@ namespace GalteZo.Contract.Logic
             string str = "select *,'大连' as regioncity from VW_ExternalCustomer where ifsend=1  union "
                     + "select *,'' as regioncity from VW_ExternalCustomer where ifsend=0 and csid={0}";
             str = string.Format(str, SqlNumber(csid));
-            return BaseOp.ReturnDataTable(str);
+            return BaseOp.GetDt(str);
         }
         /// <summary>
         /// 解约或请款
@@ -138,7 +138,7 @@ namespace GalteZo.Contract.Logic
         {
             // The stored procedure's result is returned as text. A NULL result would make ToString
             // fail.
-            string re = BaseOp.ReturnValu("exec p_delauditing @ContracDelID=" + arg_ContracDeid.ToString() + ",@ErrID=-1").ToString();
+            string re = BaseOp.GetValue("exec p_delauditing @ContracDelID=" + arg_ContracDeid.ToString() + ",@ErrID=-1").ToString();
             return re;
         }
 
@@ -188,7 +188,7 @@ namespace GalteZo.Contract.Logic
             string str = "select case when isnull(approve,0)=0 and isnull(auditdate,0)<>0  then '未审核' when isnull(approve,0)=0 and isnull(auditdate,0)=0 then '未提交' when isnull(approve,0)=1 then '审核通过'  when isnull(approve,0)=2 then '审核不通过'end as 审核状态,"
                          + "release as 预制,* from  contracdel where (approve is not   null) and approve<> 1 "
                          + " and 1 = case when " + BaseOp.Userid.ToString() + "=2 then case when flag=1 then 1 else 0 end when flag=0 or flag=2 then 1 else 0 end";
-            DataTable dt = BaseOp.ReturnDataTable(str);
+            DataTable dt = BaseOp.GetDt(str);
 
             return dt;
         }

@@ -7,7 +7,7 @@ using GalteZo.Common.Client;
 
 namespace GalteZo.Contract.Logic
 {
-    public class OparateContract
+    public partial class OparateContract
     {
         /// <summary>
         /// 返回 作业单 总数
@@ -21,7 +21,7 @@ namespace GalteZo.Contract.Logic
             s = string.Format(s, ToSqlInteger(arg_ContractID));
             // decimal.Parse uses the current culture and throws if ReturnValu returns text that is
             // not a number.
-            return decimal.Parse(BaseOp.ReturnValu(s));
+            return decimal.Parse(BaseOp.GetValue(s));
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace GalteZo.Contract.Logic
         {
             // Unlike the seal, order and carriage checks, this count is not limited to the current
             // organisation's orgid, so a contract number used by any organisation counts.
-            return int.Parse(BaseOp.ReturnValu("select count(contractid) from wms_contract where contractno=N'" + EscapeSql(Arg_contractno) + "'"));
+            return int.Parse(BaseOp.GetValue("select count(contractid) from wms_contract where contractno=N'" + EscapeSql(Arg_contractno) + "'"));
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public int IsExistsealno(string Arg_sealno)
         {
-            return int.Parse(BaseOp.ReturnValu("select count(contractid) from wms_contract where sealno=N'" + EscapeSql(Arg_sealno) + "' and orgid=" + BaseOp.Orgid.ToString() + " "));
+            return int.Parse(BaseOp.GetValue("select count(contractid) from wms_contract where sealno=N'" + EscapeSql(Arg_sealno) + "' and orgid=" + BaseOp.Orgid.ToString() + " "));
 
         }
 
@@ -54,7 +54,7 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public int IsExistinContractno(string Arg_inContractno)
         {
-            return int.Parse(BaseOp.ReturnValu("select count(inContractid) from wms_inContract where vagzettelno=N'" + EscapeSql(Arg_inContractno) + "' and orgid=" + BaseOp.Orgid.ToString() + " "));
+            return int.Parse(BaseOp.GetValue("select count(inContractid) from wms_inContract where vagzettelno=N'" + EscapeSql(Arg_inContractno) + "' and orgid=" + BaseOp.Orgid.ToString() + " "));
 
         }
 
@@ -65,7 +65,7 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public int IsExistcarriageno(string arg_value)
         {
-            return int.Parse(BaseOp.ReturnValu("select count(inContractid) from wms_inContract where carriageno=N'" + EscapeSql(arg_value) + "' and orgid=" + BaseOp.Orgid.ToString() + " "));
+            return int.Parse(BaseOp.GetValue("select count(inContractid) from wms_inContract where carriageno=N'" + EscapeSql(arg_value) + "' and orgid=" + BaseOp.Orgid.ToString() + " "));
         }
 
         public int IsExistotherBillno(string arg_colname, string arg_value)
@@ -73,7 +73,7 @@ namespace GalteZo.Contract.Logic
             string col = QuoteIdentifier(arg_colname);
             // The "is not null" test keeps rows whose column is empty out of the count, even when
             // the value passed is empty.
-            return int.Parse(BaseOp.ReturnValu("select count(inContractid) from wms_inContract where " + col + " is not null and " + col + "=N'" + EscapeSql(arg_value) + "' and orgid=" + BaseOp.Orgid.ToString() + " "));
+            return int.Parse(BaseOp.GetValue("select count(inContractid) from wms_inContract where " + col + " is not null and " + col + "=N'" + EscapeSql(arg_value) + "' and orgid=" + BaseOp.Orgid.ToString() + " "));
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public string isBillAudit(long arg_Contractid)
         {
-            string temp = BaseOp.ReturnValu("select top 1 isAuditing from wms_contract where contractid=" + arg_Contractid.ToString() + "");
+            string temp = BaseOp.GetValue("select top 1 isAuditing from wms_contract where contractid=" + arg_Contractid.ToString() + "");
             return temp;
         }
         /// <summary>
@@ -94,7 +94,7 @@ namespace GalteZo.Contract.Logic
         public string isAuditing(long arg_Contractid)
         {
             // max() returns one row even when no contract matches, unlike top 1 in isBillAudit.
-            string temp = BaseOp.ReturnValu("select max(isAuditing) from wms_contract where contractid=" + arg_Contractid.ToString() + "");
+            string temp = BaseOp.GetValue("select max(isAuditing) from wms_contract where contractid=" + arg_Contractid.ToString() + "");
             return temp;
         }
 
@@ -105,7 +105,7 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public string isPrePay(long arg_Contractid)
         {
-            string temp = BaseOp.ReturnValu("select max(isPrePay) from wms_contract where contractid=" + arg_Contractid.ToString() + "");
+            string temp = BaseOp.GetValue("select max(isPrePay) from wms_contract where contractid=" + arg_Contractid.ToString() + "");
             return temp;
         }
 
@@ -118,9 +118,9 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public int SetAuditing(string arg_Contractid, string arg_isAuditing)
         {
-            // Both values go through ToSqlInteger, so non-numeric input throws instead of running
-            // the update.
-            string ss = "update wms_contract set isAuditing=" + ToSqlInteger(arg_isAuditing) + " where contractid=" + ToSqlInteger(arg_Contractid) + " ";
+            // The state is text (the screens pass 审核, 已完成 ...) and isBillAudit/isAuditing read
+            // it back as text; a non-numeric id throws instead of running the update.
+            string ss = "update wms_contract set isAuditing=N'" + EscapeSql(arg_isAuditing) + "' where contractid=" + ToSqlInteger(arg_Contractid) + " ";
 
             return BaseOp.ExcStr(ss);
         }
@@ -134,7 +134,7 @@ namespace GalteZo.Contract.Logic
         {
             // A contract with a null isoutwhs reads as 0. With no matching track, int.Parse throws
             // unless ReturnValu returns a number.
-            return int.Parse(BaseOp.ReturnValu(" select isnull(c.isoutwhs,0) from wms_contract c, wms_contractTrack t where c.contractid=t.contractid and t.trackid=" + ToSqlInteger(arg_trackid)));
+            return int.Parse(BaseOp.GetValue(" select isnull(c.isoutwhs,0) from wms_contract c, wms_contractTrack t where c.contractid=t.contractid and t.trackid=" + ToSqlInteger(arg_trackid)));
         }
 
         /// <summary>

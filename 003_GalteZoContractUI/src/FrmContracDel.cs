@@ -5,10 +5,9 @@ using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Utilities;
 using System.Data;
-using GalteZo.MyControls;
+using MyControls;
 using GalteZo.Contract.UI;
 using FastReport;
-using GalteZo.Controls;
 using GalteZo.Job.UI;
 
 
@@ -231,7 +230,7 @@ namespace GalteZo.Contract.UI
             // Pushes pending text from the bound controls into the DataRow before SaveRow; without
             // it the last field typed may not be saved.
             MyBinding.EndCurrentEdit();
-            int res = BaseOp.SaveRow(Mytable, "ContracDelmst", "ContracDelID");
+            int res = BaseOp.SaveData(Mytable, "ContracDelmst", "ContracDelID");
 
             // A negative result from SaveRow leaves the dialog open and skips the status changes.
             if (res >= 0)

@@ -216,7 +216,7 @@ namespace GalteZo.Contract.UI
 						// The approval result is split on ';' and only its first field is checked.
 						// One first-field value aborts with no write, another sets the status
 						// written back to the request, and anything else keeps the default status.
-						string[] array = Approval.AuditBill(StringTable.StringLookup.D75ygOBQH(1368), StringTable.StringLookup.D75ygOBQH(22446), delid, code).Split(new char[1] { ';' });
+						string[] array = Approval.AuditBill(StringTable.StringLookup.D75ygOBQH(1368), delid, StringTable.StringLookup.D75ygOBQH(22446), code).Split(new char[1] { ';' });
 						if (array[0] == StringTable.StringLookup.D75ygOBQH(1416))
 						{
 							return;
@@ -282,7 +282,7 @@ namespace GalteZo.Contract.UI
 				}
 				else if (text != StringTable.StringLookup.D75ygOBQH(594) && text != StringTable.StringLookup.D75ygOBQH(604))
 				{
-					string[] array = Approval.BackBill(StringTable.StringLookup.D75ygOBQH(1368), StringTable.StringLookup.D75ygOBQH(22446), contracdelid).Split(new char[1] { ';' });
+					string[] array = Approval.BackBill(StringTable.StringLookup.D75ygOBQH(1368), contracdelid).Split(new char[1] { ';' });
 					if (array[0] != StringTable.StringLookup.D75ygOBQH(1416))
 					{
 						string text2 = StringTable.StringLookup.D75ygOBQH(1506);

@@ -118,7 +118,7 @@ namespace GalteZo.Contract.UI
                             // The workflow reply is ';'-separated and only the first field is
                             // used. "No" means nothing changes, "True" leads to status Y, and any
                             // other value leads to P.
-                            string[] strArray = Approval.AuditBill("SP-sfhen9m", containerId, s).Split(new char[] { ';' });
+                            string[] strArray = Approval.AuditBill("SP-sfhen9m", containerId, "0", s).Split(new char[] { ';' });
                             if (strArray[0] != "No")
                             {
                                 string str2 = "P";
@@ -527,7 +527,7 @@ namespace GalteZo.Contract.UI
             }
             // The report file is the menu item's Tag plus ".frx". If DoWork threw, PrintSet still
             // holds the previous result or null.
-            BaseOp.PrintReport(this.PrintSet, this.strReportname + ".frx", "", "");
+            BaseOp.Print(this.PrintSet, this.strReportname + ".frx", "", "");
         }
 
         private void MyWork_DoWork(object sender, DoWorkEventArgs e)

@@ -121,7 +121,7 @@ namespace GalteZo.Contract.UI
                         string billStatus = this.Logic.isBillAudit(num);
                         if ((billStatus == "未审核") || (billStatus == "退回修改"))
                         {
-                            string[] strings2 = GalteZo.Common.Client.Approval.AuditBill("契约委托单审核", num, billStatus).Split(new char[] { ';' });
+                            string[] strings2 = GalteZo.Common.Client.Approval.AuditBill("契约委托单审核", num, "0", billStatus).Split(new char[] { ';' });
                             if (strings2[0] != "CANCEL")
                             {
                                 string s = "退回修改";
@@ -1035,7 +1035,7 @@ namespace GalteZo.Contract.UI
             {
                 this.FrmMessage.Close();
             }
-            BaseOp.PrintReport(this.PrintSet, this.strReportname + "报关委托书", "", "");
+            BaseOp.Print(this.PrintSet, this.strReportname + "报关委托书", "", "");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using FastReport.Bars;
 using GalteZo.Job.UI;
 
 namespace GalteZo.Contract.UI
@@ -93,7 +92,7 @@ namespace GalteZo.Contract.UI
             // pressed, so every exit after this point must reach the += below.
             MySet.Tables[1].ColumnChanged -= new DataColumnChangeEventHandler(ContractDetailChanged);
 
-            using (GalteZo.Common.Client.FrmSelectPd x = new GalteZo.Common.Client.FrmSelectPd(true, this.csname.Text))
+            using (GalteZo.Common.Client.FrmCopyPd x = new GalteZo.Common.Client.FrmCopyPd(this.csname.Text))
             {
                 if (x.ShowDialog() == DialogResult.OK)
                 {
@@ -413,7 +412,7 @@ namespace GalteZo.Contract.UI
             dt = Logic.SelectPd(headid, Jobtype, arg_type, Arg_pdno, "", "");
 
             // With no match the line is flagged IsSave = "N". With one match it is filled
-            // directly. With several matches the user picks one in FrmSelectPd.
+            // directly. With several matches the user picks one in FrmCopyPd.
             if (dt.Rows.Count == 0)
             {
                 dr["IsSave"] = "N";
@@ -425,7 +424,7 @@ namespace GalteZo.Contract.UI
             }
             else
             {
-                using (GalteZo.Common.Client.FrmSelectPd x = new GalteZo.Common.Client.FrmSelectPd(dt, arg_type, Arg_pdno))
+                using (GalteZo.Common.Client.FrmCopyPd x = new GalteZo.Common.Client.FrmCopyPd(dt, arg_type, Arg_pdno))
                 {
                     if (x.ShowDialog() == DialogResult.OK)
                     {

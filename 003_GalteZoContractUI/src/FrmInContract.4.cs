@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using GalteZo.Controls.MyControls;
+using MyControls;
 using GalteZo.Common.Client;
 using GalteZo.Contract.Logic;
 

@@ -169,7 +169,7 @@ namespace GalteZo.Contract.UI
 					int flag = Modal.ImportContract(MainTab, MainList, long.Parse(customerid), Importid, Jobtype, MySet.Tables[0], MySet.Tables[1], ImportObj);
 					// A result of 2 means the template does not match the document type; if the
 					// user declines, the handlers are restored before returning.
-					if (flag == 2 && BaseOp.Msg("所选模板和单据类型不匹配,是否继续操作?", MessageBox.Buttons.OKCancel) != DialogResult.Yes)
+					if (flag == 2 && BaseOp.Msg("所选模板和单据类型不匹配,是否继续操作?", MessageBoxButtons.OKCancel) != DialogResult.Yes)
 					{
 						MySet.Tables[0].ColumnChanged += StoreChanged;
 						MySet.Tables[1].ColumnChanged += ContractDetailChanged;
@@ -271,7 +271,7 @@ namespace GalteZo.Contract.UI
 				ActiveControl = pdno;
 				return;
 			}
-			if (BaseOp.Msg("是否进行更新操作？", MessageBox.Buttons.OKCancel) == DialogResult.Yes)
+			if (BaseOp.Msg("是否进行更新操作？", MessageBoxButtons.OKCancel) == DialogResult.Yes)
 			{
 				int result = Logic.UpdateStoreToPd(xdr, mfid, csname.Text);
 				// Any result of 0 or more marks the line as updated; -1 means the product was not
@@ -317,7 +317,7 @@ namespace GalteZo.Contract.UI
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_ClearPd_Click(object sender, EventArgs e)
 		{
-			if (BaseOp.Msg("将删除当前所有明细记录，是否继续？", MessageBox.Buttons.OKCancel) == DialogResult.Yes)
+			if (BaseOp.Msg("将删除当前所有明细记录，是否继续？", MessageBoxButtons.OKCancel) == DialogResult.Yes)
 			{
 				int qty = MainList.Rows.Count;
 				// Always removing index 0 keeps the index valid while the row count shrinks, so
@@ -379,7 +379,7 @@ namespace GalteZo.Contract.UI
 				ActiveControl = csname;
 				return;
 			}
-			if (BaseOp.Msg("是否进行同步产品台账，说明：所有从仓库无法匹配的产品将被忽略，请对无法同步的产品手动更新！", MessageBox.Buttons.OKCancel) == DialogResult.Yes)
+			if (BaseOp.Msg("是否进行同步产品台账，说明：所有从仓库无法匹配的产品将被忽略，请对无法同步的产品手动更新！", MessageBoxButtons.OKCancel) == DialogResult.Yes)
 			{
 				Progress.Progressbar(idx, true);
 				for (int i = 0; i < idx; i++)

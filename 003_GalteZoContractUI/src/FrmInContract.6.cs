@@ -3,7 +3,6 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using MyControls;
-using GalteZo.Controls;
 using GalteZo.Contract.Logic;
 using GalteZo.Common.Client;
 using System.Data;
@@ -437,7 +436,7 @@ namespace GalteZo.Contract.UI
                 string modifytime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 // int.Parse throws if the max query returns nothing, for example when no earlier
                 // revision row exists for this contract.
-                int _sortno = int.Parse(BaseOp.GetValu("select max(sortno) from modifymaster where contractid="+recordkey+" and fb='N'"));
+                int _sortno = int.Parse(BaseOp.GetValue("select max(sortno) from modifymaster where contractid="+recordkey+" and fb='N'"));
                 _sortno++;
                 ModifyString = BaseOp.GetModifyData(MySet.Tables[0], dttag, "id", "id", "", "contractmaster", "'N'", _sortno.ToString(), modifytime);
                 ModifyString += BaseOp.GetModifyData(MySet.Tables[1], dttag, "id", "modifypdmaster", "sortno", "contractid", "headerid", _sortno.ToString(), modifytime);

@@ -238,7 +238,7 @@ namespace GalteZo.Contract.UI
             {
                 this.FrmMessage.Close();
             }
-            BaseOp.PrintReport(PrintSet, strReportname + ".frx", "", "");
+            BaseOp.Print(PrintSet, strReportname + ".frx", "", "");
         }
 
         private void MainList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -454,7 +454,7 @@ namespace GalteZo.Contract.UI
                     string billaudit = Logic.isBillAudit(ContractID);
                     if (billaudit == "未审核" || billaudit == "签核中" || billaudit == "未处理")
                     {
-                        string strApp = Approval.AuditBill(Billtype, ContractID, billaudit);
+                        string strApp = Approval.AuditBill(Billtype, ContractID, "0", billaudit);
                         string[] strArray = strApp.Split(new char[] { ';' });
                         if (strArray[0] == "error")
                         {

@@ -82,7 +82,7 @@ namespace GalteZo.Contract.UI
             this.contractdate_bg.BackgroundStyle.Class = "DateTimeInputBackground";
             this.contractdate_bg.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
             this.contractdate_bg.ButtonDropDown.Visible = true;
-            this.contractdate_bg.CustomFormat = GalteZo.Common.Client.AppSet.sDateFormat6;
+            this.contractdate_bg.CustomFormat = GalteZo.Common.Client.AppSet.sDateFormat;
             this.contractdate_bg.DisabledBackColor = System.Drawing.Color.White;
             this.contractdate_bg.DisabledForeColor = System.Drawing.Color.Black;
             this.contractdate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
@@ -173,7 +173,7 @@ namespace GalteZo.Contract.UI
             this.contractdate_ed.BackgroundStyle.Class = "DateTimeInputBackground";
             this.contractdate_ed.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
             this.contractdate_ed.ButtonDropDown.Visible = true;
-            this.contractdate_ed.CustomFormat = GalteZo.Common.Client.AppSet.sDateFormat6;
+            this.contractdate_ed.CustomFormat = GalteZo.Common.Client.AppSet.sDateFormat;
             this.contractdate_ed.DisabledBackColor = System.Drawing.Color.White;
             this.contractdate_ed.DisabledForeColor = System.Drawing.Color.Black;
             this.contractdate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
@@ -427,7 +427,7 @@ namespace GalteZo.Contract.UI
             this.createtime_ed.BackgroundStyle.Class = "DateTimeInputBackground";
             this.createtime_ed.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
             this.createtime_ed.ButtonDropDown.Visible = true;
-            this.createtime_ed.CustomFormat = GalteZo.Common.Client.AppSet.sDateFormat6;
+            this.createtime_ed.CustomFormat = GalteZo.Common.Client.AppSet.sDateFormat;
             this.createtime_ed.DisabledBackColor = System.Drawing.Color.White;
             this.createtime_ed.DisabledForeColor = System.Drawing.Color.Black;
             this.createtime_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
@@ -461,7 +461,7 @@ namespace GalteZo.Contract.UI
             this.createtime_bg.BackgroundStyle.Class = "DateTimeInputBackground";
             this.createtime_bg.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
             this.createtime_bg.ButtonDropDown.Visible = true;
-            this.createtime_bg.CustomFormat = GalteZo.Common.Client.AppSet.sDateFormat6;
+            this.createtime_bg.CustomFormat = GalteZo.Common.Client.AppSet.sDateFormat;
             this.createtime_bg.DisabledBackColor = System.Drawing.Color.White;
             this.createtime_bg.DisabledForeColor = System.Drawing.Color.Black;
             this.createtime_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;

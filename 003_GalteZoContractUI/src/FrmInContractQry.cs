@@ -32,8 +32,8 @@ namespace GalteZo.Contract.UI
             ActiveControl = auditing;
             // The creation range defaults to the last three months of server time, not the local
             // clock. For example, a server date of 15 May gives 15 Feb to 15 May.
-            createtime_bg.Text = GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-3).ToString(GalteZo.Common.Client.AppSet.sDateFormat6);
-            createtime_ed.Text = GalteZo.Common.Client.BaseOp.GetServerDateTime().ToString(GalteZo.Common.Client.AppSet.sDateFormat6);
+            createtime_bg.Text = GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-3).ToString(GalteZo.Common.Client.AppSet.sDateFormat);
+            createtime_ed.Text = GalteZo.Common.Client.BaseOp.GetServerDateTime().ToString(GalteZo.Common.Client.AppSet.sDateFormat);
         }
         #region 保存当前查询内容到类变量StrWhere
         /// <summary>

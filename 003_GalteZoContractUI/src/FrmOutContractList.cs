@@ -273,7 +273,7 @@ namespace GalteZo.Contract.UI
             {
                 FrmMessage.Close();
             }
-            BaseOp.PrintReport(PrintSet, strReportname + ".frx", "", "");
+            BaseOp.Print(PrintSet, strReportname + ".frx", "", "");
         }
         #endregion
 
@@ -498,7 +498,7 @@ namespace GalteZo.Contract.UI
                     string isBillAudit = Logic.isBillAudit(conid);
                     if (isBillAudit == "未审" || isBillAudit == "驳回" || isBillAudit == "修改锁定")
                     {
-                        string strAudit = Approval.AuditBill("合同申请", conid, isBillAudit);
+                        string strAudit = Approval.AuditBill("合同申请", conid, "0", isBillAudit);
                         string[] temp = strAudit.Split(';');
                         if (temp[0] == "FALSE")
                             return;

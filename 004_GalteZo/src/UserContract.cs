@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Common.Client;
 using GalteZo.Main;
 

@@ -4,7 +4,7 @@ namespace GalteZo
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using GalteZo.Common.Client.BaseOp;
+    using static GalteZo.Common.Client.BaseOp;
     using GalteZo.Main;
 
     public class UserFinancia : UserControl

@@ -13,9 +13,9 @@ namespace GalteZo
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.FlowLayoutPanel MyFlowButtons;
-        private GalteZo.Controls.MyFlatButton Btn_1;
-        private GalteZo.Controls.MyFlatButton Btn_2;
-        private GalteZo.Controls.MyFlatButton Btn_4;
+        private MyControls.MyFlatButton Btn_1;
+        private MyControls.MyFlatButton Btn_2;
+        private MyControls.MyFlatButton Btn_4;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public UserHelpTool()
@@ -33,7 +33,7 @@ namespace GalteZo
         {
             // Btn_1 goes through the shared click handler. Btn_2 and Btn_4 have their own handlers
             // below.
-            GalteZo.Common.Client.Common.ButtonClicked(sender, e);
+            GalteZo.Common.Client.BaseOp.ButtonClicked(sender, e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -70,9 +70,9 @@ namespace GalteZo
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UserHelpTool));
             this.MyFlowButtons = new System.Windows.Forms.FlowLayoutPanel();
-            this.Btn_1 = new GalteZo.Controls.MyFlatButton();
-            this.Btn_2 = new GalteZo.Controls.MyFlatButton();
-            this.Btn_4 = new GalteZo.Controls.MyFlatButton();
+            this.Btn_1 = new MyControls.MyFlatButton();
+            this.Btn_2 = new MyControls.MyFlatButton();
+            this.Btn_4 = new MyControls.MyFlatButton();
             this.MyFlowButtons.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using GalteZo.Controls;
-using X4vckRISblwYfhcLu1;
+using MyControls;
+using StringResources;
 
 namespace GalteZo
 {
@@ -60,7 +60,7 @@ namespace GalteZo
             // Every button shares this handler, so what opens is decided from the sender, which
             // carries its own Tag and Name; a new button needs only its Tag set and this handler
             // attached.
-            GalteZo.Common.Client.Common.ButtonClicked(sender, e);
+            GalteZo.Common.Client.BaseOp.ButtonClicked(sender, e);
         }
 
         protected override void Dispose(bool disposing)

@@ -2,7 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
+using StringResources;
 namespace GalteZo
 {
     /// <summary>
@@ -48,7 +49,7 @@ namespace GalteZo
         {
             // All buttons share this handler; the clicked button is passed as sender, so adding a
             // button only needs its Click wired here.
-            Common.Client.Common.ButtonClicked(sender, e);
+            Common.Client.BaseOp.ButtonClicked(sender, e);
             return;
         }
 

@@ -10,40 +10,40 @@ namespace GalteZo
 	{
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.FlowLayoutPanel MyFlowButtons;
-		private GalteZo.Controls.MyVline myVline1;
-		private GalteZo.Controls.MyFlatButton FrmstorageList;
-		private GalteZo.Controls.MyFlatButton FrmBinChart;
-		private GalteZo.Controls.MyFlatButton FrmstorageCheckList;
-		private GalteZo.Controls.MyFlatButton FrmstorageMoveList;
-		private GalteZo.Controls.MyFlatButton FrmstorageFreezeList;
-		private GalteZo.Controls.MyFlatButton FrmstorageThawList;
+		private MyControls.MyVline myVline1;
+		private MyControls.MyFlatButton FrmstorageList;
+		private MyControls.MyFlatButton FrmBinChart;
+		private MyControls.MyFlatButton FrmstorageCheckList;
+		private MyControls.MyFlatButton FrmstorageMoveList;
+		private MyControls.MyFlatButton FrmstorageFreezeList;
+		private MyControls.MyFlatButton FrmstorageThawList;
 		private System.Windows.Forms.PictureBox pictureBox1;
 		private System.Windows.Forms.Label label1;
-		private GalteZo.Controls.MyFlatButton FrmTempStoreFee;
+		private MyControls.MyFlatButton FrmTempStoreFee;
 		private System.Windows.Forms.PictureBox pictureBox2;
-		private GalteZo.Controls.MyFlatButton FrmSysCode;
-		private GalteZo.Controls.MyFlatButton FrmZoneList;
-		private GalteZo.Controls.MyFlatButton FrmBinList;
-		private GalteZo.Controls.MyFlatButton FrmWhsList;
-		private GalteZo.Controls.MyFlatButton FrmCsPd;
-		private GalteZo.Controls.MyFlatButton FrmPdList;
-		private GalteZo.Controls.MyFlatButton FrmCsList;
+		private MyControls.MyFlatButton FrmSysCode;
+		private MyControls.MyFlatButton FrmZoneList;
+		private MyControls.MyFlatButton FrmBinList;
+		private MyControls.MyFlatButton FrmWhsList;
+		private MyControls.MyFlatButton FrmCsPd;
+		private MyControls.MyFlatButton FrmPdList;
+		private MyControls.MyFlatButton FrmCsList;
 		private System.Windows.Forms.Label label2;
-		private GalteZo.Controls.MyFlatButton FrmInOutStoreRelate;
-		private GalteZo.Controls.MyFlatButton FrmStatPd;
-		private GalteZo.Controls.MyFlatButton FrmStoreStat;
-		private GalteZo.Controls.MyFlatButton FrmInOutOrderRelate;
-		private GalteZo.Controls.MyFlatButton FrmIniWhsList;
-		private GalteZo.Controls.MyFlatButton FrmstoreDataOut;
-		private GalteZo.Controls.MyFlatButton FrmWhsCheckDetail;
-		private GalteZo.Controls.MyFlatButton FrmWhsMoveDetail;
+		private MyControls.MyFlatButton FrmInOutStoreRelate;
+		private MyControls.MyFlatButton FrmStatPd;
+		private MyControls.MyFlatButton FrmStoreStat;
+		private MyControls.MyFlatButton FrmInOutOrderRelate;
+		private MyControls.MyFlatButton FrmIniWhsList;
+		private MyControls.MyFlatButton FrmstoreDataOut;
+		private MyControls.MyFlatButton FrmWhsCheckDetail;
+		private MyControls.MyFlatButton FrmWhsMoveDetail;
 		private System.Windows.Forms.FlowLayoutPanel MyReportPanel;
 		private System.Windows.Forms.FlowLayoutPanel MyDataPanel;
-		private GalteZo.Controls.MyFlatButton FrmHisstorageList;
-		private GalteZo.Controls.MyFlatButton FrmstorageSum;
-		private GalteZo.Controls.MyFlatButton FrmWhsAlarm;
-		private GalteZo.Controls.MyFlatButton FrmWhsFreezeDetail;
-		private GalteZo.Controls.MyFlatButton FrmWhsThawDetail;
+		private MyControls.MyFlatButton FrmHisstorageList;
+		private MyControls.MyFlatButton FrmstorageSum;
+		private MyControls.MyFlatButton FrmWhsAlarm;
+		private MyControls.MyFlatButton FrmWhsFreezeDetail;
+		private MyControls.MyFlatButton FrmWhsThawDetail;
 
 		[DebuggerNonUserCode]
 		protected override void Dispose(bool disposing)
@@ -60,39 +60,39 @@ namespace GalteZo
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UserStoreage));
 			this.MyFlowButtons = new System.Windows.Forms.FlowLayoutPanel();
-			this.FrmstorageList = new GalteZo.Controls.MyFlatButton();
-			this.FrmstorageSum = new GalteZo.Controls.MyFlatButton();
-			this.FrmHisstorageList = new GalteZo.Controls.MyFlatButton();
-			this.FrmInOutStoreRelate = new GalteZo.Controls.MyFlatButton();
-			this.FrmStoreStat = new GalteZo.Controls.MyFlatButton();
-			this.FrmStatPd = new GalteZo.Controls.MyFlatButton();
-			this.FrmstorageCheckList = new GalteZo.Controls.MyFlatButton();
-			this.FrmstorageMoveList = new GalteZo.Controls.MyFlatButton();
-			this.FrmstorageFreezeList = new GalteZo.Controls.MyFlatButton();
-			this.FrmstorageThawList = new GalteZo.Controls.MyFlatButton();
-			this.FrmIniWhsList = new GalteZo.Controls.MyFlatButton();
-			this.FrmInOutOrderRelate = new GalteZo.Controls.MyFlatButton();
-			this.FrmBinChart = new GalteZo.Controls.MyFlatButton();
-			this.FrmWhsAlarm = new GalteZo.Controls.MyFlatButton();
-			this.FrmstoreDataOut = new GalteZo.Controls.MyFlatButton();
-			this.myVline1 = new GalteZo.Controls.MyVline();
+			this.FrmstorageList = new MyControls.MyFlatButton();
+			this.FrmstorageSum = new MyControls.MyFlatButton();
+			this.FrmHisstorageList = new MyControls.MyFlatButton();
+			this.FrmInOutStoreRelate = new MyControls.MyFlatButton();
+			this.FrmStoreStat = new MyControls.MyFlatButton();
+			this.FrmStatPd = new MyControls.MyFlatButton();
+			this.FrmstorageCheckList = new MyControls.MyFlatButton();
+			this.FrmstorageMoveList = new MyControls.MyFlatButton();
+			this.FrmstorageFreezeList = new MyControls.MyFlatButton();
+			this.FrmstorageThawList = new MyControls.MyFlatButton();
+			this.FrmIniWhsList = new MyControls.MyFlatButton();
+			this.FrmInOutOrderRelate = new MyControls.MyFlatButton();
+			this.FrmBinChart = new MyControls.MyFlatButton();
+			this.FrmWhsAlarm = new MyControls.MyFlatButton();
+			this.FrmstoreDataOut = new MyControls.MyFlatButton();
+			this.myVline1 = new MyControls.MyVline();
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.label1 = new System.Windows.Forms.Label();
-            this.FrmTempStoreFee = new GalteZo.Controls.MyFlatButton();
+            this.FrmTempStoreFee = new MyControls.MyFlatButton();
 			this.pictureBox2 = new System.Windows.Forms.PictureBox();
-			this.FrmSysCode = new GalteZo.Controls.MyFlatButton();
-			this.FrmZoneList = new GalteZo.Controls.MyFlatButton();
-			this.FrmBinList = new GalteZo.Controls.MyFlatButton();
-			this.FrmWhsList = new GalteZo.Controls.MyFlatButton();
-			this.FrmCsPd = new GalteZo.Controls.MyFlatButton();
-			this.FrmPdList = new GalteZo.Controls.MyFlatButton();
-			this.FrmCsList = new GalteZo.Controls.MyFlatButton();
+			this.FrmSysCode = new MyControls.MyFlatButton();
+			this.FrmZoneList = new MyControls.MyFlatButton();
+			this.FrmBinList = new MyControls.MyFlatButton();
+			this.FrmWhsList = new MyControls.MyFlatButton();
+			this.FrmCsPd = new MyControls.MyFlatButton();
+			this.FrmPdList = new MyControls.MyFlatButton();
+			this.FrmCsList = new MyControls.MyFlatButton();
 			this.label2 = new System.Windows.Forms.Label();
-			this.FrmWhsCheckDetail = new GalteZo.Controls.MyFlatButton();
-            this.FrmWhsMoveDetail = new GalteZo.Controls.MyFlatButton();
+			this.FrmWhsCheckDetail = new MyControls.MyFlatButton();
+            this.FrmWhsMoveDetail = new MyControls.MyFlatButton();
             this.MyReportPanel = new System.Windows.Forms.FlowLayoutPanel();
-			this.FrmWhsFreezeDetail = new GalteZo.Controls.MyFlatButton();
-            this.FrmWhsThawDetail = new GalteZo.Controls.MyFlatButton();
+			this.FrmWhsFreezeDetail = new MyControls.MyFlatButton();
+            this.FrmWhsThawDetail = new MyControls.MyFlatButton();
 			MyDataPanel = new System.Windows.Forms.FlowLayoutPanel();
 			this.MyFlowButtons.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
@@ -660,7 +660,7 @@ namespace GalteZo
 
         private void ButtonItem_Click(object sender, EventArgs e)
 		{
-			GalteZo.Common.Client.Common.ButtonClicked(sender, e);
+			GalteZo.Common.Client.BaseOp.ButtonClicked(sender, e);
 		}
 
 		private void UserStoreage_Load(object sender, EventArgs e)

@@ -122,7 +122,7 @@ namespace GalteZo.FileManage
 
             // When the server already has the name, nothing is compressed or sent, and intResult
             // is not assigned.
-            Exist = this.Op.FileExists("", this.strFilename);
+            Exist = this.Op.FileExists("TORSAZO", this.strFilename);
 
             if (!Exist)
             {
@@ -132,7 +132,7 @@ namespace GalteZo.FileManage
 
                 this.strUserState = "正在上传文件...";
                 this.backwork.ReportProgress(100, this.strUserState);
-                this.intResult = this.Op.Decompress(zip, "", this.strFilename);
+                this.intResult = this.Op.Decompress(zip, "TORSAZO", this.strFilename);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using GalteZo.Common.Client;
-using GalteZo.Financia.Logic;
 
 namespace GalteZo.Job.Logic
 {
@@ -14,7 +13,7 @@ namespace GalteZo.Job.Logic
        #region 查询是否存在该单号
         public int IsExistConsignno(string Arg_Consignno)
         {
-            return int.Parse(BaseOp.GetValu("select count(*) from opConsign   where Consignno=\'" + SqlText(Arg_Consignno) + "\'"));
+            return int.Parse(BaseOp.GetValue("select count(*) from opConsign   where Consignno=\'" + SqlText(Arg_Consignno) + "\'"));
               
         }
         #endregion
@@ -208,7 +207,7 @@ namespace GalteZo.Job.Logic
         /// <param name="arg_Consignid">托运单ID</param>
         public string isAuditing(long arg_Consignid)
         {
-            string isApprove = BaseOp.GetValu("select isApproved from opConsign where Consignid=" + arg_Consignid.ToString() + " and isnull(isApproved,0)>0  and isnull(isApproved,0)<10");
+            string isApprove = BaseOp.GetValue("select isApproved from opConsign where Consignid=" + arg_Consignid.ToString() + " and isnull(isApproved,0)>0  and isnull(isApproved,0)<10");
             return isApprove;
         }
         #endregion
@@ -301,7 +300,7 @@ namespace GalteZo.Job.Logic
         {
             DataSet Ds =BaseOp.GetDs("select * from opconsign where consignid='" + SqlText(ConsignID) + "'");
 
-            BaseOp.PrintReport(Ds, "TransportUpdate.rpt", "", "");
+            BaseOp.Print(Ds, "TransportUpdate.rpt", "", "");
 
         }
         #endregion 打印

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using GalteZo.Common.Client;
+using GalteZo.Contract.Logic;
 using System.Windows.Forms;
 using System.Diagnostics;
 namespace GalteZo.Job.Logic
@@ -16,12 +17,12 @@ namespace GalteZo.Job.Logic
 
 		public int IsExistylrno(string Arg_ylrno)
 		{
-			return int.Parse(BaseOp.GetValu(""+ StringResources.Lookup.Get(15226) + SqlText(Arg_ylrno) + ""+ StringResources.Lookup.Get(15338) + BaseOp.Orgid.ToString() + ""+ StringResources.Lookup.Get(1758)));
+			return int.Parse(BaseOp.GetValue(""+ StringResources.Lookup.Get(15226) + SqlText(Arg_ylrno) + ""+ StringResources.Lookup.Get(15338) + BaseOp.Orgid.ToString() + ""+ StringResources.Lookup.Get(1758)));
 		}
 
 		public string isRead(long arg_customsid)
 		{
-			return BaseOp.GetValu(""+ StringResources.Lookup.Get(15358) + arg_customsid.ToString() + ""+ StringResources.Lookup.Get(7590));
+			return BaseOp.GetValue(""+ StringResources.Lookup.Get(15358) + arg_customsid.ToString() + ""+ StringResources.Lookup.Get(7590));
 		}
 
 		public void IniCustoms(DataTable arg_table)
@@ -404,7 +405,7 @@ namespace GalteZo.Job.Logic
 
 		public string isCanDele(long arg_StoreID)
 		{
-			string valu = BaseOp.GetValu(""+ StringResources.Lookup.Get(23616) + arg_StoreID.ToString() + ""+ StringResources.Lookup.Get(1758));
+			string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(23616) + arg_StoreID.ToString() + ""+ StringResources.Lookup.Get(1758));
 			if (int.Parse(valu) > 0)
 			{
 				return ""+ StringResources.Lookup.Get(23734);
@@ -423,7 +424,7 @@ namespace GalteZo.Job.Logic
 
 		public bool IsCanDele(long arg_StoreID)
 		{
-			string valu = BaseOp.GetValu(""+ StringResources.Lookup.Get(23616) + arg_StoreID.ToString() + ""+ StringResources.Lookup.Get(1758));
+			string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(23616) + arg_StoreID.ToString() + ""+ StringResources.Lookup.Get(1758));
 			return int.Parse(valu) > 0;
 		}
 
@@ -654,13 +655,13 @@ namespace GalteZo.Job.Logic
 
 		public long GeRefID(long Arg_StoreID)
 		{
-			string valu = BaseOp.GetValu(""+ StringResources.Lookup.Get(25356) + Arg_StoreID.ToString() + ""+ StringResources.Lookup.Get(1758));
+			string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(25356) + Arg_StoreID.ToString() + ""+ StringResources.Lookup.Get(1758));
 			return long.Parse(valu);
 		}
 
 		public long GeStoreid(long Arg_Customsid)
 		{
-			string valu = BaseOp.GetValu(""+ StringResources.Lookup.Get(25472) + Arg_Customsid.ToString() + ""+ StringResources.Lookup.Get(1758));
+			string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(25472) + Arg_Customsid.ToString() + ""+ StringResources.Lookup.Get(1758));
 			return long.Parse(valu);
 		}
 
@@ -847,7 +848,7 @@ namespace GalteZo.Job.Logic
 
 		public bool isRefered(string arg_Customsid)
 		{
-			string valu = BaseOp.GetValu(""+ StringResources.Lookup.Get(28316) + SqlText(arg_Customsid) + ""+ StringResources.Lookup.Get(1758));
+			string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(28316) + SqlText(arg_Customsid) + ""+ StringResources.Lookup.Get(1758));
 			return valu == ""+ StringResources.Lookup.Get(27250);
 		}
 
@@ -924,7 +925,7 @@ namespace GalteZo.Job.Logic
 
 		public int SaveTruckStatus(DataTable arg_table)
 		{
-			return BaseOp.SaveRow(arg_table, ""+ StringResources.Lookup.Get(29130), ""+ StringResources.Lookup.Get(29100));
+			return BaseOp.SaveData(arg_table, ""+ StringResources.Lookup.Get(29130), ""+ StringResources.Lookup.Get(29100));
 		}
 
 		public void Export(long arg_storeid, int arg_exportid, string arg_type, string arg_filename)
@@ -1018,7 +1019,7 @@ namespace GalteZo.Job.Logic
 
 		public string isAuditing(long arg_storeid)
 		{
-			string valu = BaseOp.GetValu(""+ StringResources.Lookup.Get(30258) + arg_storeid.ToString() + ""+ StringResources.Lookup.Get(7590));
+			string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(30258) + arg_storeid.ToString() + ""+ StringResources.Lookup.Get(7590));
 			return valu;
 		}
 
@@ -1088,7 +1089,7 @@ namespace GalteZo.Job.Logic
 
 		public string DelisAuditing(long arg_CustomsDelid)
 		{
-			string valu = BaseOp.GetValu(""+ StringResources.Lookup.Get(37334) + arg_CustomsDelid.ToString() + ""+ StringResources.Lookup.Get(7590));
+			string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(37334) + arg_CustomsDelid.ToString() + ""+ StringResources.Lookup.Get(7590));
 			return valu;
 		}
 
@@ -1135,7 +1136,7 @@ namespace GalteZo.Job.Logic
 				{
 					dt.Rows[0][""+ StringResources.Lookup.Get(38976)] = arg_Customs.Rows[0][""+ StringResources.Lookup.Get(17886)];
 				}
-				BaseOp.SaveRow(dt, ""+ StringResources.Lookup.Get(39000), ""+ StringResources.Lookup.Get(29156));
+				BaseOp.SaveData(dt, ""+ StringResources.Lookup.Get(39000), ""+ StringResources.Lookup.Get(29156));
 				Progress.Position(300);
 				Application.DoEvents();
 				Progress.Progressbar(0, false);
@@ -1193,7 +1194,7 @@ namespace GalteZo.Job.Logic
 
 		public string isAppFee(string storeid)
 		{
-			return BaseOp.GetValu(""+ StringResources.Lookup.Get(42922) + SqlText(storeid) + ""+ StringResources.Lookup.Get(43024));
+			return BaseOp.GetValue(""+ StringResources.Lookup.Get(42922) + SqlText(storeid) + ""+ StringResources.Lookup.Get(43024));
 		}
 
 		public int UpdateTybm(string Customsid, string tybm)
@@ -1244,7 +1245,7 @@ namespace GalteZo.Job.Logic
 
 		public int UpdateFailXml(string ClientSeqNo, string ErrorMessage)
 		{
-			string valu = BaseOp.GetValu(""+ StringResources.Lookup.Get(44804) + SqlText(ClientSeqNo) + ""+ StringResources.Lookup.Get(44906));
+			string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(44804) + SqlText(ClientSeqNo) + ""+ StringResources.Lookup.Get(44906));
 			string text = ""+ StringResources.Lookup.Get(44940);
 			text = string.Format(text, valu, SqlText(ErrorMessage));
 			return BaseOp.ExcStr(text);
@@ -1417,7 +1418,7 @@ namespace GalteZo.Job.Logic
 				string noticeDate = DateTime.Parse(NOTICE_DATE.Replace(""+ StringResources.Lookup.Get(45856), ""+ StringResources.Lookup.Get(46470))).ToString(""+ StringResources.Lookup.Get(45668));
 				text = "";
 				string text3 = dt.Rows[0][""+ StringResources.Lookup.Get(15858)].ToString();
-				string valu = BaseOp.GetValu(""+ StringResources.Lookup.Get(46476) + text3);
+				string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(46476) + text3);
 				dt.Rows[0][""+ StringResources.Lookup.Get(17836)].ToString();
 				if (ENTRY_ID.Length > 6)
 				{

@@ -5,7 +5,7 @@ using GalteZo.Common.Client;
 
 namespace GalteZo.Job.Logic
 {
-	public class OparateJob
+	public partial class OparateJob
 	{
 		/// <summary>
 		/// Any value that does not parse as a long becomes the SQL literal NULL, so "12" stays 12
@@ -253,7 +253,7 @@ namespace GalteZo.Job.Logic
 		{
 			// The long parameter is concatenated directly; the returned text is whatever
 			// tax_is_audit holds.
-			string result = BaseOp.GetValu("select tax_is_audit from store_work where pk_store_work=" + arg_storeid + "");
+			string result = BaseOp.GetValue("select tax_is_audit from store_work where pk_store_work=" + arg_storeid + "");
 			return result;
 		}
 	}

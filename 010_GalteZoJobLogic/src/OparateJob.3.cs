@@ -131,7 +131,7 @@ namespace GalteZo.Job.Logic
                         }
                     }
                 }
-                int k = BaseOp.SaveRow(dt1, "1=2", "select top 0 * from tbtmpTaxRate");
+                int k = BaseOp.SaveData(dt1, "1=2", "select top 0 * from tbtmpTaxRate");
 
                 if (k > 0)
                 {
@@ -174,7 +174,7 @@ namespace GalteZo.Job.Logic
 
             sql = string.Format(sql, arg_storeid);
 
-            return int.Parse(BaseOp.GetValu(sql));
+            return int.Parse(BaseOp.GetValue(sql));
 
 
 

@@ -6,7 +6,7 @@ namespace GalteZo.Job.Logic
  /// Splits one bill in two and builds pre-declaration records. Every step works on DataTables in
  /// memory and writes to the database in a single SaveData call.
  /// </summary>
- public    class OparateJob
+ public partial class OparateJob
     {
         /// <summary>
         /// 总单拆分
@@ -72,7 +72,7 @@ namespace GalteZo.Job.Logic
                 string memberid = Store.Rows[0]["memberid"].ToString();
                 // The bill number is the member's highest billno plus one, appended to memberid.
                 // For example, a max of 7 for member "A12" gives "A12-00008".
-                int billno = int.Parse(GalteZo.Common.Client.BaseOp.GetValu("select (max(billno)+1) from T_Store where memberid= '" + memberid.Replace("'", "''") + "'"));
+                int billno = int.Parse(GalteZo.Common.Client.BaseOp.GetValue("select (max(billno)+1) from T_Store where memberid= '" + memberid.Replace("'", "''") + "'"));
 
                 dtCopy.Rows[0]["memberid"] = (memberid + "-" + billno.ToString("00000"));
                 //分配单号
@@ -395,7 +395,7 @@ namespace GalteZo.Job.Logic
                 drytmp["CreatorID"] = GalteZo.Common.Client.BaseOp.Username;
                 drytmp["createtime"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 // Returns SaveRow's result; 0 means nothing was saved.
-                return GalteZo.Common.Client.BaseOp.SaveRow(dtytmp, "T_pre_declare", "pre_declareid");
+                return GalteZo.Common.Client.BaseOp.SaveData(dtytmp, "T_pre_declare", "pre_declareid");
             }
             return 0;
         }

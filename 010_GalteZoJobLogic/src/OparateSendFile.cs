@@ -10,7 +10,7 @@ namespace GalteZo.Job.Logic
         //判断数据库是否已经生成给定付费方式的数据
         public int IsExistSendFileno(string Arg_SendFileno)
         {
-            return int.Parse(BaseOp.GetValu("select count(*) from tbSendFile Where Filetype <>'' and orgid=3 and  sfileno ='" + (Arg_SendFileno ?? "").Replace("'", "''") + "'"));
+            return int.Parse(BaseOp.GetValue("select count(*) from tbSendFile Where Filetype <>'' and orgid=3 and  sfileno ='" + (Arg_SendFileno ?? "").Replace("'", "''") + "'"));
         }
 
         public DataSet InsertRow()
@@ -120,7 +120,7 @@ namespace GalteZo.Job.Logic
 
         public string isAuditing(long arg_SendFileid)
         {
-            string sql = BaseOp.GetValu(@"select case isnull(sign1,'')='' when 1 then '待审核' else sign1 end from tbsendFile Where IntId=" + arg_SendFileid.ToString() + "");
+            string sql = BaseOp.GetValue(@"select case isnull(sign1,'')='' when 1 then '待审核' else sign1 end from tbsendFile Where IntId=" + arg_SendFileid.ToString() + "");
 
             return sql;
         }
@@ -156,7 +156,7 @@ namespace GalteZo.Job.Logic
 
            
             DataSet obj_DataSet = BaseOp.GetDs(sql);
-            BaseOp.PrintReport(obj_DataSet, "出口报关单备案清单格式.fr3","","");
+            BaseOp.Print(obj_DataSet, "出口报关单备案清单格式.fr3","","");
 
 
 

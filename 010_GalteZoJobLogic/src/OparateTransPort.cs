@@ -15,7 +15,7 @@ namespace GalteZo.Job.Logic
         /// <returns></returns>
         public int IsExistTransPortno(string Arg_TransPortno)
         {
-            return int.Parse(BaseOp.GetValu("Select TransPortid From gcst_transport Where TransPortno='" + SqlText(Arg_TransPortno) + "'"));
+            return int.Parse(BaseOp.GetValue("Select TransPortid From gcst_transport Where TransPortno='" + SqlText(Arg_TransPortno) + "'"));
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace GalteZo.Job.Logic
         public string isAuditing(long arg_TransPortid)
         {
             string result;
-            result = BaseOp.GetValu("Select AuditingFlag From gcst_transport Where TransPortid="+arg_TransPortid.ToString()+"");
+            result = BaseOp.GetValue("Select AuditingFlag From gcst_transport Where TransPortid="+arg_TransPortid.ToString()+"");
             return result;
         }
 
@@ -186,14 +186,14 @@ namespace GalteZo.Job.Logic
         public string isConsign(long arg_TransPortid)
         {
             string result;
-            result = BaseOp.GetValu("Select Transportno From gcst_transport Where TransPortid=" + arg_TransPortid.ToString() + "");
+            result = BaseOp.GetValue("Select Transportno From gcst_transport Where TransPortid=" + arg_TransPortid.ToString() + "");
             return result;
         }
 
         public string isDetail(long arg_TransPortid)
         {
             string result;
-            result = BaseOp.GetValu("Select rownum From gcst_transportitem Where TransPortid=" + arg_TransPortid.ToString() + "");
+            result = BaseOp.GetValue("Select rownum From gcst_transportitem Where TransPortid=" + arg_TransPortid.ToString() + "");
             return result;
         }
 
@@ -279,7 +279,7 @@ namespace GalteZo.Job.Logic
         public Boolean isExistsSealno(string arg_billno)
         {
             string strsql;
-            strsql = BaseOp.GetValu("Select tztruckno From gczc_tzcross Where gczc_tzcrossid='" + SqlText(arg_billno) + "' and attribute1= 'Y' ");
+            strsql = BaseOp.GetValue("Select tztruckno From gczc_tzcross Where gczc_tzcrossid='" + SqlText(arg_billno) + "' and attribute1= 'Y' ");
             if (strsql == "0")
             {
                 return false;
@@ -304,7 +304,7 @@ namespace GalteZo.Job.Logic
             string strwhere =
                 "Select transportid From gcst_transport Where afdid='" + SqlText(afdid) + "' And orgid={0} And attribute Not in(2,3)";
             strwhere = string.Format(strwhere, BaseOp.Orgid);
-            TransPortid = BaseOp.GetValu(strwhere);
+            TransPortid = BaseOp.GetValue(strwhere);
             if (TransPortid == "0")
             {
                 MySet = InsertRow();
@@ -398,7 +398,7 @@ namespace GalteZo.Job.Logic
         {
             string strsql;
             strsql = "Select Max(pageNum) From gcst_transportitem Where transportid=" + transportid + " Group By transportid";
-            string maxLen = BaseOp.GetValu(strsql);
+            string maxLen = BaseOp.GetValue(strsql);
             if (maxLen != "0")
             {
                 strsql = "Update gcst_transport Set recordCount='{0}' Where transportid={1} ";
@@ -584,7 +584,7 @@ namespace GalteZo.Job.Logic
             string strwhere =
                 "Select TransPortid From gcst_transport Where transportno='" + SqlText(arg_TransPortno) + "' And orgid={0}";
             strwhere = string.Format(strwhere, BaseOp.Orgid);
-            TransPortid = BaseOp.GetValu(strwhere);
+            TransPortid = BaseOp.GetValue(strwhere);
             if (TransPortid != "0")
             {
                 MySet = RetrieveRow(System.Int64.Parse(TransPortid));
@@ -615,7 +615,7 @@ namespace GalteZo.Job.Logic
             string strwhere =
                 "Select TransPortid From gcst_transport Where consignee='" + SqlText(Storeid) + "' And orgid={0}";
             strwhere = string.Format(strwhere, BaseOp.Orgid);
-            TransPortid = BaseOp.GetValu(strwhere);
+            TransPortid = BaseOp.GetValue(strwhere);
             if (TransPortid != "0")
             {
                 MySet = RetrieveRow(System.Int64.Parse(TransPortid));
@@ -661,7 +661,7 @@ namespace GalteZo.Job.Logic
                 row["unloadcost"] = arg_row["unloadcost"];
                 row["CreateTime"] = arg_row["CreateTime"];
             }
-            int result = BaseOp.SaveRow(Table, "GCST_TRANSPORTITEM", "EntryID");
+            int result = BaseOp.SaveData(Table, "GCST_TRANSPORTITEM", "EntryID");
             strsql = " Update Gcst_Taketicket Set TransPortFlag='Y'  "
                 + " Where billno in "
                 + " (Select trticketno From GCST_TRANSPORTITEM Where TransPortid={0}) ";
@@ -673,13 +673,13 @@ namespace GalteZo.Job.Logic
         public void Print(string TransPortID)
         {
             DataSet MySet = BaseOp.GetDs("Print " + System.Int64.Parse(TransPortID).ToString());
-            BaseOp.PrintReport(MySet, "b_nomalBill.xml", "", "");
+            BaseOp.Print(MySet, "b_nomalBill.xml", "", "");
         }
 
         public string isTg(long arg_TransPortid)
         {
             string result;
-            result = BaseOp.GetValu("Select Transportno From gcst_transport Where TransPortid=" + arg_TransPortid.ToString() + "");
+            result = BaseOp.GetValue("Select Transportno From gcst_transport Where TransPortid=" + arg_TransPortid.ToString() + "");
             return result;
         }
 

@@ -10,7 +10,7 @@ namespace GalteZo.Job.Logic
 		#region 检测单号是否存在
 		public int IsExistWarehouseno(string Arg_Warehouseno)
 		{
-			return int.Parse(BaseOp.GetValu("select count(*) from tblWarehouse where status<>3 and Warehouseno='" + SqlText(Arg_Warehouseno) + "'"));
+			return int.Parse(BaseOp.GetValue("select count(*) from tblWarehouse where status<>3 and Warehouseno='" + SqlText(Arg_Warehouseno) + "'"));
 		}
 		#endregion
 		#region 新建后自动返回一个空白数据集
@@ -198,7 +198,7 @@ namespace GalteZo.Job.Logic
 		/// </summary>
 		public string isAuditing(long arg_Warehouseid)
 		{
-			string Li_Result = BaseOp.GetValu("select top 1  status from tblWarehouse where Warehouseid=" + arg_Warehouseid.ToString() + "");
+			string Li_Result = BaseOp.GetValue("select top 1  status from tblWarehouse where Warehouseid=" + arg_Warehouseid.ToString() + "");
 			return Li_Result;
 		}
 		#endregion
@@ -223,13 +223,13 @@ namespace GalteZo.Job.Logic
 		     if (Billtype == "6")
 			 {
 				//处理货商仓库
-				string strSql = BaseOp.GetValu("select top 1 SupplierID from tblStore where Warehouseno ='" + SqlText(storeid) + "'");
+				string strSql = BaseOp.GetValue("select top 1 SupplierID from tblStore where Warehouseno ='" + SqlText(storeid) + "'");
 				if ((strSql == "") || (strSql == "0"))
 					return;
 			 }
 			string strSql1 = "select top 1 Warehouseid from tblWarehouse where Warehouseno='" + SqlText(storeid) + "' and Billtype='" + SqlText(Billtype) + "'";
 			DataSet ds = null;
-			string s_ID = BaseOp.GetValu(strSql1);
+			string s_ID = BaseOp.GetValue(strSql1);
 			if (s_ID != "0")
 			{
 				ds = RetrieveRow(long.Parse(s_ID));
@@ -363,7 +363,7 @@ namespace GalteZo.Job.Logic
 		public void PrintSum(string WarehouseID)
 		{
 			DataSet ds = BaseOp.GetDs("select distinct Location,Custbatch,Drawingno from tblWarehouseDetail where WarehouseID  ='" + SqlText(WarehouseID) + "'");
-			BaseOp.PrintReport(ds, "SmlWarehouse", "", "");
+			BaseOp.Print(ds, "SmlWarehouse", "", "");
 		}
 		#endregion
 

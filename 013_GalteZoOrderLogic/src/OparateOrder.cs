@@ -296,7 +296,7 @@ namespace GalteZo.Order.Logic
                     long ParentID = long.Parse(myds.Tables[0].Rows[0]["RefID"].ToString());
                     string parentdate = myds.Tables[0].Rows[0]["AuditDate"].ToString();
                     //保存当前提单状态
-                    PublicClass.BillStatus(ChildJobID, "SUBMIT", "", parentdate );
+                    PublicClass.BillStatus(ChildJobID, 0, "SUBMIT", "", parentdate );
                     PublicClass.BillStatus(ParentID, ChildJobID, ParentBillType, "Audit", "");
                     //保存当前提单状态END
                     DeleteRemind(Arg_JobID.ToString(), "10");
@@ -375,7 +375,7 @@ namespace GalteZo.Order.Logic
             arg_memo = arg_memo.Replace("'", "''");
             string sql = "DELETE Sac_OrderRemind WHERE JobID=" + arg_JobID.ToString() + " AND stype=11;";
             sql = sql + "INSERT INTO Sac_Remind(Userid,Unitid,OPOrgID,OPStatus,MEMO) VALUES(" + arg_userid + " , " + arg_JobID.ToString() + " , " + BaseOp.Orgid.ToString() + ",'BACK','" + arg_memo + "')";
-            int flag = OrderCommon.ExcStr(sql);
+            int flag = BaseOp.ExcStr(sql);
             if (flag > 0)
             {
                 //保存当前提单状态
@@ -394,7 +394,7 @@ namespace GalteZo.Order.Logic
         public int BillDelTo(long Arg_RefID)
         {
             string Str = "DELETE Sac_Order WHERE JobID =" + Arg_RefID.ToString() + ";DELETE Sac_OrderItems WHERE JobID =" + Arg_RefID.ToString() + ";";
-            int flag = OrderCommon.ExcStr(Str);
+            int flag = BaseOp.ExcStr(Str);
             if (flag > 0)
             {
                 //保存当前提单状态
@@ -418,7 +418,7 @@ namespace GalteZo.Order.Logic
             Str = Str + BaseOp.SaveSql(Arg_Set.Tables[1], "Sac_OrderItems", "RecID");//订单货物明细
             if (Str.Length > 0)
             {
-                flag = OrderCommon.ExcStr(Str);
+                flag = BaseOp.ExcStr(Str);
                 if (flag > 0)
                 {
                     Arg_Set.AcceptChanges();
@@ -455,7 +455,7 @@ namespace GalteZo.Order.Logic
             DataRow drc = dt.NewRow();
             dt.Rows.Add(drc);
             
-            drc["RecID"] = OrderCommon.GetTableId("Sac_OrderLog");
+            drc["RecID"] = BaseOp.GetTableId("Sac_OrderLog");
             drc["RefID"] = arg_refid;
             drc["StoreID"] = arg_storeid;
             drc["BillType"] = "0";
@@ -467,7 +467,7 @@ namespace GalteZo.Order.Logic
             drc["NetCardID"] = BaseOp.NetCarID;
             drc["Memo"] = arg_memo;
             drc["Tel"] = BaseOp.UserTel;
-            return OrderCommon.PublicSaveData(dt, "Sac_OrderLog", "RecID");
+            return BaseOp.SaveData(dt, "Sac_OrderLog", "RecID");
         }
 
         /// <summary>
@@ -480,7 +480,7 @@ namespace GalteZo.Order.Logic
         {
             string sql;
             sql="DELETE Sac_OrderRemind WHERE JobID=" + arg_jobid + " AND Stype ='" + (arg_stype ?? "").Replace("'", "''")+"'";
-            return OrderCommon.ExcStr(sql);
+            return BaseOp.ExcStr(sql);
         }
 
         /// <summary>
@@ -493,7 +493,7 @@ namespace GalteZo.Order.Logic
         {
             string sql;
             sql = "DELETE Sac_OrderRemind WHERE JobID=" + arg_jobid + " AND Memo ='" + (arg_Filesname ?? "").Replace("'", "''") + "'";
-            return OrderCommon.ExcStr(sql);
+            return BaseOp.ExcStr(sql);
         }
 
         /// <summary>

@@ -113,7 +113,7 @@ namespace GalteZo.Receipts.UI
             this.bigcar.DataBindings.Add("Text", MySet.Tables[0], "bigcar");
 
             this.unburden.DataBindings.Clear();
-            this.unburden.DataBindings.Add("Checked", MySet.Tables[0], "unburden");
+            this.unburden.DataBindings.Add("Text", MySet.Tables[0], "unburden");
 
             this.harbordate.DataBindings.Clear();
             this.harbordate.DataBindings.Add("Value", MySet.Tables[0], "harbordate");
@@ -190,23 +190,23 @@ namespace GalteZo.Receipts.UI
             // Only the display names are added, so a bound combo's Text stores the name, not a
             // code. Items are appended without clearing, so a second call would list every entry
             // twice.
-            dt = GalteZo.Common.Client.Common.CodeView("箱维").ToTable();
+            dt = GalteZo.Common.Client.BaseOp.CodeView("箱维").ToTable();
             foreach (DataRow dr in dt.Rows)
             {
                 this.tanktype.Items.Add(dr["codename"]);
             }
 
-            dt = GalteZo.Common.Client.Common.CodeView("监管方式").ToTable();
+            dt = GalteZo.Common.Client.BaseOp.CodeView("监管方式").ToTable();
             foreach (DataRow dr in dt.Rows)
             {
                 this.customstype.Items.Add(dr["codename"]);
             }
-            dt = GalteZo.Common.Client.Common.CodeView("CIQ").ToTable();
+            dt = GalteZo.Common.Client.BaseOp.CodeView("CIQ").ToTable();
             foreach (DataRow dr in dt.Rows)
             {
                 this.ciq.Items.Add(dr["codename"]);
             }
-            dt = GalteZo.Common.Client.Common.CodeView("贸易方式").ToTable();
+            dt = GalteZo.Common.Client.BaseOp.CodeView("贸易方式").ToTable();
             foreach (DataRow dr in dt.Rows)
             {
                 this.tradetype.Items.Add(dr["codename"]);
@@ -265,7 +265,7 @@ namespace GalteZo.Receipts.UI
             // not trimmed.
             if (this.trackno.Text == "")
             {
-                this.trackno.Text = GalteZo.Common.Client.Common.GetBillNo("11");
+                this.trackno.Text = GalteZo.Common.Client.BaseOp.GetBillNo("11");
             }
 
             // This pulls the bound controls' current values, including a tracking number set just
@@ -290,7 +290,7 @@ namespace GalteZo.Receipts.UI
             {
                 // This reads row 0, so the table must hold at least one row whenever TableList is
                 // set.
-                GalteZo.Common.Client.Common.ShareData(TableList, this.MySet.Tables[0].Rows[0], "truck");
+                GalteZo.Common.Client.BaseOp.ShareData(TableList, this.MySet.Tables[0].Rows[0], "truck");
             }
 
 

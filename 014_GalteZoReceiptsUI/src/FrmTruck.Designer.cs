@@ -8,14 +8,14 @@ namespace GalteZo.Receipts.UI
 			{
 				if (frmTruckSaveAs.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
 				{
-					global::System.DateTime serverDateTime = global::GalteZo.Common.Client.Common.GetServerDateTime();
+					global::System.DateTime serverDateTime = global::GalteZo.Common.Client.BaseOp.GetServerDateTime();
 					this.BillNoChanged = true;
 					this.BoolDataChanged = true;
 					this.MySet.Tables[0].Rows[0].SetAdded();
 					this.MySet.Tables[0].Rows[0]["consigid"] = "";
 					this.MySet.Tables[0].Rows[0]["consigno"] = frmTruckSaveAs.consigno.Text;
-					this.MySet.Tables[0].Rows[0]["orgid"] = global::GalteZo.Common.Client.Common.GetTableId("receipts_truck");
-					this.MySet.Tables[0].Rows[0]["operatorname"] = global::GalteZo.Common.Client.Common.Username;
+					this.MySet.Tables[0].Rows[0]["orgid"] = global::GalteZo.Common.Client.BaseOp.GetTableId("receipts_truck");
+					this.MySet.Tables[0].Rows[0]["operatorname"] = global::GalteZo.Common.Client.BaseOp.Username;
 					this.MySet.Tables[0].Rows[0]["createdate"] = serverDateTime;
 					this.MySet.Tables[0].Rows[0]["surdate"] = serverDateTime;
 					this.MyBinding.EndCurrentEdit();
@@ -48,7 +48,7 @@ namespace GalteZo.Receipts.UI
 
 		private void Btn_FindCsno_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.Common.SelectCs("窗口查询", "consigufind");
+			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.BaseOp.SelectCs("窗口查询", "consigufind");
 			if (array != null)
 			{
 				long value = long.Parse(array[0]["consigid"].ToString());
@@ -118,7 +118,7 @@ namespace GalteZo.Receipts.UI
 
 		private void pictureBox1_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.Common.SelectCs("窗口查询", "shipperfind", "receipts_consignor");
+			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.BaseOp.SelectCs("窗口查询", "shipperfind", "receipts_consignor");
 			if (array != null)
 			{
 				this.MySet.Tables[0].Rows[0]["consignorid"] = array[0]["consignorid"];
@@ -129,7 +129,7 @@ namespace GalteZo.Receipts.UI
 
 		private void pictureBox4_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.Common.SelectCs("窗口查询", "signingincharge", "receipts_signin");
+			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.BaseOp.SelectCs("窗口查询", "signingincharge", "receipts_signin");
 			if (array != null)
 			{
 				this.MySet.Tables[0].Rows[0]["signinid"] = array[0]["signinid"];
@@ -140,7 +140,7 @@ namespace GalteZo.Receipts.UI
 
 		private void pictureBox3_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.Common.SelectDriver("driverfind");
+			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.BaseOp.SelectDriver("driverfind");
 			if (array != null)
 			{
 				this.MySet.Tables[0].Rows[0]["driverid"] = array[0]["driverid"];
@@ -151,7 +151,7 @@ namespace GalteZo.Receipts.UI
 
 		private void pictureBox2_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.Common.SelectVoiture("carlicenseno");
+			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.BaseOp.SelectVoiture("carlicenseno");
 			if (array != null)
 			{
 				this.MySet.Tables[0].Rows[0]["carid"] = array[0]["carid"];

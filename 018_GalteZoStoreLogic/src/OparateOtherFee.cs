@@ -5,29 +5,29 @@ namespace GalteZo.Store.Logic
         private string CreateWhere(string arg_where)
         {
             string result = "";
-            switch (GalteZo.Common.Client.Common.Datarang)
+            switch (GalteZo.Common.Client.BaseOp.Datarang)
             {
                 case "个人":
-                    result = result + " and logused=" + GalteZo.Common.Client.Common.Userid.ToString();
+                    result = result + " and logused=" + GalteZo.Common.Client.BaseOp.Userid.ToString();
                     break;
                 case "机构":
-                    result = result + " and logorg=" + GalteZo.Common.Client.Common.Orgid.ToString();
+                    result = result + " and logorg=" + GalteZo.Common.Client.BaseOp.Orgid.ToString();
                     break;
                 case "部门":
-                    result = result + " and logdept=" + GalteZo.Common.Client.Common.Deptid.ToString();
+                    result = result + " and logdept=" + GalteZo.Common.Client.BaseOp.Deptid.ToString();
                     break;
             }
             if (GalteZo.Common.Client.GetBaseData.UserCs.Rows.Count > 0)
             {
-                result = result + " and  d.csid in (select csid from SYS_RelationsEx where userid= " + GalteZo.Common.Client.Common.Userid.ToString() + " and RelationsType='CanseecsRight' )";
+                result = result + " and  d.csid in (select csid from SYS_RelationsEx where userid= " + GalteZo.Common.Client.BaseOp.Userid.ToString() + " and RelationsType='CanseecsRight' )";
             }
             if (GalteZo.Common.Client.GetBaseData.UserWhs.Rows.Count > 0)
             {
-                result = result + " and f.swhid in (select whid from SYS_RelationsEx where userid= " + GalteZo.Common.Client.Common.Userid.ToString() + " and RelationsType='CanSeeWareHouseRight' )";
+                result = result + " and f.swhid in (select whid from SYS_RelationsEx where userid= " + GalteZo.Common.Client.BaseOp.Userid.ToString() + " and RelationsType='CanSeeWareHouseRight' )";
             }
             if (GalteZo.Common.Client.GetBaseData.UserStoretype.Rows.Count > 0)
             {
-                result = result + " and storetype in (select UserID from SYS_RelationsEx where RelationsType='StoretypeInRightOepArea' and userid= " + GalteZo.Common.Client.Common.Userid.ToString() + " )";
+                result = result + " and storetype in (select UserID from SYS_RelationsEx where RelationsType='StoretypeInRightOepArea' and userid= " + GalteZo.Common.Client.BaseOp.Userid.ToString() + " )";
             }
             return arg_where + result;
         }
@@ -35,7 +35,7 @@ namespace GalteZo.Store.Logic
         public System.Data.DataTable OtheFeeList(string Arg_where)
         {
             string SelSql = "select  a.STOREID as id,a.STORETYPE as storetype ,STOREDATE  as stdate,AMOUNT  as amount,AMOUNT1 as amt1,AMOUNT2 as amt2,RADIOCSID as pid,(c.csname+'('+c.cscode+')') as csid, SALESWAREHOUSE as swhid,(f.WHName+'('+f.WHCode+')') as swhname,Summary, a.LOGDOC as doc, a.LOGBILLSTATUS as sta ,a.BILLTYPE as stype from STORE as a left join BASE_CS as c on a.RADIOCSID =c.CSID LEFT JOIN BASE_WAREHOUSE as f on a.SALESWAREHOUSE =f.WHID,BASE_WAREHOUSE as e,BASE_CS as d where a.SALESWAREHOUSE=e.whid and a.RADIOCSID  =d.csid and  a.logbillstatus<>-1  " + CreateWhere(Arg_where) + " and BILLTYPE in ('OtherCompareMMEMMSTYPE4','OtherCompareMMEMMSTYPE5') ";
-            return GalteZo.Common.Client.Common.ReturnDataTable(SelSql);
+            return GalteZo.Common.Client.BaseOp.GetDt(SelSql);
         }
         /// <summary>
         /// 增加行
@@ -47,17 +47,17 @@ namespace GalteZo.Store.Logic
             System.DateTime currentServerDateTime;
             string ArgsSelSql = "Select * from STORE where STOREID=-1";
             System.Data.DataSet curSet = new System.Data.DataSet();
-            curSet = GalteZo.Common.Client.Common.ReturnDataSet(ArgsSelSql);
+            curSet = GalteZo.Common.Client.BaseOp.GetDs(ArgsSelSql);
             System.Data.DataRow dr = curSet.Tables[0].NewRow();
-            nextBillMm = GalteZo.Common.Client.Common.GetTableId("STORE");
-            currentServerDateTime = GalteZo.Common.Client.Common.GetServerDateTime();
+            nextBillMm = GalteZo.Common.Client.BaseOp.GetTableId("STORE");
+            currentServerDateTime = GalteZo.Common.Client.BaseOp.GetServerDateTime();
             dr["STOREID"] = nextBillMm;
             dr["LOGPT"] = "OTHFEE";
-            dr["LOGUSER"] = GalteZo.Common.Client.Common.Username;
-            dr["LOGDEPT"] = GalteZo.Common.Client.Common.Dept;
-            dr["LOGDEPTID"] = GalteZo.Common.Client.Common.Deptid;
-            dr["LOGUSED"] = GalteZo.Common.Client.Common.Userid;
-            dr["LOGORG"] = GalteZo.Common.Client.Common.Orgid;
+            dr["LOGUSER"] = GalteZo.Common.Client.BaseOp.Username;
+            dr["LOGDEPT"] = GalteZo.Common.Client.BaseOp.Dept;
+            dr["LOGDEPTID"] = GalteZo.Common.Client.BaseOp.Deptid;
+            dr["LOGUSED"] = GalteZo.Common.Client.BaseOp.Userid;
+            dr["LOGORG"] = GalteZo.Common.Client.BaseOp.Orgid;
             dr["STOREDATE"] = currentServerDateTime.ToString("yyyy-MM-dd");
             dr["LOGDATE"] = currentServerDateTime.ToString("yyyy-MM-dd HH:mm");
             dr["BizType"] = "Othfeecompare";
@@ -79,7 +79,7 @@ namespace GalteZo.Store.Logic
         {
             string ArgsSelSql = "Select * From VIEW_STORE  where STOREID=" + Arg_StoreID.ToString() + " and BILLTYPE in('OtherCompareMMEMMSTYPE4','OtherCompareMMEMMSTYPE5') ";
             System.Data.DataSet curSet = new System.Data.DataSet();
-            curSet = GalteZo.Common.Client.Common.ReturnDataSet(ArgsSelSql);
+            curSet = GalteZo.Common.Client.BaseOp.GetDs(ArgsSelSql);
             return curSet;
         }
 
@@ -93,10 +93,10 @@ namespace GalteZo.Store.Logic
             string returnSql = "";
             int returnValue = 0;
             System.Data.DataRowState returnState = Arg_Set.Tables[0].Rows[0].RowState;
-            returnSql = GalteZo.Common.Client.Common.ReturnSaveSql(Arg_Set.Tables[0], "STORE", "STOREID");
+            returnSql = GalteZo.Common.Client.BaseOp.SaveSql(Arg_Set.Tables[0], "STORE", "STOREID");
             if (returnSql.Length > 0)
             {
-                returnValue = GalteZo.Common.Client.Common.ExcStr(returnSql);
+                returnValue = GalteZo.Common.Client.BaseOp.ExcStr(returnSql);
                 if (returnValue > 0)
                 {
                     if (returnState == System.Data.DataRowState.Added)
@@ -106,7 +106,7 @@ namespace GalteZo.Store.Logic
                     }
                     Arg_Set.Tables[0].Rows[0]["BILLTYPE"].ToString();
                     Arg_Set.AcceptChanges();
-                    GalteZo.Common.Client.Common.OpenSaved();
+                    GalteZo.Common.Client.BaseOp.OpenSaved();
                 }
             }
             return returnValue;
@@ -120,7 +120,7 @@ namespace GalteZo.Store.Logic
         /// <returns></returns>
         public bool IsCanDele(long arg_StoreID)
         {
-            string returnStr = GalteZo.Common.Client.Common.ReturnValu("Select Count(*) from VIEW_STORE where STOREID=" + arg_StoreID.ToString() + " and BILLTYPE in('OtherCompareMMEMMSTYPE4','OtherCompareMMEMMSTYPE5') ");
+            string returnStr = GalteZo.Common.Client.BaseOp.GetValue("Select Count(*) from VIEW_STORE where STOREID=" + arg_StoreID.ToString() + " and BILLTYPE in('OtherCompareMMEMMSTYPE4','OtherCompareMMEMMSTYPE5') ");
             if (int.Parse(returnStr) > 0)
             {
                 return true;
@@ -137,7 +137,7 @@ namespace GalteZo.Store.Logic
         {
             int UpdateValue;
             string SqlStr = "Update STORE set logbillstatus=-1  where STOREID=" + arg_storeid.ToString() + "";
-            UpdateValue = GalteZo.Common.Client.Common.ExcStr(SqlStr);
+            UpdateValue = GalteZo.Common.Client.BaseOp.ExcStr(SqlStr);
             return UpdateValue;
         }
 
@@ -159,7 +159,7 @@ namespace GalteZo.Store.Logic
             {
                 SqlStr = "Update Store set StateType2='ReferedBackFee'  where STOREID=" + arg_StoreID.ToString() + "";
             }
-            UpdateValue = GalteZo.Common.Client.Common.ExcStr(SqlStr);
+            UpdateValue = GalteZo.Common.Client.BaseOp.ExcStr(SqlStr);
             return UpdateValue;
         }
     }

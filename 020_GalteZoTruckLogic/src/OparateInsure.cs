@@ -38,14 +38,14 @@ namespace GalteZo.Truck.Logic
 
             DataRow row = table.NewRow();
 
-            pkid = GalteZo.Common.Client.Common.GetTableId("TM_INSURE_HEADER");
+            pkid = GalteZo.Common.Client.BaseOp.GetTableId("TM_INSURE_HEADER");
             row["INSURE_ID"] = pkid;
-            row["ORG_ID"] = GalteZo.Common.Client.Common.Orgid;
-            row["UPDATE_B"] = GalteZo.Common.Client.Common.Username;
-            row["UPDATE_T"] = GalteZo.Common.Client.Common.GetServerDateTime().ToString("yyyy/MM/dd HH:mm:ss");
+            row["ORG_ID"] = GalteZo.Common.Client.BaseOp.Orgid;
+            row["UPDATE_B"] = GalteZo.Common.Client.BaseOp.Username;
+            row["UPDATE_T"] = GalteZo.Common.Client.BaseOp.GetServerDateTime().ToString("yyyy/MM/dd HH:mm:ss");
             row["APPROVE"] = "N";
             row["RECORDED"] = "N";
-            row["CTY_CURRENCY"] = GalteZo.Common.Client.Common.Orgcurrency;
+            row["CTY_CURRENCY"] = GalteZo.Common.Client.BaseOp.Orgcurrency;
             row["M_RATE"] = "1";
 
             table.Rows.Add(row);
@@ -57,7 +57,7 @@ namespace GalteZo.Truck.Logic
         {
             string lv_sql;
             lv_sql = "SELECT a.* FROM TM_INSURE_HEADER a" + arg_where + ";";
-            return GalteZo.Common.Client.Common.ReturnDataTable(lv_sql);
+            return GalteZo.Common.Client.BaseOp.GetDt(lv_sql);
         }
 
         public DataSet RetrieveRow(Int64 Arg_insureid)
@@ -69,7 +69,7 @@ namespace GalteZo.Truck.Logic
 
             DataSet dtset = new DataSet();
 
-            dtset = GalteZo.Common.Client.Common.ReturnDataSet(lv_sql);
+            dtset = GalteZo.Common.Client.BaseOp.GetDs(lv_sql);
 
             return dtset;
         }
@@ -78,11 +78,11 @@ namespace GalteZo.Truck.Logic
         {
             int result = 0;
 
-            result = GalteZo.Common.Client.Common.PublicSaveData(Arg_Set.Tables[0], "TM_INSURE_HEADER", "INSURE_ID");
+            result = GalteZo.Common.Client.BaseOp.SaveData(Arg_Set.Tables[0], "TM_INSURE_HEADER", "INSURE_ID");
             if (result > 0)
             {
                 Arg_Set.AcceptChanges();
-                GalteZo.Common.Client.Common.OpenSaved();
+                GalteZo.Common.Client.BaseOp.OpenSaved();
             }
 
             return result;
@@ -92,11 +92,11 @@ namespace GalteZo.Truck.Logic
         {
             DateTime tm;
 
-            tm = GalteZo.Common.Client.Common.GetServerDateTime();
+            tm = GalteZo.Common.Client.BaseOp.GetServerDateTime();
             arg_table.Rows[0].SetAdded();
             arg_table.Rows[0]["INSURE_NO"] = "";
-            arg_table.Rows[0]["INSURE_ID"] = GalteZo.Common.Client.Common.GetTableId("TM_INSURE_HEADER");
-            arg_table.Rows[0]["UPDATE_B"] = GalteZo.Common.Client.Common.Username;
+            arg_table.Rows[0]["INSURE_ID"] = GalteZo.Common.Client.BaseOp.GetTableId("TM_INSURE_HEADER");
+            arg_table.Rows[0]["UPDATE_B"] = GalteZo.Common.Client.BaseOp.Username;
             arg_table.Rows[0]["UPDATE_T"] = tm.ToString("yyyy/MM/dd HH:mm:ss");
             arg_table.Rows[0]["RECORDED"] = "N";
         }
@@ -109,7 +109,7 @@ namespace GalteZo.Truck.Logic
                      "APPROVE='" + (arg_approve ?? "").Replace("'", "''") + "'" +
                      " WHERE " +
                      "INSURE_ID=" + arg_insureID.ToString();
-            return GalteZo.Common.Client.Common.ExcStr(lv_sql);
+            return GalteZo.Common.Client.BaseOp.ExcStr(lv_sql);
         }
 
     }

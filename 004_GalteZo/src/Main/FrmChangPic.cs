@@ -5,7 +5,7 @@ using System.Drawing;
 
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Main
 {
@@ -63,7 +63,7 @@ namespace GalteZo.Main
                 }
                 catch(Exception)
                 {
-                    GalteZo.Common.Client.Common.Msg("文件打开错误！");
+                    GalteZo.Common.Client.BaseOp.Msg("文件打开错误！");
                 }
             }
             this.DialogResult = DialogResult.OK;
@@ -82,16 +82,16 @@ namespace GalteZo.Main
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmChangPic));
-            this.myLabel1 = new GalteZo.Controls.MyLabel();
-            this.myLine1 = new GalteZo.Controls.MyLine();
-            this.Btn_01 = new GalteZo.Controls.MyFlatButton();
-            this.Btn_02 = new GalteZo.Controls.MyFlatButton();
-            this.Btn_03 = new GalteZo.Controls.MyFlatButton();
-            this.Btn_04 = new GalteZo.Controls.MyFlatButton();
-            this.Btn_05 = new GalteZo.Controls.MyFlatButton();
-            this.Btn_06 = new GalteZo.Controls.MyFlatButton();
-            this.Btn_07 = new GalteZo.Controls.MyFlatButton();
-            this.Btn_Custom = new GalteZo.Controls.MyButton();
+            this.myLabel1 = new MyControls.MyLabel();
+            this.myLine1 = new MyControls.MyLine();
+            this.Btn_01 = new MyControls.MyFlatButton();
+            this.Btn_02 = new MyControls.MyFlatButton();
+            this.Btn_03 = new MyControls.MyFlatButton();
+            this.Btn_04 = new MyControls.MyFlatButton();
+            this.Btn_05 = new MyControls.MyFlatButton();
+            this.Btn_06 = new MyControls.MyFlatButton();
+            this.Btn_07 = new MyControls.MyFlatButton();
+            this.Btn_Custom = new MyControls.MyButton();
             this.PanrentPanel.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -10,10 +10,10 @@ namespace GalteZo.Main
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBox1;
-        private GalteZo.Controls.MyTextBox password;
-        private GalteZo.Controls.MyLabel myLabel1;
-        private GalteZo.Controls.MyButton Btn_Ok;
-        private GalteZo.Controls.MyButton Btn_Close;
+        private MyControls.MyTextBox password;
+        private MyControls.MyLabel myLabel1;
+        private MyControls.MyButton Btn_Ok;
+        private MyControls.MyButton Btn_Close;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FrmLock()
@@ -42,14 +42,14 @@ namespace GalteZo.Main
         {
             // Exact, case-sensitive comparison with the stored password. Only a match closes the
             // lock form.
-            if (password.Text == Common.UserPwd)
+            if (password.Text == BaseOp.UserPwd)
             {
                 this.Close();
             }
             else
             {
 
-                Common.Msg(StringLookup.GetString(7330));
+                BaseOp.Msg(StringLookup.GetString(7330));
                 // Refocus the box so the user can retype at once.
                 this.ActiveControl = password;
             }
@@ -86,10 +86,10 @@ namespace GalteZo.Main
         private void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.password = new GalteZo.Controls.MyTextBox();
-            this.myLabel1 = new GalteZo.Controls.MyLabel();
-            this.Btn_Ok = new GalteZo.Controls.MyButton();
-            this.Btn_Close = new GalteZo.Controls.MyButton();
+            this.password = new MyControls.MyTextBox();
+            this.myLabel1 = new MyControls.MyLabel();
+            this.Btn_Ok = new MyControls.MyButton();
+            this.Btn_Close = new MyControls.MyButton();
             this.PanrentPanel.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();

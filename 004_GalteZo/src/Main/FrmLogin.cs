@@ -9,7 +9,7 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Drawing.Drawing2D;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Main
 {
@@ -59,14 +59,14 @@ namespace GalteZo.Main
 		private System.ComponentModel.BackgroundWorker MyWork;
 		private DevComponents.DotNetBar.Controls.TextBoxX Txt_Pwd;
 		private System.Windows.Forms.Label ShowText;
-		private GalteZo.Controls.MyButton btn_ok;
-		private GalteZo.Controls.MyTextBox Txt_UserNo;
-		private GalteZo.Controls.MyLoading loading;
-		private GalteZo.Controls.MyButton btn_cancle;
-		private GalteZo.Controls.MyLabel myLabel1;
-		private GalteZo.Controls.MyLabel myLabel2;
-		private GalteZo.Controls.MyCheckBox Chkbx_userno;
-		private GalteZo.Controls.MyCheckBox Chkbx_pass;
+		private MyControls.MyButton btn_ok;
+		private MyControls.MyTextBox Txt_UserNo;
+		private MyControls.MyLoading loading;
+		private MyControls.MyButton btn_cancle;
+		private MyControls.MyLabel myLabel1;
+		private MyControls.MyLabel myLabel2;
+		private MyControls.MyCheckBox Chkbx_userno;
+		private MyControls.MyCheckBox Chkbx_pass;
 		private System.Windows.Forms.Label label2;
 		private ArtTextLabel Lbl_name;
 		private ArtTextLabel Lbl_CompanyName;
@@ -92,15 +92,15 @@ namespace GalteZo.Main
 		private void FrmLogin_Load(object sender, System.EventArgs e)
 		{
 			
-            string boolCode = Common.ReadIniData("LoginPara", "UserNoCode", "");
-            string boolpass = Common.ReadIniData("LoginPara", "PassCode", "");
-            Common.NetCarID = GetMacAddress();
+            string boolCode = BaseOp.ReadIniData("LoginPara", "UserNoCode", "");
+            string boolpass = BaseOp.ReadIniData("LoginPara", "PassCode", "");
+            BaseOp.NetCarID = GetMacAddress();
 
             //读取用户编码是否保持
             if (boolCode == "True")
             {
                 Chkbx_userno.Checked = true;
-                Txt_UserNo.Text = Common.ReadIniData("LoginPara", "UserNo", "");
+                Txt_UserNo.Text = BaseOp.ReadIniData("LoginPara", "UserNo", "");
             }
             else
             {
@@ -111,7 +111,7 @@ namespace GalteZo.Main
             if (boolpass == "True")
             {
                 Chkbx_pass.Checked = true;
-                Txt_Pwd.Text = PublicClass.Decrypt(Common.ReadIniData("LoginPara", "Pass", ""), "CHANGEME");
+                Txt_Pwd.Text = PublicClass.Decrypt(BaseOp.ReadIniData("LoginPara", "Pass", ""), "CHANGEME");
             }
             else
             {
@@ -141,20 +141,20 @@ namespace GalteZo.Main
 		}
         private void GetUrlAndPort()
         {
-            string IP = PublicClass.Decrypt(Common.ReadIniData("LoginPara", "IP", ""), "CHANGEME");
-            string Port = PublicClass.Decrypt(Common.ReadIniData("LoginPara", "port", ""), "CHANGEME");
-            CurrentVersion = int.Parse(Common.ReadIniData("LoginPara", "SysVersion", ""));
+            string IP = PublicClass.Decrypt(BaseOp.ReadIniData("LoginPara", "IP", ""), "CHANGEME");
+            string Port = PublicClass.Decrypt(BaseOp.ReadIniData("LoginPara", "port", ""), "CHANGEME");
+            CurrentVersion = int.Parse(BaseOp.ReadIniData("LoginPara", "SysVersion", ""));
             if (Port.Length > 0)//加端口号
             {
                 Port = ":" + Port;
             }
             if (IP.Contains("http"))
             {
-                Common.UrlPath = IP + Port;
+                BaseOp.UrlPath = IP + Port;
             }
             else
             {
-                Common.UrlPath = "http://" + IP + Port;
+                BaseOp.UrlPath = "http://" + IP + Port;
             }
         }
 
@@ -321,7 +321,7 @@ namespace GalteZo.Main
             if (!string.IsNullOrEmpty(Errortext))  //查看错误信息
             {
                 this.ControlShow(false);
-                if (Common.Msg("连接服务器异常：" + Errortext + "\n是否尝试连接远程服务器？", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("连接服务器异常：" + Errortext + "\n是否尝试连接远程服务器？", 2) == DialogResult.Yes)
                 {
                     System.Diagnostics.Process.Start("https://203.0.113.10:8098/Login.aspx");
                 }
@@ -330,7 +330,7 @@ namespace GalteZo.Main
             if (Result == "UpdateExe")
             {
                 this.Hide();
-                string StrPars = Common.UrlPath + ",3," + NewVersion.ToString() + ",1," + Application.ExecutablePath;
+                string StrPars = BaseOp.UrlPath + ",3," + NewVersion.ToString() + ",1," + Application.ExecutablePath;
 
                 System.Diagnostics.Process.Start(Application.StartupPath + "\\GalteZo.AutoUpdate.exe", StrPars);
                 
@@ -340,7 +340,7 @@ namespace GalteZo.Main
             if (Result == "Error")
             {
                 this.ControlShow(false);
-                Common.Msg("请检查登录账户或密码是否正确！");
+                BaseOp.Msg("请检查登录账户或密码是否正确！");
                 Txt_Pwd.Focus();
                 Txt_Pwd.Select(0, 20);
                 return;
@@ -349,29 +349,29 @@ namespace GalteZo.Main
             //只有登录成功的情况下才保存登录信息
             if (Chkbx_userno.Checked == true)
             {
-                Common.WriteIniData("LoginPara", "UserNo", UserNo);//写入登录账户
-                Common.WriteIniData("LoginPara", "UserNoCode", "True");//写入是保持登录账户
+                BaseOp.WriteIniData("LoginPara", "UserNo", UserNo);//写入登录账户
+                BaseOp.WriteIniData("LoginPara", "UserNoCode", "True");//写入是保持登录账户
             }
             else
             {
-                Common.WriteIniData("LoginPara", "UserNo", "");//清空登录账户
-                Common.WriteIniData("LoginPara", "UserNoCode", "False");//写入不保持登录账户
+                BaseOp.WriteIniData("LoginPara", "UserNo", "");//清空登录账户
+                BaseOp.WriteIniData("LoginPara", "UserNoCode", "False");//写入不保持登录账户
             }
             if (Chkbx_pass.Checked == true)
             {
-                Common.WriteIniData("LoginPara", "Pass", PublicClass.Encrypt(UserPwd, "CHANGEME"));//写入登录密码
-                Common.WriteIniData("LoginPara", "PassCode", "True");//写入保持登录密码
+                BaseOp.WriteIniData("LoginPara", "Pass", PublicClass.Encrypt(UserPwd, "CHANGEME"));//写入登录密码
+                BaseOp.WriteIniData("LoginPara", "PassCode", "True");//写入保持登录密码
             }
             else
             {
-                Common.WriteIniData("LoginPara", "Pass", "");//清空登录密码
-                Common.WriteIniData("LoginPara", "PassCode", "False");//写入不保持登录密码
+                BaseOp.WriteIniData("LoginPara", "Pass", "");//清空登录密码
+                BaseOp.WriteIniData("LoginPara", "PassCode", "False");//写入不保持登录密码
             }
 
-            Common.ComputerIp = GetLocalIP();
+            BaseOp.ComputerIp = GetLocalIP();
             PublicClass.SetLogIn();
 
-            FrmFrame frm = new FrmFrame();  //打开主窗体
+            FrmMain frm = new FrmMain();  //打开主窗体
             Program.context.MainForm = frm;
             this.Hide();
             loading.Active = false;
@@ -419,7 +419,7 @@ namespace GalteZo.Main
             }
             catch (Exception Exp)
             {
-                Common.Msg("更新升级文件出错 " + Exp.Message);
+                BaseOp.Msg("更新升级文件出错 " + Exp.Message);
             }
         }
         private string GetLocalIP()
@@ -427,7 +427,7 @@ namespace GalteZo.Main
             try
             {
                 string HostName = Dns.GetHostName(); //得到主机名
-                Common.ComputerName = HostName;
+                BaseOp.ComputerName = HostName;
                 IPHostEntry IpEntry = Dns.GetHostEntry(HostName);
                 for (int i = 0; i < IpEntry.AddressList.Length; i++)
                 {
@@ -492,7 +492,7 @@ namespace GalteZo.Main
         #region "#### 显示公司名称 ####"
         private void ShowCompany()
         {
-            string str = Common.ReadIniData("LoginPara", "CompanyName", "");
+            string str = BaseOp.ReadIniData("LoginPara", "CompanyName", "");
             if (str.Length > 0)
             {
                 Lbl_CompanyName.Text = str;
@@ -548,19 +548,19 @@ namespace GalteZo.Main
             this.MyWork = new System.ComponentModel.BackgroundWorker();
             this.Txt_Pwd = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.ShowText = new System.Windows.Forms.Label();
-            this.btn_ok = new GalteZo.Controls.MyButton();
-            this.Txt_UserNo = new GalteZo.Controls.MyTextBox();
-            this.loading = new GalteZo.Controls.MyLoading();
-            this.btn_cancle = new GalteZo.Controls.MyButton();
-            this.myLabel1 = new GalteZo.Controls.MyLabel();
-            this.myLabel2 = new GalteZo.Controls.MyLabel();
-            this.Chkbx_userno = new GalteZo.Controls.MyCheckBox();
-            this.Chkbx_pass = new GalteZo.Controls.MyCheckBox();
+            this.btn_ok = new MyControls.MyButton();
+            this.Txt_UserNo = new MyControls.MyTextBox();
+            this.loading = new MyControls.MyLoading();
+            this.btn_cancle = new MyControls.MyButton();
+            this.myLabel1 = new MyControls.MyLabel();
+            this.myLabel2 = new MyControls.MyLabel();
+            this.Chkbx_userno = new MyControls.MyCheckBox();
+            this.Chkbx_pass = new MyControls.MyCheckBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.Lbl_name = new GalteZo.Controls.ArtTextLabel();
-            this.Lbl_CompanyName = new GalteZo.Controls.ArtTextLabel();
+            this.Lbl_name = new MyControls.ArtTextLabel();
+            this.Lbl_CompanyName = new MyControls.ArtTextLabel();
             this.label1 = new System.Windows.Forms.Label();
-            this.connectserver = new GalteZo.Controls.MyFlatButton();
+            this.connectserver = new MyControls.MyFlatButton();
             this.SuspendLayout();
             // 
             // PanrentPanel
@@ -633,7 +633,7 @@ namespace GalteZo.Main
             this.loading.RotationSpeed = 58;
             this.loading.Size = new System.Drawing.Size(22, 18);
             this.loading.SpokeThickness = 4;
-            this.loading.StylePreset = GalteZo.Controls.MyLoading.StylePresets.MacOSX;
+            this.loading.StylePreset = MyControls.MyLoading.StylePresets.MacOSX;
             this.loading.TabIndex = 21;
             this.loading.Text = "myLoading1";
             this.loading.Visible = false;
@@ -720,7 +720,7 @@ namespace GalteZo.Main
             // 
             // Lbl_name
             // 
-            this.Lbl_name.ArtTextStyle = GalteZo.Controls.ArtTextStyle.Glow;
+            this.Lbl_name.ArtTextStyle = MyControls.ArtTextStyle.Glow;
             this.Lbl_name.AutoSize = true;
             this.Lbl_name.BackColor = System.Drawing.Color.Transparent;
             this.Lbl_name.BorderColor = System.Drawing.Color.SteelBlue;
@@ -735,7 +735,7 @@ namespace GalteZo.Main
             // 
             // Lbl_CompanyName
             // 
-            this.Lbl_CompanyName.ArtTextStyle = GalteZo.Controls.ArtTextStyle.Glow;
+            this.Lbl_CompanyName.ArtTextStyle = MyControls.ArtTextStyle.Glow;
             this.Lbl_CompanyName.AutoSize = true;
             this.Lbl_CompanyName.BackColor = System.Drawing.Color.Transparent;
             this.Lbl_CompanyName.BorderColor = System.Drawing.Color.SteelBlue;

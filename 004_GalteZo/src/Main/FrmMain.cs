@@ -9,7 +9,6 @@ using System.Reflection;
 using GalteZo.Common.Client;
 using System.Diagnostics;
 using MyControls;
-using GalteZo.Setting.UI;
 using GalteZo.Resource;
 using FastReport.Utils;
 namespace GalteZo.Main
@@ -273,11 +272,8 @@ namespace GalteZo.Main
 			// imageList
 			this.imageList.ImageStream = (ImageListStreamer)resources.GetObject(StringTable.Get(20678));
 			this.imageList.TransparentColor = Color.Transparent;
-			this.imageList.Images.SetKeyName(0, StringTable.Get(20724));
-			this.imageList.Images.SetKeyName(1, StringTable.Get(20744));
-			this.imageList.Images.SetKeyName(2, StringTable.Get(20778));
-			this.imageList.Images.SetKeyName(3, StringTable.Get(20808));
-			this.imageList.Images.SetKeyName(4, StringTable.Get(20842));
+			// The list's five pictures come with its ImageStream resource, which is not shipped here
+			// (nothing else reads imageList), so no key names are set on the empty list.
 			// MainToolBar
 			this.MainToolBar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			this.MainToolBar.BackColor = Color.Transparent;
@@ -850,11 +846,11 @@ namespace GalteZo.Main
 					base.BackgroundImage = new Bitmap(text);
 				}
 			}
-			BaseOp.Frmain = this;
+			BaseOp.MainForm = this;
 			// These delegates let other modules open, close and select tabs and update the title
 			// count through BaseOp.
-			BaseOp.Addtab = new BaseOp.delegAddTab(this.Addtab);
-			BaseOp.Removetab = new BaseOp.delegRemoveTab(this.Removetab);
+			BaseOp.Addtab = new BaseOp.AddButton(this.Addtab);
+			BaseOp.Removetab = new BaseOp.RemoveButton(this.Removetab);
 			BaseOp.SelectTab = new BaseOp.SelectButton(this.SelectTab);
 			BaseOp.ButtonClicked = new BaseOp.ClickButtonClicked(this.ButtonItem_Click);
 			BaseOp.ButtonOpen = new BaseOp.ClickButtonOpen(this.ButtonItem_Open);
@@ -1302,7 +1298,7 @@ namespace GalteZo.Main
 		}
 		private void BtnLinkeMe_Click(object sender, EventArgs e)
 		{
-			string text = BaseOp.SysparaValue(StringTable.Get(4680));
+			string text = BaseOp.GetSysparaValue(StringTable.Get(4680));
 			string text2 = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(4690), "");
 			bool flag = text2 != "";
 			if (flag)

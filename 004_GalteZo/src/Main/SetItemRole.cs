@@ -12,12 +12,12 @@ namespace GalteZo.Main
         public static void ItemRole(FlowLayoutPanel arg_Panel)
         {
             // A user id of zero or below skips filtering, so every control stays visible.
-            if (Common.Userid <= 0) { return; }
+            if (BaseOp.Userid <= 0) { return; }
             foreach (Control crl in arg_Panel.Controls)
             {
                 // Doubling single quotes keeps the filter expression valid when a name contains
                 // one.
-                DataRow[] arrRol = Common.UserRoleTable.Select("Function='" + crl.Name.Replace("'", "''") + "'");
+                DataRow[] arrRol = BaseOp.UserRoleTable.Select("Function='" + crl.Name.Replace("'", "''") + "'");
                 string roleItems = "";
                 if (arrRol.Length > 0)
                 {

@@ -1,0 +1,175 @@
+using System;
+using System.Data;
+using GalteZo.Common.Client;
+
+namespace GalteZo.Store.Logic
+{
+    /// <summary>
+    /// 出库业务: out-store orders and their picking from the stock; a picked line points at the
+    /// stock row (wms_storage) it takes from (trackid).
+    /// </summary>
+    public class OparateOutStore
+    {
+        const string StockSelect = "select s.storageid, s.storageid as trackid, s.pdid, s.pdno, s.pdname, s.spec, s.packtype, s.placeno, s.batchno, " +
+            "s.produdate, s.produdate as producedate, s.ifbatchno, s.qty, s.freezeqty, " +
+            "s.qty - s.freezeqty - ifnull((select sum(d.opqty) from wms_storedetail d join wms_store o on o.storeid=d.storeid where o.billtype='OUT' and o.posted=0 and ifnull(d.isdel,0)=0 and d.trackid=s.storageid),0) as useqty, " +
+            "s.unitnetweight, s.unitgrossweight, s.unitvol, s.whsid, s.whsname, s.csname, s.indate, 0 as selec from wms_storage s";
+
+        /// <summary>新增出库单</summary>
+        public DataSet AddRow()
+        {
+            return StoreOrder.New("OUT");
+        }
+
+        /// <summary>读取单据</summary>
+        public DataSet RetrieveRow(long arg_storeid)
+        {
+            return StoreOrder.Retrieve(arg_storeid);
+        }
+
+        /// <summary>出库单列表</summary>
+        public DataTable RetrieveList(string arg_where, string arg_filter)
+        {
+            return StoreOrder.List("OUT", arg_where, arg_filter);
+        }
+
+        /// <summary>保存拣货单</summary>
+        public int SaveData(DataSet arg_set)
+        {
+            return StoreOrder.Save(arg_set);
+        }
+
+        /// <summary>
+        /// 可拣数量 of a stock row: its quantity less what is frozen and what saved out-store
+        /// orders not yet booked out have picked from it.
+        /// </summary>
+        public double StorageQty(long arg_storageid)
+        {
+            DataTable t = StoreSql.Dt("select useqty from (" + StockSelect + ") x where storageid=@id", "@id", arg_storageid);
+            return t.Rows.Count == 0 ? 0 : StoreSql.Num(t.Rows[0][0]);
+        }
+
+        /// <summary>
+        /// 查询库存货品: the stock rows of the warehouse that can still be picked, matched on the
+        /// kind of number the user typed (物资代码 the goods number, 次批号 the batch, else the
+        /// goods number or the batch).
+        /// </summary>
+        public DataTable SelectPd(string arg_whsname, string arg_stype, string arg_pdno, long arg_whsid)
+        {
+            string match = arg_stype == "次批号" ? "batchno like @no" : arg_stype == "物资代码" ? "pdno like @no" : "(pdno like @no or batchno like @no)";
+            return StoreSql.Dt("select * from (" + StockSelect + ") x where (whsid=@whsid or whsname=@whsname) and useqty > 0 and " + match + " order by indate, storageid",
+                "@whsid", arg_whsid, "@whsname", arg_whsname, "@no", arg_pdno + "%");
+        }
+
+        /// <summary>拣货: the line takes the goods, batch and bin of the stock row and points at it.</summary>
+        public void SetOutPdItem(DataRow arg_stock, DataRow arg_line)
+        {
+            foreach (string col in new string[] { "pdid", "pdno", "pdname", "spec", "packtype", "placeno", "batchno", "producedate", "ifbatchno", "unitnetweight", "unitgrossweight", "unitvol" })
+            {
+                if (arg_line.Table.Columns.Contains(col) && arg_stock.Table.Columns.Contains(col))
+                {
+                    arg_line[col] = arg_stock[col];
+                }
+            }
+            arg_line["trackid"] = arg_stock["storageid"];
+            double want = StoreSql.Num(arg_line["informqty"]);
+            double can = arg_stock.Table.Columns.Contains("useqty") ? StoreSql.Num(arg_stock["useqty"]) : want;
+            double qty = want > 0 && want < can ? want : can;
+            arg_line["opqty"] = qty;
+            StoreOrder.LineWeights(arg_line, qty);
+        }
+
+        /// <summary>
+        /// 多批次拣货: the line takes the first chosen stock row; each further one gets a copy of
+        /// the line, placed after it, for the rest of the notified quantity.
+        /// </summary>
+        public void AddOutPd(DataTable arg_detail, DataRow arg_line, int arg_index, DataRow[] arg_stock)
+        {
+            if (arg_stock == null || arg_stock.Length == 0)
+            {
+                return;
+            }
+            double left = StoreSql.Num(arg_line["informqty"]);
+            int at = arg_index;
+            for (int i = 0; i < arg_stock.Length; i++)
+            {
+                DataRow line = arg_line;
+                if (i > 0)
+                {
+                    line = arg_detail.NewRow();
+                    line.ItemArray = arg_line.ItemArray;
+                    line["storedetailid"] = BaseOp.GetTableId("wms_storedetail");
+                    at = Math.Min(at + 1, arg_detail.Rows.Count);
+                    arg_detail.Rows.InsertAt(line, at);
+                }
+                line["informqty"] = left;
+                SetOutPdItem(arg_stock[i], line);
+                left = Math.Max(0, left - StoreSql.Num(line["opqty"]));
+            }
+        }
+
+        /// <summary>
+        /// 生成拣货: each line not yet picked takes the oldest stock row of its goods (and batch,
+        /// when the line names one) in the warehouse that can still be picked.
+        /// </summary>
+        public void BecomePick(long arg_whsid, long arg_storeid, string arg_whsname, DataTable arg_detail)
+        {
+            foreach (DataRow row in arg_detail.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted || row["trackid"] != DBNull.Value || row["pdno"].ToString() == "")
+                {
+                    continue;
+                }
+                string batch = row["batchno"].ToString();
+                DataTable stock = StoreSql.Dt("select * from (" + StockSelect + ") x where (whsid=@whsid or whsname=@whsname) and useqty > 0 and pdno=@pdno and (@batch='' or batchno=@batch) order by indate, storageid",
+                    "@whsid", arg_whsid, "@whsname", arg_whsname, "@pdno", row["pdno"].ToString(), "@batch", batch);
+                if (stock.Rows.Count > 0)
+                {
+                    SetOutPdItem(stock.Rows[0], row);
+                }
+            }
+        }
+
+        /// <summary>单据状态</summary>
+        public string GetInstatus(long arg_storeid)
+        {
+            return StoreOrder.Status(arg_storeid);
+        }
+
+        /// <summary>审核</summary>
+        public int ApproveData(long arg_storeid)
+        {
+            return StoreOrder.Approve(arg_storeid);
+        }
+
+        /// <summary>单据打印数据</summary>
+        public DataSet BillPrint(long arg_storeid)
+        {
+            return StoreOrder.Retrieve(arg_storeid);
+        }
+
+        /// <summary>出库通知单打印数据</summary>
+        public DataSet OrderPrint(long arg_storeid)
+        {
+            return StoreOrder.Retrieve(arg_storeid);
+        }
+
+        /// <summary>拣货作业单打印数据 (the lines in bin order)</summary>
+        public DataSet WorksheetPrint(long arg_storeid)
+        {
+            return new OparateInStore().WorksheetPrint(arg_storeid);
+        }
+
+        /// <summary>仓库作业单打印数据</summary>
+        public DataSet WhsWorkPrint(long arg_storeid)
+        {
+            return WorksheetPrint(arg_storeid);
+        }
+
+        /// <summary>输出单据</summary>
+        public string Export(long arg_storeid, int arg_type, string arg_reportfile, string arg_filename)
+        {
+            return new OparateInStore().Export(arg_storeid, arg_type, arg_reportfile, arg_filename);
+        }
+    }
+}

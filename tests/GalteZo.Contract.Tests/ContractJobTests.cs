@@ -1,0 +1,161 @@
+using System;
+using System.Data;
+using GalteZo.Common.Client;
+using GalteZo.Contract.Logic;
+using GalteZo.GetDeclarekey;
+using GalteZo.Order.Logic;
+using Xunit;
+
+namespace GalteZo.Contract.Tests
+{
+    [Collection("server")]
+    public class ContractJobTests
+    {
+        readonly OparateContract Logic = new OparateContract();
+
+        /// <summary>
+        /// A new contract as AddHeadRow fills it, inserted into biocontract; returns its id. (The
+        /// program's own saves build their SQL through BaseOp.SaveSql, whose separators are hidden
+        /// strings, so the row is inserted here with parameters.)
+        /// </summary>
+        long NewContract(string jobtype, string contractno)
+        {
+            DataTable t = BaseOp.GetDt("select * from biocontract where 1=0");
+            DataRow row = Logic.AddHeadRow(t, jobtype);
+            row["contractno"] = contractno;
+            row["contractid"] = row["id"];
+            Insert(row, "biocontract");
+            return Convert.ToInt64(row["id"]);
+        }
+
+        static void Insert(DataRow row, string table)
+        {
+            var names = new System.Collections.Generic.List<string>();
+            var values = new System.Collections.Generic.List<object>();
+            foreach (DataColumn dc in row.Table.Columns)
+            {
+                if (row[dc] == DBNull.Value) continue;
+                names.Add("@" + dc.ColumnName);
+                values.Add(row[dc]);
+            }
+            new CallCommonService().ReturnDataTable("insert into " + table + " (" + string.Join(",", names).Replace("@", "") + ") values ("
+                + string.Join(",", names) + ")", names.ToArray(), values.ToArray());
+        }
+
+        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+        [Fact]
+        public void ListsContractsOfOneJobTypeWithTheScreensWhereClause()
+        {
+            string type = Unique("T"), other = Unique("T");
+            NewContract(type, "C-1");
+            NewContract(type, "C-2");
+            NewContract(other, "C-1");
+
+            DataTable one = Logic.RetrieveContracList(type, " where contractno='C-1' ");
+            Assert.Single(one.Rows);
+            Assert.Equal("有效订单", one.Rows[0]["gomainstr"]);
+            Assert.Equal("未启用", one.Rows[0]["isrelease"]);
+            // An empty filter lists the whole job type, newest first; an "or" filter stays inside the job type.
+            DataTable all = Logic.RetrieveContracList(type, "");
+            Assert.Equal(2, all.Rows.Count);
+            Assert.Equal("C-2", all.Rows[0]["contractno"]);
+            Assert.Equal(2, Logic.RetrieveContracList(type, " where contractno='C-1' or contractno='C-2' ").Rows.Count);
+        }
+
+        [Fact]
+        public void SavesANewContractAndReadsItBack()
+        {
+            string type = Unique("S");
+            long id = NewContract(type, "S-1");
+
+            DataSet ds = Logic.RetrieveRow(id);
+            Assert.Equal(4, ds.Tables.Count);
+            DataRow head = ds.Tables[0].Rows[0];
+            Assert.Equal(type, head["jobtype"]);
+            Assert.Equal("S-1", head["contractno"]);
+            Assert.Equal(BaseOp.Username, head["billman"]);
+            Assert.Equal("暂存", head["statusstr"]);
+            Assert.Equal("M", head["gomain"]);
+            Assert.Equal(12, head["billno"].ToString().Length);
+            Assert.Empty(ds.Tables[1].Rows);
+            Assert.Equal(ds.Tables[0].Rows.Count, Logic.RetrieveInvalid(id).Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void AuditAndSubmitStatesChange()
+        {
+            long id = NewContract(Unique("A"), "A-1");
+            BaseOp.ExcStr("insert into wms_contract (contractid, contractno, orgid) values (" + id + ", 'A-1', 1)");
+            Assert.Equal("", Logic.isAuditing(id));
+
+            Logic.SetAuditing(id.ToString(), "审核");
+            Assert.Equal("审核", Logic.isBillAudit(id));
+            Logic.SetAuditing(id.ToString(), "已完成");
+            Assert.Equal("已完成", Logic.isAuditing(id));
+            Assert.Throws<FormatException>(() => Logic.SetAuditing("A-1", "审核"));
+
+            // Submit only reaches a contract that carries an audit date.
+            BaseOp.ExcStr("insert into Contract (ContractID, auditdate) values (" + id + ", '2024-05-01')");
+            BaseOp.ExcStr("insert into Contract (ContractID) values (" + (id + 100000) + ")");
+            Logic.Submit(id, "1");
+            Logic.Submit(id + 100000, "1");
+            Assert.Equal("1", BaseOp.GetValue("select approve from Contract where ContractID=" + id));
+            Assert.Equal("1", BaseOp.GetValue("select flag from Contract where ContractID=" + id));
+            Assert.Equal("", BaseOp.GetValue("select approve from Contract where ContractID=" + (id + 100000)));
+            // A non-numeric approval is stored as NULL.
+            Logic.Submit(id, "yes");
+            Assert.Equal("", BaseOp.GetValue("select approve from Contract where ContractID=" + id));
+        }
+
+        [Fact]
+        public void CountsTheJobsOfAContract()
+        {
+            long id = NewContract(Unique("J"), "J-1");
+            Assert.Equal(0M, Logic.ContractToJobCount(id.ToString()));
+            BaseOp.ExcStr("insert into joborder (jobid, jobno, contractid) values (" + BaseOp.GetTableId("joborder") + ", 'JOB1', " + id + ")");
+            BaseOp.ExcStr("insert into joborder (jobid, jobno, contractid) values (" + BaseOp.GetTableId("joborder") + ", 'JOB2', " + id + ")");
+            Assert.Equal(2M, Logic.ContractToJobCount(id.ToString()));
+            Assert.Throws<FormatException>(() => Logic.ContractToJobCount("J-1"));
+        }
+
+        [Fact]
+        public void ContractNumberChecksCountEveryOrganisationAndEscapeQuotes()
+        {
+            long id = NewContract(Unique("N"), "N-1");
+            BaseOp.ExcStr("insert into wms_contract (contractid, contractno, orgid) values (" + id + ", 'O''Neil-" + id + "', 99)");
+            Assert.Equal(1, Logic.IsExistcontractno("O'Neil-" + id));
+            Assert.Equal(0, Logic.IsExistsealno("O'Neil-" + id));
+        }
+
+        [Fact]
+        public void DeclarationDataIsLookedUpByCommodityCode()
+        {
+            GetTongGuanData data = new GetTongGuanData();
+            DataTable memo = data.InsertRow();
+            memo.Rows[0]["goodno"] = "8471300000";
+            memo.Rows[0]["lawpacktype"] = "台";
+            memo.Rows[0]["key"] = "1=品名|0=品牌";
+            Insert(memo.Rows[0], "ts_cus_declarememo");
+
+            DataTable found = data.DataContent("8471300000");
+            Assert.Equal("台", found.Rows[0]["LawPackType"]);
+            Assert.Equal("1=品名|0=品牌", data.RetrieveRow(memo.Rows[0]["declarememoid"].ToString()).Rows[0]["key"]);
+            Assert.Null(data.DataContent("0000000000"));
+            Assert.Null(data.DataContent(""));
+        }
+
+        [Fact]
+        public void OrdersAreReadThroughTheOrderService()
+        {
+            long jobid = BaseOp.GetTableId("Sac_Order");
+            BaseOp.ExcStr("insert into Sac_Order (JobID, JobNo, JobType, RefID, JobStatus) values (" + jobid + ", 'O-1', 'IN', 7, 0)");
+            BaseOp.ExcStr("insert into Sac_OrderItems (RecID, JobID, Qty) values (" + BaseOp.GetTableId("Sac_OrderItems") + ", " + jobid + ", 3)");
+
+            DataSet ds = new OparateOrder().RetrieveRow(jobid);
+            Assert.Equal("O-1", ds.Tables[0].Rows[0]["JobNo"]);
+            Assert.Single(ds.Tables[1].Rows);
+            Assert.Equal(jobid, new OparateOrder().GetJobID(7));
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Data;
+using System.Linq;
+using GalteZo.Common.Client;
+using GalteZo.Receipts.Logic;
+using GalteZo.Store.Logic;
+using Xunit;
+
+namespace GalteZo.Store.Tests
+{
+    /// <summary>One test a job, through the Logic classes the screens call, against the stand-in server.</summary>
+    [Collection("server")]
+    public class StoreJobTests
+    {
+        [Fact]
+        public void InStoreOrder_ShelvedOnABin_IsCountedInTheStock()
+        {
+            string pdno = StoreTestData.NewPdno();
+            long id = StoreTestData.SaveOrder(true, pdno, 10);
+            Assert.Null(StoreTestData.StockSum(pdno));
+
+            StoreTestData.Shelve(id, "A-01-01");
+
+            DataRow sum = StoreTestData.StockSum(pdno);
+            Assert.Equal(10.0, Convert.ToDouble(sum["qty"]));
+            Assert.Equal(10.0, Convert.ToDouble(sum["useqty"]));
+            Assert.Equal(20.0, Convert.ToDouble(sum["netweight"]));
+            DataTable bins = new OparateStorage().PlacenoStat(" and pdno='" + pdno + "'");
+            Assert.Equal("A-01-01", bins.Rows.Cast<DataRow>().Single()["placeno"].ToString());
+            Assert.Equal("S4919", new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billstatus"].ToString());
+            Assert.Contains(new OparateStoreStat().InStorageDetailStat(" and pdno='" + pdno + "'").Rows.Cast<DataRow>(), r => r["placeno"].ToString() == "A-01-01");
+        }
+
+        [Fact]
+        public void OutStoreOrder_PickedAndAffirmed_TakesItsQuantityOffTheStock()
+        {
+            string pdno = StoreTestData.NewPdno();
+            long stockid = StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-01-02");
+            long outid = StoreTestData.SaveOrder(false, pdno, 4);
+
+            // 拣货 (FrmPicking): the notice becomes a picking on the stock row, then is saved.
+            OparateOutStore outLogic = new OparateOutStore();
+            DataSet pick = outLogic.RetrieveRow(outid);
+            outLogic.BecomePick(1, outid, "一号仓", pick.Tables[1]);
+            Assert.Equal(stockid, Convert.ToInt64(pick.Tables[1].Rows[0]["trackid"]));
+            Assert.Equal("A-01-02", pick.Tables[1].Rows[0]["placeno"].ToString());
+            Assert.Equal(4.0, Convert.ToDouble(pick.Tables[1].Rows[0]["opqty"]));
+            pick.Tables[0].Rows[0]["instatus"] = "Invoice";
+            Assert.True(outLogic.SaveData(pick) > 0);
+            Assert.Equal(6.0, outLogic.StorageQty(stockid));
+            Assert.Equal(10.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
+
+            // 出库确认 (FrmOutAffir): saved as affirmed, then submitted.
+            OparateInStore affirm = new OparateInStore();
+            DataSet set = affirm.RetrieveRow(outid);
+            set.Tables[0].Rows[0]["outstatus"] = "APP";
+            Assert.True(affirm.SaveData(set) > 0);
+            Assert.True(affirm.SubmitData(Convert.ToInt64(set.Tables[0].Rows[0]["outid"])) > 0);
+
+            Assert.Equal(6.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
+            Assert.Equal(6.0, outLogic.StorageQty(stockid));
+        }
+
+        [Fact]
+        public void StockFreezeAndThaw_ShowInTheFreezeDetailAndTheUsableQuantity()
+        {
+            string pdno = StoreTestData.NewPdno();
+            long stockid = StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-01-01");
+            string billno = "DJ" + stockid;
+
+            // No screen of this part writes a freeze (FrmstorageFreezeList / FrmstorageThawList are
+            // not in the first commit): the freeze bill's line and the stock's frozen quantity are
+            // written here, the screens' queries are tested.
+            StoreTestData.Exec("insert into wms_whsop (opid, optype, billno, opdate, storageid, whsqty, freezeqty) values (@p0, 'WhsFreeze', @p1, @p2, @p0, 10, 3); " +
+                "update wms_storage set freezeqty = 3 where storageid=@p0", stockid, billno, DateTime.Now.ToString("yyyy-MM-dd"));
+
+            DataTable frozen = new OparateStoreStat().WhsMoveDetail("WhsFreeze", " And (A.billno like '%" + billno + "%') ");
+            DataRow line = frozen.Rows.Cast<DataRow>().Single();
+            Assert.Equal(3.0, Convert.ToDouble(line["Freezeqty"]));
+            Assert.Equal(pdno, line["pdno"].ToString());
+            Assert.Equal(7.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["useqty"]));
+            Assert.Equal(7.0, new OparateOutStore().StorageQty(stockid));
+
+            StoreTestData.Exec("update wms_whsop set thawqty = 3, thawdate = @p1 where billno=@p0; update wms_storage set freezeqty = 0 where storageid=@p2",
+                billno, DateTime.Now.ToString("yyyy-MM-dd"), stockid);
+            Assert.Equal(10.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["useqty"]));
+            Assert.Equal(10.0, new OparateOutStore().StorageQty(stockid));
+        }
+
+        [Fact]
+        public void TruckReceipt_IsSavedAndFoundByItsConsignmentNumber()
+        {
+            OparateReceipts logic = new OparateReceipts();
+            DataSet set = logic.AddRow("报关单");
+            long id = Convert.ToInt64(set.Tables[0].Rows[0]["truckopid"]);
+            string consigno = "WT" + id;
+            Assert.Equal(0, logic.IfExist(consigno));
+            set.Tables[0].Rows[0]["consigno"] = consigno;
+            set.Tables[0].Rows[0]["csno"] = "C001";
+            set.Tables[0].Rows[0]["companyid"] = 1;
+            set.Tables[0].Rows[0]["trackno"] = BaseOp.GetBillNo("11");
+
+            Assert.True(logic.SaveData(set) > 0);
+
+            Assert.Equal(1, logic.IfExist(consigno));
+            DataRow saved = logic.RetrieveRow(id).Tables[0].Rows[0];
+            Assert.Equal("报关单", saved["billtype"].ToString());
+            Assert.Equal("C001", saved["csno"].ToString());
+            DataTable factories = logic.Factoryinfo(Convert.ToInt64(saved["companyid"]));
+            Assert.Equal("示例工厂", factories.Rows[0]["companyname"].ToString());
+        }
+    }
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Main;
+using Xunit;
+
+namespace GalteZo.Tests
+{
+	/// <summary>
+	/// The stand-in server on a free local port with a fresh database built from db/, and a settings
+	/// file of the test's own pointing the login at it.
+	/// BaseOp's ini path is Application.StartupPath plus a hidden string (not held in this project), so
+	/// the program itself never finds its settings file and FrmLogin's constructor stops at
+	/// int.Parse(SysVersion). The tests begin behind that stop: they point BaseOp's private IniFilePath
+	/// at their own file, as the Common tests call BaseOp's kernel32 declarations on a file of their own.
+	/// </summary>
+	public sealed class MainFixture : IDisposable
+	{
+		readonly StandInServer.StandInServer server;
+		readonly string dbFile;
+		readonly string iniFile;
+
+		public MainFixture()
+		{
+			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			dbFile = Path.Combine(Path.GetTempPath(), "main-tests-" + Guid.NewGuid().ToString("N") + ".db");
+			server = StandInServer.StandInServer.Start(port, dbFile);
+			iniFile = Path.Combine(Path.GetTempPath(), "main-tests-" + Guid.NewGuid().ToString("N") + ".ini");
+			File.WriteAllText(iniFile, "[LoginPara]\nIP=" + PublicClass.Encrypt("127.0.0.1", "CHANGEME")
+				+ "\nport=" + PublicClass.Encrypt(port.ToString(), "CHANGEME") + "\nSysVersion=1\nUserNoCode=False\nPassCode=False\n");
+			typeof(BaseOp).GetField("IniFilePath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, iniFile);
+		}
+
+		public void Dispose()
+		{
+			server.Dispose();
+			try { File.Delete(dbFile); File.Delete(iniFile); } catch (IOException) { }
+		}
+	}
+
+	[CollectionDefinition("main")]
+	public class MainCollection : ICollectionFixture<MainFixture> { }
+
+	/// <summary>
+	/// Answers the modal dialogs the code opens while a step runs: each message box (FrmMsg) is recorded
+	/// and closed; a dialog of a type given to On is handed to its action once.
+	/// </summary>
+	public sealed class Dialogs : IDisposable
+	{
+		public readonly List<string> Messages = new List<string>();
+		readonly Dictionary<Type, Action<Form>> actions = new Dictionary<Type, Action<Form>>();
+		readonly HashSet<Form> driven = new HashSet<Form>();
+		readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+
+		public Dialogs()
+		{
+			// As under Application.Run: the login's BackgroundWorker reports back on this (the UI) thread.
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			timer.Tick += Tick;
+			timer.Start();
+			Application.ThreadException += Failed;
+		}
+
+		/// <summary>An exception in an event handler fails the step instead of opening Mono's error dialog.</summary>
+		void Failed(object sender, System.Threading.ThreadExceptionEventArgs e)
+		{
+			Messages.Add(e.Exception.ToString());
+		}
+
+		public Dialogs On<T>(Action<T> action) where T : Form
+		{
+			actions[typeof(T)] = f => action((T)f);
+			return this;
+		}
+
+		void Tick(object sender, EventArgs e)
+		{
+			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+			{
+				if (!f.Visible || driven.Contains(f))
+				{
+					continue;
+				}
+				if (f is FrmMsg)
+				{
+					driven.Add(f);
+					Messages.Add(Field<Label>(f, "Lbl_Show").Text);
+					f.DialogResult = DialogResult.OK;
+				}
+				else if (actions.ContainsKey(f.GetType()))
+				{
+					driven.Add(f);
+					actions[f.GetType()](f);
+				}
+			}
+		}
+
+		/// <summary>Runs the message loop until done() holds (at most 30 s).</summary>
+		public static void Pump(Func<bool> done)
+		{
+			Stopwatch sw = Stopwatch.StartNew();
+			while (!done() && sw.ElapsedMilliseconds < 30000)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+		}
+
+		public static T Field<T>(object owner, string name)
+		{
+			for (Type t = owner.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+				if (fi != null)
+				{
+					return (T)fi.GetValue(owner);
+				}
+			}
+			throw new MissingFieldException(owner.GetType().Name, name);
+		}
+
+		public void Dispose()
+		{
+			Application.ThreadException -= Failed;
+			timer.Dispose();
+		}
+	}
+}

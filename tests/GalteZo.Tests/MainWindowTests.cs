@@ -1,0 +1,143 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Main;
+using MyControls;
+using Xunit;
+
+namespace GalteZo.Tests
+{
+	[Collection("main")]
+	public class MainWindowTests
+	{
+		/// <summary>Types the account into FrmLogin and presses 登录; gives the main window it opens, or null.</summary>
+		private static FrmMain LogIn(string user, string pwd, Dialogs dialogs)
+		{
+			FrmLogin login = new FrmLogin();
+			login.Show();
+			Dialogs.Field<TextBox>(login, "Txt_UserNo").Text = user;
+			Dialogs.Field<TextBox>(login, "Txt_Pwd").Text = pwd;
+			Dialogs.Field<Button>(login, "btn_ok").PerformClick();
+			Dialogs.Pump(() => login.IsDisposed || dialogs.Messages.Count > 0);
+			if (!login.IsDisposed)
+			{
+				login.Close();
+			}
+			return Application.OpenForms.OfType<FrmMain>().FirstOrDefault(f => f.Visible);
+		}
+
+		private static void AddUser(string code, string pwd)
+		{
+			new CallCommonService().ReturnDataTable("insert into users (userid, usercode, username, password, zjgsid, deptid, isuse) values (@id, @code, @code, @pwd, 1, 1, 'Y')",
+				new[] { "@id", "@code", "@pwd" }, new object[] { 100 + code.Length, code, pwd });
+		}
+
+		[Fact]
+		public void GoodUserReachesTheMainWindowWithTheBaseDataLoaded()
+		{
+			using (Dialogs dialogs = new Dialogs())
+			using (FrmMain main = LogIn("admin", "admin", dialogs))
+			{
+				Assert.Empty(dialogs.Messages);
+				Assert.NotNull(main);
+				Assert.Equal("系统管理员", BaseOp.Username);
+				Assert.Equal("admin", BaseOp.UserPwd);
+				Assert.Same(main, BaseOp.MainForm);
+				Assert.Equal(2, BaseOp.CurrencyTable.Rows.Count);
+				Assert.Equal("管理部", GetBaseData.UserDept.Rows[0]["dept"]);
+				Assert.Single(GetBaseData.UserExport.Select("用户编号=" + BaseOp.Userid));
+				Assert.IsType<UserMyWork>(Dialogs.Field<TabPage>(main, "TabMain").Controls[0]);
+			}
+		}
+
+		[Fact]
+		public void WrongPasswordIsRefusedWithTheLoginMessage()
+		{
+			using (Dialogs dialogs = new Dialogs())
+			{
+				Assert.Null(LogIn("admin", "wrong", dialogs));
+				Assert.Equal(new[] { "请检查登录账户或密码是否正确！" }, dialogs.Messages);
+			}
+		}
+
+		[Fact]
+		public void HomeButtonOpensTheWorkPanelWithTheMostUsedWindowsInTheHomeTab()
+		{
+			using (Dialogs dialogs = new Dialogs())
+			using (FrmMain main = LogIn("admin", "admin", dialogs))
+			{
+				GetBaseData.Workdt.Rows.Add("FrmSysLog", "系统日志", "GalteZo.Setting.UI FrmSysLog", 1);
+				GetBaseData.Workdt.Rows.Add("FrmUserReg", "用户注册", "GalteZo.Setting.UI FrmUserReg", 5);
+				TabPage home = Dialogs.Field<TabPage>(main, "TabMain");
+				home.Controls.Clear();
+
+				Dialogs.Field<MyFlatButton>(main, "Btn_News").PerformClick();
+
+				UserMyWork work = Assert.IsType<UserMyWork>(Assert.Single(home.Controls.Cast<Control>()));
+				Assert.Same(home, Dialogs.Field<QQTabControl>(main, "MyTabList").SelectedTab);
+				FlowLayoutPanel buttons = Dialogs.Field<FlowLayoutPanel>(work, "MyFlowButtons");
+				Assert.Equal(new[] { "用户注册", "系统日志" }, buttons.Controls.Cast<Control>().Select(c => c.Text));
+				Assert.Equal("GalteZo.Setting.UI FrmUserReg", buttons.Controls[0].Tag);
+			}
+		}
+
+		[Fact]
+		public void LockScreenOpensOnlyWithTheUsersPassword()
+		{
+			using (Dialogs dialogs = new Dialogs())
+			using (FrmMain main = LogIn("admin", "admin", dialogs))
+			{
+				bool openAfterWrongPassword = false;
+				dialogs.On<FrmLock>(lk => lk.BeginInvoke((MethodInvoker)delegate
+				{
+					TextBox pwd = Dialogs.Field<TextBox>(lk, "password");
+					Button ok = Dialogs.Field<Button>(lk, "Btn_Ok");
+					pwd.Text = "Admin";
+					ok.PerformClick();
+					openAfterWrongPassword = lk.Visible;
+					pwd.Text = "admin";
+					ok.PerformClick();
+				}));
+
+				Dialogs.Field<MyFlatButton>(main, "Btn_Help").PerformClick();
+
+				Assert.True(openAfterWrongPassword);
+				Assert.Single(dialogs.Messages);
+				Assert.Empty(Application.OpenForms.OfType<FrmLock>());
+			}
+		}
+
+		[Fact]
+		public void ChangePasswordChecksTheOldAndRepeatedPasswordAndSavesTheNewOne()
+		{
+			using (Dialogs dialogs = new Dialogs())
+			{
+				AddUser("tester", "old");
+				using (FrmMain main = LogIn("tester", "old", dialogs))
+				{
+					dialogs.On<FrmModifyPassWord>(f => f.BeginInvoke((MethodInvoker)delegate
+					{
+						Button ok = Dialogs.Field<Button>(f, "Btn_Ok");
+						Dialogs.Field<TextBox>(f, "Txt_OldPwd").Text = "wrong";
+						Dialogs.Field<TextBox>(f, "Txt_NewPwd").Text = "n1";
+						Dialogs.Field<TextBox>(f, "Txt_NewPwd2").Text = "n2";
+						ok.PerformClick();
+						Dialogs.Field<TextBox>(f, "Txt_OldPwd").Text = "old";
+						ok.PerformClick();
+						Dialogs.Field<TextBox>(f, "Txt_NewPwd2").Text = "n1";
+						ok.PerformClick();
+					}));
+
+					Dialogs.Field<MyFlatButton>(main, "myFlatButton2").PerformClick();
+
+					Assert.Equal(new[] { "原密码不正确！", "两次输入的新密码不一致！", "密码修改成功！" }, dialogs.Messages);
+					Assert.Equal("n1", BaseOp.UserPwd);
+					Assert.Equal(0, new CallCommonService().Login("tester", "old"));
+					Assert.Equal(1, new CallCommonService().Login("tester", "n1"));
+				}
+			}
+		}
+	}
+}
