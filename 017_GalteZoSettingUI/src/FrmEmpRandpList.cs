@@ -46,7 +46,7 @@ namespace GalteZo.Setting.UI
         private void FrmEmpRandpList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            this.ButtonRole();
+            BaseOp.ButtonRole(this);
             BeginWork("EmpRandpList");
         }
 
@@ -90,14 +90,14 @@ namespace GalteZo.Setting.UI
 
 
                     long ID = long.Parse(MainList["EmpRandpID", MainList.CurrentRow.Index].Value.ToString());
-                    MainList.DeleteRow("EmpRandp", "EmpRandpID", ID);
+                    BaseOp.DeleteRow(MainList, "EmpRandp", "EmpRandpID", ID);
                 }
             }
         }
 
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            MainList.ExportToExcel(this.Text, false);    
+            BaseOp.ExportToExcel(MainList, this.Text, false);    
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)

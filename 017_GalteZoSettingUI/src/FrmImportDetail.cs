@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Setting.Logic;
 using MyControls;
-using GalteZo.Controls;
 
 
 namespace GalteZo.Setting.UI
@@ -280,8 +279,8 @@ namespace GalteZo.Setting.UI
                 }
             }
 
-            // SaveRow reports failure with -1. In that case the form keeps its unsaved changes.
-            if (BaseOp.SaveRow(Mytatble, "im_importdetail", "ImportID='0'") == -1)
+            // SaveData reports failure with -1. In that case the form keeps its unsaved changes.
+            if (BaseOp.SaveData(Mytatble, "im_importdetail", "ImportID='0'") == -1)
             {
                 BaseOp.Msg("数据保存不成功");
                 return;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
 using GalteZo.Setting.Logic;
 
 namespace GalteZo.Setting.UI

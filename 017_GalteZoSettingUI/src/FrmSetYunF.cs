@@ -31,9 +31,9 @@ namespace GalteZo.Setting.UI
         private void Btn_Save_Click(object sender, EventArgs e)
         {
             // Moving focus off the grid ends the cell edit in progress, so the value being typed
-            // reaches MyTable before SaveRow reads it.
+            // reaches MyTable before SaveData reads it.
             this.TxtSearch.Focus();
-            int Int_Return = BaseOp.SaveRow(MyTable, "VSL_ID", "VSL_ID");
+            int Int_Return = BaseOp.SaveData(MyTable, "VSL_ID", "VSL_ID");
             // On a negative result the form stays in edit mode and isDataChanged stays set, so
             // closing still offers to save.
             if (Int_Return >= 0)//数据保存成功
