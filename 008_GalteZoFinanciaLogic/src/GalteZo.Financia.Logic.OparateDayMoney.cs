@@ -12,12 +12,12 @@ namespace GalteZo.Financia.Logic
 		{
 			String ms_STR;
 			ms_STR="select * from v_sys_Org where OrgType in (10,20,30) and isHide=0";
-			return BaseOp.ReturnDataTable(ms_STR);
+			return BaseOp.GetDt(ms_STR);
 		}
 		//--查询记录是否已审批
 		public string isAuditing(Int64 arg_DayMoney_Mid)
 		{
-			string v_value=BaseOp.ReturnValu("select isAudit from T_DayMoney where DayMoney_Mid="+arg_DayMoney_Mid.ToString()+"");
+			string v_value=BaseOp.GetValue("select isAudit from T_DayMoney where DayMoney_Mid="+arg_DayMoney_Mid.ToString()+"");
 			return v_value;
 		}
 	
@@ -30,12 +30,13 @@ namespace GalteZo.Financia.Logic
 			string ms_STR="select DayMoney_MID,LoginID,OrgID,ZJHM,Money";
 			ms_STR+=",isAudit,Auditor,AuditDate,Text,InputMan,InputDate,CWA,JSY";
 			ms_STR+=" from T_DayMoney where 1=2";
-			DataSet vs_Set=BaseOp.ReturnDataSet(ms_STR);
+			ms_STR+=" select * from S_DayMoneyDetail where 1=2";
+			DataSet vs_Set=BaseOp.GetDs(ms_STR);
 			DataRow vo_Row=vs_Set.Tables[0].NewRow();
 
 			v_DayMoney_MID=BaseOp.GetTableId("T_DayMoney");
 			vo_Row["DayMoney_MID"]=v_DayMoney_MID;		//- 日报标识
-			vo_Row["OrgID"]=BaseOp.Userid;		//- 组织单元ID
+			vo_Row["OrgID"]=BaseOp.Orgid;		//- 组织单元ID
 			vo_Row["isAudit"]="0";					//- 是否审批
 			vo_Row["InputMan"]=BaseOp.Username;		//- 录入人
 			vo_Row["InputDate"]=vs_SerDate.ToString("yyyy-MM-dd");	//- 录入时间 
@@ -50,13 +51,13 @@ namespace GalteZo.Financia.Logic
 		{
 			string ms_STR="Select * from V_Financial_DayMoney Where "+Arg_where+" Order by DayMoney_MID ASC ";
 
-			return BaseOp.ReturnDataTable(ms_STR);	
+			return BaseOp.GetDt(ms_STR);	
 		}
     
         public DataTable DayMoneyAuditList(string Arg_where)
         {
             string ms_Str = "exec P_DayMoneyAudit_List " + BaseOp.Userid.ToString() +"";
-            DataTable dt = BaseOp.ReturnDataTable(ms_Str);
+            DataTable dt = BaseOp.GetDt(ms_Str);
             return dt;
         }
 		//--完成返回单行记录集。
@@ -72,7 +73,7 @@ namespace GalteZo.Financia.Logic
             ms_STR = ms_STR + " Select * from V_Financial_BillClose Where  orgid=" + SqlNumber(arg_orgid) + " and jcrq = '" + SqlText(arg_date) + "'";
 
 			DataSet MSet = new DataSet();
-			MSet = BaseOp.ReturnDataSet(ms_STR) ;
+			MSet = BaseOp.GetDs(ms_STR) ;
 
 			return MSet;
 		}
@@ -89,7 +90,7 @@ namespace GalteZo.Financia.Logic
             ms_STR = ms_STR + " Select * from V_Financial_BillClose Where  orgid=" + SqlNumber(arg_orgid) + " and jcrq = '" + SqlText(arg_date) + "'";
 
             DataSet MSet = new DataSet();
-            MSet = BaseOp.ReturnDataSet(ms_STR);
+            MSet = BaseOp.GetDs(ms_STR);
 
             return MSet;
         }
@@ -104,7 +105,7 @@ namespace GalteZo.Financia.Logic
             ms_STR = ms_STR + " Select * from V_Financial_BillClose Where  orgid=" + SqlNumber(arg_orgid) + " and cwrq = '" + SqlText(arg_date) + "'";
 
             DataSet MSet = new DataSet();
-            MSet = BaseOp.ReturnDataSet(ms_STR);
+            MSet = BaseOp.GetDs(ms_STR);
 
             return MSet;
         }
@@ -115,8 +116,8 @@ namespace GalteZo.Financia.Logic
 		{
 			string ms_SQL="";		int v_rec=0;
 
-			ms_SQL=BaseOp.ReturnSaveSql(Arg_Set.Tables[0],"T_DayMoney","");
-			ms_SQL+=BaseOp.ReturnSaveSql(Arg_Set.Tables[1],"S_DayMoneyDetail", "where 之前写日报明细求和更新的表数据 != ");		
+			ms_SQL=BaseOp.SaveSql(Arg_Set.Tables[0],"T_DayMoney","");
+			ms_SQL+=BaseOp.SaveSql(Arg_Set.Tables[1],"S_DayMoneyDetail", "where 之前写日报明细求和更新的表数据 != ");		
 			DataRowState v_RowState=Arg_Set.Tables[0].Rows[0].RowState;
 
 			if(ms_SQL.Length>0)
@@ -159,7 +160,7 @@ namespace GalteZo.Financia.Logic
 		//--查询结算单号记录是否已审批
 		public string isBillAudit(Int64 arg_Contractid)
 		{
-			string v_value=BaseOp.ReturnValu("select isAudit from T_BillClose where ContractID="+arg_Contractid.ToString()+"");
+			string v_value=BaseOp.GetValue("select isAudit from T_BillClose where ContractID="+arg_Contractid.ToString()+"");
 			return v_value;
 		}
 

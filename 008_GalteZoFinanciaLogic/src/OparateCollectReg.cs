@@ -12,7 +12,7 @@ namespace GalteZo.Financia.Logic
         /// </summary>
         public DataTable ReturnOrgName()
         {
-            return BaseOp.ReturnDataTable("select * from ort_organization");
+            return BaseOp.GetDt("select * from ort_organization");
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace GalteZo.Financia.Logic
         public DataTable RetrieveList(string Arg_where)
         {
             string strSql = " select * from  cr_register where ninvoicecount =1 " + CreateWhere(Arg_where) + " order by idra desc";
-            return BaseOp.ReturnDataTable(strSql);
+            return BaseOp.GetDt(strSql);
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace GalteZo.Financia.Logic
         public DataTable RetrieveYeList(string Arg_where)
         {
             string strSql = " select * from  cr_register where ninvoicecount =0 " + CreateWhere(Arg_where) + " order by idra desc";
-            return BaseOp.ReturnDataTable(strSql);
+            return BaseOp.GetDt(strSql);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace GalteZo.Financia.Logic
         public DataTable RetrieveAuditList(string Arg_where)
         {
             string strSql = " select * from  cr_register where itrantypecode<3 and nfillmatqty-isnull(RcTotalSum,0)>0  order by  idra desc";
-            return BaseOp.ReturnDataTable(strSql);
+            return BaseOp.GetDt(strSql);
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace GalteZo.Financia.Logic
             long collectRegId;
             long.TryParse(CollectRegid, out collectRegId);
             string strSql = "select * from cr_collectreg where DeleteFlag='N' and CollectRegID=" + collectRegId.ToString() + " and TranTypeCode=0";
-            return BaseOp.ReturnDataTable(strSql);
+            return BaseOp.GetDt(strSql);
         }
 
 
@@ -199,7 +199,7 @@ namespace GalteZo.Financia.Logic
             string strSql = " select * from  cr_register where  idra =" + Arg_CollectRegID.ToString();
             strSql = strSql + " declare @Arg_CollectRegID int select @Arg_CollectRegID="+ Arg_CollectRegID.ToString() + "select * from  cr_registerbody where  [idra] = @Arg_CollectRegID";
             DataSet myDataset = new DataSet();
-            myDataset = BaseOp.ReturnDataSet(strSql);
+            myDataset = BaseOp.GetDs(strSql);
             return myDataset;
         }
 
@@ -213,7 +213,7 @@ namespace GalteZo.Financia.Logic
             string strSql = "select * from  cr_register where  idra =" + Arg_CollectRegID.ToString();
             strSql = strSql + " declare @Arg_CollectRegID int select @Arg_CollectRegID=" + Arg_CollectRegID.ToString() + "select * from  cr_registerbody where  [idra] = @Arg_CollectRegID";
             DataSet myDataset = new DataSet();
-            myDataset = BaseOp.ReturnDataSet(strSql);
+            myDataset = BaseOp.GetDs(strSql);
             return myDataset;
         }
 
@@ -250,8 +250,8 @@ namespace GalteZo.Financia.Logic
         {
             int myreturn = 0;
             string myStrSql = "";
-            myStrSql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "cr_register", "idra");
-            myStrSql += BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "cr_registerfile", "cfilename");
+            myStrSql = BaseOp.SaveSql(Arg_Set.Tables[0], "cr_register", "idra");
+            myStrSql += BaseOp.SaveSql(Arg_Set.Tables[1], "cr_registerfile", "cfilename");
             if (myStrSql.Length > 0)
             {
                 myreturn = BaseOp.ExcStr(myStrSql);
@@ -271,8 +271,8 @@ namespace GalteZo.Financia.Logic
         {
             int myreturn = 0;
             string myStrSql = "";
-            myStrSql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "cr_register", "idra");
-            myStrSql += BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "cr_registerfile", "cfilename");
+            myStrSql = BaseOp.SaveSql(Arg_Set.Tables[0], "cr_register", "idra");
+            myStrSql += BaseOp.SaveSql(Arg_Set.Tables[1], "cr_registerfile", "cfilename");
             if (myStrSql.Length > 0)
             {
                 myreturn = BaseOp.ExcStr(myStrSql);
@@ -352,7 +352,7 @@ namespace GalteZo.Financia.Logic
                 string strsql = myRow[0]["fsql"] == System.DBNull.Value ? "" : myRow[0]["fsql"].ToString();
                 int torow = myRow[0]["torow"] == System.DBNull.Value ? 0 : int.Parse(myRow[0]["torow"].ToString());
                 strsql = strsql.Replace("@arg_billid", arg_StoreID.ToString());
-                myDataSet = BaseOp.ReturnDataSet(strsql);
+                myDataSet = BaseOp.GetDs(strsql);
                 //20100308打印补空行对象
                 int nrowCount = myDataSet.Tables[0].Rows.Count;
                 if (nrowCount > 0 && torow > 0)
@@ -375,7 +375,7 @@ namespace GalteZo.Financia.Logic
         public DataTable Getcs()
         {
             string mySql = "select * from jsellingprincipal where bisinvalid='N' and idra in (select distinct idprincipalcode from cr_register where valuerowstate >0)";
-            return BaseOp.ReturnDataTable(mySql);
+            return BaseOp.GetDt(mySql);
 
         }
 
@@ -384,7 +384,7 @@ namespace GalteZo.Financia.Logic
         /// </summary>
         public DataTable SelectCollectReg(string csid, string CollectRegIDlist)
         {
-            return BaseOp.ReturnDataTable("exec ReturnRegidlist " + CollectRegIDlist + " ,0");
+            return BaseOp.GetDt("exec ReturnRegidlist " + CollectRegIDlist + " ,0");
         }
 
 
@@ -398,7 +398,7 @@ namespace GalteZo.Financia.Logic
             long.TryParse(arg_csid, out csid);
             string myStr = "select ccomeunit,ccomeunitcode from jsellingprincipal where idra={0}";
             myStr = string.Format(myStr, csid);
-            return BaseOp.ReturnDataTable(myStr);
+            return BaseOp.GetDt(myStr);
         }
     }
 }

@@ -122,7 +122,7 @@ namespace GalteZo.Financia.Logic
                        +",paytypename,deratio,deratemode,deratemodename,pricechange,quality,qualitychange,tailingamount,exchangeterms,confirmmethod "
                        +",confirmmethodname,maxquantityaltercn,maxquantityalterop,contractid,addtype,opmanager ";
             Select_SQL += " From CREDIT Where 1=0";
-            DataSet set = BaseOp.ReturnDataSet(Select_SQL);
+            DataSet set = BaseOp.GetDs(Select_SQL);
             DataRow Arg_Row = set.Tables[0].NewRow();
 
              TempID = BaseOp.GetTableId("CREDIT");
@@ -182,7 +182,7 @@ namespace GalteZo.Financia.Logic
                        + " ,maker, makerid, orgid, deptid,deptname "
                        + ",cuntname,csname,cunttypename,contractstate "
                        + " From CREDIT " + CreateWhere(Arg_where)+" Order By CreditID ";
-            return BaseOp.ReturnDataTable(st);
+            return BaseOp.GetDt(st);
         }
 
         public DataSet RetrieveRow(long Arg_CreditID)
@@ -195,7 +195,7 @@ namespace GalteZo.Financia.Logic
             St = St + " Select * From CREDITACCESSORY  " + " Where CreditID = " + Arg_CreditID.ToString() + " Order by Clause ";
 
             DataSet Arg_CustomerSet = new DataSet();
-            Arg_CustomerSet= BaseOp.ReturnDataSet(St);
+            Arg_CustomerSet= BaseOp.GetDs(St);
             return Arg_CustomerSet;
         }
 
@@ -224,9 +224,9 @@ namespace GalteZo.Financia.Logic
 
             TheUpdateSql = "";
 
-            TheUpdateSql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "CREDIT", "CreditID");
-            TheUpdateSql = TheUpdateSql + BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "CreditFile", "FID");
-            TheUpdateSql = TheUpdateSql + BaseOp.ReturnSaveSql(Arg_Set.Tables[2], "CREDITACCESSORY", "ACCESSORYID");
+            TheUpdateSql = BaseOp.SaveSql(Arg_Set.Tables[0], "CREDIT", "CreditID");
+            TheUpdateSql = TheUpdateSql + BaseOp.SaveSql(Arg_Set.Tables[1], "CreditFile", "FID");
+            TheUpdateSql = TheUpdateSql + BaseOp.SaveSql(Arg_Set.Tables[2], "CREDITACCESSORY", "ACCESSORYID");
 
             if (TheUpdateSql.Length <= 0) { return TempIn; }
 
@@ -279,7 +279,7 @@ namespace GalteZo.Financia.Logic
                     int.Parse(dr[0]["TotalReads"].ToString());
                 }
                Select_Sql = Select_Sql.Replace("@CreditID@",arg_StoreID.ToString());
-               repset = BaseOp.ReturnDataSet(Select_Sql);
+               repset = BaseOp.GetDs(Select_Sql);
                 int sum = repset.Tables[0].Rows.Count;
             }
             return repset;
@@ -289,18 +289,18 @@ namespace GalteZo.Financia.Logic
         {
             string st = "Select CustomerSupplierID,CustomerSupplierName from CustomerSupplier ";
 
-            return BaseOp.ReturnDataTable(st);
+            return BaseOp.GetDt(st);
         }
 
         public decimal GetCollectReg(string arg_contractno)
         {
-            return decimal.Parse(BaseOp.ReturnValu("SELECT top 1 collectregion  sum FROM CONTRACT where contractno='" + (arg_contractno ?? "").Replace("'", "''") +"'"));
+            return decimal.Parse(BaseOp.GetValue("SELECT top 1 collectregion  sum FROM CONTRACT where contractno='" + (arg_contractno ?? "").Replace("'", "''") +"'"));
         }
         public DataTable GetBankInfo(string arg_csid)
         {
             string st = "Select * from CusSupplire_Bnkacct where Accountid_C_S='" + (arg_csid ?? "").Replace("'", "''") + "' Order By AccountID";
 
-            return BaseOp.ReturnDataTable(st);
+            return BaseOp.GetDt(st);
         }
     }
 

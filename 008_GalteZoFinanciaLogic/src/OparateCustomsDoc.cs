@@ -9,7 +9,7 @@ namespace GalteZo.Financia.Logic
     {
         public Int32 isExist(Int64 arg_orgid, String Arg_CustomsDoc)
         {
-            return Int32.Parse(BaseOp.ReturnValu("select count(*) as cnt from ssm_customs_declaration_doc WHERE customs_declaration_doc_name=" + "'" + (Arg_CustomsDoc ?? "").Replace("'", "''") + "'" + "and orgid=" + arg_orgid + " and sub_type_flag = 0"));
+            return Int32.Parse(BaseOp.GetValue("select count(*) as cnt from ssm_customs_declaration_doc WHERE customs_declaration_doc_name=" + "'" + (Arg_CustomsDoc ?? "").Replace("'", "''") + "'" + "and orgid=" + arg_orgid + " and sub_type_flag = 0"));
         }
         public DataSet InsertRow()
         {
@@ -17,7 +17,7 @@ namespace GalteZo.Financia.Logic
             string str = "select * from ssm_customs_declaration_doc "
                      + " where customs_declaration_doc_id=-1 ";
 
-            DataSet Set1 = BaseOp.ReturnDataSet(str);
+            DataSet Set1 = BaseOp.GetDs(str);
 
             DataRow rw = Set1.Tables[0].NewRow();
 
@@ -83,7 +83,7 @@ namespace GalteZo.Financia.Logic
                         + " left join sys_customs_doc_type d on b.doctype = d.TYPEFLAG"
                         + " where b.orgid=" + BaseOp.Userid.ToString()
                         + " and b.enabledflag = 0 ";
-            return BaseOp.ReturnDataTable(_sql);
+            return BaseOp.GetDt(_sql);
         }
 
         public DataSet RetrieveRow(Int64 Arg_TableId)
@@ -94,7 +94,7 @@ namespace GalteZo.Financia.Logic
 
             DataSet Set = new DataSet();
 
-            Set = BaseOp.ReturnDataSet(sql);
+            Set = BaseOp.GetDs(sql);
 
             return Set;
         }
@@ -105,10 +105,10 @@ namespace GalteZo.Financia.Logic
 
             Int32 i = 0;
 
-            sql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "ssm_customs_declaration_doc"
+            sql = BaseOp.SaveSql(Arg_Set.Tables[0], "ssm_customs_declaration_doc"
                                                        , "customs_declaration_doc_id");
 
-            sql = sql + BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "ssm_customs_declaration_doc_detail"
+            sql = sql + BaseOp.SaveSql(Arg_Set.Tables[1], "ssm_customs_declaration_doc_detail"
                                                        , "customs_declaration_doc_detail_id");
 
             if (sql.Length > 0)
@@ -131,7 +131,7 @@ namespace GalteZo.Financia.Logic
 
         public DataTable ReturnOrgName()
         {
-            return BaseOp.ReturnDataTable("select name, orgid from sys_ou ");
+            return BaseOp.GetDt("select name, orgid from sys_ou ");
         }
     }
 }

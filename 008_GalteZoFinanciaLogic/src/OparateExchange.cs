@@ -13,7 +13,7 @@ namespace GalteZo.Financia.Logic
         }
         public int IfExist(string Arg_billno)
         {
-            return int.Parse(BaseOp.ReturnValu("select count(1) from tb_Fi_Accbill where Accbill_NO='" + SqlText(Arg_billno) + "'"));
+            return int.Parse(BaseOp.GetValue("select count(1) from tb_Fi_Accbill where Accbill_NO='" + SqlText(Arg_billno) + "'"));
         }
         /// <summary>
         /// 查看单据是否已出纳
@@ -22,7 +22,7 @@ namespace GalteZo.Financia.Logic
         /// <returns></returns>
         public string isCash(long Arg_Accbill_MID)
         {
-            return BaseOp.ReturnValu("select Accbill_cash from  tb_Fi_Accbill where Accbill_MID =" + Arg_Accbill_MID);
+            return BaseOp.GetValue("select Accbill_cash from  tb_Fi_Accbill where Accbill_MID =" + Arg_Accbill_MID);
         }
         /// <summary>
         /// 检查单据是否已审核
@@ -31,7 +31,7 @@ namespace GalteZo.Financia.Logic
         /// <returns></returns>
         public string isAuditing(long Arg_Accbill_MID)
         {
-            return BaseOp.ReturnValu("select Accbill_Auditor from  tb_Fi_Accbill where Accbill_MID =" + Arg_Accbill_MID);
+            return BaseOp.GetValue("select Accbill_Auditor from  tb_Fi_Accbill where Accbill_MID =" + Arg_Accbill_MID);
         }
         public DataSet InsertRow(string Arg_billtype)
         {
@@ -42,7 +42,7 @@ namespace GalteZo.Financia.Logic
             Lo_Sql += "select * from tb_Fi_AccbillItem where 0=1 ";
             Lo_Sql += "select * from tb_Fi_AccbillItem where 0=1 ";
 
-            Lo_ds = BaseOp.ReturnDataSet(Lo_Sql);
+            Lo_ds = BaseOp.GetDs(Lo_Sql);
             //ID
             Lo_millid = BaseOp.GetTableId("tb_Fi_AccBill");
             DataRow Lr_row = Lo_ds.Tables[0].NewRow();
@@ -81,7 +81,7 @@ namespace GalteZo.Financia.Logic
             string Lo_Sql = "select * from tb_Fi_AccBill where 0=1 ";
             Lo_Sql += "select * from tb_Fi_AccbillItem  where 0=1 ";
             Lo_Sql += "select * from tb_Fi_AccbillItem where  0=1 ";
-            Lo_ds = BaseOp.ReturnDataSet(Lo_Sql);
+            Lo_ds = BaseOp.GetDs(Lo_Sql);
 
             //ID
             Lo_millid = BaseOp.GetTableId("tb_Fi_AccBill");
@@ -151,7 +151,7 @@ namespace GalteZo.Financia.Logic
 
             string Lo_Where;
             Lo_Where = "select a.* from tb_Fi_AccBill a where a.Accbill_billtype='" + SqlText(Arg_billtype) + "'" + CreateWhere(Arg_where) + " order by Accbill_Billdate desc";
-            return BaseOp.ReturnDataTable(Lo_Where);
+            return BaseOp.GetDt(Lo_Where);
         }
         /// <summary>
         /// 显示收款流水账
@@ -164,7 +164,7 @@ namespace GalteZo.Financia.Logic
 
             string Lo_Where;
             Lo_Where = "select a.* from tb_Fi_AccBill a where a.Accbill_billtype='" + SqlText(Arg_billtype) + "'" + CreateWhere(Arg_where) + " order by Accbill_Billdate desc";
-            return BaseOp.ReturnDataTable(Lo_Where);
+            return BaseOp.GetDt(Lo_Where);
         }
         /// <summary>
         /// 显示收款流水账
@@ -177,7 +177,7 @@ namespace GalteZo.Financia.Logic
 
             string Lo_Where;
             Lo_Where = "select a.* from tb_Fi_AccBill a where a.Accbill_billtype='" + SqlText(Arg_billtype) + "'" + CreateWhere(Arg_where) + " order by Accbill_Billdate desc";
-            return BaseOp.ReturnDataTable(Lo_Where);
+            return BaseOp.GetDt(Lo_Where);
         }
         #endregion
         #region  //行级和保存操作
@@ -190,20 +190,20 @@ namespace GalteZo.Financia.Logic
         {
             string Lo_Where;
             Lo_Where = "select * from tb_Fi_AccBill where Accbill_MID=" + arg_Accbill_MID.ToString();
-            Lo_Where = Lo_Where + "select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
-            Lo_Where = Lo_Where + "select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
+            Lo_Where = Lo_Where + " select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
+            Lo_Where = Lo_Where + " select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
             DataSet Lo_ListSet = new DataSet();
-            Lo_ListSet = BaseOp.ReturnDataSet(Lo_Where);
+            Lo_ListSet = BaseOp.GetDs(Lo_Where);
             return Lo_ListSet;
         }
         public DataSet RetrieveRow_CarryFee(long arg_Accbill_MID)
         {
             string Lo_Where;
             Lo_Where = "select * from tb_Fi_AccBill where Accbill_MID=" + arg_Accbill_MID.ToString();
-            Lo_Where = Lo_Where + "select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
-            Lo_Where = Lo_Where + "select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
+            Lo_Where = Lo_Where + " select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
+            Lo_Where = Lo_Where + " select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
             DataSet Lo_ListSet = new DataSet();
-            Lo_ListSet = BaseOp.ReturnDataSet(Lo_Where);
+            Lo_ListSet = BaseOp.GetDs(Lo_Where);
             return Lo_ListSet;
         }
         /// <summary>
@@ -216,9 +216,9 @@ namespace GalteZo.Financia.Logic
         {
             string Lo_sql = "";
             int i = 0;
-            Lo_sql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
-            Lo_sql = Lo_sql + BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "tb_Fi_AccbillItem", "Accbill_MItemID");
-            Lo_sql = Lo_sql + BaseOp.ReturnSaveSql(Arg_Set.Tables[2], "tb_Fi_AccbillItem", "Accbill_MItemID");
+            Lo_sql = BaseOp.SaveSql(Arg_Set.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+            Lo_sql = Lo_sql + BaseOp.SaveSql(Arg_Set.Tables[1], "tb_Fi_AccbillItem", "Accbill_MItemID");
+            Lo_sql = Lo_sql + BaseOp.SaveSql(Arg_Set.Tables[2], "tb_Fi_AccbillItem", "Accbill_MItemID");
             if (Lo_sql.Length > 0)
             {
                 try
@@ -243,9 +243,9 @@ namespace GalteZo.Financia.Logic
         {
             string Lo_sql = "";
             int i = 0;
-            Lo_sql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
-            Lo_sql = Lo_sql + BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "tb_Fi_Accbill", "Accbill_MItemID");
-            Lo_sql = Lo_sql + BaseOp.ReturnSaveSql(Arg_Set.Tables[2], "tb_Fi_Accbill", "Accbill_MID");
+            Lo_sql = BaseOp.SaveSql(Arg_Set.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+            Lo_sql = Lo_sql + BaseOp.SaveSql(Arg_Set.Tables[1], "tb_Fi_Accbill", "Accbill_MItemID");
+            Lo_sql = Lo_sql + BaseOp.SaveSql(Arg_Set.Tables[2], "tb_Fi_Accbill", "Accbill_MID");
             if (Lo_sql.Length > 0)
             {
                 try
@@ -424,11 +424,11 @@ namespace GalteZo.Financia.Logic
         {
             if (arg_billtype == "YF")
             {
-                return BaseOp.ReturnDataTable("select a.Accbill_jobno,a.Accbill_Billdate as Deadline,'YF' as Accbill_Jobtype,a.Accbill_Itemmid,a.Accbill_Mid,a.Accbill_Billtype,a.Accbill_Billno,a.Accbill_Currency,a.Accbill_csid,a.Accbill_exrate,0 as Accbill_Oldfee,a.Accbill_Staffid,a.Accbill_Deptid,a.Accbill_Dutyid,a.Accbill_BillXmlKey,a.Accbill_StoreID as Accbill_Storeid,a.Accbill_Jobid,(select Job_CsID from  tb_SM_Job where Job_MID=a.Accbill_Jobid) as Job_CsID,0 as accbill_Cost,a.Accbill_Fcost-a.Accbill_Fhadpayamt as Accbill_Jobfee,a.Accbill_Fcost from vi_Fi_JobYfPay a,tb_Fi_AccBill  b where a.Accbill_Csid=" + arg_csid.ToString() + " and a.Accbill_Orgid=" + BaseOp.Orgid.ToString() + arg_where + " and a.Accbill_Mid=b.Accbill_Mid and b.Accbill_Audituserid>0  order by Accbill_jobno,deadline asc ");
+                return BaseOp.GetDt("select a.Accbill_jobno,a.Accbill_Billdate as Deadline,'YF' as Accbill_Jobtype,a.Accbill_Itemmid,a.Accbill_Mid,a.Accbill_Billtype,a.Accbill_Billno,a.Accbill_Currency,a.Accbill_csid,a.Accbill_exrate,0 as Accbill_Oldfee,a.Accbill_Staffid,a.Accbill_Deptid,a.Accbill_Dutyid,a.Accbill_BillXmlKey,a.Accbill_StoreID as Accbill_Storeid,a.Accbill_Jobid,(select Job_CsID from  tb_SM_Job where Job_MID=a.Accbill_Jobid) as Job_CsID,0 as accbill_Cost,a.Accbill_Fcost-a.Accbill_Fhadpayamt as Accbill_Jobfee,a.Accbill_Fcost from vi_Fi_JobYfPay a,tb_Fi_AccBill  b where a.Accbill_Csid=" + arg_csid.ToString() + " and a.Accbill_Orgid=" + BaseOp.Orgid.ToString() + arg_where + " and a.Accbill_Mid=b.Accbill_Mid and b.Accbill_Audituserid>0  order by Accbill_jobno,deadline asc ");
             }
             else
             {
-                return BaseOp.ReturnDataTable(StringResources.StringLookup.D75ygOBQH(10010) + arg_csid.ToString() + " and a.Accbill_Orgid=" + BaseOp.Orgid.ToString() + arg_where + " and a.Accbill_Mid=b.Accbill_Mid and b.Accbill_Audituserid>0 order by Accbill_jobno,deadline asc ");
+                return BaseOp.GetDt(StringResources.StringLookup.D75ygOBQH(10010) + arg_csid.ToString() + " and a.Accbill_Orgid=" + BaseOp.Orgid.ToString() + arg_where + " and a.Accbill_Mid=b.Accbill_Mid and b.Accbill_Audituserid>0 order by Accbill_jobno,deadline asc ");
             }
         }
         /// <summary>
@@ -438,7 +438,7 @@ namespace GalteZo.Financia.Logic
         /// <returns></returns>
         public DataTable SelectCarryFee(string arg_where)
         {
-            return BaseOp.ReturnDataTable("select  Jobxmlkey as Accbill_BillXmlKey,  Job_mid as Accbill_Jobid,Job_no as Accbill_jobno,Jobitem_mid as Accbill_PMid,JobItem_BillMid as Accbill_Billmid,JobItem_BillItemMid as Accbill_PMItemid,    JobItem_BillNo as Accbill_BillNo,   JobItem_BillType as Accbill_Billtype,JobItem_Currency as Accbill_Currency,JobItem_Exrate as Accbill_Exrate,JobItem_Staffid as Accbill_Staffid,JobItem_Deptid as Accbill_Deptid,JobItem_Dutyid as Accbill_Dutyid,    JobItem_StoreId as BillItem_StoreId,   JobItem_Fcost as Accbill_Cost,JobItem_Fcarryfrclaimamt as  Accbill_Jobfee,JobItem_Fcarryfrclaimamt as Accbill_Fcost,  (select Bi_csid from  vi_Sm_BasedataList where Zd_Code ='jobItem_Billtype'  and basedataid =JobItem_Billtype and  FzName ='录入表名') as Bi_csid,  (select Bi_csid from  vi_Sm_BasedataList where Zd_Code ='jobItem_Billtype'  and basedataid =JobItem_Billtype and  FzName ='录入表明细名') as Bj_csid,  (select Bi_csid from  vi_Sm_BasedataList where Zd_Code ='jobItem_Billtype'  and basedataid =JobItem_Billtype and  FzName ='录入表列表名') as Bl_csid,  (select Bi_csid from  vi_Sm_BasedataList where Zd_Code ='jobItem_Billtype'  and basedataid =JobItem_Billtype and  FzName ='菜单树KEY') as Bm_csid from tb_SM_JobItem  where JobItem_Orgid=" + BaseOp.Orgid.ToString() + arg_where + "  and JobItem_Fcarryfrpaidamt=0 and JobItem_Fcarryfrclaimamt>0 and jobItem_Billtype >0   ");
+            return BaseOp.GetDt("select  Jobxmlkey as Accbill_BillXmlKey,  Job_mid as Accbill_Jobid,Job_no as Accbill_jobno,Jobitem_mid as Accbill_PMid,JobItem_BillMid as Accbill_Billmid,JobItem_BillItemMid as Accbill_PMItemid,    JobItem_BillNo as Accbill_BillNo,   JobItem_BillType as Accbill_Billtype,JobItem_Currency as Accbill_Currency,JobItem_Exrate as Accbill_Exrate,JobItem_Staffid as Accbill_Staffid,JobItem_Deptid as Accbill_Deptid,JobItem_Dutyid as Accbill_Dutyid,    JobItem_StoreId as BillItem_StoreId,   JobItem_Fcost as Accbill_Cost,JobItem_Fcarryfrclaimamt as  Accbill_Jobfee,JobItem_Fcarryfrclaimamt as Accbill_Fcost,  (select Bi_csid from  vi_Sm_BasedataList where Zd_Code ='jobItem_Billtype'  and basedataid =JobItem_Billtype and  FzName ='录入表名') as Bi_csid,  (select Bi_csid from  vi_Sm_BasedataList where Zd_Code ='jobItem_Billtype'  and basedataid =JobItem_Billtype and  FzName ='录入表明细名') as Bj_csid,  (select Bi_csid from  vi_Sm_BasedataList where Zd_Code ='jobItem_Billtype'  and basedataid =JobItem_Billtype and  FzName ='录入表列表名') as Bl_csid,  (select Bi_csid from  vi_Sm_BasedataList where Zd_Code ='jobItem_Billtype'  and basedataid =JobItem_Billtype and  FzName ='菜单树KEY') as Bm_csid from tb_SM_JobItem  where JobItem_Orgid=" + BaseOp.Orgid.ToString() + arg_where + "  and JobItem_Fcarryfrpaidamt=0 and JobItem_Fcarryfrclaimamt>0 and jobItem_Billtype >0   ");
         }
         #endregion
         #region  //期初
@@ -449,7 +449,7 @@ namespace GalteZo.Financia.Logic
         /// <returns></returns>
         public DataTable StillJobamt(string arg_Storeid)
         {
-            return BaseOp.ReturnDataTable("select * from vi_Fi_Jobsumamt where Job_Storeid=" + arg_Storeid.ToString());
+            return BaseOp.GetDt("select * from vi_Fi_Jobsumamt where Job_Storeid=" + arg_Storeid.ToString());
 
         }
         /// <summary>
@@ -459,7 +459,7 @@ namespace GalteZo.Financia.Logic
         /// <returns></returns>
         public DataTable StillStoreamt(string arg_Storeid)
         {
-            return BaseOp.ReturnDataTable("select * from vi_Fi_Storeamt where Bill_Storeid=" + arg_Storeid.ToString());
+            return BaseOp.GetDt("select * from vi_Fi_Storeamt where Bill_Storeid=" + arg_Storeid.ToString());
         }
         #endregion
         #region  //收付款
@@ -471,7 +471,7 @@ namespace GalteZo.Financia.Logic
         {
             string Lo_Sql = StringResources.StringLookup.D75ygOBQH(10640);
             DataSet Lo_ListSet = new DataSet();
-            Lo_ListSet = BaseOp.ReturnDataSet(Lo_Sql);
+            Lo_ListSet = BaseOp.GetDs(Lo_Sql);
             return Lo_ListSet;
         }
         public void CreateYsYfSubject(string arg_billtype, string arg_csid, string arg_csname)
@@ -523,7 +523,7 @@ namespace GalteZo.Financia.Logic
                     int.Parse(Lr_rows[0]["Sm_sx"].ToString());
 
                 Str = Str.Replace("a.Accbill_MID", arg_StoreID.ToString());
-                Lo_dataset = BaseOp.ReturnDataSet(Str);
+                Lo_dataset = BaseOp.GetDs(Str);
             }
             return Lo_dataset;
         }
@@ -535,7 +535,7 @@ namespace GalteZo.Financia.Logic
         public DataTable GetBankInfo(string arg_csid)
         {
             string Lo_Sql = "select bank,BanKCode,KhName,DwZh,DwKH from vi_financial where kh_csid='" + SqlText(arg_csid) + "' and BillName is null and ejgly is not null";
-            return BaseOp.ReturnDataTable(Lo_Sql);
+            return BaseOp.GetDt(Lo_Sql);
         }
         #region  //预收自动收款
         public int BeComePreFee(long arg_accbill_mid)
@@ -544,7 +544,7 @@ namespace GalteZo.Financia.Logic
             string Lo_Sql = "select * from tb_Fi_AccBill where Accbill_MID=" + arg_accbill_mid.ToString() + " ";
             Lo_Sql = Lo_Sql + "select  * from tb_Sys_Organization where Org_MID=" + arg_accbill_mid.ToString() + " ";
             DataSet Lo_ListSet = new DataSet();
-            Lo_ListSet = BaseOp.ReturnDataSet(Lo_Sql);
+            Lo_ListSet = BaseOp.GetDs(Lo_Sql);
             if (Lo_ListSet.Tables[1].Rows.Count == 0)
             {
                 row = Lo_ListSet.Tables[1].NewRow();
@@ -587,7 +587,7 @@ namespace GalteZo.Financia.Logic
                 Lo_ListSet.Tables[1].Rows[0]["Accbill_Fcost"] = Lo_ListSet.Tables[0].Rows[0]["Accbill_Fcost"];
                 row = Lo_ListSet.Tables[1].Rows[0];
             }
-            int flag = BaseOp.PublicSaveData(Lo_ListSet.Tables[1], "tb_Sys_Organization", "Org_MID");
+            int flag = BaseOp.SaveData(Lo_ListSet.Tables[1], "tb_Sys_Organization", "Org_MID");
             if (flag > 0)
             {
                 Lo_ListSet.AcceptChanges();
@@ -605,7 +605,7 @@ namespace GalteZo.Financia.Logic
             string Lo_jobno = "";
             string Lo_billno = "";
             string str = StringResources.StringLookup.D75ygOBQH(11510) + arg_accbill_mid + StringResources.StringLookup.D75ygOBQH(12144);
-            DataTable Lo_dt = BaseOp.ReturnDataTable(str);
+            DataTable Lo_dt = BaseOp.GetDt(str);
             try
             {
                 foreach (DataRow dr in Lo_dt.Rows)
@@ -613,15 +613,15 @@ namespace GalteZo.Financia.Logic
                     Lo_jobno = dr["Accbill_Cashcsid"].ToString();
                     Lo_billno = dr["confirmamt"].ToString();
                     string Lo_csid = dr[StringResources.StringLookup.D75ygOBQH(11436)].ToString();
-                    string Lo_csname = BaseOp.ReturnValu(StringResources.StringLookup.D75ygOBQH(12278) + Lo_csid + "");
+                    string Lo_csname = BaseOp.GetValue(StringResources.StringLookup.D75ygOBQH(12278) + Lo_csid + "");
                     string Lo_remark = dr[StringResources.StringLookup.D75ygOBQH(1294)].ToString();
                     decimal Lo_amt = decimal.Parse(dr[StringResources.StringLookup.D75ygOBQH(9378)].ToString());
                     decimal Lo_amt2 = decimal.Parse(dr[StringResources.StringLookup.D75ygOBQH(12344)].ToString());
                     decimal Lo_total = Lo_amt + Lo_amt2;
-                    string str1 = BaseOp.ReturnValu("select Accbill_kh from vi_financial where kh_csid=" + Lo_jobno + "");
+                    string str1 = BaseOp.GetValue("select Accbill_kh from vi_financial where kh_csid=" + Lo_jobno + "");
                     string str2 = StringResources.StringLookup.D75ygOBQH(12454) + Lo_billno + StringResources.StringLookup.D75ygOBQH(12672);
                     str2 = str2 + StringResources.StringLookup.D75ygOBQH(12812) + Lo_billno + StringResources.StringLookup.D75ygOBQH(12672);
-                    DataSet ds = BaseOp.ReturnDataSet(str2);
+                    DataSet ds = BaseOp.GetDs(str2);
                     if (ds.Tables[0].Rows.Count == 0)
                     {
                         long new_Mid;
@@ -644,7 +644,7 @@ namespace GalteZo.Financia.Logic
 
                     string str3 = StringResources.StringLookup.D75ygOBQH(13550) + Lo_billno + StringResources.StringLookup.D75ygOBQH(13768);
                     str3 = str3 + StringResources.StringLookup.D75ygOBQH(13908) + Lo_billno + StringResources.StringLookup.D75ygOBQH(13768);
-                    DataSet ds2 = BaseOp.ReturnDataSet(str3);
+                    DataSet ds2 = BaseOp.GetDs(str3);
                     if (ds2.Tables[0].Rows.Count == 0)
                     {
                         long new_Mid2;
@@ -754,8 +754,8 @@ namespace GalteZo.Financia.Logic
         {
             int flag = 0;
             string all_item = "";
-            all_item = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
-            all_item += BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
+            all_item = BaseOp.SaveSql(Arg_Set.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+            all_item += BaseOp.SaveSql(Arg_Set.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
             if (all_item.Length > 0)
             {
                 flag = BaseOp.ExcStr(all_item);
@@ -769,16 +769,16 @@ namespace GalteZo.Financia.Logic
         public long BeComeGathering(string arg_accbill_mid)
         {
             long new_Mid = 0;
-            DataTable Lo_dt = BaseOp.ReturnDataTable(" select  * from tb_Fi_Glcomfirm where Accbill_Automark=0 and accbill_comfirmtype  in ('应收核销','应付核销') and Accbill_mid=" + arg_accbill_mid);
+            DataTable Lo_dt = BaseOp.GetDt(" select  * from tb_Fi_Glcomfirm where Accbill_Automark=0 and accbill_comfirmtype  in ('应收核销','应付核销') and Accbill_mid=" + arg_accbill_mid);
             if (Lo_dt.Rows.Count > 0)
             {
                 string Lo_kh = Lo_dt.Rows[0]["Accbill_csid"].ToString();
-                string Lo_Jobno = BaseOp.ReturnValu("select Accbill_kh from vi_financial where kh_csid=" + Lo_kh);
+                string Lo_Jobno = BaseOp.GetValue("select Accbill_kh from vi_financial where kh_csid=" + Lo_kh);
                 string Lo_qcamt = "";
                 Lo_qcamt = Lo_dt.Compute("sum(Confirmamt)", "").ToString();
                 string Lo_Sql = StringResources.StringLookup.D75ygOBQH(14464) + arg_accbill_mid.ToString() + StringResources.StringLookup.D75ygOBQH(14668);
                 Lo_Sql = Lo_Sql + StringResources.StringLookup.D75ygOBQH(14748) + arg_accbill_mid.ToString() + StringResources.StringLookup.D75ygOBQH(15132);
-                DataSet ds = BaseOp.ReturnDataSet(Lo_Sql);
+                DataSet ds = BaseOp.GetDs(Lo_Sql);
                 if (ds.Tables[0].Rows.Count == 0)
                 {
                     OparateFinancia Opr_Discount = new OparateFinancia();
@@ -823,8 +823,8 @@ namespace GalteZo.Financia.Logic
                         Lr_Row["Accbill_BillState"] = "未审核";
                     }
                     string arg = "";
-                    arg = BaseOp.ReturnSaveSql(ls_ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
-                    arg += BaseOp.ReturnSaveSql(ls_ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
+                    arg = BaseOp.SaveSql(ls_ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+                    arg += BaseOp.SaveSql(ls_ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
                     if (arg.Length > 0)
                     {
                         new_Mid = BaseOp.ExcStr(arg);
@@ -866,8 +866,8 @@ namespace GalteZo.Financia.Logic
                         }
                     }
                     string arg = "";
-                    arg = BaseOp.ReturnSaveSql(ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
-                    arg += BaseOp.ReturnSaveSql(ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
+                    arg = BaseOp.SaveSql(ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+                    arg += BaseOp.SaveSql(ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
                     if (arg.Length > 0)
                     {
                         new_Mid = BaseOp.ExcStr(arg);
@@ -948,7 +948,7 @@ namespace GalteZo.Financia.Logic
         {
             long Lo_Main_Mid = 0;
 
-            DataTable Lo_Dt = BaseOp.ReturnDataTable("select  *,Csfcost as Accbill_Orgfee  from vi_fi_Acccashbill where Accbill_MID=" + arg_accbill_mid);
+            DataTable Lo_Dt = BaseOp.GetDt("select  *,Csfcost as Accbill_Orgfee  from vi_fi_Acccashbill where Accbill_MID=" + arg_accbill_mid);
             if (Lo_Dt.Rows.Count > 0)
             {
                 string Lo_Orgfee = "";
@@ -957,7 +957,7 @@ namespace GalteZo.Financia.Logic
                 string Lo_Sql = StringResources.StringLookup.D75ygOBQH(16114) + arg_accbill_mid.ToString() + StringResources.StringLookup.D75ygOBQH(14668);
                 Lo_Sql = Lo_Sql + StringResources.StringLookup.D75ygOBQH(14748) + arg_accbill_mid.ToString() + StringResources.StringLookup.D75ygOBQH(15132);
 
-                DataSet ds = BaseOp.ReturnDataSet(Lo_Sql);
+                DataSet ds = BaseOp.GetDs(Lo_Sql);
                 if (ds.Tables[0].Rows.Count == 0)
                 {
                     OparateFinancia Opr_Discount = new OparateFinancia();
@@ -1001,8 +1001,8 @@ namespace GalteZo.Financia.Logic
                         Lr_Row["Accbill_BillState"] = "未审核";
                     }
                     string Lo_sql = "";
-                    Lo_sql = BaseOp.ReturnSaveSql(ls_ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
-                    Lo_sql += BaseOp.ReturnSaveSql(ls_ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
+                    Lo_sql = BaseOp.SaveSql(ls_ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+                    Lo_sql += BaseOp.SaveSql(ls_ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
                     if (Lo_sql.Length > 0)
                     {
                         Lo_Main_Mid = BaseOp.ExcStr(Lo_sql);
@@ -1043,8 +1043,8 @@ namespace GalteZo.Financia.Logic
                         }
                     }
                     string Lo_sql = "";
-                    Lo_sql = BaseOp.ReturnSaveSql(ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
-                    Lo_sql += BaseOp.ReturnSaveSql(ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
+                    Lo_sql = BaseOp.SaveSql(ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+                    Lo_sql += BaseOp.SaveSql(ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
                     if (Lo_sql.Length > 0)
                     {
                         Lo_Main_Mid = BaseOp.ExcStr(Lo_sql);

@@ -27,7 +27,7 @@ namespace GalteZo.Financia.Logic
             string sql = " select * from Grd_Accexpense_M ";
             string wheresql = " where Accbill_MID=0 ";
             DataSet ds = new DataSet();
-            ds = BaseOp.GetDs(sql + wheresql);
+            ds = BaseOp.GetDs(sql + wheresql + " select * from Grd_Accexpense_D where 1=2");
             System.Data.DataRow dr = ds.Tables[0].NewRow();
             Int64 TABLE_ID = BaseOp.GetTableId("Grd_Accexpense_M");
             dr["Accbill_MID"] = TABLE_ID;
@@ -510,7 +510,7 @@ namespace GalteZo.Financia.Logic
             DataRow row2;
             string[] columnNames = new string[] { "csid","trx_no1","trx_no2","itm_no"};
              dtDistinct = dvD.ToTable(isDistinct, columnNames);
-             ds = BaseOp.GetDs("/*ad7e1a2ef8a2e3f775f39296f8b50ef4|OparateExpense|BeComeFee*/select *  from Grd_Fi_Trx_Hdr where 1=2");
+             ds = BaseOp.GetDs("/*ad7e1a2ef8a2e3f775f39296f8b50ef4|OparateExpense|BeComeFee*/select *  from Grd_Fi_Trx_Hdr where 1=2 select * from Grd_Fi_Trx_Item where 1=2");
             //dtDistinct 处理费用单据头
             foreach(DataRow dd in dtDistinct.Rows)
             {
@@ -571,7 +571,7 @@ namespace GalteZo.Financia.Logic
                      {
                          amt = System.Convert.ToDecimal(cc["exp"]);
                          billamt += amt;
-                         row2 = BaseOp.AddRow(ds.Tables[1], "Grd_Fi_Trx_Item", "trx_hdr_id,trx_item_id");
+                         row2 = BaseOp.AddRow(ds.Tables[1], "Grd_Fi_Trx_Item", "trx_item_id");
                          row2["trx_hdr_id"]=trx_hdr_id;
                          row2["line_no"] = 1;
                          row2["billamt"] = amt;

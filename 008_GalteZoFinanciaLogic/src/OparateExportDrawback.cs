@@ -6,14 +6,14 @@ namespace GalteZo.Financia.Logic {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int IfExist(global::System.String Arg_billno) {
-            global::System.Int32 returnValue = global::System.Int32.Parse(GalteZo.Common.Client.BaseOp.ReturnValu((StringResources.StringLookup.D75ygOBQH(0) +
+            global::System.Int32 returnValue = global::System.Int32.Parse(GalteZo.Common.Client.BaseOp.GetValue((StringResources.StringLookup.D75ygOBQH(0) +
                         (Arg_billno + StringResources.StringLookup.D75ygOBQH(134)))));
             return returnValue;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string isAuditing(global::System.Int64 arg_ExportDrawback_Mid) {
-            global::System.String returnValue = GalteZo.Common.Client.BaseOp.ReturnValu((StringResources.StringLookup.D75ygOBQH(168) +
+            global::System.String returnValue = GalteZo.Common.Client.BaseOp.GetValue((StringResources.StringLookup.D75ygOBQH(168) +
                         (arg_ExportDrawback_Mid.ToString() + StringResources.StringLookup.D75ygOBQH(310))));
             return returnValue;
         }
@@ -135,7 +135,7 @@ namespace GalteZo.Financia.Logic {
         public global::System.Data.DataTable RetrieveList(global::System.String Arg_where) {
             global::System.String sql = StringResources.StringLookup.D75ygOBQH(1826) +
                     this.CreateWhere(Arg_where) + StringResources.StringLookup.D75ygOBQH(1976);
-            return GalteZo.Common.Client.BaseOp.ReturnDataTable(sql);
+            return GalteZo.Common.Client.BaseOp.GetDt(sql);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -145,7 +145,7 @@ namespace GalteZo.Financia.Logic {
             sql = sql + (StringResources.StringLookup.D75ygOBQH(2196) + Arg_ExportDrawback_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2314));
             sql = sql + (StringResources.StringLookup.D75ygOBQH(2380) + Arg_ExportDrawback_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2502));
             global::System.Data.DataSet returnSet = new global::System.Data.DataSet();
-            returnSet = GalteZo.Common.Client.BaseOp.ReturnDataSet(sql);
+            returnSet = GalteZo.Common.Client.BaseOp.GetDs(sql);
             return returnSet;
         }
 
@@ -156,7 +156,7 @@ namespace GalteZo.Financia.Logic {
             sql = sql + (StringResources.StringLookup.D75ygOBQH(2534) + arg_ExportDrawback_MIDList + StringResources.StringLookup.D75ygOBQH(2658));
             sql = sql + (StringResources.StringLookup.D75ygOBQH(2380) + arg_ExportDrawback_MID + StringResources.StringLookup.D75ygOBQH(2502));
             global::System.Data.DataSet returnSet = new global::System.Data.DataSet();
-            returnSet = GalteZo.Common.Client.BaseOp.ReturnDataSet(sql);
+            returnSet = GalteZo.Common.Client.BaseOp.GetDs(sql);
             return returnSet;
         }
 
@@ -164,11 +164,11 @@ namespace GalteZo.Financia.Logic {
         public int SaveData(global::System.Data.DataSet Arg_Set) {
             global::System.String rsql = "";
             global::System.Int32 effects = 0;
-            rsql = GalteZo.Common.Client.BaseOp.ReturnSaveSql(Arg_Set.Tables[0], StringResources.StringLookup.D75ygOBQH(1540),
+            rsql = GalteZo.Common.Client.BaseOp.SaveSql(Arg_Set.Tables[0], StringResources.StringLookup.D75ygOBQH(1540),
                         StringResources.StringLookup.D75ygOBQH(344));
-            rsql = rsql + GalteZo.Common.Client.BaseOp.ReturnSaveSql(Arg_Set.Tables[1],
+            rsql = rsql + GalteZo.Common.Client.BaseOp.SaveSql(Arg_Set.Tables[1],
                         StringResources.StringLookup.D75ygOBQH(2726), StringResources.StringLookup.D75ygOBQH(1024));
-            rsql = rsql + GalteZo.Common.Client.BaseOp.ReturnSaveSql(Arg_Set.Tables[2],
+            rsql = rsql + GalteZo.Common.Client.BaseOp.SaveSql(Arg_Set.Tables[2],
                         StringResources.StringLookup.D75ygOBQH(2762), StringResources.StringLookup.D75ygOBQH(1328));
 
             if (rsql.Length > 0) {
@@ -247,7 +247,7 @@ namespace GalteZo.Financia.Logic {
             global::System.String sql = StringResources.StringLookup.D75ygOBQH(3280) + arg_csid.ToString() +
                         StringResources.StringLookup.D75ygOBQH(3392) + arg_feetype + StringResources.StringLookup.D75ygOBQH(3424) +
                         GalteZo.Common.Client.BaseOp.Orgid.ToString() + arg_where + StringResources.StringLookup.D75ygOBQH(3452);
-            return GalteZo.Common.Client.BaseOp.ReturnDataTable(sql);
+            return GalteZo.Common.Client.BaseOp.GetDt(sql);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -267,7 +267,7 @@ namespace GalteZo.Financia.Logic {
                 global::System.Int32 blcount = tempRows[0][StringResources.StringLookup.D75ygOBQH(3718)] == global::System.DBNull.Value ? 0 :
                     global::System.Int32.Parse(tempRows[0][StringResources.StringLookup.D75ygOBQH(3718)].ToString());
                 rptsql = rptsql.Replace(StringResources.StringLookup.D75ygOBQH(3736), arg_StoreID.ToString());
-                tableList = GalteZo.Common.Client.BaseOp.ReturnDataSet(rptsql);
+                tableList = GalteZo.Common.Client.BaseOp.GetDs(rptsql);
                 int rown = tableList.Tables[0].Rows.Count;
 
                 if (rown > 0 && blcount > 0) {
@@ -295,13 +295,13 @@ namespace GalteZo.Financia.Logic {
         public int InvCount(global::System.Int64 arg_ExportDrawback_MID) {
             global::System.String sql = StringResources.StringLookup.D75ygOBQH(3840) +
                         arg_ExportDrawback_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2502);
-            global::System.Int32 ecount = global::System.Int32.Parse(GalteZo.Common.Client.BaseOp.ReturnValu(sql));
+            global::System.Int32 ecount = global::System.Int32.Parse(GalteZo.Common.Client.BaseOp.GetValue(sql));
             return ecount;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public global::System.Data.DataTable SelectJob(global::System.Int32 arg_orgid, global::System.String arg_where) {
-            return GalteZo.Common.Client.BaseOp.ReturnDataTable((StringResources.StringLookup.D75ygOBQH(3948) +
+            return GalteZo.Common.Client.BaseOp.GetDt((StringResources.StringLookup.D75ygOBQH(3948) +
                         (arg_orgid.ToString() + (arg_where + StringResources.StringLookup.D75ygOBQH(4056)))));
         }
 
@@ -311,7 +311,7 @@ namespace GalteZo.Financia.Logic {
                         StringResources.StringLookup.D75ygOBQH(4216);
             rsql = rsql + (StringResources.StringLookup.D75ygOBQH(4250) + arg_ExportDrawback_MID.ToString() + StringResources.StringLookup.D75ygOBQH(4216));
             global::System.Data.DataSet returnSet = new global::System.Data.DataSet();
-            returnSet = GalteZo.Common.Client.BaseOp.ReturnDataSet(rsql);
+            returnSet = GalteZo.Common.Client.BaseOp.GetDs(rsql);
             return returnSet;
         }
 
@@ -328,7 +328,7 @@ namespace GalteZo.Financia.Logic {
                 GalteZo.Common.Client.Progress.Position(58);
                 System.Windows.Forms.Application.DoEvents();
                 global::System.String billno = ExportDrawback_M.Rows[0][StringResources.StringLookup.D75ygOBQH(786)].ToString();
-                global::System.Int32 pbillno = global::System.Int32.Parse(GalteZo.Common.Client.BaseOp.ReturnValu(StringResources.StringLookup.D75ygOBQH(4400) +
+                global::System.Int32 pbillno = global::System.Int32.Parse(GalteZo.Common.Client.BaseOp.GetValue(StringResources.StringLookup.D75ygOBQH(4400) +
                         billno + StringResources.StringLookup.D75ygOBQH(4528)));
                 NewExportDrawback_M.Rows[0][StringResources.StringLookup.D75ygOBQH(786)] = billno + StringResources.StringLookup.D75ygOBQH(4564) + pbillno.ToString(StringResources.StringLookup.D75ygOBQH(4570));
                 int i;
@@ -375,11 +375,11 @@ namespace GalteZo.Financia.Logic {
         public int SaveData(global::System.Data.DataTable ExportDrawback_M, global::System.Data.DataTable ExportDrawbackTemp, global::System.Data.DataTable ExportDrawback_D) {
             global::System.String rsql = "";
             global::System.Int32 effects = 0;
-            rsql = GalteZo.Common.Client.BaseOp.ReturnSaveSql(ExportDrawback_M, StringResources.StringLookup.D75ygOBQH(1540),
+            rsql = GalteZo.Common.Client.BaseOp.SaveSql(ExportDrawback_M, StringResources.StringLookup.D75ygOBQH(1540),
                         StringResources.StringLookup.D75ygOBQH(1576));
-            rsql = rsql + GalteZo.Common.Client.BaseOp.ReturnSaveSql(ExportDrawbackTemp,
+            rsql = rsql + GalteZo.Common.Client.BaseOp.SaveSql(ExportDrawbackTemp,
                         StringResources.StringLookup.D75ygOBQH(1540), StringResources.StringLookup.D75ygOBQH(1576));
-            rsql = rsql + GalteZo.Common.Client.BaseOp.ReturnSaveSql(ExportDrawback_D,
+            rsql = rsql + GalteZo.Common.Client.BaseOp.SaveSql(ExportDrawback_D,
                         StringResources.StringLookup.D75ygOBQH(2726), StringResources.StringLookup.D75ygOBQH(3240));
 
             if (rsql.Length > 0) {

@@ -14,7 +14,7 @@ namespace GalteZo.Financia.Logic
         /// <param name="Arg_FeeDoc">单据列</param>
         public int isExist(long arg_orgid,string Arg_FeeDoc)
         {
-            return Int32.Parse(BaseOp.ReturnValu("Select  Count(1) From TMTDM6 Where DM6001='"+(Arg_FeeDoc ?? "").Replace("'", "''")+"' and DM6005="+arg_orgid.ToString()+" and DM6004=4"));
+            return Int32.Parse(BaseOp.GetValue("Select  Count(1) From TMTDM6 Where DM6001='"+(Arg_FeeDoc ?? "").Replace("'", "''")+"' and DM6005="+arg_orgid.ToString()+" and DM6004=4"));
         }        
         public DataSet InsertRow()
         {
@@ -22,7 +22,7 @@ namespace GalteZo.Financia.Logic
             String strSql = "select DM6001,DM6016,DM6017,DM6019,DM6020,DM6021,DM6022,DM6023,DM6024,DM6025,DM6026,"
                 + "DM6010,DM6011,DM6012,DM6002,DM6013,DM6014,DM6015,DM6003,DM6018 from TMTDM6 "
                 + " Where 1<>1";
-            DataSet ds = BaseOp.ReturnDataSet(strSql);           
+            DataSet ds = BaseOp.GetDs(strSql);           
             DataRow dr = ds.Tables[0].NewRow();
             tableNo = BaseOp.GetTableId("TMTDM6");
             dr["DM6001"] = tableNo;
@@ -51,7 +51,7 @@ namespace GalteZo.Financia.Logic
             strSql += " " + arg_where
                         + " or DJ6009="+BaseOp.Userid.ToString()+") group by DJ6001,DJ6004) C ON A.DM6012=C.DJ6001";           
 
-            return BaseOp.ReturnDataTable(strSql);
+            return BaseOp.GetDt(strSql);
         }
         /// <summary>
         /// 获取一行数据
@@ -65,15 +65,15 @@ namespace GalteZo.Financia.Logic
                         + "(SELECT DM5001,DM5004,DM5007 FROM TMTDM5 " + Arg_TableId.ToString() + ") B ON A.DM6009=B.DM5001 LEFT JOIN "
                         + "(select DJ6001,DJ6004 from TMTDJ6 where (DJ6005=" + " or DJ6009=" + ") group by DJ6001,DJ6004,DJ6005) C ON A.DM6012=C.DJ6001";           
             DataSet ds = new DataSet();
-            ds = BaseOp.ReturnDataSet(strSql);
+            ds = BaseOp.GetDs(strSql);
             return ds;
         }
         public int SaveData(DataSet Arg_Set)
         {
             string strSql = "";
             int i = 0;
-            strSql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "TMTDM6", "DM6001");
-            strSql += BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "TMT2G6", "D20012");
+            strSql = BaseOp.SaveSql(Arg_Set.Tables[0], "TMTDM6", "DM6001");
+            strSql += BaseOp.SaveSql(Arg_Set.Tables[1], "TMT2G6", "D20012");
             if(strSql.Length>0){
                 try{
                     i = BaseOp.ExcStr(strSql);
@@ -92,7 +92,7 @@ namespace GalteZo.Financia.Logic
         /// </summary>
         public DataTable ReturnOrgName()
         {
-            return BaseOp.ReturnDataTable("SELECT DM5001,DM5004,DM5007 FROM TMTDM5 ");
+            return BaseOp.GetDt("SELECT DM5001,DM5004,DM5007 FROM TMTDM5 ");
         }
     }
 }

@@ -119,7 +119,7 @@ namespace GalteZo.Financia.Logic
                             select orgid sorg, orgcode sorgcode, deptname sdept , deptid from usr
                             ) w on w.orgid = a.Exchdeptid LEFT JOIN ( SELECT depid, max( depname ) deptname FROM orgpersonrelation where dr = 0 GROUP BY depid ) org ON w.orgid = org.depid
                             where 1 = 1";
-            return BaseOp.ReturnDataTable(tsql);
+            return BaseOp.GetDt(tsql);
         }
 
         public DataSet RetrieveRow(long Arg_FinaStillID)
@@ -133,7 +133,7 @@ namespace GalteZo.Financia.Logic
                             select orgid sorg, orgcode sorgcode, deptname sdept , deptid from usr
                             ) w on w.orgid = a.Exchdeptid LEFT JOIN ( SELECT depid, max( depname ) deptname FROM orgpersonrelation where dr = 0 GROUP BY depid ) org ON w.orgid = org.depid where a.FinaStillID = " + Arg_FinaStillID.ToString() + ";";
             DataSet _Set = new DataSet();
-            _Set = BaseOp.ReturnDataSet(tsql);
+            _Set = BaseOp.GetDs(tsql);
             return _Set;
         }
         /// <summary>
@@ -153,8 +153,8 @@ namespace GalteZo.Financia.Logic
         {
             int Int_Result = 0;
             string Str_prftsql = "";
-            Str_prftsql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "finastill", "FinaStillID");
-            Str_prftsql += BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "FinaStillFile", "FinaStillFileID");
+            Str_prftsql = BaseOp.SaveSql(Arg_Set.Tables[0], "finastill", "FinaStillID");
+            Str_prftsql += BaseOp.SaveSql(Arg_Set.Tables[1], "FinaStillFile", "FinaStillFileID");
             if (Str_prftsql.Length > 0)
             {
                 Int_Result = BaseOp.ExcStr(Str_prftsql);
@@ -194,7 +194,7 @@ namespace GalteZo.Financia.Logic
                 string sql = row[0]["reportsql"] == DBNull.Value ? "" : row[0]["reportsql"].ToString();
                 int maxline = row[0]["maxline"] == DBNull.Value ? 0 : int.Parse(row[0]["maxline"].ToString());
                 sql = sql.Replace("@wherevalue", arg_StoreID.ToString());
-                Set = BaseOp.ReturnDataSet(sql);
+                Set = BaseOp.GetDs(sql);
                 int enduser = Set.Tables[0].Rows.Count;
                 if (enduser > 0 && maxline > 0)
                 {
@@ -214,12 +214,12 @@ namespace GalteZo.Financia.Logic
         {
             string tsql = @"select u.usrid id , usrname user1 , deptname text from usr u , orgpersonrelation o 
                             where u.usrid = o.UsrID and dr = 0 order by orgpersonrelationid desc";
-            return BaseOp.ReturnDataTable(tsql);
+            return BaseOp.GetDt(tsql);
         }
 
         public decimal GetCollectReg(string arg_contractno)
         {
-            return decimal.Parse(BaseOp.ReturnValu("select case when sum(dr)>0 then sum(dr*-1) when sum(dr) > sum(cr) then sum(dr)- sum(cr) else 0 end ye from collectreg where dr=0 and auxre_d1 = '"+ (arg_contractno ?? "").Replace("'", "''") +"'"));
+            return decimal.Parse(BaseOp.GetValue("select case when sum(dr)>0 then sum(dr*-1) when sum(dr) > sum(cr) then sum(dr)- sum(cr) else 0 end ye from collectreg where dr=0 and auxre_d1 = '"+ (arg_contractno ?? "").Replace("'", "''") +"'"));
         }
     }
 }

@@ -7,7 +7,7 @@ namespace GalteZo.Financia.Logic
     {
         public int IfExist(string Arg_billno)
         {
-            return int.Parse(GalteZo.Common.Client.Common.ReturnValu("select Accbill_MID from Accbill_M where billno='" + (Arg_billno ?? "").Replace("'", "''") + "'"));
+            return int.Parse(GalteZo.Common.Client.BaseOp.GetValue("select Accbill_MID from Accbill_M where billno='" + (Arg_billno ?? "").Replace("'", "''") + "'"));
         }
         public void IniAccbill_M(DataTable arg_table)
         {
@@ -60,36 +60,36 @@ namespace GalteZo.Financia.Logic
             dataset.Tables.Add(table);
             dataset.Tables.Add(table_D);
             DataRow row = table.NewRow();
-            Id = GalteZo.Common.Client.Common.GetTableId("Accbill_M");
+            Id = GalteZo.Common.Client.BaseOp.GetTableId("Accbill_M");
             row["Accbill_MID"] = Id;
             row["billtype"] = Arg_billtype;
             row["Swap1"] = "s";
-            row["Createdate"] = GalteZo.Common.Client.Common.GetServerDate();
-            row["currency"] = GalteZo.Common.Client.Common.Orgcurrency;
+            row["Createdate"] = GalteZo.Common.Client.BaseOp.GetServerDate();
+            row["currency"] = GalteZo.Common.Client.BaseOp.Orgcurrency;
             row["exchangrate"] = "1";
-            row["Orgid"] = GalteZo.Common.Client.Common.Orgid;
+            row["Orgid"] = GalteZo.Common.Client.BaseOp.Orgid;
             row["csid"] = "0";
-            row["Createman"] = GalteZo.Common.Client.Common.Username;
+            row["Createman"] = GalteZo.Common.Client.BaseOp.Username;
             row["billamt"] = 0;
-            row["Modifydate"] = GalteZo.Common.Client.Common.GetServerDate();
-            row["Modifyman"] = GalteZo.Common.Client.Common.Username;
+            row["Modifydate"] = GalteZo.Common.Client.BaseOp.GetServerDate();
+            row["Modifyman"] = GalteZo.Common.Client.BaseOp.Username;
             row["isreport"] = "0";
             table.Rows.Add(row);
 
             if (Arg_billtype == "cj")
             {
-                DataRow[] _r = GalteZo.Common.Client.Common.Account.Select("def=1 and portType='1'");
+                DataRow[] _r = GalteZo.Common.Client.BaseOp.Account.Select("def=1 and portType='1'");
                 if (_r.Length > 0)
                 {
                     row["accountid"] = _r[0]["accountid"];
                     row["accountno"] = _r[0]["accountno"];
                     row["currency"] = _r[0]["currency"];
-                    row["exchangrate"] = GalteZo.Common.Client.Common.ReturnExchangerate(_r[0]["currency"].ToString());
+                    row["exchangrate"] = GalteZo.Common.Client.BaseOp.ReturnExchangerate(_r[0]["currency"].ToString());
                 }
             }
             if (Arg_billtype == "s")
             {
-                DataRow[] _r = GalteZo.Common.Client.Common.Account.Select("def=1 and portType='2'");
+                DataRow[] _r = GalteZo.Common.Client.BaseOp.Account.Select("def=1 and portType='2'");
                 if (_r.Length > 0)
                 {
                     row["accountid"] = _r[0]["accountid"];
@@ -103,31 +103,31 @@ namespace GalteZo.Financia.Logic
         {
             string str = "";
             str = "select * from Accbill_M where billtype='" + (Arg_billtype ?? "").Replace("'", "''") + "' " + Arg_where + " order by Accbill_MID desc";
-            return GalteZo.Common.Client.Common.ReturnDataTable(str);
+            return GalteZo.Common.Client.BaseOp.GetDt(str);
         }
         public DataSet RetrieveRow(long Arg_Accbill_MID)
         {
             string str = "select * from Accbill_M where Accbill_MID=" + Arg_Accbill_MID.ToString();
             string str1 = "select * from Accbill_D where Accbill_MID='" + Arg_Accbill_MID.ToString() + "'";
             DataSet Accbill = new DataSet();
-            Accbill = GalteZo.Common.Client.Common.ReturnDataSet(str + str1);
+            Accbill = GalteZo.Common.Client.BaseOp.GetDs(str + str1);
             return Accbill;
         }
         public int SaveData(DataSet Arg_Set)
         {
             string Sqlstr = "";
             int result = 0;
-            Sqlstr = GalteZo.Common.Client.Common.ReturnSaveSql(Arg_Set.Tables[0], "Accbill_M", "Accbill_MID");
-            Sqlstr = Sqlstr + GalteZo.Common.Client.Common.ReturnSaveSql(Arg_Set.Tables[1], "Accbill_D", "Accbill_DID");
+            Sqlstr = GalteZo.Common.Client.BaseOp.SaveSql(Arg_Set.Tables[0], "Accbill_M", "Accbill_MID");
+            Sqlstr = Sqlstr + GalteZo.Common.Client.BaseOp.SaveSql(Arg_Set.Tables[1], "Accbill_D", "Accbill_DID");
             if (Sqlstr.Length > 0)
             {
                 try
                 {
-                    result = GalteZo.Common.Client.Common.ExcStr(Sqlstr);
+                    result = GalteZo.Common.Client.BaseOp.ExcStr(Sqlstr);
                     if (result > 0)
                     {
                         Arg_Set.AcceptChanges();
-                        GalteZo.Common.Client.Common.OpenSaved();
+                        GalteZo.Common.Client.BaseOp.OpenSaved();
                     }
                 }
                 catch (Exception )
@@ -144,7 +144,7 @@ namespace GalteZo.Financia.Logic
             int result = 0;
             string str = "delete from Accbill_D where Accbill_MID=" + Arg_Accbill_MID.ToString();
             str = str + " delete from Accbill_M where Accbill_MID=" + Arg_Accbill_MID.ToString();
-            result = GalteZo.Common.Client.Common.ExcStr(str);
+            result = GalteZo.Common.Client.BaseOp.ExcStr(str);
             return result;
         }
 
@@ -183,7 +183,7 @@ namespace GalteZo.Financia.Logic
 
                     else
                     {
-                        id = GalteZo.Common.Client.Common.GetTableId("Accbill_DID");
+                        id = GalteZo.Common.Client.BaseOp.GetTableId("Accbill_DID");
                         dr = Arg_Table.NewRow();
                         dr["Accbill_MID"] = Arg_Currentrow["Accbill_MID"];
                         dr["Accbill_DID"] = id;
@@ -221,13 +221,13 @@ namespace GalteZo.Financia.Logic
 
         public DataTable SelectStillInvoice(long arg_csid, string arg_billtype, string arg_where)
         {
-            return GalteZo.Common.Client.Common.ReturnDataTable("exec usp_Return_SailOil " + arg_csid.ToString() + ",'" + (arg_where ?? "").Replace("'", "''") + "'");
+            return GalteZo.Common.Client.BaseOp.GetDt("exec usp_Return_SailOil " + arg_csid.ToString() + ",'" + (arg_where ?? "").Replace("'", "''") + "'");
         }
 
         public string CanIfDele(long arg_sailid)
         {
             string tem = "s";
-            tem = GalteZo.Common.Client.Common.ReturnValu("select count(*) from accbill_d where billtype='cj' and sailitemid='" + arg_sailid.ToString() + "'");
+            tem = GalteZo.Common.Client.BaseOp.GetValue("select count(*) from accbill_d where billtype='cj' and sailitemid='" + arg_sailid.ToString() + "'");
             if (int.Parse(tem) > 0)
             {
 

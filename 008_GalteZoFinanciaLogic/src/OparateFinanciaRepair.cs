@@ -15,7 +15,7 @@ namespace GalteZo.Financia.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int IfExist(string Arg_billno)
         {
-            return int.Parse(Common.ReturnValu(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11332) + QuoteSql(Arg_billno) + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9042)));
+            return int.Parse(BaseOp.GetValue(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11332) + QuoteSql(Arg_billno) + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9042)));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -73,35 +73,35 @@ namespace GalteZo.Financia.Logic
             set.Tables.Add(table);
             set.Tables.Add(table2);
             DataRow row = table.NewRow();
-            tableId = Common.GetTableId(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11478));
+            tableId = BaseOp.GetTableId(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11478));
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9302)] = tableId;
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9102)] = Arg_billtype;
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(7940)] = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8412);
-            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9144)] = Common.GetServerDate();
-            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8204)] = Common.Orgcurrency;
+            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9144)] = BaseOp.GetServerDate();
+            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8204)] = BaseOp.Orgcurrency;
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9206)] = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8442);
-            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(7898)] = Common.Orgid;
+            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(7898)] = BaseOp.Orgid;
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9264)] = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9614);
-            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9250)] = Common.Username;
+            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9250)] = BaseOp.Username;
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9190)] = 0;
-            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8036)] = Common.GetServerDate();
-            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8240)] = Common.Username;
+            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8036)] = BaseOp.GetServerDate();
+            row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8240)] = BaseOp.Username;
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8374)] = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9620);
             table.Rows.Add(row);
             if (Arg_billtype == X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9630))
             {
-                DataRow[] rowArray = Common.Account.Select(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9636));
+                DataRow[] rowArray = BaseOp.Account.Select(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9636));
                 if (rowArray.Length > 0)
                 {
                     row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8258)] = rowArray[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9660)];
                     row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8278)] = rowArray[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9672)];
                     row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8204)] = rowArray[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8204)];
-                    row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9206)] = Common.ReturnExchangerate(rowArray[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8204)].ToString());
+                    row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9206)] = BaseOp.ReturnExchangerate(rowArray[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8204)].ToString());
                 }
             }
             if (Arg_billtype == X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8412))
             {
-                DataRow[] rowArray2 = Common.Account.Select(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9694));
+                DataRow[] rowArray2 = BaseOp.Account.Select(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9694));
                 if (rowArray2.Length > 0)
                 {
                     row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8258)] = rowArray2[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9660)];
@@ -115,7 +115,7 @@ namespace GalteZo.Financia.Logic
         public DataTable RetrieveList(string Arg_billtype, string Arg_where)
         {
             string str = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11514) + QuoteSql(Arg_billtype) + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9812) + Arg_where + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9818);
-            return Common.ReturnDataTable(str);
+            return BaseOp.GetDt(str);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -124,7 +124,7 @@ namespace GalteZo.Financia.Logic
             string str = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11612) + Arg_Accbill_MID.ToString();
             string str2 = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11716) + Arg_Accbill_MID.ToString() + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10126);
             DataSet set = new DataSet();
-            set = Common.ReturnDataSet(str + str2);
+            set = BaseOp.GetDs(str + str2);
             return set;
         }
 
@@ -133,17 +133,17 @@ namespace GalteZo.Financia.Logic
         {
             string Str = "";
             int num = 0;
-            Str = Common.ReturnSaveSql(Arg_Set.Tables[0], X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11478), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10158));
-            Str = Str + Common.ReturnSaveSql(Arg_Set.Tables[1], X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11824), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10214));
+            Str = BaseOp.SaveSql(Arg_Set.Tables[0], X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11478), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10158));
+            Str = Str + BaseOp.SaveSql(Arg_Set.Tables[1], X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11824), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10214));
             if (Str.Length > 0)
             {
                 try
                 {
-                    num = Common.ExcStr(Str);
+                    num = BaseOp.ExcStr(Str);
                     if (num > 0)
                     {
                         Arg_Set.AcceptChanges();
-                        Common.OpenSaved();
+                        BaseOp.OpenSaved();
                     }
                 }
                 catch (Exception)
@@ -160,7 +160,7 @@ namespace GalteZo.Financia.Logic
             int num;
             string Str = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11860) + Arg_Accbill_MID.ToString();
             Str = Str + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11978) + Arg_Accbill_MID.ToString();
-            num = Common.ExcStr(Str);
+            num = BaseOp.ExcStr(Str);
             return num;
         }
 
@@ -198,7 +198,7 @@ namespace GalteZo.Financia.Logic
                         this.SetPdItem(row2, Arg_Currentrow);
                         continue;
                     }
-                    tableId = Common.GetTableId(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9276));
+                    tableId = BaseOp.GetTableId(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9276));
                     row = Arg_Table.NewRow();
                     row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9302)] = Arg_Currentrow[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9302)];
                     row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9276)] = tableId;
@@ -233,14 +233,14 @@ namespace GalteZo.Financia.Logic
         public DataTable SelectStillInvoice(long arg_csid, string arg_billtype, string arg_where)
         {
             string[] textArray1 = new string[] { X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12096), arg_csid.ToString(), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10854), arg_where, X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12226) };
-            return Common.ReturnDataTable(string.Concat(textArray1));
+            return BaseOp.GetDt(string.Concat(textArray1));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string CanIfDele(long arg_sailid)
         {
             string str = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8412);
-            str = Common.ReturnValu(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10930) + arg_sailid.ToString() + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10126));
+            str = BaseOp.GetValue(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10930) + arg_sailid.ToString() + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10126));
             return ((int.Parse(str) <= 0) ? "" : X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11044));
         }
     }

@@ -9,7 +9,7 @@ namespace GalteZo.Financia.Logic
     {
         public Int32 isExist(Int64 arg_orgid, String Arg_FinancialDoc)
         {
-            return Int32.Parse(BaseOp.ReturnValu("select count(*) as cnt from sys_financial_document WHERE financial_doc_name=" + "'" + (Arg_FinancialDoc ?? "").Replace("'", "''") + "'" + "and orgid=" + arg_orgid + " and sub_type_flag = 0"));
+            return Int32.Parse(BaseOp.GetValue("select count(*) as cnt from sys_financial_document WHERE financial_doc_name=" + "'" + (Arg_FinancialDoc ?? "").Replace("'", "''") + "'" + "and orgid=" + arg_orgid + " and sub_type_flag = 0"));
         }
         public DataSet InsertRow()
         {
@@ -17,7 +17,7 @@ namespace GalteZo.Financia.Logic
             string str = "select * from sys_financial_document "
                      + " where financial_doc_id=-1 ";
 
-            DataSet Set1 = BaseOp.ReturnDataSet(str);
+            DataSet Set1 = BaseOp.GetDs(str);
 
             DataRow rw = Set1.Tables[0].NewRow();
 
@@ -95,7 +95,7 @@ namespace GalteZo.Financia.Logic
                 + " left join sys_customs_doc_type d on a.customs_type_flag = d.TYPEFLAG"
                 + " where b.orgid=" + BaseOp.Userid.ToString()
                 + " and b.sub_type_flag = 1 ";
-            return BaseOp.ReturnDataTable(_sql);
+            return BaseOp.GetDt(_sql);
         }
 
         public DataSet RetrieveRow(Int64 Arg_TableId)
@@ -106,7 +106,7 @@ namespace GalteZo.Financia.Logic
 
             DataSet Set = new DataSet();
 
-            Set = BaseOp.ReturnDataSet(sql);
+            Set = BaseOp.GetDs(sql);
 
             return Set;
         }
@@ -117,10 +117,10 @@ namespace GalteZo.Financia.Logic
 
             Int32 i = 0;
 
-            sql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "sys_financial_document"
+            sql = BaseOp.SaveSql(Arg_Set.Tables[0], "sys_financial_document"
                                                        , "financial_doc_id");
 
-            sql = sql + BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "sys_financial_document_sub_level"
+            sql = sql + BaseOp.SaveSql(Arg_Set.Tables[1], "sys_financial_document_sub_level"
                                                        , "financial_doc_sub_id");
 
             if (sql.Length > 0)
@@ -143,7 +143,7 @@ namespace GalteZo.Financia.Logic
 
         public DataTable ReturnOrgName()
         {
-            return BaseOp.ReturnDataTable("select name, orgid from sys_ou ");
+            return BaseOp.GetDt("select name, orgid from sys_ou ");
         }
         public void SysnFinancialDocName(Int32 arg_FinancialDocID)
         {

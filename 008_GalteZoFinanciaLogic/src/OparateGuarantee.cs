@@ -11,13 +11,13 @@ namespace GalteZo.Financia.Logic
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int IfExist(string Arg_billno)
     {
-      return int.Parse(BaseOp.ReturnValu(StringResources.StringLookup.D75ygOBQH(22222) + (Arg_billno ?? "").Replace("'", "''") + StringResources.StringLookup.D75ygOBQH(134)));
+      return int.Parse(BaseOp.GetValue(StringResources.StringLookup.D75ygOBQH(22222) + (Arg_billno ?? "").Replace("'", "''") + StringResources.StringLookup.D75ygOBQH(134)));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public string isAuditing(long arg_Guarantee_Mid)
     {
-      string str = BaseOp.ReturnValu(StringResources.StringLookup.D75ygOBQH(22346) + arg_Guarantee_Mid.ToString() + StringResources.StringLookup.D75ygOBQH(310));
+      string str = BaseOp.GetValue(StringResources.StringLookup.D75ygOBQH(22346) + arg_Guarantee_Mid.ToString() + StringResources.StringLookup.D75ygOBQH(310));
       return str;
     }
 
@@ -114,7 +114,7 @@ namespace GalteZo.Financia.Logic
     public DataTable RetrieveList(string Arg_where)
     {
       string strX = StringResources.StringLookup.D75ygOBQH(22922) + this.CreateWhere(Arg_where) + StringResources.StringLookup.D75ygOBQH(23052);
-      return BaseOp.ReturnDataTable(strX);
+      return BaseOp.GetDt(strX);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -123,7 +123,7 @@ namespace GalteZo.Financia.Logic
       string str1 = StringResources.StringLookup.D75ygOBQH(23144) + Arg_Guarantee_MID.ToString();
       string str2 = StringResources.StringLookup.D75ygOBQH(23242) + Arg_Guarantee_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2502);
       DataSet dataSet = new DataSet();
-      DataSet strX = BaseOp.ReturnDataSet(str1 + str2);
+      DataSet strX = BaseOp.GetDs(str1 + str2);
       return strX;
     }
 
@@ -132,8 +132,8 @@ namespace GalteZo.Financia.Logic
     {
       string strX = "";
       int num = 0;
-      strX = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], StringResources.StringLookup.D75ygOBQH(22842), StringResources.StringLookup.D75ygOBQH(22468));
-      strX += BaseOp.ReturnSaveSql(Arg_Set.Tables[1], StringResources.StringLookup.D75ygOBQH(23340), StringResources.StringLookup.D75ygOBQH(22618));
+      strX = BaseOp.SaveSql(Arg_Set.Tables[0], StringResources.StringLookup.D75ygOBQH(22842), StringResources.StringLookup.D75ygOBQH(22468));
+      strX += BaseOp.SaveSql(Arg_Set.Tables[1], StringResources.StringLookup.D75ygOBQH(23340), StringResources.StringLookup.D75ygOBQH(22618));
       if (strX.Length > 0)
       {
         try
@@ -265,7 +265,7 @@ namespace GalteZo.Financia.Logic
       items[6] = arg_where;
       items[7] = StringResources.StringLookup.D75ygOBQH(3452);
       string strX = string.Concat(items);
-      return BaseOp.ReturnDataTable(strX);
+      return BaseOp.GetDt(strX);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -286,14 +286,14 @@ namespace GalteZo.Financia.Logic
     public int InvCount(long arg_Guarantee_MID)
     {
       string strX = StringResources.StringLookup.D75ygOBQH(3840) + arg_Guarantee_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2502);
-      int num = int.Parse(BaseOp.ReturnValu(strX));
+      int num = int.Parse(BaseOp.GetValue(strX));
       return num;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public DataTable SelectJob(string arg_where)
     {
-      DataTable dataTable = BaseOp.ReturnDataTable(StringResources.StringLookup.D75ygOBQH(23824) + BaseOp.Orgid.ToString() + arg_where + StringResources.StringLookup.D75ygOBQH(23930));
+      DataTable dataTable = BaseOp.GetDt(StringResources.StringLookup.D75ygOBQH(23824) + BaseOp.Orgid.ToString() + arg_where + StringResources.StringLookup.D75ygOBQH(23930));
       return dataTable;
     }
   }

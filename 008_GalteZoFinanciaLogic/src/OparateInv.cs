@@ -14,14 +14,14 @@ namespace  GalteZo.Financia.Logic
         /// <returns></returns>
         public int IfExist(string Arg_billno)
         {
-            return int.Parse(BaseOp.ReturnValu("select count(*) from f_inv_m where inv_no = '" + SqlText(Arg_billno) + "'"));
+            return int.Parse(BaseOp.GetValue("select count(*) from f_inv_m where inv_no = '" + SqlText(Arg_billno) + "'"));
         }
 
         public DataTable InvoiceTax(string arg_bill_mid)
         {
             string strsql = "Select * from F_Inv_M where Inv_MID=" + SqlNumber(arg_bill_mid) + "";
 
-            return BaseOp.ReturnDataTable(strsql);
+            return BaseOp.GetDt(strsql);
 
         }
         /// <summary>
@@ -40,7 +40,7 @@ namespace  GalteZo.Financia.Logic
 
 
             DataSet ds = new DataSet();
-            ds = BaseOp.ReturnDataSet(strsql);
+            ds = BaseOp.GetDs(strsql);
             DataRow row = ds.Tables[0].NewRow();
 
             NewID = BaseOp.GetTableId("F_Inv_M");
@@ -111,7 +111,7 @@ namespace  GalteZo.Financia.Logic
 
             strsql += CreateWhere(Arg_where);
             strsql += "Order by f_versionid Desc ";
-            return BaseOp.ReturnDataTable(strsql);
+            return BaseOp.GetDt(strsql);
         }
         /// <summary>
         /// 返回整条发票记录
@@ -126,7 +126,7 @@ namespace  GalteZo.Financia.Logic
             strsql = strsql + " Select * from F_Inv_SpD where Inv_MID =" + Arg_Inv_MID.ToString() + "";
             strsql = strsql + " Select * from F_Inv_Account where Inv_MID =" + Arg_Inv_MID.ToString() + "";
             DataSet ds = new DataSet();
-            ds = BaseOp.ReturnDataSet(strsql);
+            ds = BaseOp.GetDs(strsql);
             return ds;
 
         }
@@ -140,14 +140,14 @@ namespace  GalteZo.Financia.Logic
             string strsql = "";
             int RetrunValue = 0;
             //保存单头
-            strsql = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "F_Inv_M", "Inv_MID");
+            strsql = BaseOp.SaveSql(Arg_Set.Tables[0], "F_Inv_M", "Inv_MID");
 
             //保存单身
-            strsql = strsql + BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "F_Inv_D", "Inv_DID");
+            strsql = strsql + BaseOp.SaveSql(Arg_Set.Tables[1], "F_Inv_D", "Inv_DID");
             //内调商品数据  
-            strsql = strsql + BaseOp.ReturnSaveSql(Arg_Set.Tables[2], "F_Inv_SpD", "Inv_SpDID");
+            strsql = strsql + BaseOp.SaveSql(Arg_Set.Tables[2], "F_Inv_SpD", "Inv_SpDID");
             //保存账目数据
-            strsql = strsql + BaseOp.ReturnSaveSql(Arg_Set.Tables[3], "F_Inv_Account", "Inv_AccountID");
+            strsql = strsql + BaseOp.SaveSql(Arg_Set.Tables[3], "F_Inv_Account", "Inv_AccountID");
 
             DataRowState NewRow = Arg_Set.Tables[0].Rows[0].RowState;
 
@@ -206,7 +206,7 @@ namespace  GalteZo.Financia.Logic
                 string sql = RowsG[0]["SpSql"] == System.DBNull.Value ? "" : RowsG[0]["SpSql"].ToString();
                 int BillReportBodyID = RowsG[0]["BillReportBodyID"] == System.DBNull.Value ? 0 : int.Parse(RowsG[0]["BillReportBodyID"].ToString());
                 sql = sql.Replace("@arg_id", arg_StoreID.ToString());
-                ds = BaseOp.ReturnDataSet(sql);
+                ds = BaseOp.GetDs(sql);
             }
             return ds;
         }
@@ -218,14 +218,14 @@ namespace  GalteZo.Financia.Logic
         public DataTable TabFeeDetail(long arg_Inv_Mid)
         {
             string strsql = "select * from F_Inv_D where Inv_Mid = " + arg_Inv_Mid.ToString() + " Order By Feedesc asc";
-            return BaseOp.ReturnDataTable(strsql);
+            return BaseOp.GetDt(strsql);
         }
 
         public DataTable GetBankInfo(string arg_csid)
         {
             string sql = "";
             sql = "select csid,csname,yhzh,khyh from f_csinfo where csid = " + SqlNumber(arg_csid) + " Order by yhzh asc";
-            return BaseOp.ReturnDataTable(sql);
+            return BaseOp.GetDt(sql);
 
         }
 
@@ -249,7 +249,7 @@ namespace  GalteZo.Financia.Logic
         /// <returns></returns>
         public DataTable SelectTabStill(string arg_where)
         {
-            return BaseOp.ReturnDataTable("Select * From Y_OrgCell Where OrgID=" + BaseOp.Orgid.ToString() + arg_where + " Order By OrgCellCode asc");
+            return BaseOp.GetDt("Select * From Y_OrgCell Where OrgID=" + BaseOp.Orgid.ToString() + arg_where + " Order By OrgCellCode asc");
         }
        /// <summary>
        /// 赋值项目
@@ -325,9 +325,37 @@ namespace  GalteZo.Financia.Logic
             sqltext = @"Select * from F_Inv_M where Inv_MID = {0} Select  * from  F_Inv_D where Inv_MID = {0}
                         Select * from F_Inv_SpD where Inv_MID = {0}";
             sqltext = string.Format(sqltext, SqlNumber(arg_inv_mid));
-            DataSet ds = BaseOp.ReturnDataSet(sqltext);
+            DataSet ds = BaseOp.GetDs(sqltext);
 
             BaseOp.Print(ds, "invoice", "", "");
+        }
+
+        /// <summary>
+        /// 开票审核列表 (FrmInvoiceAuditList): the invoices with their audit state; arg_where is
+        /// "" or " and ..." over the invoice columns and bill_no / buyer_name.
+        /// </summary>
+        public DataTable InvAuditList(string arg_where)
+        {
+            string strsql = "select * from (select m.*, m.billno as bill_no, m.buyer as buyer_name from F_Inv_M m) x where 1=1 ";
+            strsql += CreateWhere(arg_where);
+            return BaseOp.GetDt(strsql + " order by Inv_MID desc");
+        }
+
+        /// <summary>发票的审核状态 (state: 在编/审核中/已审批/已作废)</summary>
+        public string isAuditing(long arg_Inv_MID)
+        {
+            return FinSql.Value("select state from F_Inv_M where Inv_MID = @p0", arg_Inv_MID);
+        }
+
+        /// <summary>
+        /// 可选的费用明细 (FrmSelectFeeName): the fee lines of arg_feetype ("1" prepaid, else
+        /// payable) matching arg_where (" currency='..' and ...").
+        /// </summary>
+        public DataTable SelectFeeDetail(string arg_feetype, string arg_where)
+        {
+            string w = (arg_where ?? "").Trim();
+            return FinSql.Table("select * from vi_Fi_FeeDetail where feetype = @p0" + (w == "" ? "" : " and " + w) + " order by feedate desc, id",
+                arg_feetype == "1" ? "1" : "2");
         }
 
         static string SqlText(string value)

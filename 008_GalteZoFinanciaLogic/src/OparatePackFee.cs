@@ -9,7 +9,7 @@ public class OparatePackFee
 public int IfExistbillno(string Arg_billno)
 {
 	int functionReturnValue = 0;
-	functionReturnValue = int.Parse(Common.ReturnValu("select count(store_id)  from fl_packfee_m where store_no='"+(Arg_billno ?? "").Replace("'","''")+"'" ));
+	functionReturnValue = int.Parse(BaseOp.GetValue("select count(store_id)  from fl_packfee_m where store_no='"+(Arg_billno ?? "").Replace("'","''")+"'" ));
 	return functionReturnValue;
 }
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -115,21 +115,21 @@ public DataSet AddRow(string arg_intype)
 	tmpSet.Tables.Add(dtDetail);
 	
 	DataRow feeRow = dtStore.NewRow();
-	iId = Common.GetTableId("FL_PACKFEE_M");
-	serverTime = Common.GetServerDateTime();
+	iId = BaseOp.GetTableId("FL_PACKFEE_M");
+	serverTime = BaseOp.GetServerDateTime();
 	feeRow["store_id"] = iId;
 	feeRow["store_no"] = "PFS";
 	feeRow["store_date"] = serverTime;
-	feeRow["yhr_spare3"] = Common.Username;
-	feeRow["yhr_spare1"] = Common.Userid;
-	feeRow["yhr_name"] = Common.Orgid;
+	feeRow["yhr_spare3"] = BaseOp.Username;
+	feeRow["yhr_spare1"] = BaseOp.Userid;
+	feeRow["yhr_name"] = BaseOp.Orgid;
 	feeRow["yhr_spare2"] = serverTime.ToString("yyyy-MM-dd HH:mm:ss");
 	feeRow["store_remarks"] = "";
 	feeRow["frc_code"] = "示例商户甲";
 	feeRow["clm_code"] = "CN01";
 	feeRow["mt"] = "";
 	feeRow["wh_id"] = 0;
-	DataTable dtWhs= Common.whs;
+	DataTable dtWhs= BaseOp.whs;
 	if(dtWhs.Rows.Count==1)
 	{
 		feeRow["wh_id"] = dtWhs.Rows[0]["wh_id"].ToString();
@@ -137,16 +137,16 @@ public DataSet AddRow(string arg_intype)
 	dtStore.Rows.Add(feeRow);
 	
 	DataRow billRow = dtMain.NewRow();
-	Int64 iBillId = Common.GetTableId("FL_PACKFEE_M");
+	Int64 iBillId = BaseOp.GetTableId("FL_PACKFEE_M");
 	billRow["fee_detail_id"] = iBillId;
 	billRow["store_ID"] = iId;
 	billRow["create_operator_code"] = "";
 	billRow["create_operator_name"] = "";
 	billRow["create_datetimes"] = serverTime;
 	billRow["mod_datetimes"] = serverTime.ToString("yyyy-MM-dd HH:mm:ss");
-	billRow["mod_operator_code"] = Common.Userid;
-	billRow["mod_operator_name"] = Common.Username;
-	billRow["currency_code"] = Common.Orgcurrency;
+	billRow["mod_operator_code"] = BaseOp.Userid;
+	billRow["mod_operator_name"] = BaseOp.Username;
+	billRow["currency_code"] = BaseOp.Orgcurrency;
 	billRow["frc_code"] = "示例商户甲";
 	billRow["clm_code"] = "CN01";
 	dtMain.Rows.Add(billRow);
@@ -157,19 +157,19 @@ public DataSet AddRow(string arg_intype)
 public DataTable PackFeeList(string Arg_where)
 {
 	string strSql = "";
-	switch(Common.Datarang)
+	switch(BaseOp.Datarang)
 	{
 		case "WS-YY-CN":
-			strSql="select store_id,store_no,store_date,frc_code,clm_code,yhr_name,approval_status from fl_packfee_m where yhr_name="+Common.Orgid.ToString()+" and yhr_spare1="+Common.Userid.ToString()+Arg_where+" order by store_id desc";
+			strSql="select store_id,store_no,store_date,frc_code,clm_code,yhr_name,approval_status from fl_packfee_m where yhr_name="+BaseOp.Orgid.ToString()+" and yhr_spare1="+BaseOp.Userid.ToString()+Arg_where+" order by store_id desc";
 			break;
 		case "WS-BM-CN":
-			strSql="select store_id,store_no,store_date,frc_code,clm_code,yhr_name,approval_status from fl_packfee_m where yhr_name="+Common.Orgid.ToString()+Arg_where+" order by store_id desc";
+			strSql="select store_id,store_no,store_date,frc_code,clm_code,yhr_name,approval_status from fl_packfee_m where yhr_name="+BaseOp.Orgid.ToString()+Arg_where+" order by store_id desc";
 			break;
 		case "WS-ZJL-CN":
 			strSql="select store_id,store_no,store_date,frc_code,clm_code,yhr_name,approval_status from fl_packfee_m where 1=1 "+Arg_where+" order by store_id desc";
 			break;
 	}
-	return  Common.ReturnDataTable(strSql);
+	return  BaseOp.GetDt(strSql);
 }
 	[MethodImpl(MethodImplOptions.NoInlining)]
 public DataSet RetrieveRow(long Arg_StoreID)
@@ -178,13 +178,13 @@ public DataSet RetrieveRow(long Arg_StoreID)
 	strSql=strSql+"select * from FL_PACKFEE_M where store_ID="+Arg_StoreID.ToString()+";";
 	strSql=strSql+"select * from FL_Packfee_D where store_ID="+Arg_StoreID.ToString()+" order by fee_id desc ;";
 	DataSet tmpSet = new DataSet();
-	tmpSet = Common.ReturnDataSet(strSql);
+	tmpSet = BaseOp.GetDs(strSql);
 	return  tmpSet;
 }
 	[MethodImpl(MethodImplOptions.NoInlining)]
 public string CanIfDele(long arg_StoreID)
 {
-	string iCnt = Common.ReturnValu("select count(store_id) from fl_packfee_m where store_id="+arg_StoreID.ToString()+" and approval_status=1;");
+	string iCnt = BaseOp.GetValue("select count(store_id) from fl_packfee_m where store_id="+arg_StoreID.ToString()+" and approval_status=1;");
 	if(int.Parse(iCnt)>0)
 	{
 		return "此单据已审核，不能删除";
@@ -198,7 +198,7 @@ public int DelBill(long arg_StoreID)
 	string strSql = "delete from fl_packfee_m Where store_id="+arg_StoreID.ToString();
 	strSql=strSql+";delete from fl_packfee_d Where store_id="+arg_StoreID.ToString();
 	strSql=strSql+";delete from fl_packfee_d Where store_id="+arg_StoreID.ToString();
-	functionReturnValue = Common.ExcStr(strSql);
+	functionReturnValue = BaseOp.ExcStr(strSql);
 	return functionReturnValue;
 }
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -206,18 +206,18 @@ public int SaveData(DataSet Arg_Set)
 {
 	string strSql = "";
 	int iCont = 0;
-	strSql = Common.ReturnSaveSql(Arg_Set.Tables[0],"","");
-	strSql = strSql + Common.ReturnSaveSql(Arg_Set.Tables[1],"","");
-	strSql = strSql + Common.ReturnSaveSql(Arg_Set.Tables[2],"","");
+	strSql = BaseOp.SaveSql(Arg_Set.Tables[0],"","");
+	strSql = strSql + BaseOp.SaveSql(Arg_Set.Tables[1],"","");
+	strSql = strSql + BaseOp.SaveSql(Arg_Set.Tables[2],"","");
 	if(strSql.Length>0)
 	{
 		try
 		{
-			iCont = Common.ExcStr(strSql);
+			iCont = BaseOp.ExcStr(strSql);
 			if(iCont>0)
 			{
 				Arg_Set.AcceptChanges();
-				Common.OpenSaved();
+				BaseOp.OpenSaved();
 			}
 		}
 		catch(Exception)
@@ -238,13 +238,13 @@ public int FeeRefered(long arg_StoreID, string arg_stype)
 	}else{
 		strSql = "update fl_packfee_m set approval_status=0 where store_id="+arg_StoreID.ToString();
 	}
-	functionReturnValue = Common.ExcStr(strSql);
+	functionReturnValue = BaseOp.ExcStr(strSql);
 	return functionReturnValue;
 }
 	[MethodImpl(MethodImplOptions.NoInlining)]
 public DataSet BillPrint(long arg_StoreID)
 {
-	DataSet tmpPtSet = Common.ReturnDataSet("sp_fl_packfee_print "+arg_StoreID.ToString());
+	DataSet tmpPtSet = BaseOp.GetDs("sp_fl_packfee_print "+arg_StoreID.ToString());
 	int iCount = tmpPtSet.Tables[0].Rows.Count;
 	int iLeft = 0;
 	int iPageCnt = 21;

@@ -12,12 +12,12 @@ namespace GalteZo.Financia.Logic
         //判断凭证号是否已经存在
         public int IfExist(string Arg_billno)
         {
-            return (int.Parse(BaseOp.ReturnValu("select count(accbill_id)as cn from dbo.accbill_m where accbill_no='" + (Arg_billno ?? "").Replace("'", "''") + "'")));
+            return (int.Parse(BaseOp.GetValue("select count(accbill_id)as cn from dbo.accbill_m where accbill_no='" + (Arg_billno ?? "").Replace("'", "''") + "'")));
         }
 
         public string  isAuditing(long Arg_Accbill_MID)
         {
-            return BaseOp.ReturnValu("select isnull(accbill_check,0) as Accbill_Check from dbo.accbill_m where Accbill_ID=" + Arg_Accbill_MID.ToString() + "");
+            return BaseOp.GetValue("select isnull(accbill_check,0) as Accbill_Check from dbo.accbill_m where Accbill_ID=" + Arg_Accbill_MID.ToString() + "");
         }
 
        public int Approve(long Arg_Accbill_MID, string arg_cash)
@@ -28,7 +28,7 @@ namespace GalteZo.Financia.Logic
 
        public string isCash(long Arg_Accbill_MID)
        {
-           return  BaseOp.ReturnValu("select isnull(Accbill_cash,0) from dbo.accbill_m where Accbill_ID=" + Arg_Accbill_MID.ToString() + "");
+           return  BaseOp.GetValue("select isnull(Accbill_cash,0) from dbo.accbill_m where Accbill_ID=" + Arg_Accbill_MID.ToString() + "");
        }
 
 
@@ -46,7 +46,7 @@ namespace GalteZo.Financia.Logic
             sqlstr += "select *from dbo.accbill_d_jie where 1<>1; ";
             sqlstr += "select *from dbo.accbill_d_daike where 1<>1";
 
-            ds = BaseOp.ReturnDataSet(sqlstr);
+            ds = BaseOp.GetDs(sqlstr);
 
             //创建表ID
             pk = BaseOp.GetTableId("accbill_m");
@@ -109,7 +109,7 @@ namespace GalteZo.Financia.Logic
             string sqlstr = "select * from dbo.accbill_m where Accbill_Type='" + (Arg_billtype ?? "").Replace("'", "''") + "'";
             sqlstr = sqlstr + CreateWhere(Arg_where); 
             sqlstr = sqlstr + " order by Accbill_Date desc";
-            return BaseOp.ReturnDataTable(sqlstr);
+            return BaseOp.GetDt(sqlstr);
         }
 
         //预收付冲销主表
@@ -118,7 +118,7 @@ namespace GalteZo.Financia.Logic
             string sqlstr = "select * from dbo.accbill_m where Accbill_Type='" + (Arg_billtype ?? "").Replace("'", "''") + "'";
             sqlstr = sqlstr + CreateWhere(Arg_where);
             sqlstr = sqlstr + " order by Accbill_Date desc";
-            return BaseOp.ReturnDataTable(sqlstr);
+            return BaseOp.GetDt(sqlstr);
         }
 
 
@@ -130,7 +130,7 @@ namespace GalteZo.Financia.Logic
             sqlstr += "; select * from dbo.accbill_d_jie where Accbill_ID =" + arg_Accbill_MID.ToString();
             sqlstr += "; select * from dbo.accbill_d_daike where Accbill_ID =" + arg_Accbill_MID.ToString() + " order by Accbill_D_ID";
             DataSet ds= new DataSet();
-              ds= BaseOp.ReturnDataSet(sqlstr);
+              ds= BaseOp.GetDs(sqlstr);
             return ds;
         }
 
@@ -142,13 +142,13 @@ namespace GalteZo.Financia.Logic
 
             int Int_PK = Convert.ToInt32(Arg_Set.Tables[0].Rows[0]["Accbill_Id"]);
              //表头 1.:Accbill_M
-             sqlstr = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "Accbill_M", "Accbill_Id");
+             sqlstr = BaseOp.SaveSql(Arg_Set.Tables[0], "Accbill_M", "Accbill_Id");
              //基本信息 2.:Accbill_D
-             sqlstr = sqlstr + BaseOp.ReturnSaveSql(Arg_Set.Tables[1], "Accbill_D", "Accbill_D_Id");
+             sqlstr = sqlstr + BaseOp.SaveSql(Arg_Set.Tables[1], "Accbill_D", "Accbill_D_Id");
              //借款信息 3:Accbill_D_Jie
-             sqlstr = sqlstr + BaseOp.ReturnSaveSql(Arg_Set.Tables[2], "Accbill_D_Jie", "Accbill_D_Id");
+             sqlstr = sqlstr + BaseOp.SaveSql(Arg_Set.Tables[2], "Accbill_D_Jie", "Accbill_D_Id");
              //贷款信息 4:Accbill_D_DaiKe
-             sqlstr = sqlstr + BaseOp.ReturnSaveSql(Arg_Set.Tables[3], "Accbill_D_DaiKe", "Accbill_D_Id");
+             sqlstr = sqlstr + BaseOp.SaveSql(Arg_Set.Tables[3], "Accbill_D_DaiKe", "Accbill_D_Id");
 
              if (sqlstr.Length > 0)
              {
@@ -361,14 +361,14 @@ namespace GalteZo.Financia.Logic
                  sqlstr = "select c.* from dbo.contractbill_view c left join AccBill_d d on c.Contract_ID=d.Contract_ID and d.AccBill_ID !=" + arg_csid.ToString();
                  sqlstr = sqlstr + " where c.org_id = " + BaseOp.Orgid.ToString() + arg_where;
                  sqlstr = sqlstr + " and d.accbill_id is null ";
-                 return BaseOp.ReturnDataTable(sqlstr);
+                 return BaseOp.GetDt(sqlstr);
              }
              else
              {
                  sqlstr = "select c.* from dbo.contractbill_view c left join AccBill_d_daike d on c.Contract_ID=d.Contract_ID and d.AccBill_ID !=" + arg_csid.ToString();
                  sqlstr = sqlstr + " where c.org_id = " + BaseOp.Orgid.ToString() + arg_where;
                  sqlstr = sqlstr + " and d.accbill_id is null ";
-                 return BaseOp.ReturnDataTable(sqlstr);
+                 return BaseOp.GetDt(sqlstr);
              }
          }
 
@@ -383,7 +383,7 @@ namespace GalteZo.Financia.Logic
                  sqlstr = "select c.* from dbo.store_view c left join AccBill_d_daike d on c.store_ID=d.Part_ID and d.AccBill_ID !=" + arg_csid.ToString();
                  sqlstr = sqlstr + " where c.org_id = " + BaseOp.Orgid.ToString() + arg_where;
                  sqlstr = sqlstr + " and d.accbill_id is null ";
-                 return BaseOp.ReturnDataTable(sqlstr);
+                 return BaseOp.GetDt(sqlstr);
              }
              else
              {
@@ -391,7 +391,7 @@ namespace GalteZo.Financia.Logic
                  sqlstr = "select c.* from dbo.store_view c left join AccBill_d d on c.store_ID=d.Part_ID and d.AccBill_ID !=" + arg_csid.ToString();
                  sqlstr = sqlstr + " where c.org_id = " + BaseOp.Orgid.ToString() + arg_where;
                  sqlstr = sqlstr + " and d.accbill_id is null ";
-                 return BaseOp.ReturnDataTable(sqlstr);
+                 return BaseOp.GetDt(sqlstr);
              }
          }
 
@@ -412,7 +412,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
 
              string sqlstr = string.Format(template, arg_where, arg_bill_mlist);
 
-             return BaseOp.ReturnDataTable(sqlstr);
+             return BaseOp.GetDt(sqlstr);
          }
 
         /// <summary>
@@ -426,7 +426,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
         public int AutoCoseOff(long arg_csid,DataTable Arg_Table, long arg_Accbill_MID, decimal arg_stillamt)
         {
             int int_count = 0;
-            DataTable Aim_table = BaseOp.ReturnDataTable("select * from dbo.accbill_d_daike_view where org_currstillamt>0 and accbill_id=" + arg_csid.ToString());
+            DataTable Aim_table = BaseOp.GetDt("select * from dbo.accbill_d_daike_view where org_currstillamt>0 and accbill_id=" + arg_csid.ToString());
             DataRow dr = null;
             DataRow[] rows = null;
             long pk = 0;
@@ -488,14 +488,14 @@ where (c.demo1 <>'33' or c.demo1 is null)
          //返回待核销金额
          public DataTable StillContractamt(string arg_Contractid)
          {
-             return BaseOp.ReturnDataTable("select * from dbo.contractbill_view where Contract_ID=" + arg_Contractid.ToString());
+             return BaseOp.GetDt("select * from dbo.contractbill_view where Contract_ID=" + arg_Contractid.ToString());
 
          }
 
         //返回待核销金额-2，待核销
          public DataTable StillStoreamt(string arg_Storeid)
          {
-             return BaseOp.ReturnDataTable("select * from dbo.store_view where Store_ID=" + arg_Storeid.ToString());
+             return BaseOp.GetDt("select * from dbo.store_view where Store_ID=" + arg_Storeid.ToString());
 
          }
 
@@ -505,7 +505,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
         {
             string sqlstr = "select * from dbo.accbill_d_daike_view where org_currstillamt >0";
             DataSet ds = new DataSet();
-            ds = BaseOp.ReturnDataSet(sqlstr);
+            ds = BaseOp.GetDs(sqlstr);
             return ds;
         }
 
@@ -538,7 +538,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
                 string billSql = drs[0]["Billreport_SqlStr"] == DBNull.Value ? "" : drs[0]["Billreport_SqlStr"].ToString();
                 int billPageNum = drs[0]["billreport_PageNum"] == DBNull.Value ? 0 : int.Parse(drs[0]["billreport_PageNum"].ToString());
                 billSql = billSql.Replace("{storeid}", arg_StoreID.ToString());
-                rs = BaseOp.ReturnDataSet(billSql);
+                rs = BaseOp.GetDs(billSql);
                 int billNum = rs.Tables[0].Rows.Count;
                 if (billNum > 0 && billPageNum > 0)
                 {
@@ -558,7 +558,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
         public DataTable GetBankInfo(string arg_csid)
         {
             string sqlstr = " select * from dbo.accbill_m where Accbill_ID =" + arg_csid;
-            return BaseOp.ReturnDataTable(sqlstr);
+            return BaseOp.GetDt(sqlstr);
         }
 
         
@@ -579,7 +579,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
              sqlstr = sqlstr + "; select * from dbo.accbill_d where 1<>1";
              DataSet my_Set= new DataSet();
 
-             my_Set = BaseOp.ReturnDataSet(sqlstr);
+             my_Set = BaseOp.GetDs(sqlstr);
              
             //增加预收返回to
             if (my_Set.Tables[1].Rows.Count == 0)
@@ -635,19 +635,19 @@ where (c.demo1 <>'33' or c.demo1 is null)
 
 
                 string tmp_accbill_no = my_Set.Tables[0].Rows[0]["org_id"].ToString();
-                string tmp_sqlstr = BaseOp.ReturnValu("select param_value from base.base_param where org_id=" + tmp_accbill_no );
+                string tmp_sqlstr = BaseOp.GetValue("select param_value from base.base_param where org_id=" + tmp_accbill_no );
                 tmp_row["accbill_param"] = tmp_sqlstr;
 
                 my_Set.Tables[1].Rows.Add(tmp_row);
                 //应收
                string  ar_sqlstr = "select * from dbo.AccBill_D_View where  Accbill_ID =" + arg_accbill_mid.ToString() + " order by Accbill_ID";
-               DataTable ar_table = BaseOp.ReturnDataTable(ar_sqlstr);
+               DataTable ar_table = BaseOp.GetDt(ar_sqlstr);
                if (ar_table.Rows.Count > 0)
                {
                    string tmp_Contract_ID = ar_table.Rows[0]["Contract_ID"].ToString();
                    if (tmp_Contract_ID != "")
                    {
-                       tmp_row = BaseOp.PublicAddRow(my_Set.Tables[2], "accbill_d", "accbill_d_id");
+                       tmp_row = BaseOp.AddRow(my_Set.Tables[2], "accbill_d", "accbill_d_id");
                        tmp_row["Accbill_Id"] = pk;
                        tmp_row["item_id"] = "5100406";
                        tmp_row["exchangerate"] = "1";
@@ -661,7 +661,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
                    string tmp_Store_ID = ar_table.Rows[0]["Part_ID"].ToString();
                    if (tmp_Store_ID != "")
                    { 
-                       tmp_row = BaseOp.PublicAddRow(my_Set.Tables[2], "accbill_d", "accbill_d_id");
+                       tmp_row = BaseOp.AddRow(my_Set.Tables[2], "accbill_d", "accbill_d_id");
                        tmp_row["Accbill_Id"] = pk;
                        tmp_row["item_id"] = "5100406";
                        tmp_row["exchangerate"] = "1";
@@ -680,8 +680,8 @@ where (c.demo1 <>'33' or c.demo1 is null)
                  tmp_row = my_Set.Tables[1].Rows[0];
              }
 
-            string returnSql = BaseOp.ReturnSaveSql(my_Set.Tables[1], "accbill_m", "accbill_id");
-            returnSql += BaseOp.ReturnSaveSql(my_Set.Tables[2], "accbill_d", "accbill_d_id");
+            string returnSql = BaseOp.SaveSql(my_Set.Tables[1], "accbill_m", "accbill_id");
+            returnSql += BaseOp.SaveSql(my_Set.Tables[2], "accbill_d", "accbill_d_id");
             if (returnSql.Length > 0)
             {
                 Int_Save = BaseOp.ExcStr(returnSql);
@@ -711,7 +711,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
                  " left join dbo.accbill_d a on m.accbill_id =a.accbill_id" +
                  " where m.accbill_id in({0}) and m.accbill_isverif<2 and (m.accbill_demo1 <>'33' or m.accbill_demo1 is null)";
              myssql = string.Format(myssql, arg_accbill_mid);
-             DataTable my_table = BaseOp.ReturnDataTable(myssql);
+             DataTable my_table = BaseOp.GetDt(myssql);
 
              try
              {
@@ -719,23 +719,23 @@ where (c.demo1 <>'33' or c.demo1 is null)
                  {
                      tmp_num++;
                      tmp_from_id = row["accbill_id"].ToString();
-                     string tmp_count = BaseOp.ReturnValu("select count(accbill_d_id) from dbo.accbill_d where accbill_id='" + tmp_from_id + "'");
+                     string tmp_count = BaseOp.GetValue("select count(accbill_d_id) from dbo.accbill_d where accbill_id='" + tmp_from_id + "'");
                      tmp_bil_id = row["accbill_mr_bil_id"].ToString();
                      string tmp_dept_id = row["accbill_dept_id"].ToString();
-                     string tmp_dept = BaseOp.ReturnValu("select dept_name from base.dept where dept_id='" + tmp_dept_id + "'");
+                     string tmp_dept = BaseOp.GetValue("select dept_name from base.dept where dept_id='" + tmp_dept_id + "'");
                      string tmp_cs_name = row["accbill_cs_name"].ToString();
                      decimal dec_amt = decimal.Parse(row["org_nowpayamt"].ToString());
                      decimal dec_fee = 0;
                      if (tmp_num == 1)
                      {
-                         dec_fee = decimal.Parse(BaseOp.ReturnValu("select isnull(sum(org_accbill_feeamt),0) from dbo.accbill_m where accbill_id in(" + arg_accbill_mid + ")"));
+                         dec_fee = decimal.Parse(BaseOp.GetValue("select isnull(sum(org_accbill_feeamt),0) from dbo.accbill_m where accbill_id in(" + arg_accbill_mid + ")"));
                      }
                      decimal dec_total = dec_amt + dec_fee;
 
                      //收款单
                      string ssql = "select * from dbo.accbill_m where accbill_type='1' and accbill_mr_bil_id='" + tmp_bil_id + "'";
                      ssql = ssql + "; select d.* from dbo.accbill_d d inner join dbo.accbill_m m on d.accbill_id=m.accbill_id where m.accbill_type='1' and m.accbill_mr_bil_id='" + tmp_bil_id + "'";
-                     DataSet my_Set = BaseOp.ReturnDataSet(ssql);
+                     DataSet my_Set = BaseOp.GetDs(ssql);
 
                      if (my_Set.Tables[0].Rows.Count == 0)
                      {
@@ -840,8 +840,8 @@ where (c.demo1 <>'33' or c.demo1 is null)
                              }
                          }
                          sqlstr_update = "";
-                         sqlstr_update = BaseOp.ReturnSaveSql(my_Set.Tables[0], "AccBill_M", "AccBill_ID");
-                         sqlstr_update += BaseOp.ReturnSaveSql(my_Set.Tables[1], "AccBill_D", "AccBill_D_ID");
+                         sqlstr_update = BaseOp.SaveSql(my_Set.Tables[0], "AccBill_M", "AccBill_ID");
+                         sqlstr_update += BaseOp.SaveSql(my_Set.Tables[1], "AccBill_D", "AccBill_D_ID");
                          if (sqlstr_update.Length > 0)
                          {
                              Int_Save = BaseOp.ExcStr(sqlstr_update);
@@ -852,8 +852,8 @@ where (c.demo1 <>'33' or c.demo1 is null)
                          }
                      }
                      sqlstr_update = "";
-                     sqlstr_update = BaseOp.ReturnSaveSql(my_Set.Tables[0], "AccBill_M", "AccBill_ID");
-                     sqlstr_update += BaseOp.ReturnSaveSql(my_Set.Tables[1], "AccBill_D", "AccBill_D_ID");
+                     sqlstr_update = BaseOp.SaveSql(my_Set.Tables[0], "AccBill_M", "AccBill_ID");
+                     sqlstr_update += BaseOp.SaveSql(my_Set.Tables[1], "AccBill_D", "AccBill_D_ID");
                      if (sqlstr_update.Length > 0)
                      {
                          Int_Save = BaseOp.ExcStr(sqlstr_update);
@@ -866,7 +866,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
                      //付款单
                      string fsql = "select * from dbo.accbill_m where accbill_type='0' and accbill_mr_bil_id='" + tmp_bil_id + "'";
                      fsql = fsql + "; select d.* from dbo.accbill_d d inner join dbo.accbill_m m on d.accbill_id=m.accbill_id where m.accbill_type='0' and m.accbill_mr_bil_id='" + tmp_bil_id + "'";
-                     DataSet fee_Set = BaseOp.ReturnDataSet(fsql);
+                     DataSet fee_Set = BaseOp.GetDs(fsql);
 
                      if (fee_Set.Tables[0].Rows.Count == 0)
                      {
@@ -964,8 +964,8 @@ where (c.demo1 <>'33' or c.demo1 is null)
                              }
                          }
                          sqlstr_update = "";
-                         sqlstr_update = BaseOp.ReturnSaveSql(fee_Set.Tables[0], "AccBill_M", "AccBill_ID");
-                         sqlstr_update += BaseOp.ReturnSaveSql(fee_Set.Tables[1], "AccBill_D", "AccBill_D_ID");
+                         sqlstr_update = BaseOp.SaveSql(fee_Set.Tables[0], "AccBill_M", "AccBill_ID");
+                         sqlstr_update += BaseOp.SaveSql(fee_Set.Tables[1], "AccBill_D", "AccBill_D_ID");
                          if (sqlstr_update.Length > 0)
                          {
                              Int_Save = BaseOp.ExcStr(sqlstr_update);
@@ -976,8 +976,8 @@ where (c.demo1 <>'33' or c.demo1 is null)
                          }
                      }
                      sqlstr_update = "";
-                     sqlstr_update = BaseOp.ReturnSaveSql(fee_Set.Tables[0], "AccBill_M", "AccBill_ID");
-                     sqlstr_update += BaseOp.ReturnSaveSql(fee_Set.Tables[1], "AccBill_D", "AccBill_D_ID");
+                     sqlstr_update = BaseOp.SaveSql(fee_Set.Tables[0], "AccBill_M", "AccBill_ID");
+                     sqlstr_update += BaseOp.SaveSql(fee_Set.Tables[1], "AccBill_D", "AccBill_D_ID");
                      if (sqlstr_update.Length > 0)
                      {
                          Int_Save = BaseOp.ExcStr(sqlstr_update);
@@ -1006,30 +1006,30 @@ where (c.demo1 <>'33' or c.demo1 is null)
         {
             int result = 0;
             string sqlstr = "select accbill_id from dbo.accbill_m where Accbill_mr_bil_id in ("+  arg_accbill_mid.ToString() +")";
-            string str_pkid = BaseOp.ReturnValu(sqlstr);
+            string str_pkid = BaseOp.GetValue(sqlstr);
 
 
             //对单一准确性进行检查
             if (str_pkid != "0")
             {
-                DataTable Aim_table = BaseOp.ReturnDataTable("select * from dbo.accbill_d_xj where accbill_mr_bil_id='" + str_pkid + "'");
+                DataTable Aim_table = BaseOp.GetDt("select * from dbo.accbill_d_xj where accbill_mr_bil_id='" + str_pkid + "'");
                 if (Aim_table.Rows.Count == 0)
                 {
 
                     sqlstr = "select * from dbo.accbill_d_view where accbill_id=" + arg_accbill_mid;
-                    DataTable Source_Table = BaseOp.ReturnDataTable(sqlstr);
+                    DataTable Source_Table = BaseOp.GetDt(sqlstr);
 
                     DataRow dr = null;
                     foreach (DataRow row in Source_Table.Rows)
                     {
-                        dr = BaseOp.PublicAddRow(Aim_table, "accbill_d_xj", "accbill_d_id");
+                        dr = BaseOp.AddRow(Aim_table, "accbill_d_xj", "accbill_d_id");
                         dr["accbill_mr_bil_id"] = str_pkid;
                         dr["AccBill_ID"] = row["AccBill_ID"];
                         dr["accbill_d_pdid"] = row["accbill_d_pdid"];
                         dr["Org_Nowpayamt"] = row["org_nowpayamt"];
                     }
                     //保存
-                    result = BaseOp.PublicSaveData(Aim_table, "accbill_d_xj", "accbill_d_id");
+                    result = BaseOp.SaveData(Aim_table, "accbill_d_xj", "accbill_d_id");
 
                     //设置分单状态
                     if (result > 0)

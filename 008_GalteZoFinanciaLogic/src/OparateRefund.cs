@@ -12,12 +12,12 @@ namespace GalteZo.Financia.Logic
         /// </summary>
         public DataTable ReturnOrgName()
         {
-            return BaseOp.ReturnDataTable("select id,abbrname ,alias from t_org where isjy =1 and (isdelete=0 or isdelete is null) order by alias ");
+            return BaseOp.GetDt("select id,abbrname ,alias from t_org where isjy =1 and (isdelete=0 or isdelete is null) order by alias ");
         }
 
         public string isAuditing(long Arg_RefundID)
         {
-            string strTemp = BaseOp.ReturnValu("select Auditing from T_REFUNDMOVE where ID=" + Arg_RefundID.ToString() + " and Auditing in('1','2')");
+            string strTemp = BaseOp.GetValue("select Auditing from T_REFUNDMOVE where ID=" + Arg_RefundID.ToString() + " and Auditing in('1','2')");
             return strTemp;
         }
 
@@ -155,7 +155,7 @@ namespace GalteZo.Financia.Logic
         public DataTable RetrieveList(string Arg_where)
         {
             string sqlTemp = "select 0 as ischeck,T_RefundRow.ID,T_RefundRow.ReturnCode,T_RefundRow.CheckDate,T_RefundRow.SupplierName, T_Dept.chaname,T_Operator.chaname as OperatorName,T_RefundRow.LastUpdate,T_RefundRow.SupplierMark from T_Operator left outer join T_RefundRow on T_RefundRow.OperatorID = T_Operator.ID and T_RefundRow.Deleted=0 left outer join T_Dept on T_RefundRow.OperatorDeptID = T_Dept.ID where T_RefundRow.Deleted = 0 and T_RefundRow.Effected=0 " + CreateWhere(Arg_where) + " order by T_RefundRow.LastUpdate desc";
-            return BaseOp.ReturnDataTable(sqlTemp);
+            return BaseOp.GetDt(sqlTemp);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace GalteZo.Financia.Logic
         {
             string sqlTemp = "select 0 as ischeck,T_RefundRow.ID,T_RefundRow.ReturnCode,T_RefundRow.CheckDate,T_RefundRow.SupplierName, T_Dept.chaname,T_Operator.chaname as OperatorName,T_RefundRow.LastUpdate,T_RefundRow.SupplierMark from T_Operator left outer join T_RefundRow on T_RefundRow.OperatorID = T_Operator.ID and T_RefundRow.Deleted=0 left outer join T_Dept on T_RefundRow.OperatorDeptID = T_Dept.ID where T_RefundRow.Deleted = 0 and Auditing=0";
 
-            return BaseOp.ReturnDataTable(sqlTemp);
+            return BaseOp.GetDt(sqlTemp);
         }
 
         public DataSet RetrieveRow(long Arg_RefundID)
@@ -173,7 +173,7 @@ namespace GalteZo.Financia.Logic
 
             string sqlTemp = "select * from t_refundrow where ID=" + Arg_RefundID.ToString();
             DataSet dstemp = new DataSet();
-            dstemp = BaseOp.ReturnDataSet(sqlTemp);
+            dstemp = BaseOp.GetDs(sqlTemp);
             return dstemp;
         }
 
@@ -189,7 +189,7 @@ namespace GalteZo.Financia.Logic
         {
             int intAns = 0;
             string strTemp = "";
-            strTemp = BaseOp.ReturnSaveSql(Arg_Set.Tables[0], "t_refundrow", "ID");
+            strTemp = BaseOp.SaveSql(Arg_Set.Tables[0], "t_refundrow", "ID");
             if (strTemp.Length > 0)
             {
                 intAns = BaseOp.ExcStr(strTemp);
@@ -237,7 +237,7 @@ namespace GalteZo.Financia.Logic
             {
                 string strtemp = drtemp[0]["billsql"] == System.DBNull.Value ? "" : drtemp[0]["billsql"].ToString();
                 strtemp = strtemp.Replace("~1", arg_StoreID.ToString());
-                dstemp = BaseOp.ReturnDataSet(strtemp);
+                dstemp = BaseOp.GetDs(strtemp);
             }
 
             return dstemp;
@@ -250,7 +250,7 @@ namespace GalteZo.Financia.Logic
         {
 
             string strtemp = "select ID,ALIAS from t_cs order by ALIAS";
-            return BaseOp.ReturnDataTable(strtemp);
+            return BaseOp.GetDt(strtemp);
         }
 
 
@@ -260,7 +260,7 @@ namespace GalteZo.Financia.Logic
         public DataTable SelectRefund(string csid,string RefundIDlist)
         {
 
-            return BaseOp.ReturnDataTable("select T_Refundrow.ID,T_refundrow.ReturnCode,T_Refundrow.checkdate,T_Refundrow.retdate,"+
+            return BaseOp.GetDt("select T_Refundrow.ID,T_refundrow.ReturnCode,T_Refundrow.checkdate,T_Refundrow.retdate,"+
                      "T_Refundrow.SupplierName,T_Refundrow.SupplierMark,receiving,T_Operator.ChaName as OperatorName,"+
                      "T_Dept.ChaName as deptname,T_Refundrow.totalmoney, "+
                     "T_Refundrow.Remark  "+
@@ -290,7 +290,7 @@ namespace GalteZo.Financia.Logic
         public DataTable ComeUnit()
         {
             string strtemp = "select distinct chaname from t_org where enabled = 1 and isjy =1 order by chaname";
-            return BaseOp.ReturnDataTable(strtemp);
+            return BaseOp.GetDt(strtemp);
         }
 
     }

@@ -201,6 +201,7 @@ namespace GalteZo.Financia.UI
             this.MySet = this.Logic.InsertRow(Arg_billtype);
             this.Accbill_MID = long.Parse(this.MySet.Tables[0].Rows[0]["accbill_MID"].ToString());
             this.MySet.Tables[0].Rows[0]["Auditing"] = "01";
+            this.MySet.Tables[0].Rows[0]["isys"] = 0;
             this.MySet.Tables[0].Rows[0]["currency"] = "01";
             this.MySet.Tables[0].Rows[0]["opcsid"] = "示例单位";
             this.MySet.Tables[0].Rows[0]["csname"] = BaseClass.CompenyName;

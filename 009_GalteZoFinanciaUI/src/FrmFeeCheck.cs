@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Financia.Logic;
+using GalteZo.Report.Logic;
 
 namespace GalteZo.Financia.UI
 {

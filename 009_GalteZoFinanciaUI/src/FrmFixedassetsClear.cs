@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using GalteZo.Common.Client;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.Editors;
-using GalteZo.Controls;
+using MyControls;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Globalization;

@@ -203,7 +203,7 @@ namespace GalteZo.Financia.UI
                 string Str_dept = MainList["dept", MainList.CurrentRow.Index].Value.ToString();
                 string Rescode = MainList["rescode", MainList.CurrentRow.Index].Value.ToString();                               
                 string where2 = "SELECT * FROM dbo.pre_credence_detail";
-                where2 += Where;
+                where2 += " where " + (Where == "" ? "1=1" : Where);
                 // org_id is parsed as a long, so a non-numeric orgid cell throws before any query
                 // is built. The text values have their quotes doubled.
                 where2 = where2 + " and org_id =" + long.Parse(Str_num.Trim()).ToString();

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using GalteZo.Common;
 using GalteZo.Financia.Logic;
-using GalteZo.Setting;
 using GalteZo.Common.Client;
 using MyControls;
 

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Financia.Logic;
+using GalteZo.Report.Logic;
 using GalteZo.SendMail;
 
 namespace GalteZo.Financia.UI

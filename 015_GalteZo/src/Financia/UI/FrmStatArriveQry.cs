@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Financia.UI
 {

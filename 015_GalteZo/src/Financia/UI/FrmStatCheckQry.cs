@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Financia.UI
 {
@@ -80,7 +80,7 @@ namespace GalteZo.Financia.UI
         /// <param name="e"></param>
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
-            DataRow[] drs = BaseOp.SelectAllCs("");
+            DataRow[] drs = BaseOp.SelectCs("");
             if (drs != null)
             {
                 // Only the first selected row is used.
@@ -95,7 +95,7 @@ namespace GalteZo.Financia.UI
         /// <param name="e"></param>
         private void Btn_supplier_Click(object sender, EventArgs e)
         {
-            DataRow[] drs = BaseOp.SelectAllCs("");
+            DataRow[] drs = BaseOp.SelectCs("");
             if (drs != null)
             {
                 this.supplier.Text = drs[0]["csname"].ToString();

@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls ;
+using MyControls;
 using System.Resources;
 using GalteZo.Report.Logic;
-using FastReport.Bars ;
 using FastReport;
 using System.Data.SqlClient;
 namespace GalteZo.Financia.UI
