@@ -7,7 +7,7 @@ namespace GalteZo.Common.Client
 	/// <summary>
 	/// 列表窗体的基类(在主窗体的标签页中打开):工具栏下方为groupBox1,底部为标题lbl_Title
 	/// </summary>
-	public class FrmBaseList : Form
+	public partial class FrmBaseList : Form
 	{
 		protected GroupBox groupBox1;
 		protected PictureBox PicTitle;

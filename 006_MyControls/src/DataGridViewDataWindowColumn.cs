@@ -49,7 +49,7 @@ namespace MyControls
     /// <summary>
     /// 数据下拉列的单元格
     /// </summary>
-    public class DataGridViewDataWindowCell : DataGridViewTextBoxCell
+    public class DataGridViewDataWindowCell : DataGridViewEditCell
     {
         private DataGridViewDataWindowColumn Column { get { return OwningColumn as DataGridViewDataWindowColumn; } }
 

@@ -17,7 +17,7 @@ namespace MyControls
     /// <summary>
     /// 日期列的单元格
     /// </summary>
-    public class DataGridViewDateTimeCell : DataGridViewTextBoxCell
+    public class DataGridViewDateTimeCell : DataGridViewEditCell
     {
         public override Type EditType { get { return typeof(DateTimeEditingControl); } }
 

@@ -74,7 +74,7 @@ namespace MyControls
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (EditingControlDataGridView != null && Focused)
+            if (EditingControlDataGridView != null && EditingControlDataGridView.IsCurrentCellInEditMode)
             {
                 valueChanged = true;
                 EditingControlDataGridView.NotifyCurrentCellDirty(true);

@@ -68,12 +68,12 @@ namespace MyControls
             string ColName = "";
             int ColOrder = 0;
 
-            arg_table.Columns.Add("selec", Type.GetType("System.Boolean"));
+            arg_table.Columns.Add("selec", Type.GetType("System.Int32"));
             arg_table.Columns.Add("ColText", Type.GetType("System.String"));
             arg_table.Columns.Add("ColName", Type.GetType("System.String"));
             arg_table.Columns.Add("Column", Type.GetType("System.Boolean"));
-            arg_table.Columns.Add("Order", Type.GetType("System.Boolean"));
-            arg_table.Columns.Add("Asc", Type.GetType("System.Boolean"));
+            arg_table.Columns.Add("Order", Type.GetType("System.Int32"));
+            arg_table.Columns.Add("Asc", Type.GetType("System.Int32"));
 
 
             foreach (DataGridViewColumn col in MyView.Columns)

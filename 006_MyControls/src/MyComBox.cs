@@ -59,7 +59,7 @@ namespace MyControls
             if (dt == null)
                 return;
             string[] show = Fields(DisplayField);
-            string[] filter = SetFilterCol == "all" ? null : Fields(SetFilterCol.Length > 0 ? SetFilterCol : DisplayField);
+            string[] filter = SetFilterCol == "all" ? null : Fields(string.IsNullOrEmpty(SetFilterCol) ? DisplayField : SetFilterCol);
             filling = true;
             BeginUpdate();
             Items.Clear();

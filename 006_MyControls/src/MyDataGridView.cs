@@ -202,6 +202,10 @@ namespace MyControls
 
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
         {
+            // Mono leaves the inherited row font empty; the row-number painters here and in the
+            // dialogs draw with it, so it falls back to the grid's font.
+            if (e.InheritedRowStyle.Font == null)
+                e.InheritedRowStyle.Font = this.Font;
             base.OnRowPostPaint(e);
 
             if (roworder == true)

@@ -14,7 +14,7 @@ namespace GalteZo.Master.Logic
         public int IfExist(string Arg_Shno)
         {
             string Str_CommandText = "select count(*)  from builddoor where  shno='" + (Arg_Shno ?? "").Replace("'", "''") + "'";            
-            return int.Parse(Common.ReturnValu(Str_CommandText));             
+            return int.Parse(BaseOp.GetValue(Str_CommandText));             
         }
 
         /// <summary>
@@ -40,10 +40,10 @@ namespace GalteZo.Master.Logic
             IniSh(Table_dy);
             Set_sh.Tables.Add(Table_dy);
                 DataRow Row_dy = Table_dy.NewRow();
-                ld_shid = Common.GetTableId("builddoor");
+                ld_shid = BaseOp.GetTableId("builddoor");
                 Row_dy["shid"] = ld_shid;  
                 Row_dy["iformtype"] = arg_Shtype; //单一表
-                Row_dy["orgid"] = Common.Orgid;                
+                Row_dy["orgid"] = BaseOp.Orgid;                
                 Table_dy.Rows.Add(Row_dy);
                 return Set_sh;   
         }
@@ -61,7 +61,7 @@ namespace GalteZo.Master.Logic
             + " usernamestr(t.manager)  as   manager_name, "
             + " case t.shtype when 'CFCYYS' then (select count(*) from builddoor where a026002b030002 =t.shid) else 0 end as sh_num "
             + " from builddoor t" + arg_where + "order by shid";
-            return Common.ReturnDataTable(Str_CommandText); 
+            return BaseOp.GetDt(Str_CommandText); 
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace GalteZo.Master.Logic
         {
             int Int_Result;
             string Str_SQL = "delete from builddoor where shid=" + arg_Shid.ToString();
-            Int_Result = Common.ExcStr(Str_SQL);
+            Int_Result = BaseOp.ExcStr(Str_SQL);
             return Int_Result;
         }
         /// <summary>
@@ -81,18 +81,18 @@ namespace GalteZo.Master.Logic
         {
             string Str_SQL = "select * from builddoor where shid=" + Arg_Shid.ToString();
             DataSet Dts_Result = new DataSet();
-            Dts_Result = Common.ReturnDataSet(Str_SQL);
+            Dts_Result = BaseOp.GetDs(Str_SQL);
             return Dts_Result;
         }
 
         public int SaveData(DataSet Arg_Set)
         {
             int result = 0;
-            result = Common.PublicSaveData(Arg_Set.Tables[0],"builddoor", "shid");
+            result = BaseOp.SaveData(Arg_Set.Tables[0],"builddoor", "shid");
             if (result > 0)
             {
                 Arg_Set.AcceptChanges();
-                Common.OpenSaved();
+                BaseOp.OpenSaved();
             }
             return result;
     }

@@ -321,7 +321,7 @@ namespace GalteZo.Master.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int IsExistcspdno(string arg_csname, string arg_cspdno)
         {
-            return int.Parse(BaseOp.GetValu("Select isnull(count(0),0)  from supplierdb..suppliermaster where part_no = '" + EscapeQuote(arg_cspdno) + "' and col_d = '" + EscapeQuote(arg_csname) + "'"));
+            return int.Parse(BaseOp.GetValue("Select isnull(count(0),0)  from supplierdb..suppliermaster where part_no = '" + EscapeQuote(arg_cspdno) + "' and col_d = '" + EscapeQuote(arg_csname) + "'"));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -332,7 +332,7 @@ namespace GalteZo.Master.UI
             {
                 return (rowArray.Length - 1);
             }
-            return int.Parse(BaseOp.GetValu("select count(id) as Totalnum from tptime..importdatalog where flag = 0 and pdno='" + EscapeQuote(arg_pdno) + "'"));
+            return int.Parse(BaseOp.GetValue("select count(id) as Totalnum from tptime..importdatalog where flag = 0 and pdno='" + EscapeQuote(arg_pdno) + "'"));
         }
 
         private static string EscapeQuote(string arg_value)

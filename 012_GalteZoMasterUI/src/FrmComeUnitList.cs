@@ -173,9 +173,8 @@ namespace GalteZo.Master.UI
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "Sum2.jpg");
-            this.imageList1.Images.SetKeyName(1, "P.BMP");
-            this.imageList1.Images.SetKeyName(2, "CTX.jpg");
+            // The list's three pictures come with its ImageStream resource, which is not shipped here
+            // (nothing reads imageList1), so no key names are set on the empty list.
             // 
             // TxtSearch
             // 
@@ -543,7 +542,7 @@ namespace GalteZo.Master.UI
 
                 //判断是否有数据，若有则不允许删除
                 string sql = "select count(*)from dbo.VIEW_ALLFUEL where jsdwid='"+arg_id.Replace("'", "''")+ "' and isnull(ISCANCEL,0)=0 ";
-                if (BaseOp.GetValu(sql)!="0")
+                if (BaseOp.GetValue(sql)!="0")
                 {
                     BaseOp.Msg("当前数据有业务，不允许删除");
                     return;
@@ -560,7 +559,7 @@ namespace GalteZo.Master.UI
         private void Btn_Save_Click(object sender, EventArgs e)
         {
             TxtSearch.Focus();
-            int row = BaseOp.SaveRow(Mytable, "ComeUnit", "ComeunitID");
+            int row = BaseOp.SaveData(Mytable, "ComeUnit", "ComeunitID");
 
             if (row >= 0)
             {

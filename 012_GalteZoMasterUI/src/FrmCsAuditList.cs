@@ -142,7 +142,7 @@ namespace GalteZo.Master.UI
                 string Auditing = Logic.isAuditing(cid);
                 if (Auditing != "终")
                 {
-                    string tret = Approval.AuditBill(this.Billtype, cid, Auditing);
+                    string tret = Approval.AuditBill(this.Billtype, cid, "0", Auditing);
                     string[] s = tret.Split(';');
                     if (s[0] == "N")
                     { return; }

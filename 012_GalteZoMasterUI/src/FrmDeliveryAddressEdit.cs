@@ -2074,7 +2074,7 @@ namespace GalteZo.Master.UI
         /// <param name="e"></param>
         private void Btn_DelTruck_Click(object sender, EventArgs e)
         {
-            if (Common.Client.BaseOp.DeleteRow(this.TruckList) == false) return;
+            Common.Client.BaseOp.DeleteRow(this.TruckList);
         }
 
         /// <summary>

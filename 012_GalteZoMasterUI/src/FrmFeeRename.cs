@@ -42,7 +42,7 @@ namespace GalteZo.Master.UI
             {
                 // Uniqueness is checked against T_M_SysFees only. Any count above zero rejects the
                 // name.
-                int kqs = int.Parse(BaseOp.GetValu("select count(name) as kqs from T_M_SysFees where name='" + newName + "'"));
+                int kqs = int.Parse(BaseOp.GetValue("select count(name) as kqs from T_M_SysFees where name='" + newName + "'"));
                 if (kqs > 0)
                 {
                     BaseOp.Msg("名称不允许重复!");

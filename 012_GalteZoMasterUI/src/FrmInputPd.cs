@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.GetDeclarekey;
 using StringTable;
 namespace GalteZo.Master.UI
@@ -14,7 +14,7 @@ namespace GalteZo.Master.UI
 	/// <summary>
 	/// 出口货物信息
 	/// </summary>
-	public class FrmInputPd : GalteZo.Common.Client.FrmBaseList	
+	public partial class FrmInputPd : GalteZo.Common.Client.FrmBaseList	
 	{
 	
 		#region 变量声明
@@ -465,7 +465,7 @@ namespace GalteZo.Master.UI
 			Progress.Progressbar(0, false);
 
             //-----保存单据新增记录
-			int ra = BaseOp.SaveRow(Mytable, StringLookup.Get(12150), StringLookup.Get(12222));
+			int ra = BaseOp.SaveData(Mytable, StringLookup.Get(12150), StringLookup.Get(12222));
 
 			// SaveRow returns a negative value on failure; zero or more counts as success.
 			if (ra >= 0)

@@ -188,7 +188,7 @@ namespace GalteZo.Master.UI
                                 return;
                             }
                             string Auto = "2";
-                            string str = Approval.MulAuditBill("pdinfo", pdid, beAuting);
+                            string str = Approval.AuditBill("pdinfo", long.Parse(pdid), "0", beAuting);
                             if (str == "0")
                             {
                                 continue;

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Master.UI
 {
@@ -400,7 +400,7 @@ namespace GalteZo.Master.UI
         private void Retrieve()
         {
             string strSql = "select psid,stid,sortno from w_PickingStrategy where csid=" + csid + " order by sortno";
-            Mytable = Common.ReturnDataTable(strSql);
+            Mytable = BaseOp.GetDt(strSql);
             GridList.DataSource = Mytable;
             // The grid shows the table's default view, so this sort keeps the displayed order in
             // step with sortno after renumbering.
@@ -483,7 +483,7 @@ namespace GalteZo.Master.UI
                 DataRow[] DrTmp = Mytable.Select("stid='" + TmpTextShow + "'");
                 if (DrTmp.Length == 0)
                 {
-                    DataRow newRow = Common.PublicAddRow(GridList, Mytable, "w_PickingStrategy", "psid", false);
+                    DataRow newRow = BaseOp.AddRow(GridList, Mytable, "w_PickingStrategy", "psid", false);
                     SetSortNo();
                     //赋值
                     newRow["csid"] = csid;
@@ -505,7 +505,7 @@ namespace GalteZo.Master.UI
                 // Commit the pending edit before the row is removed.
                 BindingContext[Mytable].EndCurrentEdit();
 
-                Common.PublicDeleteRow(GridList);
+                BaseOp.DeleteRow(GridList);
 
                 // Closes the gap, e.g. deleting the middle of 0, 1, 2 leaves 0, 1.
                 SetSortNo();
@@ -514,13 +514,13 @@ namespace GalteZo.Master.UI
 
         private void Btn_OK_Click(object sender, EventArgs e)
         {
-            int result = Common.PublicSaveData(Mytable, "w_PickingStrategy", "psid");
+            int result = BaseOp.SaveData(Mytable, "w_PickingStrategy", "psid");
 
             // The saved notice appears only when the result is positive; zero or less shows
             // nothing.
             if (result > 0)
             {
-                Common.OpenSaved();
+                BaseOp.OpenSaved();
             }
         }
 

@@ -29,11 +29,11 @@ namespace GalteZo.Master.UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmReplaceCs));
-            this.Btn_FindCsno = new GalteZo.Controls.MyControls.MyFlatButton();
-            this.myLabel15 = new GalteZo.Controls.MyControls.MyLabel();
-            this.csname = new GalteZo.Controls.MyControls.MyTextBox();
-            this.Btn_OK = new GalteZo.Controls.MyControls.MyButton();
-            this.Btn_Close = new GalteZo.Controls.MyControls.MyButton();
+            this.Btn_FindCsno = new MyControls.MyFlatButton();
+            this.myLabel15 = new MyControls.MyLabel();
+            this.csname = new MyControls.MyTextBox();
+            this.Btn_OK = new MyControls.MyButton();
+            this.Btn_Close = new MyControls.MyButton();
             this.PanrentPanel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -59,7 +59,7 @@ namespace GalteZo.Master.UI
             this.Btn_FindCsno.ImageWidth = 16;
             this.Btn_FindCsno.Location = new System.Drawing.Point(310, 45);
             this.Btn_FindCsno.Name = "Btn_FindCsno";
-            this.Btn_FindCsno.RoundStyl = GalteZo.Controls.MyControls.MyFlatButton.RoundStyle.Right;
+            this.Btn_FindCsno.RoundStyl = MyControls.MyFlatButton.RoundStyle.Right;
             this.Btn_FindCsno.Size = new System.Drawing.Size(21, 21);
             this.Btn_FindCsno.TabIndex = 410;
             this.Btn_FindCsno.TabStop = false;
@@ -119,7 +119,7 @@ namespace GalteZo.Master.UI
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(392, 168);
             this.Name = "FrmReplaceCs";
-            this.SysButton = GalteZo.Controls.MyControls.ESysButton.Close;
+            this.SysButton = MyControls.ESysButton.Close;
             this.Text = "换厂";
             this.PanrentPanel.ResumeLayout(false);
             this.PanrentPanel.PerformLayout();
@@ -129,10 +129,10 @@ namespace GalteZo.Master.UI
 
         #endregion
 
-        private GalteZo.Controls.MyControls.MyFlatButton Btn_FindCsno;
-        private GalteZo.Controls.MyControls.MyLabel myLabel15;
-        private GalteZo.Controls.MyControls.MyTextBox csname;
-        private GalteZo.Controls.MyControls.MyButton Btn_Close;
-        private GalteZo.Controls.MyControls.MyButton Btn_OK;
+        private MyControls.MyFlatButton Btn_FindCsno;
+        private MyControls.MyLabel myLabel15;
+        private MyControls.MyTextBox csname;
+        private MyControls.MyButton Btn_Close;
+        private MyControls.MyButton Btn_OK;
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 using System.Data;
 using GalteZo.Master.Logic;
 

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Master.UI
 {
@@ -122,7 +122,7 @@ namespace GalteZo.Master.UI
             // Pushes values typed into the bound controls, such as memo, into the row before it is
             // saved.
             MyBinding.EndCurrentEdit();
-            int xx = BaseOp.SaveRow(Mytable, "t_sealmove", "SealMoveID");
+            int xx = BaseOp.SaveData(Mytable, "t_sealmove", "SealMoveID");
             if (xx >= 0)
             {
                 Int64 id= Int64.Parse(MainList["SealMoveID", MainList.CurrentRow.Index].Value.ToString());
@@ -146,7 +146,7 @@ namespace GalteZo.Master.UI
                     string state = MainList["isAuditing", MainList.CurrentRow.Index].Value.ToString();
                     if (state == Statedefine.WSH || state == Statedefine.SH)
                     {
-                        string result = Approval.AuditBill("印章移交", "T_SealMove", ID, state);
+                        string result = Approval.AuditBill("印章移交", ID, "0", state);
                         // The first part of the result decides the outcome: "0" leaves the state
                         // unchanged, "1" means final approval (SS), and anything else means
                         // approval is in progress (SH).
@@ -196,7 +196,7 @@ namespace GalteZo.Master.UI
             string Sealno = dt.Rows[0]["Sealno"].ToString();
             // The suffix is the Logicid stored for this seal number in the current org. For
             // example, Sealno "A01" with Logicid 3 becomes "A01-3".
-            int nn = int.Parse(BaseOp.GetValu("select Logicid from  T_Seal where Sealno ='" + Sealno.Replace("'", "''") + "'and orgid =" + BaseOp.Orgid.ToString()));
+            int nn = int.Parse(BaseOp.GetValue("select Logicid from  T_Seal where Sealno ='" + Sealno.Replace("'", "''") + "'and orgid =" + BaseOp.Orgid.ToString()));
             dt.Rows[0]["tableid"] = tableid;
             dt.Rows[0]["Keeper"] = keeper.Text;
             dt.Rows[0]["deptname"] = deptname.Text;

@@ -599,7 +599,7 @@ namespace GalteZo.Master.UI
             MyBinding.EndCurrentEdit();
 
 
-            int ret = BaseOp.SaveRow(Mytable, "ProdInstockSealStock", "sealstockid");
+            int ret = BaseOp.SaveData(Mytable, "ProdInstockSealStock", "sealstockid");
             // A negative result leaves the form open and skips approval.
             if (ret >= 0)
             {
@@ -621,7 +621,7 @@ namespace GalteZo.Master.UI
             // Any Visible value other than "0" or "2" is treated as already approved.
             if (m_Visible == "0" || m_Visible == "2")
             {
-                string retStr = Approval.AuditBill("ProdInstockSealStock", "积压库存审核", ID, m_Visible);
+                string retStr = Approval.AuditBill("ProdInstockSealStock", ID, "0", m_Visible);
                 string[] ms = retStr.Split(';');
                 // The reply is ';'-separated and its first field is "OK" on success. The form does
                 // nothing further either way.
@@ -658,7 +658,7 @@ namespace GalteZo.Master.UI
             // The query uses distinct, so each stock-in bill number and seal pair is printed only
             // once.
             DataSet mds = BaseOp.GetDs("select distinct a.stockbillno,a.seal from View_Prodinstock_SealStock a inner join ProdInstockSealStock b on a.id=b.id where b.sealstockid=  " + ID);
-            BaseOp.PrintReport(mds, "Prodinstock_SealStock", "", "");
+            BaseOp.Print(mds, "Prodinstock_SealStock", "", "");
 
 
         }

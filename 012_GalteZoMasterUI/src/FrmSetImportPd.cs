@@ -392,7 +392,7 @@ namespace GalteZo.Master.UI
 
 			// SaveRow returns -1 on failure. The window then stays open with the data still
 			// unsaved.
-			if (GalteZo.Common.Client.BaseOp.SaveRow(Mytable, "ImportPd", "ImportPdID") == -1)
+			if (GalteZo.Common.Client.BaseOp.SaveData(Mytable, "ImportPd", "ImportPdID") == -1)
 			{
 				GalteZo.Common.Client.BaseOp.Msg("处理失败,请重试,或联系开发人员!");
 				return;
@@ -926,7 +926,8 @@ private void MainList_CellFormatting(object sender, DataGridViewCellFormattingEv
 			this.isimp.DataPropertyName = "isimp";
 			this.isimp.FalseValue = "0";
 			this.isimp.FillWeight = 60F;
-			this.isimp.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			// Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
+			this.isimp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.isimp.HeaderText = "是否导入";
 			this.isimp.Name = "isimp";
 			this.isimp.Resizable = System.Windows.Forms.DataGridViewTriState.True;

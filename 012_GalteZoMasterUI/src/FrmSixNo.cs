@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
-using GalteZo.Controls;
+using MyControls;
 namespace GalteZo.Master.UI
 {
     public class FrmSixNo : FrmBase
@@ -237,7 +237,7 @@ namespace GalteZo.Master.UI
             // empty or DBNull.
             Int64 csid = Int64.Parse(MySet.Tables[0].Rows[0]["csid"].ToString());
             // New detail rows carry the header's csid and start with the not-yet-enabled status.
-            DataRow dr = BaseOp.AddRow(MainList, MySet.Tables[1], "cpid", new string[] { "cpid" });
+            DataRow dr = BaseOp.AddRow(MainList, MySet.Tables[1], "cpid", "cpid");
             dr["csid"] = csid;
             dr["isUse"] = "未启用";
         }

@@ -534,7 +534,7 @@ namespace GalteZo.Master.UI
                 string key = TxtSearch.Text.Replace("'", "''");
                 string where_c;
                 where_c = " (csname='" + key + "' or taxpayer='" + key + "' or "
-                    + "financetel='" + key + "' ) ";
+                    + "financetel='" + key + "' ) and ";
                 BeginWork(where_c);
             }
         }

@@ -48,10 +48,17 @@ namespace MyControls.Tests
         public void Dispose()
         {
             host.Dispose();
-            string start = Application.StartupPath;
-            foreach (string f in Directory.GetFiles(Path.GetDirectoryName(start + "\\x")).Concat(Directory.GetFiles(start)))
-                if (f.Contains(host.Name))
+            // The dialogs keep their settings beside the program (Config\, 有事Data\); remove this test's.
+            foreach (string dir in new[] { "Config", "有事Data" })
+            {
+                string path = Path.Combine(Application.StartupPath, dir);
+                if (!Directory.Exists(path))
+                    continue;
+                foreach (string f in Directory.GetFiles(path, "*" + host.Name + "*"))
                     File.Delete(f);
+                if (Directory.GetFileSystemEntries(path).Length == 0)
+                    Directory.Delete(path);
+            }
         }
 
         private List<string> Column(string name)
@@ -69,14 +76,40 @@ namespace MyControls.Tests
             Field<Button>(dialog, button).PerformClick();
         }
 
+        /// <summary>Ticks a check box of a dialog's list: its TrueValue goes into the bound row.</summary>
+        private static void Tick(DataGridView list, string column, int row)
+        {
+            DataRowView bound = (DataRowView)list.Rows[row].DataBoundItem;
+            bound[column] = ((DataGridViewCheckBoxColumn)list.Columns[column]).TrueValue;
+            bound.EndEdit();
+        }
+
         private static int RowOf(DataGridView list, string column, string value)
         {
             return list.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value).Index;
         }
 
+        // Mono's Application.OpenForms loses forms once others are activated, so the forms are also
+        // collected as Mono's WinForms announces them (its internal Application.FormAdded event).
+        private static readonly List<Form> announced = new List<Form>();
+
+        static GridDialogTests()
+        {
+            EventInfo added = typeof(Application).GetEvent("FormAdded", BindingFlags.Static | BindingFlags.NonPublic);
+            if (added != null)
+                added.GetAddMethod(true).Invoke(null, new object[] { new EventHandler((s, e) => announced.Add((Form)s)) });
+        }
+
+        private static List<Form> OpenForms()
+        {
+            announced.RemoveAll(f => f.IsDisposed);
+            return Application.OpenForms.Cast<Form>().Concat(announced).Where(f => !f.IsDisposed).Distinct().ToList();
+        }
+
         /// <summary>
-        /// Runs open (which shows dialog T modally) and, once T is on screen, drive(T) on it;
-        /// message boxes the dialog shows meanwhile are answered with their default button.
+        /// Runs open (which shows dialog T modally) and, once T is on screen, drive(T) on it from the
+        /// dialog's message loop; message boxes shown meanwhile are closed. Whatever is still open
+        /// after 20 seconds is closed and fails the test.
         /// </summary>
         private void Drive<T>(Action open, Action<T> drive) where T : Form
         {
@@ -86,21 +119,24 @@ namespace MyControls.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    File.AppendAllText("/tmp/mct.log", (Form.ActiveForm == null ? "-" : Form.ActiveForm.GetType().FullName) + "|" + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().FullName + ":" + f.Visible)) + "\n");
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    foreach (Form f in OpenForms())
                     {
-                        if (DateTime.Now > until && f != host)
+                        if (f.GetType().Name.Contains("MessageBox"))
+                            f.Close();
+                        else if (DateTime.Now > until && f != host)
                         {
                             driveError = driveError ?? new TimeoutException(f.GetType().Name + " still open");
                             f.Close();
                         }
-                        else if (f.GetType().Name.Contains("MessageBox"))
-                            f.Close();
                         else if (!driven && f is T && f.Visible)
                         {
                             driven = true;
-                            try { drive((T)f); }
-                            catch (Exception ex) { driveError = ex; f.Close(); }
+                            T dlg = (T)f;
+                            dlg.BeginInvoke((Action)(() =>
+                            {
+                                try { drive(dlg); }
+                                catch (Exception ex) { driveError = ex; dlg.Close(); }
+                            }));
                         }
                     }
                 };
@@ -124,10 +160,21 @@ namespace MyControls.Tests
                 Click(dlg, "Btn_Ok");
             });
 
+            // ItemSet_Click reloaded the saved layout into the grid (SetCol).
             Assert.False(grid.Columns["memo"].Visible);
             Assert.True(grid.Columns["name"].Visible);
-            Assert.Equal(0, grid.Columns["qty"].DisplayIndex);
-            Assert.Equal(1, grid.Columns["name"].DisplayIndex);
+            // Mono's DataGridView re-sorts columns with equal DisplayIndex by their position, so
+            // there the saved order reaches the grid's columns only on .NET.
+            if (Type.GetType("Mono.Runtime") == null)
+                Assert.True(grid.Columns["qty"].DisplayIndex < grid.Columns["name"].DisplayIndex);
+            // The dialog opened again lists the columns in the saved order, memo unticked.
+            Drive<FrmSetCol>(() => grid.ItemSet_Click(null, EventArgs.Empty), dlg =>
+            {
+                DataGridView list = dlg.MainList;
+                Assert.Equal(new[] { "qty", "name", "memo" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value.ToString()));
+                Assert.Equal("0", list["Visible", 2].Value.ToString());
+                Click(dlg, "Btn_Close");
+            });
         }
 
         [Fact]
@@ -137,13 +184,118 @@ namespace MyControls.Tests
             {
                 DataGridView list = dlg.MainList;
                 int row = RowOf(list, "ColName", "qty");
-                list["selec", row].Value = "1";
-                list["Asc", row].Value = "1";
+                Tick(list, "selec", row);
+                Tick(list, "Asc", row);
                 Click(dlg, "Btn_Ok");
-                Assert.Equal("qty Asc", dlg.strSort);
             });
 
             Assert.Equal(new[] { "3", "7", "9" }, Column("qty"));
+        }
+
+        [Fact]
+        public void SetSortTakesTopTickedRowFirstAndDescendingWhenNotAsc()
+        {
+            table.Rows.Add("a", 5m, "w");
+            Drive<FrmSetSort>(() => grid.ItemSort_Click(null, EventArgs.Empty), dlg =>
+            {
+                DataGridView list = dlg.MainList;
+                Tick(list, "selec", RowOf(list, "ColName", "name"));
+                Tick(list, "Asc", RowOf(list, "ColName", "name"));
+                Tick(list, "selec", RowOf(list, "ColName", "qty"));
+                Click(dlg, "Btn_Ok");
+                Assert.Equal("name Asc,qty DESC", dlg.strSort);
+            });
+
+            Assert.Equal(new[] { "a", "a", "b", "c" }, Column("name"));
+            Assert.Equal(new[] { "5", "3", "7", "9" }, Column("qty"));
+        }
+
+        /// <summary>Adds a condition row in the filter dialog and picks its column the way the user does.</summary>
+        private static void AddCondition(FrmSetFilter dlg, string column, string value)
+        {
+            DataGridView list = dlg.MainList;
+            Click(dlg, "Btn_Add");
+            int row = list.Rows.Count - 1;
+            list.CurrentCell = list["col_text", row];
+            list.BeginEdit(true);
+            DataWindow picker = (DataWindow)list.EditingControl;
+            picker.SelectedIndex = picker.Items.Cast<DataRowView>().ToList().FindIndex(r => r["col_name"].ToString() == column);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { EventArgs.Empty });
+            list.EndEdit();
+            // The value is typed into the value cell's editor.
+            list.CurrentCell = list["value", row];
+            list.BeginEdit(true);
+            list.EditingControl.Text = value;
+            list.EndEdit();
+        }
+
+        [Fact]
+        public void SetFilterFiltersRows()
+        {
+            Drive<FrmSetFilter>(() => typeof(MyDataGridView).GetMethod("ItemFilter_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { null, EventArgs.Empty }), dlg =>
+            {
+                AddCondition(dlg, "qty", "5");
+                Click(dlg, "Btn_Ok");
+                Assert.Equal("qty>5", dlg.strWhere);
+            });
+
+            Assert.Equal(new[] { "b", "c" }, Column("name"));
+        }
+
+        [Fact]
+        public void ReturnWhereJoinsConditionsWithAndAndQuotesText()
+        {
+            string where = null;
+            Drive<FrmSetFilter>(() => where = grid.ReturnWhere(), dlg =>
+            {
+                AddCondition(dlg, "qty", "5");
+                AddCondition(dlg, "name", "b");
+                Click(dlg, "Btn_Ok");
+            });
+
+            Assert.Equal(" and (qty>5 and name>'b')", where);
+            Assert.Equal(3, grid.Rows.Count);
+        }
+
+        [Fact]
+        public void EmptyFilterValueOnNumberColumnIsRefused()
+        {
+            string where = null;
+            Drive<FrmSetFilter>(() => where = grid.ReturnWhere(), dlg =>
+            {
+                AddCondition(dlg, "qty", "");
+                // The dialog refuses the empty number with a message and stays open.
+                Click(dlg, "Btn_Ok");
+                Assert.True(dlg.Visible);
+                Click(dlg, "Btn_Close");
+            });
+
+            Assert.Equal("", where);
+            Assert.Equal(3, grid.Rows.Count);
+        }
+
+        [Fact]
+        public void ShowSumTotalsEachColumnOfTheList()
+        {
+            table.Columns.Add("amt", typeof(decimal));
+            for (int i = 0; i < table.Rows.Count; i++)
+                table.Rows[i]["amt"] = i + 1;
+            grid.ShowSum("qty,amt");
+
+            DataRow total = table.Rows[table.Rows.Count - 1];
+            Assert.Equal(19m, total["qty"]);
+            Assert.Equal(6m, total["amt"]);
+            Assert.Equal("合计：", grid["name", grid.Rows.Count - 1].Value);
+        }
+
+        [Fact]
+        public void DataGridViewShowSumSkipsColumnsThatAreNotNumbers()
+        {
+            grid.DataGridViewShowSum("memo,qty,nosuch");
+
+            DataRow total = table.Rows[table.Rows.Count - 1];
+            Assert.Equal(19m, total["qty"]);
+            Assert.Equal(DBNull.Value, total["memo"]);
         }
     }
 }

@@ -78,7 +78,7 @@ namespace GalteZo.Report.UI
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.MainList.DataSource = Mytable;
-            this.MainList.ShowSum("Sumcost,thispay,bsthispay,alpay");
+            this.MainList.ShowSum("Sumcost;thispay;bsthispay;alpay");
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
@@ -177,7 +177,7 @@ namespace GalteZo.Report.UI
         {
             string strcntrno="";
             int istrcount = 0;
-            string strlinnenumber = "csname|declarationdate|contractno|invoiceno|billno|invoicecur|reccstname;seaportcaption|declaredate|billcur|Sumcost|arrivedate|owname";
+            string strlinnenumber = "csname;declarationdate;contractno;invoiceno;billno;invoicecur;reccstname;seaportcaption;declaredate;billcur;Sumcost;arrivedate;owname";
             for (int rowcount = 0; rowcount < Mytable.Rows.Count; rowcount++)
             {
                 string Strnewid = Mytable.Rows[rowcount]["clientid"].ToString();

@@ -596,7 +596,7 @@ namespace GalteZo.Report.UI
 
         private void MyWork_DoWork(object sender, DoWorkEventArgs e)
         {
-            Mytable = Logic.StatPreFee(Program.Userid, e.Argument.ToString());
+            Mytable = Logic.StatPreFee(OparateFee.CsDebt, e.Argument.ToString());
         }
 
         //线程RunWorkerCompleted->当线程处理完成后才会进入这个事件
@@ -636,7 +636,7 @@ namespace GalteZo.Report.UI
         /// </summary>
         private void Btn_Qry_Click(object sender, EventArgs e)
         {
-            using (FrmStatPreFeeQry Query = new FrmStatPreFeeQry(Program.Userid))
+            using (FrmStatPreFeeQry Query = new FrmStatPreFeeQry(OparateFee.CsDebt))
             {
                 if (Query.ShowDialog() == DialogResult.OK)
                 {//生成查询条件串

@@ -49,7 +49,7 @@ namespace GalteZo.Report.UI
 
         private void MyWork_DoWork(object sender, DoWorkEventArgs e)
         {
-            Mytable = Logic.StatRevFee(UserInfo.Database,e.Argument.ToString());
+            Mytable = Logic.StatRevFee(OparateFee.Rev,e.Argument.ToString());
         }
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -59,7 +59,7 @@ namespace GalteZo.Report.UI
             //写入合并列中重复内容
             DistinctRow();
             //显示合计行
-            this.MainList.ShowSum("feename,amt,bsamt,alpay,bsalpay,stillamt,bsstillamt");
+            this.MainList.ShowSum("amt;bsamt;alpay;bsalpay;stillamt;bsstillamt");
 
 
             if (this.FrmMessage != null)

@@ -7,7 +7,7 @@ namespace GalteZo.Report.UI
     using System.Drawing;
     using System.Windows.Forms;
     using GalteZo.Common.Client;
-    using GalteZo.Controls;
+    using MyControls;
     using GalteZo.Financia.UI;
     using GalteZo.Report.Logic;
     #endregion

@@ -1,0 +1,95 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using Xunit;
+
+namespace GalteZo.Report.Tests
+{
+    /// <summary>The file screens of 007 against the files the stand-in keeps (folder TORSAZO).</summary>
+    [Collection("server")]
+    public class FileScreenTests
+    {
+        const string NS = "GalteZo.FileManage";
+
+        static void Set(object o, string field, object value)
+        {
+            o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
+        }
+
+        /// <summary>FrmUploadFile's worker: check the name on the server, compress, send.</summary>
+        static Form Upload(string localFile)
+        {
+            Form up = Screen.Open(NS, "FrmUploadFile");
+            Screen.Get<Control>(up, "txt_path").Text = localFile;
+            Set(up, "ZipFile", localFile);
+            Set(up, "strFilename", Path.GetFileName(localFile));
+            Screen.Call(up, "backwork_DoWork", null, new DoWorkEventArgs(null));
+            return up;
+        }
+
+        /// <summary>FrmFileList as it opens: its Load starts the worker that reads the list.</summary>
+        static DataTable List()
+        {
+            using (Form list = Screen.Open(NS, "FrmFileList"))
+            {
+                var worker = Screen.Get<BackgroundWorker>(list, "mywork");
+                var grid = Screen.Get<DataGridView>(list, "MainList");
+                DateTime until = DateTime.Now.AddSeconds(20);
+                while ((worker.IsBusy || grid.DataSource == null) && DateTime.Now < until) Application.DoEvents();
+                return (DataTable)grid.DataSource;
+            }
+        }
+
+        [Fact]
+        public void Files_UploadListRenameDownloadDelete()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "filetest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string local = Path.Combine(dir, "合同.txt");
+            File.WriteAllText(local, "第一版", Encoding.UTF8);
+            try
+            {
+                using (Form up = Upload(local))
+                    Assert.Equal(1, Screen.Get<int>(up, "intResult"));
+                DataRow row = List().Rows.Cast<DataRow>().Single(r => (string)r["FileName"] == "合同.txt");
+                Assert.Equal(new FileInfo(local).Length, Convert.ToInt64(row["FileSize"]));
+
+                // Sending the same name again finds it on the server and sends nothing.
+                using (Form again = Upload(local))
+                {
+                    Assert.True(Screen.Get<bool>(again, "Exist"));
+                    Assert.Equal(0, Screen.Get<int>(again, "intResult"));
+                }
+
+                string newName;
+                using (Form rename = Screen.Create(NS, "FrmRename", "合同.txt"))
+                {
+                    Screen.Get<Control>(rename, "Txt_newfilename").Text = "协议.txt";
+                    Screen.Call(rename, "Btn_Add_Click", null, EventArgs.Empty);
+                    newName = Screen.Get<string>(rename, "NewFileName");
+                }
+                var files = new CallFileManageService();
+                Assert.Equal(1, files.RenameFile("TORSAZO", "合同.txt", newName));
+                Assert.Equal(0, files.RenameFile("TORSAZO", "合同.txt", "x.txt"));
+
+                string back = Path.Combine(dir, "back.txt");
+                Assert.Equal(1, files.Decompress(files.Compress("TORSAZO", "协议.txt"), back));
+                Assert.Equal("第一版", File.ReadAllText(back, Encoding.UTF8));
+                Assert.Null(files.Compress("TORSAZO", "合同.txt"));
+
+                Assert.Equal(1, files.DelFile("TORSAZO", "协议.txt"));
+                Assert.DoesNotContain(List().Rows.Cast<DataRow>(), r => (string)r["FileName"] == "协议.txt");
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
