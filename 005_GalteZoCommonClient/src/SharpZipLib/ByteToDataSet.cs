@@ -1,7 +1,7 @@
 // Compressed DataSet form shared by the client and the server stand-in:
 //   DataSet.WriteXml(stream, XmlWriteMode.WriteSchema) in UTF-8, then GZip (ICSharpCode.SharpZipLib.GZip).
 //   The server answers every DataSet method with these bytes (base64 in the SOAP body);
-//   ByteToDs turns them back. Files sent through FileManageWebService use the same GZip.
+//   ByteToDs turns them back (the rows as stored: unchanged). Files sent through FileManageWebService use the same GZip.
 using System.Data;
 using System.IO;
 using ICSharpCode.SharpZipLib.GZip;
@@ -23,6 +23,7 @@ namespace GalteZo.SharpZipLib
 			{
 				ds.ReadXml(ms, XmlReadMode.ReadSchema);
 			}
+			ds.AcceptChanges();
 			return ds;
 		}
 
