@@ -1,8 +1,3 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-using GalteZo.Common.Client;
-using GalteZo.Main;
 using MyControls;
 
 namespace GalteZo
@@ -10,9 +5,8 @@ namespace GalteZo
     /// <summary>
     /// 业务(报关)功能模块(主窗体工具栏按钮打开,显示在首页页签中)
     /// </summary>
-    public class UserJob : UserControl
+    public class UserJob : UserButtonPanel
     {
-        private FlowLayoutPanel MyFlowButtons;
         private MyFlatButton FrmContractAuditList;
         private MyFlatButton FrmContracDelAuditList;
         private MyFlatButton FrmContractInvalidList;
@@ -23,73 +17,18 @@ namespace GalteZo
             InitializeComponent();
         }
 
-        private void UserJob_Load(object sender, EventArgs e)
-        {
-            //初始化菜单项
-            SetItemRole.ItemRole(this.MyFlowButtons);
-        }
-
-        private void ButtonItem_Click(object sender, EventArgs e)
-        {
-            // 所有按钮共用:按钮的Tag指明要打开的窗体
-            BaseOp.ButtonClicked(sender, e);
-        }
-
-        private void InitButton(MyFlatButton arg_btn, string arg_name, string arg_text, int arg_index)
-        {
-            arg_btn.BackColor = Color.Transparent;
-            arg_btn.BaseColor = Color.FromArgb(10, 66, 204, 255);
-            arg_btn.BaseColorEnd = Color.LightSteelBlue;
-            arg_btn.BorderColor = Color.FromArgb(119, 162, 199);
-            arg_btn.Cursor = Cursors.Hand;
-            arg_btn.ImageHeight = 48;
-            arg_btn.ImageTextSpace = 6;
-            arg_btn.ImageWidth = 48;
-            arg_btn.Margin = new Padding(30, 20, 30, 20);
-            arg_btn.Name = arg_name;
-            arg_btn.Size = new Size(92, 80);
-            arg_btn.TabIndex = arg_index;
-            arg_btn.Tag = arg_name;
-            arg_btn.Text = arg_text;
-            arg_btn.TextImageRelation = TextImageRelation.ImageAboveText;
-            arg_btn.UseVisualStyleBackColor = false;
-            arg_btn.Click += new EventHandler(this.ButtonItem_Click);
-            this.MyFlowButtons.Controls.Add(arg_btn);
-        }
-
         private void InitializeComponent()
         {
-            this.MyFlowButtons = new FlowLayoutPanel();
             this.FrmContractAuditList = new MyFlatButton();
             this.FrmContracDelAuditList = new MyFlatButton();
             this.FrmContractInvalidList = new MyFlatButton();
             this.FrmContractTipList = new MyFlatButton();
-            this.MyFlowButtons.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // MyFlowButtons
-            // 
-            this.MyFlowButtons.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.MyFlowButtons.Location = new Point(24, 29);
-            this.MyFlowButtons.Name = "MyFlowButtons";
-            this.MyFlowButtons.Size = new Size(909, 541);
-            this.MyFlowButtons.TabIndex = 3;
+            this.BeginButtons();
             this.InitButton(this.FrmContractAuditList, "FrmContractAuditList", "合同审核", 0);
             this.InitButton(this.FrmContracDelAuditList, "FrmContracDelAuditList", "删单审核", 1);
             this.InitButton(this.FrmContractInvalidList, "FrmContractInvalidList", "作废合同", 2);
             this.InitButton(this.FrmContractTipList, "FrmContractTipList", "业务提醒", 3);
-            // 
-            // UserJob
-            // 
-            this.AutoScaleDimensions = new SizeF(6F, 12F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackColor = Color.White;
-            this.Controls.Add(this.MyFlowButtons);
-            this.Name = "UserJob";
-            this.Size = new Size(936, 607);
-            this.Load += new EventHandler(this.UserJob_Load);
-            this.MyFlowButtons.ResumeLayout(false);
-            this.ResumeLayout(false);
+            this.EndButtons("UserJob");
         }
     }
 }

@@ -54,6 +54,8 @@ namespace GalteZo.Common.Client
 			{
 				return 0;
 			}
+			// The folder as the write resolves it (under MONO_IOMAP a relative C:\x\y folder made by the caller is one literal name).
+			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(arg_localfile)));
 			File.WriteAllBytes(arg_localfile, ZipHelper.Decompress(arg_bytes));
 			return 1;
 		}

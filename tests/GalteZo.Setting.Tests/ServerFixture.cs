@@ -1,8 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Windows.Forms;
 using GalteZo.Common.Client;
 using Xunit;
 
@@ -14,6 +16,12 @@ namespace GalteZo.Setting.Tests
         readonly StandInServer.StandInServer server;
         readonly string dbFile;
         public readonly string FilesFolder;
+        /// <summary>A modal box means a job failed: it is closed so that the test's assertion fails instead of waiting.</summary>
+        readonly System.Threading.Timer closeBoxes = new System.Threading.Timer(_ =>
+        {
+            try { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) f.BeginInvoke(new Action(f.Close)); }
+            catch (InvalidOperationException) { }
+        }, null, 5000, 5000);
 
         public ServerFixture()
         {
@@ -34,6 +42,7 @@ namespace GalteZo.Setting.Tests
 
         public void Dispose()
         {
+            closeBoxes.Dispose();
             server.Dispose();
             try { File.Delete(dbFile); Directory.Delete(FilesFolder, true); } catch (IOException) { }
         }

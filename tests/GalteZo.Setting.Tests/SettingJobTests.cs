@@ -59,7 +59,7 @@ namespace GalteZo.Setting.Tests
             row["isdel"] = "";
             Store(set.Tables[0], "MovMaster", "MovID");
 
-            DataRow listed = logic.RetrieveList("isdel=''").Rows.Cast<DataRow>()
+            DataRow listed = logic.RetrieveList("isdel='' order by empid").Rows.Cast<DataRow>()
                 .Single(r => r["MovID"].ToString() == id.ToString());
             Assert.Equal("E001", listed["EmpCode"]);
             Assert.Equal("N", listed["RecStatus"]);
