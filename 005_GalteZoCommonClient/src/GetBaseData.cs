@@ -114,7 +114,7 @@ namespace GalteZo.Common.Client
 		/// </summary>
 		public static void Getwhs()
 		{
-			BaseOp.whs = Query("select whid, whcode, whname from base_warehouse where orgid=@orgid order by whcode");
+			BaseOp.whs = Query("select whid, whcode, whname, whid as whsid, whname as whsname, whid as wh_id, whcode as Code, whname as Name, whname as textname from base_warehouse where orgid=@orgid order by whcode");
 		}
 
 		/// <summary>
@@ -147,7 +147,7 @@ namespace GalteZo.Common.Client
 		public static void UserQryRole()
 		{
 			UserCs = Query("select cscode from useracl where userid=@userid");
-			UserWhs = Query("select w.whid, w.whcode, w.whname from userwhs u join base_warehouse w on w.whcode=u.whscode where u.userid=@userid");
+			UserWhs = Query("select w.whid, w.whcode, w.whname, w.whid as whsid, w.whname as whsname, w.whid as wh_id, w.whcode as Code, w.whname as Name, w.whname as textname from userwhs u join base_warehouse w on w.whcode=u.whscode where u.userid=@userid");
 			UserPort = Query("select portcode from userport where userid=@userid");
 			UserStoretype = Query("select storetype from userstoretype where userid=@userid");
 		}

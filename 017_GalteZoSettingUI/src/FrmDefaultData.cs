@@ -23,8 +23,6 @@ namespace GalteZo.Setting.UI {
         private void FrmDefaultData_Load(object sender, EventArgs e) {
             DefaultPutable = new CallCommonService().ReturnDataTable("select * from defaultdata where orgid=@orgid",
                 new[] { "@orgid" }, new object[] { BaseOp.Orgid }).Copy();
-            // The rows as read are the stored ones: a save updates them.
-            DefaultPutable.AcceptChanges();
             // No saved defaults yet: a new row for this company is bound and inserted on save.
             if (DefaultPutable.Rows.Count == 0) {
                 System.Data.DataRow row = DefaultPutable.NewRow();

@@ -21,7 +21,6 @@ namespace GalteZo.Store.Logic
                 "@id", arg_storeid);
             set.Tables[0].TableName = "store";
             set.Tables[1].TableName = "storedetail";
-            set.AcceptChanges();
             return set;
         }
 

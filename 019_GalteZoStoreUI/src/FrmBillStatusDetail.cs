@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Store.UI
 {
@@ -39,7 +39,7 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.GridList = new GalteZo.Controls.MyDataGridView();
+            this.GridList = new MyControls.MyDataGridView();
             this.optime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.opstatus = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.UserNO = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -48,10 +48,10 @@ namespace GalteZo.Store.UI
             this.compname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.netID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.memo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.lbl_show = new GalteZo.Controls.MyLabel();
-            this.myloading = new GalteZo.Controls.MyLoading();
-            this.Btn_Out = new GalteZo.Controls.MyButton();
-            this.Btn_Close = new GalteZo.Controls.MyButton();
+            this.lbl_show = new MyControls.MyLabel();
+            this.myloading = new MyControls.MyLoading();
+            this.Btn_Out = new MyControls.MyButton();
+            this.Btn_Close = new MyControls.MyButton();
             this.BackWorkRetrieve = new System.ComponentModel.BackgroundWorker();
             this.PanrentPanel.SuspendLayout();
             this.groupBox1.SuspendLayout();
@@ -250,7 +250,7 @@ namespace GalteZo.Store.UI
             this.myloading.RotationSpeed = 68;
             this.myloading.Size = new System.Drawing.Size(30, 23);
             this.myloading.SpokeThickness = 2;
-            this.myloading.StylePreset = GalteZo.Controls.MyLoading.StylePresets.MacOSX;
+            this.myloading.StylePreset = MyControls.MyLoading.StylePresets.MacOSX;
             this.myloading.TabIndex = 5;
             this.myloading.Text = "myLoading1";
             this.myloading.Visible = false;
@@ -317,7 +317,7 @@ namespace GalteZo.Store.UI
 		{
 			// Runs on the worker thread, so it only fills Mytable and touches no control; the grid
 			// is bound in the completed handler.
-			this.Mytable = GalteZo.Common.Client.Common.ReturnDataTable(StringTable.Get(29696) + this.StoreID.ToString() + StringTable.Get(29780));
+			this.Mytable = GalteZo.Common.Client.BaseOp.GetDt(StringTable.Get(29696) + this.StoreID.ToString() + StringTable.Get(29780));
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -357,7 +357,7 @@ namespace GalteZo.Store.UI
 		private void Btn_Open_Click(object sender, EventArgs e)
 		{
 			// Exports from the grid, with the form title, so the file follows what the grid shows.
-			GalteZo.Common.Client.Common.ExportToExcel(this.GridList, this.Text, false);
+			GalteZo.Common.Client.BaseOp.ExportToExcel(this.GridList, this.Text, false);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

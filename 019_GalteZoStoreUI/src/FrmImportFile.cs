@@ -6,7 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Setting.UI;
 using GalteZo.Store.Logic;
 using GalteZo.Import;
@@ -14,7 +14,7 @@ using GalteZo.Import;
 
 namespace GalteZo.Store.UI
 {
-    using Common = GalteZo.Common.Client.Common;
+    using Common = GalteZo.Common.Client.BaseOp;
 
     /// <summary>
     /// Creates one receipt or issue document from an .xls file through a saved column template.
@@ -47,19 +47,19 @@ namespace GalteZo.Store.UI
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmImportFile));
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.TxtFilepath = new GalteZo.Controls.MyTextBox();
-            this.Btn_SelectFile = new GalteZo.Controls.MyFlatButton();
-            this.myLabel4 = new GalteZo.Controls.MyLabel();
-            this.template = new GalteZo.Controls.MyComBox();
-            this.intype = new GalteZo.Controls.MyComBox();
-            this.myLabel3 = new GalteZo.Controls.MyLabel();
-            this.Btn_FindCsno = new GalteZo.Controls.MyFlatButton();
-            this.myLabel2 = new GalteZo.Controls.MyLabel();
-            this.myLabel1 = new GalteZo.Controls.MyLabel();
-            this.csname = new GalteZo.Controls.MyComTextBox();
-            this.Btn_Ok = new GalteZo.Controls.MyButton();
-            this.Btn_Close = new GalteZo.Controls.MyButton();
-            this.Connectserver = new GalteZo.Controls.MyFlatButton();
+            this.TxtFilepath = new MyControls.MyTextBox();
+            this.Btn_SelectFile = new MyControls.MyFlatButton();
+            this.myLabel4 = new MyControls.MyLabel();
+            this.template = new MyControls.MyComBox();
+            this.intype = new MyControls.MyComBox();
+            this.myLabel3 = new MyControls.MyLabel();
+            this.Btn_FindCsno = new MyControls.MyFlatButton();
+            this.myLabel2 = new MyControls.MyLabel();
+            this.myLabel1 = new MyControls.MyLabel();
+            this.csname = new MyControls.MyComTextBox();
+            this.Btn_Ok = new MyControls.MyButton();
+            this.Btn_Close = new MyControls.MyButton();
+            this.Connectserver = new MyControls.MyFlatButton();
             this.ExportMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.Btn_Newtemplate = new System.Windows.Forms.ToolStripMenuItem();
             this.PanrentPanel.SuspendLayout();
@@ -116,7 +116,7 @@ namespace GalteZo.Store.UI
             this.Btn_SelectFile.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(179)))), ((int)(((byte)(199)))), ((int)(((byte)(225)))));
             this.Btn_SelectFile.Location = new System.Drawing.Point(417, 136);
             this.Btn_SelectFile.Name = "Btn_SelectFile";
-            this.Btn_SelectFile.RoundStyl = GalteZo.Controls.MyFlatButton.RoundStyle.All;
+            this.Btn_SelectFile.RoundStyl = MyControls.MyFlatButton.RoundStyle.All;
             this.Btn_SelectFile.Size = new System.Drawing.Size(21, 21);
             this.Btn_SelectFile.TabIndex = 40;
             this.Btn_SelectFile.Text = "bulkSqlList";
@@ -280,7 +280,7 @@ namespace GalteZo.Store.UI
             this.Connectserver.Location = new System.Drawing.Point(22, 202);
             this.Connectserver.Margin = new System.Windows.Forms.Padding(30, 10, 50, 10);
             this.Connectserver.Name = "Connectserver";
-            this.Connectserver.RoundStyl = GalteZo.Controls.MyFlatButton.RoundStyle.None;
+            this.Connectserver.RoundStyl = MyControls.MyFlatButton.RoundStyle.None;
             this.Connectserver.ShowSpliteButton = true;
             this.Connectserver.Size = new System.Drawing.Size(78, 19);
             this.Connectserver.TabIndex = 414;
@@ -371,11 +371,11 @@ namespace GalteZo.Store.UI
             // and bill-number keys.
             if (stype == "进仓单")
             {
-                intypelist = Common.CodeView("FStoreImportInTypeList").ToTable();
+                intypelist = BaseOp.CodeView("FStoreImportInTypeList").ToTable();
             }
             else
             {
-                intypelist = Common.CodeView("FStoreImportOutTypeList").ToTable();
+                intypelist = BaseOp.CodeView("FStoreImportOutTypeList").ToTable();
             }
             this.intype.Dt = intypelist;
             Gettemplate();
@@ -388,7 +388,7 @@ namespace GalteZo.Store.UI
             string xmlcode = "";
             // Row 0 is always the '<请选择>' placeholder with value 0, ahead of the saved templates.
             string strsql = @"select '<请选择>' as Name,0 as Number union all select ImportTempletName as Name,ImportTempletId as Number from FStoreImportTemplet";
-            DataTable isLogin = Common.ReturnDataTable(strsql);
+            DataTable isLogin = BaseOp.GetDt(strsql);
             this.template.DataSource = isLogin;
             template.DisplayMember = "Name";
             template.ValueMember = "Number";
@@ -398,13 +398,13 @@ namespace GalteZo.Store.UI
             }
             if (stype == "进仓单")
             {
-                xmlcode = Common.ReadIniData("DefaultTemplet", "Countid", "");
-                asccod = Common.ReadIniData("DefaultTemplet", "Countname", "");
+                xmlcode = BaseOp.ReadIniData("DefaultTemplet", "Countid", "");
+                asccod = BaseOp.ReadIniData("DefaultTemplet", "Countname", "");
             }
             else
             {
-                xmlcode = Common.ReadIniData("DefaultTemplet", "Outcountid", "");
-                asccod = Common.ReadIniData("DefaultTemplet", "Outcountname", "");
+                xmlcode = BaseOp.ReadIniData("DefaultTemplet", "Outcountid", "");
+                asccod = BaseOp.ReadIniData("DefaultTemplet", "Outcountname", "");
             }
             if (xmlcode != "")
             {
@@ -431,7 +431,7 @@ namespace GalteZo.Store.UI
             }
             else
             {
-                Common.Msg("请建立或选择导入模板！");
+                BaseOp.Msg("请建立或选择导入模板！");
             }
         }
         private void Connectserver_OnSpliteButtonClick(object sender, EventArgs e)
@@ -449,13 +449,13 @@ namespace GalteZo.Store.UI
             // no match.
             if (csid == 0)
             {
-                Common.Msg("请选择客户或供应商简称！");
+                BaseOp.Msg("请选择客户或供应商简称！");
                 this.ActiveControl = csname;
                 return;
             }
             if (this.intype.Text == "")
             {
-                Common.Msg("请选择导入类型！");
+                BaseOp.Msg("请选择导入类型！");
                 this.ActiveControl = intype;
                 return;
             }
@@ -465,13 +465,13 @@ namespace GalteZo.Store.UI
             }
             else
             {
-                Common.Msg("请建立或选择导入模板！");
+                BaseOp.Msg("请建立或选择导入模板！");
                 this.ActiveControl = template;
                 return;
             }
             if (this.TxtFilepath.Text == "")
             {
-                Common.Msg("请选择导入文件！");
+                BaseOp.Msg("请选择导入文件！");
                 this.ActiveControl = TxtFilepath;
                 return;
             }
@@ -494,29 +494,29 @@ namespace GalteZo.Store.UI
                 if (stype == "进仓单")
                 {
                     // The bill number is requested only after the file has been read successfully.
-                    MySet.Tables[0].Rows[0]["BILLNO"] = Common.GetBillNo("store_importin");
+                    MySet.Tables[0].Rows[0]["BILLNO"] = BaseOp.GetBillNo("store_importin");
                 }
                 else
                 {
-                    MySet.Tables[0].Rows[0]["BILLNO"] = Common.GetBillNo("store_importout");
+                    MySet.Tables[0].Rows[0]["BILLNO"] = BaseOp.GetBillNo("store_importout");
                 }
                 if (Logic.SaveImportData(MySet) > 0)
                 {
                     // The new header row is shared into the caller's list, matched on Id, only
                     // when the save reports a positive count.
-                    Common.ShareData(TableList, MySet.Tables[0].Rows[0], "Id");
+                    BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "Id");
                 }
                 // This runs on every successful import, whether or not the save above returned a
                 // positive count.
                 if (stype == "进仓单")
                 {
-                    Common.WriteIniData("DefaultTemplet", "Countid", templetid.ToString());
-                    Common.WriteIniData("DefaultTemplet", "Countname", this.intype.Text);
+                    BaseOp.WriteIniData("DefaultTemplet", "Countid", templetid.ToString());
+                    BaseOp.WriteIniData("DefaultTemplet", "Countname", this.intype.Text);
                 }
                 else
                 {
-                    Common.WriteIniData("DefaultTemplet", "Outcountid", templetid.ToString());
-                    Common.WriteIniData("DefaultTemplet", "Outcountname", this.intype.Text);
+                    BaseOp.WriteIniData("DefaultTemplet", "Outcountid", templetid.ToString());
+                    BaseOp.WriteIniData("DefaultTemplet", "Outcountname", this.intype.Text);
                 }
             }
         }
@@ -537,7 +537,7 @@ namespace GalteZo.Store.UI
         }
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
-            DataRow[] rows = Common.SelectUseCs("0", "0");
+            DataRow[] rows = BaseOp.SelectUseCs("0", "0");
             if (rows != null)
             {
                 // Only the first returned row is used.

@@ -31,14 +31,14 @@ namespace GalteZo.Store.UI
         {
             DataTable whsDt = null;
             // Lists only the user's own warehouses when any exist, otherwise every warehouse in
-            // Common.whs.
+            // BaseOp.whs.
             if(GetBaseData.UserWhs.Rows.Count>0)
             {
                 whsDt = GetBaseData.UserWhs;
             }
             else
             {
-                whsDt = Common.whs;
+                whsDt = BaseOp.whs;
             }
             foreach (System.Data.DataRow dr in whsDt.Rows)
             {
@@ -59,13 +59,13 @@ namespace GalteZo.Store.UI
             }
             // The default range runs from three months before the server's date to the server's
             // date, not the local clock.
-            indate_bg.Text = Common.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd");
-            indate_ed.Text = Common.GetServerDateTime().ToString("yyyy-MM-dd");
+            indate_bg.Text = BaseOp.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd");
+            indate_ed.Text = BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
         }
 
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
-            System.Data.DataRow[] drs = Common.SelectCs("");
+            System.Data.DataRow[] drs = BaseOp.SelectCs("");
             if (drs != null)
             {
                 csno.Text = drs[0]["csno"].ToString();

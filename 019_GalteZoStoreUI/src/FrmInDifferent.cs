@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Store.Logic;
 
 namespace GalteZo.Store.UI
@@ -36,7 +36,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
-            GalteZo.Common.Client.Common.ButtonRole(this);
+            GalteZo.Common.Client.BaseOp.ButtonRole(this);
             this.ActiveControl = this.MainList;
         }
         #endregion
@@ -74,19 +74,19 @@ namespace GalteZo.Store.UI
         #region 工具栏
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string StrWhere = "DATEDIFF(day,u.billdate,'" + GalteZo.Common.Client.Common.GetServerDateTime().ToString("yyyy-MM-dd") + "')=0";
+            string StrWhere = "DATEDIFF(day,u.billdate,'" + GalteZo.Common.Client.BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "')=0";
             this.BeginWork(StrWhere);
         }
 
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string StrWhere = "DATEDIFF(day,u.billdate,'" + GalteZo.Common.Client.Common.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "')=0";
+            string StrWhere = "DATEDIFF(day,u.billdate,'" + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "')=0";
             this.BeginWork(StrWhere);
         }
 
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string StrWhere = "DATEDIFF(day,u.billdate,'" + GalteZo.Common.Client.Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "')=0";
+            string StrWhere = "DATEDIFF(day,u.billdate,'" + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "')=0";
             this.BeginWork(StrWhere);
         }
 
@@ -108,7 +108,7 @@ namespace GalteZo.Store.UI
 
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            GalteZo.Common.Client.Common.ExportToExcel(this.MainList, this.Text, false);
+            GalteZo.Common.Client.BaseOp.ExportToExcel(this.MainList, this.Text, false);
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)

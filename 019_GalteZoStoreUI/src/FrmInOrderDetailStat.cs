@@ -19,7 +19,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             this.ActiveControl = MainList;
         }
 
@@ -60,19 +60,19 @@ namespace GalteZo.Store.UI
 
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string StrWhere = " and convert(char(10),informdate,120)='" + Common.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
+            string StrWhere = " and convert(char(10),informdate,120)='" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
             this.BeginWork(StrWhere);
         }
 
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string StrWhere = " and convert(char(10),informdate,120)='" + Common.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "'";
+            string StrWhere = " and convert(char(10),informdate,120)='" + BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "'";
             this.BeginWork(StrWhere);
         }
 
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string StrWhere = " and convert(char(10),informdate,120)='" + Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
+            string StrWhere = " and convert(char(10),informdate,120)='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
             this.BeginWork(StrWhere);
         }
         private void Btn_Qry_Click(object sender, EventArgs e)
@@ -91,7 +91,7 @@ namespace GalteZo.Store.UI
         }
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            Common.ExportToExcel(this.MainList, this.Text, false);
+            BaseOp.ExportToExcel(this.MainList, this.Text, false);
         }
 
 

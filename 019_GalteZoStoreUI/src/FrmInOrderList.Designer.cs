@@ -46,7 +46,7 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmInOrderList));
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.Instatus = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -73,14 +73,14 @@ namespace GalteZo.Store.UI
             this.isdel = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MyWork = new System.ComponentModel.BackgroundWorker();
             this.MyPrintWork = new System.ComponentModel.BackgroundWorker();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
-            this.Btn_Print = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
+            this.Btn_Print = new MyControls.MyToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
             this.Btn_ThisMonth = new System.Windows.Forms.ToolStripMenuItem();
             this.Btn_PreMonth = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBox1.SuspendLayout();

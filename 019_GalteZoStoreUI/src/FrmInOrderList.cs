@@ -6,7 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Store.Logic;
 using GalteZo.SendMail;
 
@@ -26,7 +26,7 @@ namespace GalteZo.Store.UI
         private DataSet PrintSet;
         private string PrintType;
         private string ReportFile;
-        private GalteZo.Controls.MyDataGridView MainList;
+        private MyControls.MyDataGridView MainList;
         private BackgroundWorker MyWork;
         private BackgroundWorker MyPrintWork;
         private WatermarkSearchBox TxtSearch;
@@ -85,7 +85,7 @@ namespace GalteZo.Store.UI
         void FrmAuditingList_Load(System.Object sender, System.EventArgs e)
         {
             MainList.SetCol();
-            GalteZo.Common.Client.Common.ButtonRole(this);
+            GalteZo.Common.Client.BaseOp.ButtonRole(this);
             this.ActiveControl = MainList;
         }
 
@@ -242,7 +242,7 @@ namespace GalteZo.Store.UI
         /// <param name="e"></param>
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            GalteZo.Common.Client.Common.ExportToExcel(MainList, this.Text,false);
+            GalteZo.Common.Client.BaseOp.ExportToExcel(MainList, this.Text,false);
         }
         private void MainList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -394,7 +394,7 @@ namespace GalteZo.Store.UI
             }
             // Printing happens here, on the UI thread, after the wait form is closed, using the
             // ReportFile chosen by the button that started the worker.
-            GalteZo.Common.Client.Common.Print(PrintSet, ReportFile, "", "");
+            GalteZo.Common.Client.BaseOp.Print(PrintSet, ReportFile, "", "");
         }
         private void Btn_Close_Click(object sender, EventArgs e)
         {
@@ -443,14 +443,14 @@ namespace GalteZo.Store.UI
                     // the chance to open the file.
                     if (flag > 0)
                     {
-                        if (GalteZo.Common.Client.Common.Msg(Utilities.Models.ProjectResource("system1076"), 2) == DialogResult.Yes)
+                        if (GalteZo.Common.Client.BaseOp.Msg(Utilities.Models.ProjectResource("system1076"), 2) == DialogResult.Yes)
                         {
                             System.Diagnostics.Process.Start(filename);
                         }
                     }
                     else
                     {
-                        GalteZo.Common.Client.Common.Msg(Utilities.Models.ProjectResource("system1022"));
+                        GalteZo.Common.Client.BaseOp.Msg(Utilities.Models.ProjectResource("system1022"));
                     }
                 }
             }
@@ -559,7 +559,7 @@ namespace GalteZo.Store.UI
         {
             // Element 0 is the first day of the month and element 1 is the last; both are joined
             // into the filter as text.
-            string[] strArray = GalteZo.Common.Client.Common.ThisMonthFirstDAyAndLastDay();
+            string[] strArray = GalteZo.Common.Client.BaseOp.ThisMonthFirstDAyAndLastDay();
             string BeginDate = strArray[0];
             string EndDate = strArray[1];
             string queryStr = Utilities.Models.ProjectResource("system1155") + BeginDate + Utilities.Models.ProjectResource("system0795") + EndDate + Utilities.Models.ProjectResource("print0005");
@@ -568,7 +568,7 @@ namespace GalteZo.Store.UI
 
         private void Btn_PreMonth_Click(object sender, EventArgs e)
         {
-            string[] strArray = GalteZo.Common.Client.Common.PreMonthFirstDAyAndLastDay();
+            string[] strArray = GalteZo.Common.Client.BaseOp.PreMonthFirstDAyAndLastDay();
             string BeginDate = strArray[0];
             string EndDate = strArray[1];
             string queryStr = Utilities.Models.ProjectResource("system1155") + BeginDate + Utilities.Models.ProjectResource("system0795") + EndDate + Utilities.Models.ProjectResource("print0005");
@@ -589,7 +589,7 @@ namespace GalteZo.Store.UI
                     istatus = Logic.GetInstatus(id);
                     if (istatus == Utilities.Models.ProjectResource("print0994"))
                     {
-                        if (GalteZo.Common.Client.Common.Msg(Utilities.Models.ProjectResource("print0334"), 2) == DialogResult.Yes)
+                        if (GalteZo.Common.Client.BaseOp.Msg(Utilities.Models.ProjectResource("print0334"), 2) == DialogResult.Yes)
                         {
                             int flag = Logic.ApproveData(id);
                             // A result of zero or less means nothing was approved, and then
@@ -607,7 +607,7 @@ namespace GalteZo.Store.UI
                     }
                     else
                     {
-                        GalteZo.Common.Client.Common.Msg(Utilities.Models.ProjectResource("print0335"));
+                        GalteZo.Common.Client.BaseOp.Msg(Utilities.Models.ProjectResource("print0335"));
                     }
                 }
              

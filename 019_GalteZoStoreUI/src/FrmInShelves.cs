@@ -7,7 +7,7 @@ using GalteZo.Store.Logic;
 using System.Drawing;
 namespace GalteZo.Store.UI
 {
-    using Common = GalteZo.Common.Client.Common;
+    using Common = GalteZo.Common.Client.BaseOp;
 
     public partial class FrmInShelves :FrmBase
     {
@@ -53,7 +53,7 @@ namespace GalteZo.Store.UI
                 // to the expected quantity, so a full put-away needs only bins and an operator.
                 this.MySet.Tables[0].Rows[0]["sumopqty"] = this.MySet.Tables[0].Rows[0]["sumqty"];
                 this.MySet.Tables[0].Rows[0]["oparadate"] = DateTime.Now.ToString("yyyy-MM-dd");
-                this.MySet.Tables[0].Rows[0]["creater2"] = Common.Username;
+                this.MySet.Tables[0].Rows[0]["creater2"] = BaseOp.Username;
                 for (int i = 0; i < MainList.RowCount; i++)
                 {
                     this.MainList.Rows[i].Cells["Dgvopqty"].Value = this.MainList.Rows[i].Cells["Dgvqty"].Value;
@@ -96,7 +96,7 @@ namespace GalteZo.Store.UI
             }
             catch (Exception ex)
             {
-                Common.Msg("表头数据绑定异常!" + ex.Message);
+                BaseOp.Msg("表头数据绑定异常!" + ex.Message);
             }
         }
         /// <summary>
@@ -134,13 +134,13 @@ namespace GalteZo.Store.UI
             //验证数据
             if (oparadate.Text.Trim() == "")
             {
-                Common.Msg("请输入上架日期!");
+                BaseOp.Msg("请输入上架日期!");
                 ActiveControl = oparadate;
                 return;
             }
             if (oparater.Text.Trim() == "")
             {
-                Common.Msg("请选择上架人员!");
+                BaseOp.Msg("请选择上架人员!");
                 ActiveControl = oparater;
                 return;
             }
@@ -158,7 +158,7 @@ namespace GalteZo.Store.UI
                 string strplaceno = MainList.Rows[i].Cells["Dgvplaceno"].Value == DBNull.Value ? "" : MainList.Rows[i].Cells["Dgvplaceno"].Value.ToString();
                 if (strplaceno == "")
                 {
-                    Common.Msg("请输入库位号!");
+                    BaseOp.Msg("请输入库位号!");
                     ActiveControl = MainList;
                     MainList.CurrentCell = MainList["Dgvplaceno", i];
                     return;
@@ -169,14 +169,14 @@ namespace GalteZo.Store.UI
                 // equal to the expected quantity on every line; empty cells count as 0.
                 if (opdqty > pckqty)
                 {
-                    Common.Msg("上架数量必须小于等于出库单数量!");
+                    BaseOp.Msg("上架数量必须小于等于出库单数量!");
                     ActiveControl = MainList;
                     MainList.CurrentCell = MainList["Dgvopqty", i];
                     return;
                 }
                 else if (opdqty < pckqty)
                 {
-                    Common.Msg("上架数量必须等于出库单数量!");
+                    BaseOp.Msg("上架数量必须等于出库单数量!");
                     ActiveControl = MainList;
                     MainList.CurrentCell = MainList["Dgvopqty", i];
                     return;
@@ -187,9 +187,9 @@ namespace GalteZo.Store.UI
             // same number.
             if (this.oparano.Text == "")
             {
-                this.oparano.Text = Common.GetBillNo("S5820");
+                this.oparano.Text = BaseOp.GetBillNo("S5820");
             }
-            if (Common.Msg("确定提交保存？", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("确定提交保存？", 2) == DialogResult.Yes)
             {
                 // The status fields are set before EndCurrentEdit and SaveData so that the saved
                 // header already carries the shelved status.
@@ -211,7 +211,7 @@ namespace GalteZo.Store.UI
                     if (TableList != null)
                     {
                         //刷新原来页面
-                        Common.ShareData(TableList, this.MySet.Tables[0].Rows[0], "billid");
+                        BaseOp.ShareData(TableList, this.MySet.Tables[0].Rows[0], "billid");
                     }
                 }
             }
@@ -258,7 +258,7 @@ namespace GalteZo.Store.UI
                     // The warehouse is found by its displayed name in the shared warehouse table,
                     // with single quotes doubled so a name such as O'Neil stays a valid filter
                     // literal.
-                    DataRow[] rows = Common.whs.Select("whsname='" + whsname.Text.Replace("'", "''") + "'");
+                    DataRow[] rows = BaseOp.whs.Select("whsname='" + whsname.Text.Replace("'", "''") + "'");
                     if (rows.Length > 0)
                     {
                         //检测实体仓库中有此库位信息
@@ -271,13 +271,13 @@ namespace GalteZo.Store.UI
                             // Writing the cell here does not loop back into this handler, because
                             // it is still detached.
                             this.MainList["Dgvplaceno", this.MainList.CurrentRow.Index].Value = "";
-                            Common.Msg("该库位不存在，请重新输入!");
+                            BaseOp.Msg("该库位不存在，请重新输入!");
                         }
                     }
                     else
                     {
                         this.MainList["Dgvplaceno", this.MainList.CurrentRow.Index].Value = "";
-                        Common.Msg("请先输入上架仓库!");
+                        BaseOp.Msg("请先输入上架仓库!");
                         this.ActiveControl = this.whsname;
 
                     }
@@ -304,7 +304,7 @@ namespace GalteZo.Store.UI
             this.MyBinding.EndCurrentEdit();
             if ( this.isDataChanged && this.Btn_Save.Visible)
             {
-                DialogResult result = Common.Msg("数据已更改，确认要保存?", 3);
+                DialogResult result = BaseOp.Msg("数据已更改，确认要保存?", 3);
                 if (result == DialogResult.Yes)
                 {
                     // Choosing Yes runs the full save with its checks; if a check fails, the form
@@ -323,7 +323,7 @@ namespace GalteZo.Store.UI
             
             // A null result means the picker was cancelled; otherwise only the first selected
             // customer is used.
-            DataRow[] dr = Common.SelectUseCs("0", "C1905");
+            DataRow[] dr = BaseOp.SelectUseCs("0", "C1905");
             if (dr == null)
                 return;
             long csid = long.Parse(dr[0]["csid"].ToString());
@@ -417,10 +417,10 @@ namespace GalteZo.Store.UI
                     {
                         return;
                     }
-                    DataRow[] rows = Common.whs.Select("whsname='" + whsname.Text.Replace("'", "''") + "'");
+                    DataRow[] rows = BaseOp.whs.Select("whsname='" + whsname.Text.Replace("'", "''") + "'");
                     if (rows.Length == 0)
                     {
-                        Common.Msg("请先输入上架仓库!");
+                        BaseOp.Msg("请先输入上架仓库!");
                         this.ActiveControl = this.whsname;
                     }
                     else
@@ -470,7 +470,7 @@ namespace GalteZo.Store.UI
                         long trackid = long.Parse(this.MySet.Tables[0].Rows[0]["billid"].ToString());
                         // The helper adds a new detail row and issues its sortno and trackchildid;
                         // the id is read before the column copy below overwrites it.
-                        DataRow Addrow = Common.PublicInsertRow(this.MainList, this.MySet.Tables[1], "sortno", "trackchildid");
+                        DataRow Addrow = BaseOp.InsertRow(this.MainList, this.MySet.Tables[1], "sortno", "trackchildid");
                         int trackchileid = int.Parse(Addrow["trackchildid"].ToString());
                         foreach (System.Data.DataColumn dc in this.MySet.Tables[1].Columns)
                         {
@@ -500,7 +500,7 @@ namespace GalteZo.Store.UI
             }
             else
             {
-                Common.Msg("没有出库明细中没有资料，无法拆分！");
+                BaseOp.Msg("没有出库明细中没有资料，无法拆分！");
             }
         }
         /// <summary>

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Store.Logic;
 
 namespace GalteZo.Store.UI
@@ -44,7 +44,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            GalteZo.Common.Client.Common.ButtonRole(this);
+            GalteZo.Common.Client.BaseOp.ButtonRole(this);
             this.ActiveControl = MainList;
             // The form opens showing the receipts still waiting to be shelved (State=-1).
             Btn_Dinshelves_Click(null, null);
@@ -159,7 +159,7 @@ namespace GalteZo.Store.UI
             // The date comes from the server clock, not the client clock. AddMonths clamps to the
             // month's last day, so the 31st of one month becomes the 30th of a 30-day month. The
             // comparison is strict, so the boundary day itself is left out.
-            string Where = "State=-1 AND IndDate>'" + GalteZo.Common.Client.Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' ";
+            string Where = "State=-1 AND IndDate>'" + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' ";
             BeginWork(Where);
         }
 
@@ -229,7 +229,7 @@ namespace GalteZo.Store.UI
   
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            GalteZo.Common.Client.Common.ExportToExcel(MainList, this.Text, false);
+            GalteZo.Common.Client.BaseOp.ExportToExcel(MainList, this.Text, false);
         }
         private void MainList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -362,7 +362,7 @@ namespace GalteZo.Store.UI
             }
             // ReportFile names the layout. It was set by the same button that set PrintType, so
             // the data set and the layout match.
-            GalteZo.Common.Client.Common.Print(PrintSet, ReportFile, "", "");
+            GalteZo.Common.Client.BaseOp.Print(PrintSet, ReportFile, "", "");
         }
 
         //关闭事件
@@ -434,7 +434,7 @@ namespace GalteZo.Store.UI
                     if (reument > 0)
                     {
 
-                        if (GalteZo.Common.Client.Common.Msg("导出成功,是否立即打开？", 2) == DialogResult.Yes)
+                        if (GalteZo.Common.Client.BaseOp.Msg("导出成功,是否立即打开？", 2) == DialogResult.Yes)
                         {
                             // Opens the file with whatever program Windows has registered for
                             // .xlsx.
@@ -444,7 +444,7 @@ namespace GalteZo.Store.UI
 
                     else
                     {
-                        GalteZo.Common.Client.Common.Msg("导出失败");
+                        GalteZo.Common.Client.BaseOp.Msg("导出失败");
                     }
 
                 }
@@ -561,7 +561,7 @@ namespace GalteZo.Store.UI
         {
 
             string FirstDate = "";
-            DateTime Now = GalteZo.Common.Client.Common.GetServerDateTime();
+            DateTime Now = GalteZo.Common.Client.BaseOp.GetServerDateTime();
             //本日
 
             FirstDate = Now.ToString("yyyy-MM-dd");
@@ -575,7 +575,7 @@ namespace GalteZo.Store.UI
         private void Btn_Yestoday_Click(object sender, EventArgs e)
         {
             string FirstDate = "";
-            DateTime Now = GalteZo.Common.Client.Common.GetServerDateTime();
+            DateTime Now = GalteZo.Common.Client.BaseOp.GetServerDateTime();
             DateTime Yestoday = Now.AddDays(-1);
             FirstDate = Yestoday.ToString("yyyy-MM-dd");
 

@@ -36,7 +36,7 @@ namespace GalteZo.Store.UI
             //设置表格
             this.MainList.SetCol();
 
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             this.ActiveControl = this.MainList;
         }
 
@@ -80,7 +80,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Now_Click(System.Object sender, EventArgs e)
         {
-            String Str_Where = "Where (INDATE>='" + Common.GetServerDateTime().ToString("yyyy-MM-dd") + "') order by INDATE desc";
+            String Str_Where = "Where (INDATE>='" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "') order by INDATE desc";
             this.BeginWork(Str_Where);
         }
 
@@ -89,7 +89,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Three_Click(System.Object sender, EventArgs e)
         {
-            String Str_Where = "Where (INDATE>='" + Common.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "') order by INDATE desc";
+            String Str_Where = "Where (INDATE>='" + BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "') order by INDATE desc";
             this.BeginWork(Str_Where);
         }
 
@@ -98,7 +98,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Thirty_Click(System.Object sender, EventArgs e)
         {
-            String Str_Where = "Where (INDATE>='" + Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "') order by INDATE desc";
+            String Str_Where = "Where (INDATE>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "') order by INDATE desc";
             this.BeginWork(Str_Where);
         }
 
@@ -127,7 +127,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Btn_Out_Click(System.Object sender, EventArgs e)
         {
-            Common.ExportToExcel(this.MainList, this.Text, false);
+            BaseOp.ExportToExcel(this.MainList, this.Text, false);
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            GalteZo.Common.Client.Common.ButtonRole(this);
+            GalteZo.Common.Client.BaseOp.ButtonRole(this);
             ActiveControl = MainList;
         }
         #region ------------------------------------基本方法------------------------------
@@ -56,18 +56,18 @@ namespace GalteZo.Store.UI
         #region------------------------------------按钮------------------------------
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string StrWhere = StringPool.Get(1792) + GalteZo.Common.Client.Common.GetServerDateTime().ToString(StringPool.Get(698)) + StringPool.Get(1214);
+            string StrWhere = StringPool.Get(1792) + GalteZo.Common.Client.BaseOp.GetServerDateTime().ToString(StringPool.Get(698)) + StringPool.Get(1214);
             BeginWork(StrWhere);
         }
 
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string StrWhere = StringPool.Get(1792) + GalteZo.Common.Client.Common.GetServerDateTime().AddDays(-1).ToString(StringPool.Get(698)) + StringPool.Get(1214); BeginWork(StrWhere);
+            string StrWhere = StringPool.Get(1792) + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddDays(-1).ToString(StringPool.Get(698)) + StringPool.Get(1214); BeginWork(StrWhere);
         }
 
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string StrWhere = StringPool.Get(1792) + GalteZo.Common.Client.Common.GetServerDateTime().AddMonths(-1).ToString(StringPool.Get(698)) + StringPool.Get(1214);
+            string StrWhere = StringPool.Get(1792) + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-1).ToString(StringPool.Get(698)) + StringPool.Get(1214);
             BeginWork(StrWhere);
         }
 
@@ -85,7 +85,7 @@ namespace GalteZo.Store.UI
         { }
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            GalteZo.Common.Client.Common.ExportToExcel(MainList, Text, false);
+            GalteZo.Common.Client.BaseOp.ExportToExcel(MainList, Text, false);
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)
@@ -134,17 +134,17 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
             this.MyWork = new System.ComponentModel.BackgroundWorker();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
             this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
             this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.昨天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.天内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.intype = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -489,14 +489,14 @@ namespace GalteZo.Store.UI
 
         private System.ComponentModel.IContainer components;
         private System.ComponentModel.BackgroundWorker MyWork;
-        private GalteZo.Controls.MyDataGridView MainList;
+        private MyControls.MyDataGridView MainList;
         private System.Windows.Forms.ToolStrip MainTool;
-        private GalteZo.Controls.MyToolStripButton Btn_Close;
+        private MyControls.MyToolStripButton Btn_Close;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private GalteZo.Controls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Out;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator;
-        private GalteZo.Controls.WatermarkSearchBox TxtSearch;
-        private GalteZo.Controls.MyToolStripSplitButton Btn_Qry;
+        private MyControls.WatermarkSearchBox TxtSearch;
+        private MyControls.MyToolStripSplitButton Btn_Qry;
         private System.Windows.Forms.ToolStripMenuItem 当天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 昨天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 天内数据ToolStripMenuItem;

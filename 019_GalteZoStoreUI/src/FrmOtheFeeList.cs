@@ -4,9 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Store.Logic;
-using GalteZo.Store.TableAdapters;
 using GalteZo.SendMail;
 using GalteZo.Master.Logic;
 
@@ -15,7 +14,7 @@ using GalteZo.Master.Logic;
 
 namespace GalteZo.Store.UI
 {
-    using Common = GalteZo.Common.Client.Common;
+    using Common = GalteZo.Common.Client.BaseOp;
 
     public sealed partial class FrmOtheFeeList : FrmBaseList
     {
@@ -45,19 +44,19 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             //应收金额
-            ysamt_temp.HeaderText = "应收金额(" + Common.Orgcurrency + ")";
+            ysamt_temp.HeaderText = "应收金额(" + BaseOp.Orgcurrency + ")";
 
             //已付金额
-            yfamt_temp.HeaderText = "已付金额(" + Common.Orgcurrency + ")";
+            yfamt_temp.HeaderText = "已付金额(" + BaseOp.Orgcurrency + ")";
 
             //单付金额
-            dfamt_temp.HeaderText = "单付金额(" + Common.Orgcurrency + ")";
+            dfamt_temp.HeaderText = "单付金额(" + BaseOp.Orgcurrency + ")";
 
             //显示列表
             MainList.SetCol();
 
             //权限
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
 
             //默认焦点出列表数据显示
             this.ActiveControl = MainList;
@@ -135,7 +134,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string str = " and todate(a.indate)>=cast('" + Common.GetServerDateTime().AddDays(-3).ToString("yyyy-MM-dd") + "' as date)";
+            string str = " and todate(a.indate)>=cast('" + BaseOp.GetServerDateTime().AddDays(-3).ToString("yyyy-MM-dd") + "' as date)";
             BeginWork(str);
         }
 
@@ -144,7 +143,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string str = " and todate(a.indate)>=cast('" + Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' as date)";
+            string str = " and todate(a.indate)>=cast('" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' as date)";
             BeginWork(str);
         }
 
@@ -256,7 +255,7 @@ namespace GalteZo.Store.UI
         private void Btn_Out_Click(object sender, EventArgs e)
         {
             //导出EXCEL
-            Common.ExportToExcel(MainList,this.Text,false);
+            BaseOp.ExportToExcel(MainList,this.Text,false);
         }
 
         //查看利润
@@ -313,7 +312,7 @@ namespace GalteZo.Store.UI
             if (MainList.RowCount > 0)
             {
                 //信息提示
-                if (Common.Msg("是否确定要回单吗?", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("是否确定要回单吗?", 2) == DialogResult.Yes)
                 {
                     #region 更改标记位
 
@@ -505,7 +504,7 @@ namespace GalteZo.Store.UI
             {
                 if (MainList.RowCount > 0)
                 {
-                    if (Common.Msg("确定要删除此记录吗?", 2) == DialogResult.Yes)
+                    if (BaseOp.Msg("确定要删除此记录吗?", 2) == DialogResult.Yes)
                     {
                         //声明存储费用采购单主键
 
@@ -513,7 +512,7 @@ namespace GalteZo.Store.UI
 
                         if (Logic.IsCanDele(id))
                         {
-                            Common.Msg("改单已在财务模块审核,不能删除!");
+                            BaseOp.Msg("改单已在财务模块审核,不能删除!");
                             return ;
                         }
 

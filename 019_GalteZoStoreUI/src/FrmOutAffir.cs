@@ -8,7 +8,7 @@ using System.Data;
 
 using GalteZo.Store.Logic;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Store.UI
 {
@@ -68,7 +68,7 @@ namespace GalteZo.Store.UI
             {
                 MySet.Tables[0].Rows[0]["indate"] = DateTime.Now.ToString("yyyy-MM-dd");
                 MySet.Tables[0].Rows[0]["sumqty"]= MySet.Tables[0].Rows[0]["sumopqty"];
-                MySet.Tables[0].Rows[0]["retriever"] = GalteZo.Common.Client.Common.Username;
+                MySet.Tables[0].Rows[0]["retriever"] = GalteZo.Common.Client.BaseOp.Username;
                 for (int i = 0; i < MainList.RowCount; i++)
                 {
                     // Dgvqty is bound to the "qty" column, so this write goes into the line table.
@@ -124,7 +124,7 @@ namespace GalteZo.Store.UI
             }
             catch (Exception err)
             {
-                GalteZo.Common.Client.Common.Msg("错误：" + err.Message);
+                GalteZo.Common.Client.BaseOp.Msg("错误：" + err.Message);
             }
         } 
         #endregion
@@ -217,13 +217,13 @@ namespace GalteZo.Store.UI
         {
             if (safer.Text == "")
             {
-                GalteZo.Common.Client.Common.Msg("请输入送货员");
+                GalteZo.Common.Client.BaseOp.Msg("请输入送货员");
                 this.ActiveControl = safer;
                 return;
             }
             if (indate.Text.Trim() == "")
             {
-                GalteZo.Common.Client.Common.Msg("请输入出库日期");
+                GalteZo.Common.Client.BaseOp.Msg("请输入出库日期");
                 this.ActiveControl = indate;
                 return;
             }
@@ -237,11 +237,11 @@ namespace GalteZo.Store.UI
             }
             if (retriever.Text.Trim() == "")
             {
-                GalteZo.Common.Client.Common.Msg("请输入收货员");
+                GalteZo.Common.Client.BaseOp.Msg("请输入收货员");
                 this.ActiveControl = retriever;
                 return;
             }
-            if (GalteZo.Common.Client.Common.Msg("是否确认出库", 2) == DialogResult.Yes)
+            if (GalteZo.Common.Client.BaseOp.Msg("是否确认出库", 2) == DialogResult.Yes)
             {
                 MySet.Tables[0].Rows[0]["safer"] = "APP";
                 MySet.Tables[0].Rows[0]["driver"] = "APP";
@@ -272,7 +272,7 @@ namespace GalteZo.Store.UI
                     // is passed to ShareData keyed by "outid".
                     if (TableList != null)
                     {
-                        GalteZo.Common.Client.Common.ShareData(TableList, MySet.Tables[0].Rows[0], "outid");
+                        GalteZo.Common.Client.BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "outid");
                     }
                 }
             }
@@ -299,7 +299,7 @@ namespace GalteZo.Store.UI
             MyBinding.EndCurrentEdit();
             if (isDataChanged && Btn_Save.Visible)
             {
-                DialogResult result = GalteZo.Common.Client.Common.Msg("有数据未保存，是否保存", 3);
+                DialogResult result = GalteZo.Common.Client.BaseOp.Msg("有数据未保存，是否保存", 3);
                 if (result == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
@@ -428,7 +428,7 @@ namespace GalteZo.Store.UI
                 case "EquNo":
                     if (EquNo.Dt == null)
                     {
-                        Dt = GalteZo.Common.Client.Common.CodeView("EquNo").ToTable();
+                        Dt = GalteZo.Common.Client.BaseOp.CodeView("EquNo").ToTable();
                         EquNo.Dt = Dt;
                     }
                     break;
@@ -542,36 +542,36 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle77 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle78 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle79 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.billno = new GalteZo.Controls.MyTextBox();
-            this.Lbl_billno = new GalteZo.Controls.MyLabel();
+            this.billno = new MyControls.MyTextBox();
+            this.Lbl_billno = new MyControls.MyLabel();
             this.GrpboxMain = new System.Windows.Forms.GroupBox();
-            this.driver = new GalteZo.Controls.MyComBox();
-            this.safer = new GalteZo.Controls.MyComBox();
-            this.workdate = new GalteZo.Controls.MyDateTimePaicker();
-            this.myLabel21 = new GalteZo.Controls.MyLabel();
-            this.EquNo = new GalteZo.Controls.MyComBox();
-            this.myLabel13 = new GalteZo.Controls.MyLabel();
-            this.myLabel1 = new GalteZo.Controls.MyLabel();
-            this.retriever = new GalteZo.Controls.MyTextBox();
-            this.myLabel23 = new GalteZo.Controls.MyLabel();
-            this.memothree = new GalteZo.Controls.MyTextBox();
-            this.myLabel4 = new GalteZo.Controls.MyLabel();
-            this.csname = new GalteZo.Controls.MyTextBox();
-            this.indate = new GalteZo.Controls.MyDateTimePaicker();
-            this.myLabel6 = new GalteZo.Controls.MyLabel();
-            this.myLabel3 = new GalteZo.Controls.MyLabel();
-            this.sumopqty = new GalteZo.Controls.MyTextBox();
-            this.sumqty = new GalteZo.Controls.MyTextBox();
-            this.myLabel14 = new GalteZo.Controls.MyLabel();
-            this.whsname = new GalteZo.Controls.MyTextBox();
-            this.orderno = new GalteZo.Controls.MyTextBox();
-            this.myLabel11 = new GalteZo.Controls.MyLabel();
-            this.Lbl_indate = new GalteZo.Controls.MyLabel();
-            this.myLabel16 = new GalteZo.Controls.MyLabel();
-            this.myLabel2 = new GalteZo.Controls.MyLabel();
-            this.Btn_Save = new GalteZo.Controls.MyButton();
-            this.Btn_Close = new GalteZo.Controls.MyButton();
-            this.BillList = new GalteZo.Controls.MyDataGridView();
+            this.driver = new MyControls.MyComBox();
+            this.safer = new MyControls.MyComBox();
+            this.workdate = new MyControls.MyDateTimePaicker();
+            this.myLabel21 = new MyControls.MyLabel();
+            this.EquNo = new MyControls.MyComBox();
+            this.myLabel13 = new MyControls.MyLabel();
+            this.myLabel1 = new MyControls.MyLabel();
+            this.retriever = new MyControls.MyTextBox();
+            this.myLabel23 = new MyControls.MyLabel();
+            this.memothree = new MyControls.MyTextBox();
+            this.myLabel4 = new MyControls.MyLabel();
+            this.csname = new MyControls.MyTextBox();
+            this.indate = new MyControls.MyDateTimePaicker();
+            this.myLabel6 = new MyControls.MyLabel();
+            this.myLabel3 = new MyControls.MyLabel();
+            this.sumopqty = new MyControls.MyTextBox();
+            this.sumqty = new MyControls.MyTextBox();
+            this.myLabel14 = new MyControls.MyLabel();
+            this.whsname = new MyControls.MyTextBox();
+            this.orderno = new MyControls.MyTextBox();
+            this.myLabel11 = new MyControls.MyLabel();
+            this.Lbl_indate = new MyControls.MyLabel();
+            this.myLabel16 = new MyControls.MyLabel();
+            this.myLabel2 = new MyControls.MyLabel();
+            this.Btn_Save = new MyControls.MyButton();
+            this.Btn_Close = new MyControls.MyButton();
+            this.BillList = new MyControls.MyDataGridView();
             this.dataGridViewTextBoxColumn5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -581,7 +581,7 @@ namespace GalteZo.Store.UI
             this.dataGridViewTextBoxColumn13 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn16 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn17 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.PdList = new GalteZo.Controls.MyDataGridView();
+            this.PdList = new MyControls.MyDataGridView();
             this.dataGridViewTextBoxColumn18 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn19 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn20 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -596,9 +596,9 @@ namespace GalteZo.Store.UI
             this.dataGridViewTextBoxColumn25 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pdplaceno = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn29 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.GrpboxPdList = new System.Windows.Forms.GroupBox();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.Dgvpdno = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dgvpdname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dgvspec = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -608,7 +608,7 @@ namespace GalteZo.Store.UI
             this.Dgvpacktype = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dgvnetweight = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dgvbatchno = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.DgvProdudate = new GalteZo.Controls.DataGridViewDateTimeColumn();
+            this.DgvProdudate = new MyControls.DataGridViewDateTimeColumn();
             this.Link = new System.Windows.Forms.DataGridViewImageColumn();
             this.Dgvpacktqty = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dgvvol = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -39,19 +39,19 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.MyWork = new System.ComponentModel.BackgroundWorker();
             this.MyPrintWork = new System.ComponentModel.BackgroundWorker();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
-            this.Btn_Print = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
+            this.Btn_Print = new MyControls.MyToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Modify = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Modify = new MyControls.MyToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
             this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.Bnt_today = new System.Windows.Forms.ToolStripMenuItem();
             this.Bnt_Yestoday = new System.Windows.Forms.ToolStripMenuItem();
@@ -609,23 +609,23 @@ namespace GalteZo.Store.UI
 
         #endregion
 
-        private GalteZo.Controls.MyDataGridView MainList;
+        private MyControls.MyDataGridView MainList;
         private System.ComponentModel.BackgroundWorker MyWork;
         private System.ComponentModel.BackgroundWorker MyPrintWork;
-        private GalteZo.Controls.WatermarkSearchBox TxtSearch;
+        private MyControls.WatermarkSearchBox TxtSearch;
         private System.Windows.Forms.ToolStrip MainTool;
-        private GalteZo.Controls.MyToolStripButton Btn_Close;
+        private MyControls.MyToolStripButton Btn_Close;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-        private GalteZo.Controls.MyToolStripButton Btn_Modify;
+        private MyControls.MyToolStripButton Btn_Modify;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private GalteZo.Controls.MyToolStripSplitButton Btn_Qry;
+        private MyControls.MyToolStripSplitButton Btn_Qry;
         private System.Windows.Forms.ToolStripMenuItem 当天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 一个月内数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem Bnt_today;
         private System.Windows.Forms.ToolStripMenuItem Bnt_Yestoday;
-        private GalteZo.Controls.MyToolStripButton Btn_Out;
-        private GalteZo.Controls.MyToolStripButton Btn_Print;
+        private MyControls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Print;
         private System.Windows.Forms.DataGridViewTextBoxColumn showthree;
         private System.Windows.Forms.DataGridViewTextBoxColumn csname;
         private System.Windows.Forms.DataGridViewTextBoxColumn whsname;

@@ -57,7 +57,7 @@ namespace GalteZo.Store.UI
             // Rbt_Now_Click starts the default query filtered to OPType=30 only.
             MainList.SetCol();
  
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             ActiveControl = MainList;
             Rbt_Now_Click(null, null);
         }
@@ -187,7 +187,7 @@ namespace GalteZo.Store.UI
             // culture so that style 23 (yyyy-mm-dd) parses it regardless of the client's locale.
             string strWhere = "  OPType=30  And "
                     + " indate between convert(datetime,convert(varchar(100), '" 
-                    + Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd", System.Globalization.DateTimeFormatInfo.InvariantInfo) 
+                    + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd", System.Globalization.DateTimeFormatInfo.InvariantInfo) 
                     +  "',23)) And convert(datetime,convert(varchar(100),getdate(),23)) + ' 23:59:59' ";
 
             BeginWork(strWhere);
@@ -263,7 +263,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Btn_Out_Click(object sender, System.EventArgs e)
         {
-            Common.ExportToExcel(MainList, this.Text, false); 
+            BaseOp.ExportToExcel(MainList, this.Text, false); 
         }
 
         #endregion
@@ -398,7 +398,7 @@ namespace GalteZo.Store.UI
             // ReportFile and PrintSet both belong to the same click, since a second print cannot
             // start until this handler has run. The wait window is closed before the report opens
             // so it does not sit over the preview.
-            Common.Print(PrintSet, ReportFile, "", "");
+            BaseOp.Print(PrintSet, ReportFile, "", "");
         }
 
         #endregion
@@ -478,14 +478,14 @@ namespace GalteZo.Store.UI
                     // counts as a failure.
                     if (aa > 0)
                     {
-                        if (Common.Msg("导出成功！是否打开文件夹？", 2) == DialogResult.Yes)
+                        if (BaseOp.Msg("导出成功！是否打开文件夹？", 2) == DialogResult.Yes)
                         {
                             Process.Start(strClass);
                         }
                     }
                     else
                     {
-                        Common.Msg("导出失败，请联系系统管理员！");
+                        BaseOp.Msg("导出失败，请联系系统管理员！");
                     }
                 }
             }
@@ -618,7 +618,7 @@ namespace GalteZo.Store.UI
 
         private void Bnt_today_Click(object sender, EventArgs e)
         {
-            DateTime today = Common.GetServerDateTime();
+            DateTime today = BaseOp.GetServerDateTime();
             string day = today.ToString("yyyy-MM-dd", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             // The day comes from the server clock, not the client, so a client with a wrong clock
             // still gets the same day as the database. Both bounds cover that one calendar day,
@@ -636,7 +636,7 @@ namespace GalteZo.Store.UI
         {
             // Yesterday is worked out from the server date, so the day rolls over at the server's
             // midnight.
-            DateTime yesterday = Common.GetServerDateTime().AddDays(-1);
+            DateTime yesterday = BaseOp.GetServerDateTime().AddDays(-1);
             string day = yesterday.ToString("yyyy-MM-dd", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             string strWhere = "  OPType=30  And "
              + " indate between convert(datetime,convert(varchar(100), '"

@@ -32,7 +32,7 @@ namespace GalteZo.Store.UI
             if (GetBaseData.UserWhs.Rows.Count > 0)
                 dt = GetBaseData.UserWhs;
             else
-                dt = Common.whs;
+                dt = BaseOp.whs;
             foreach (DataRow dr in dt.Rows)
             {
                 this.whsname.Items.Add(dr["whsname"]);
@@ -56,13 +56,13 @@ namespace GalteZo.Store.UI
                     this.Lbl_indate.Text = "退库日期";
                     break;
             }
-            indate_bg.Text = Common.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd");
-            indate_ed.Text = Common.GetServerDateTime().ToString("yyyy-MM-dd");
+            indate_bg.Text = BaseOp.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd");
+            indate_ed.Text = BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
         }
 
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
-            DataRow[] dr = Common.SelectCs("");
+            DataRow[] dr = BaseOp.SelectCs("");
             if (dr != null)
             {
                 this.csno.Text = dr[0]["csno"].ToString();

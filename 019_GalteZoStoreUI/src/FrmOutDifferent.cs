@@ -12,7 +12,7 @@ namespace GalteZo.Store.UI
     {
         public FrmOutDifferent()
         {
-            Common.RunEnvironment();
+            BaseOp.RunEnvironment();
             Logic = new Logic.OparateStoreStat();
             InitializeComponent();
         }
@@ -20,7 +20,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             ActiveControl = MainList;
         }
 
@@ -76,7 +76,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string StrWhere = "where dateflag >='" + Common.GetServerDateTime().ToString("d") + " 00:00:00'";
+            string StrWhere = "where dateflag >='" + BaseOp.GetServerDateTime().ToString("d") + " 00:00:00'";
 
             BeginWork(StrWhere);
         }
@@ -86,7 +86,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string StrWhere = "where dateflag >='" + Common.GetServerDateTime().AddDays(-1).ToString("d") + " 00:00:00'";
+            string StrWhere = "where dateflag >='" + BaseOp.GetServerDateTime().AddDays(-1).ToString("d") + " 00:00:00'";
 
             BeginWork(StrWhere);
         }
@@ -96,7 +96,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string StrWhere = "where dateflag >='" + Common.GetServerDateTime().AddMonths(-1).ToString("d") + " 00:00:00'";
+            string StrWhere = "where dateflag >='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("d") + " 00:00:00'";
 
             BeginWork(StrWhere);
         }
@@ -131,7 +131,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            Common.ExportToExcel(MainList, Text, false);
+            BaseOp.ExportToExcel(MainList, Text, false);
         }
         #endregion
 
@@ -195,7 +195,7 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
             this.MyWork = new System.ComponentModel.BackgroundWorker();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.billno = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -211,15 +211,15 @@ namespace GalteZo.Store.UI
             this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.storeID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
             this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
             this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.昨天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.天内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PicTitle)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.MainList)).BeginInit();
@@ -563,14 +563,14 @@ namespace GalteZo.Store.UI
             this.PerformLayout();
 
         }
-        private Controls.MyDataGridView MainList;
+        private MyControls.MyDataGridView MainList;
         private System.Windows.Forms.ToolStrip MainTool;
-        private Controls.MyToolStripButton Btn_Close;
+        private MyControls.MyToolStripButton Btn_Close;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private Controls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Out;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator;
-        private Controls.WatermarkSearchBox TxtSearch;
-        private Controls.MyToolStripSplitButton Btn_Qry;
+        private MyControls.WatermarkSearchBox TxtSearch;
+        private MyControls.MyToolStripSplitButton Btn_Qry;
         private System.Windows.Forms.ToolStripMenuItem 当天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 昨天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 天内数据ToolStripMenuItem;

@@ -8,14 +8,14 @@ namespace GalteZo.Store.UI
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private System.ComponentModel.BackgroundWorker MyWork;
-        private GalteZo.Controls.MyDataGridView MainList;
+        private MyControls.MyDataGridView MainList;
         private System.Windows.Forms.ToolStrip MainTool;
-        private GalteZo.Controls.MyToolStripButton Btn_Close;
+        private MyControls.MyToolStripButton Btn_Close;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private GalteZo.Controls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Out;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator;
-        private GalteZo.Controls.WatermarkSearchBox TxtSearch;
-        private GalteZo.Controls.MyToolStripSplitButton Btn_Qry;
+        private MyControls.WatermarkSearchBox TxtSearch;
+        private MyControls.MyToolStripSplitButton Btn_Qry;
         private System.Windows.Forms.ToolStripMenuItem 当天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 昨天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 天内数据ToolStripMenuItem;
@@ -62,7 +62,7 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmOutMonitor));
             this.MyWork = new System.ComponentModel.BackgroundWorker();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.intype = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -72,15 +72,15 @@ namespace GalteZo.Store.UI
             this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.storeID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
             this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
             this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.昨天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.天内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PicTitle)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.MainList)).BeginInit();

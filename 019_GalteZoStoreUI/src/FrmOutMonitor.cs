@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Store.Logic;
 using GalteZo.SendMail;
 using GalteZo.Master.Logic;
@@ -25,7 +25,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            GalteZo.Common.Client.Common.ButtonRole(this);
+            GalteZo.Common.Client.BaseOp.ButtonRole(this);
             base.ActiveControl = MainList;
         }
 
@@ -75,7 +75,7 @@ namespace GalteZo.Store.UI
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
             string Arg_where = "where qcom.bill_date <= convert(char(10),getDate(),120) "
-                + "and qcom.bill_date >= '" + GalteZo.Common.Client.Common.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
+                + "and qcom.bill_date >= '" + GalteZo.Common.Client.BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
             BeginWork(Arg_where);
         }
         /// <summary>
@@ -86,7 +86,7 @@ namespace GalteZo.Store.UI
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
             string Arg_where = "where qcom.bill_date <= convert(char(10),getDate(),120) "
-               + "and qcom.bill_date >= '" + GalteZo.Common.Client.Common.GetServerDateTime().AddDays(-1d).ToString("yyyy-MM-dd") + "'";
+               + "and qcom.bill_date >= '" + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddDays(-1d).ToString("yyyy-MM-dd") + "'";
             BeginWork(Arg_where);
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace GalteZo.Store.UI
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
             string Arg_where = "where qcom.bill_date <= convert(char(10),getDate(),120) "
-                + "and qcom.bill_date >= '" + GalteZo.Common.Client.Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
+                + "and qcom.bill_date >= '" + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
             BeginWork(Arg_where);
         }
         #endregion
@@ -133,7 +133,7 @@ namespace GalteZo.Store.UI
         /// <param name="e"></param>
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            GalteZo.Common.Client.Common.ExportToExcel(MainList, Text, false);
+            GalteZo.Common.Client.BaseOp.ExportToExcel(MainList, Text, false);
         }
         /// <summary>
         /// 关闭

@@ -22,7 +22,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             this.ActiveControl = MainList;
         }
 
@@ -60,7 +60,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string Arg_where = " and Convert(varchar(10),informdate,120)=Convert(varchar(10),'" + Common.GetServerDateTime().ToString("yyyy-MM-dd") + "',120)";//where 语句
+            string Arg_where = " and Convert(varchar(10),informdate,120)=Convert(varchar(10),'" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "',120)";//where 语句
             BeginWork(Arg_where);
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string Arg_where = " and Convert(varchar(10),informdate,120)=Convert(varchar(10),'" + Common.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "',120)";//where 语句
+            string Arg_where = " and Convert(varchar(10),informdate,120)=Convert(varchar(10),'" + BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "',120)";//where 语句
 
             BeginWork(Arg_where); 
         }
@@ -78,7 +78,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string Arg_where = " and Convert(varchar(10),informdate,120)=Convert(varchar(10),'" + Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "',120)";//where 语句
+            string Arg_where = " and Convert(varchar(10),informdate,120)=Convert(varchar(10),'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "',120)";//where 语句
           
             BeginWork(Arg_where); 
         }
@@ -100,7 +100,7 @@ namespace GalteZo.Store.UI
 
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            Common.ExportToExcel(MainList, this.Text, false);
+            BaseOp.ExportToExcel(MainList, this.Text, false);
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)
@@ -139,14 +139,14 @@ namespace GalteZo.Store.UI
         private System.ComponentModel.IContainer components;
        
         private System.ComponentModel.BackgroundWorker MyWork;
-        private GalteZo.Controls.MyDataGridView MainList;
+        private MyControls.MyDataGridView MainList;
         private System.Windows.Forms.ToolStrip MainTool;
-        private GalteZo.Controls.MyToolStripButton Btn_Close;
+        private MyControls.MyToolStripButton Btn_Close;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private GalteZo.Controls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Out;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator;
-        private GalteZo.Controls.WatermarkSearchBox TxtSearch;
-        private GalteZo.Controls.MyToolStripSplitButton Btn_Qry;
+        private MyControls.WatermarkSearchBox TxtSearch;
+        private MyControls.MyToolStripSplitButton Btn_Qry;
         private System.Windows.Forms.ToolStripMenuItem 当天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 昨天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 天内数据ToolStripMenuItem;
@@ -193,17 +193,17 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
             this.MyWork = new System.ComponentModel.BackgroundWorker();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
             this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
             this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.昨天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.天内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.orderno = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.billno = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -6,14 +6,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using GalteZo.Common.Client;
-using GalteZo.Enum;
-using GalteZo.Entity;
-using GalteZo.Handler;
-using GalteZo.SQLHandler;
 using GalteZo.Store.UI;
 using DevComponents.DotNetBar;
 using FastReport;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Setting.UI;
 using GalteZo.Store.Logic;
 using System.Diagnostics;
@@ -23,19 +19,19 @@ namespace GalteZo.Store.UI
     public sealed class FrmOutOrderList : GalteZo.Common.Client.FrmBaseList
     {
         private System.ComponentModel.IContainer components = null;
-        private GalteZo.Controls.MyDataGridView MainList;
+        private MyControls.MyDataGridView MainList;
         private System.ComponentModel.BackgroundWorker MyWork;
         private System.ComponentModel.BackgroundWorker MyPrintWork;
-        private GalteZo.Controls.WatermarkSearchBox TxtSearch;
+        private MyControls.WatermarkSearchBox TxtSearch;
         private System.Windows.Forms.ToolStrip MainTool;
-        private GalteZo.Controls.MyToolStripButton Btn_Close;
+        private MyControls.MyToolStripButton Btn_Close;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private GalteZo.Controls.MyToolStripSplitButton Btn_Qry;
+        private MyControls.MyToolStripSplitButton Btn_Qry;
         private System.Windows.Forms.ToolStripMenuItem Btn_thisMonth;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem Bnt_today;
-        private GalteZo.Controls.MyToolStripButton Btn_Print;
-        private GalteZo.Controls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Print;
+        private MyControls.MyToolStripButton Btn_Out;
         private System.Windows.Forms.DataGridViewTextBoxColumn Instatus;
         private System.Windows.Forms.DataGridViewTextBoxColumn csname;
         private System.Windows.Forms.DataGridViewTextBoxColumn whsname;
@@ -81,7 +77,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             this.MainList.SetCol();
-            GalteZo.Common.Client.Common.ButtonRole(this);
+            GalteZo.Common.Client.BaseOp.ButtonRole(this);
             this.ActiveControl = this.MainList;
         }
 
@@ -180,7 +176,7 @@ namespace GalteZo.Store.UI
 
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            GalteZo.Common.Client.Common.ExportToExcel(this.MainList, this.Text, false);
+            GalteZo.Common.Client.BaseOp.ExportToExcel(this.MainList, this.Text, false);
         }
 
         private void MainList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -301,7 +297,7 @@ namespace GalteZo.Store.UI
             {
                 this.FrmMessage.Close();
             }
-            GalteZo.Common.Client.Common.Print(this.PrintSet, ReportFile, "", "");
+            GalteZo.Common.Client.BaseOp.Print(this.PrintSet, ReportFile, "", "");
 
         }
 
@@ -345,11 +341,11 @@ namespace GalteZo.Store.UI
                     int ret = d2e.StoreImportToExcel(filename, tmpTable, "KDK", "I,J,K,P,Q,R,S");
                     if (ret > 0)
                     {
-                        if (GalteZo.Common.Client.Common.Msg("单据输出成功,是否现在打开？", 2) == DialogResult.Yes)
+                        if (GalteZo.Common.Client.BaseOp.Msg("单据输出成功,是否现在打开？", 2) == DialogResult.Yes)
                             Process.Start(filename);
                     }
                     else
-                        GalteZo.Common.Client.Common.Msg("打开Excel文件时报错,请检查Excel中必须输出列是否被移动或删除,或者文件正在被打开！");
+                        GalteZo.Common.Client.BaseOp.Msg("打开Excel文件时报错,请检查Excel中必须输出列是否被移动或删除,或者文件正在被打开！");
                 }
             }
             catch (Exception) { }
@@ -428,7 +424,7 @@ namespace GalteZo.Store.UI
 
         private void Btn_ThisMonth_Click(object sender, EventArgs e)
         {
-            string[] s = GalteZo.Common.Client.Common.ThisMonthFirstDAyAndLastDay();
+            string[] s = GalteZo.Common.Client.BaseOp.ThisMonthFirstDAyAndLastDay();
             string startdate = s[0];
             string enddate = s[1];
 
@@ -438,7 +434,7 @@ namespace GalteZo.Store.UI
 
         private void Btn_PreMonth_Click(object sender, EventArgs e)
         {
-            string[] s = GalteZo.Common.Client.Common.PreMonthFirstDAyAndLastDay();
+            string[] s = GalteZo.Common.Client.BaseOp.PreMonthFirstDAyAndLastDay();
             string startdate = s[0];
             string enddate = s[1];
 
@@ -457,7 +453,7 @@ namespace GalteZo.Store.UI
                     Instatus = this.Logic.GetInstatus(billid);
                     if (Instatus == "A")
                     {
-                        if (GalteZo.Common.Client.Common.Msg("是否审核当前订单？", 2) == DialogResult.Yes)
+                        if (GalteZo.Common.Client.BaseOp.Msg("是否审核当前订单？", 2) == DialogResult.Yes)
                         {
                             int rest = this.Logic.ApproveData(billid);
                             if (rest > 0)
@@ -468,7 +464,7 @@ namespace GalteZo.Store.UI
                         }
                     }
                     else
-                        GalteZo.Common.Client.Common.Msg("对不起,只有新增的订单才能审核通过！");
+                        GalteZo.Common.Client.BaseOp.Msg("对不起,只有新增的订单才能审核通过！");
                 }
             }
             catch (Exception) { }
@@ -544,7 +540,7 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmOutOrderList));
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.Instatus = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -572,14 +568,14 @@ namespace GalteZo.Store.UI
             this.isdel = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MyWork = new System.ComponentModel.BackgroundWorker();
             this.MyPrintWork = new System.ComponentModel.BackgroundWorker();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
-            this.Btn_Print = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
+            this.Btn_Print = new MyControls.MyToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
             this.Bnt_today = new System.Windows.Forms.ToolStripMenuItem();
             this.Btn_thisMonth = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBox1.SuspendLayout();

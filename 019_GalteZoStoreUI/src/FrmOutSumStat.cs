@@ -8,7 +8,7 @@ using System.Data;
 
 namespace GalteZo.Store.UI
 {
-    using Common = GalteZo.Common.Client.Common;
+    using Common = GalteZo.Common.Client.BaseOp;
 
     /// <summary>
     /// 出仓统计
@@ -37,7 +37,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             this.ActiveControl = MainList;
                      
         }
@@ -92,7 +92,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string Arg_Where = " and  Convert(CHAR(10),d.inputdate,120) = '" + Common.GetServerDateTime().ToString("yyyy-MM-dd") + "'  " ;
+            string Arg_Where = " and  Convert(CHAR(10),d.inputdate,120) = '" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "'  " ;
             this.BeginWork(Arg_Where);
             
         }
@@ -102,7 +102,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string Arg_Where = " and  Convert(CHAR(10),d.inputdate,120) = '" + Common.GetServerDateTime().AddDays(-1 ).ToString("yyyy-MM-dd") + "'  ";
+            string Arg_Where = " and  Convert(CHAR(10),d.inputdate,120) = '" + BaseOp.GetServerDateTime().AddDays(-1 ).ToString("yyyy-MM-dd") + "'  ";
             this.BeginWork(Arg_Where);
         }
 
@@ -111,7 +111,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string Arg_Where = " and  Convert(CHAR(10),d.inputdate,120) >= '" + Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'  ";
+            string Arg_Where = " and  Convert(CHAR(10),d.inputdate,120) >= '" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'  ";
             this.BeginWork(Arg_Where);
             
         }
@@ -145,7 +145,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Btn_Out_Click(object sender, EventArgs e)
         {            
-            Common.ExportToExcel(MainList, this.Text, false);                                                    
+            BaseOp.ExportToExcel(MainList, this.Text, false);                                                    
         }
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmOutSumStat));
             this.MyWork = new System.ComponentModel.BackgroundWorker();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.intype = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -217,15 +217,15 @@ namespace GalteZo.Store.UI
             this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.storeID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
             this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
             this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.昨天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.天内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PicTitle)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.MainList)).BeginInit();
@@ -558,14 +558,14 @@ namespace GalteZo.Store.UI
 
         private System.ComponentModel.IContainer components = null;
         private System.ComponentModel.BackgroundWorker MyWork;
-        private GalteZo.Controls.MyDataGridView MainList;
+        private MyControls.MyDataGridView MainList;
         private System.Windows.Forms.ToolStrip MainTool;
-        private GalteZo.Controls.MyToolStripButton Btn_Close;
+        private MyControls.MyToolStripButton Btn_Close;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private GalteZo.Controls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Out;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator;
-        private GalteZo.Controls.WatermarkSearchBox TxtSearch;
-        private GalteZo.Controls.MyToolStripSplitButton Btn_Qry;
+        private MyControls.WatermarkSearchBox TxtSearch;
+        private MyControls.MyToolStripSplitButton Btn_Qry;
         private System.Windows.Forms.ToolStripMenuItem 当天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 昨天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 天内数据ToolStripMenuItem;

@@ -12,40 +12,40 @@ namespace GalteZo.Store.UI
         GalteZo.Store.Logic.OparateOutStore Logic = new GalteZo.Store.Logic.OparateOutStore();
 
         string strInstatus = "";
-        GalteZo.Controls.MyTextBox billno;
-        GalteZo.Controls.MyLabel Lbl_billno;
-        GalteZo.Controls.MyTextBox orderno;
-        GalteZo.Controls.MyLabel myLabel2;
-        GalteZo.Controls.MyTextBox csname;
-        GalteZo.Controls.MyLabel myLabel16;
-        GalteZo.Controls.MyTextBox memotwo;
-        GalteZo.Controls.MyLabel myLabel25;
-        GalteZo.Controls.MyButton Btn_Save;
-        GalteZo.Controls.MyButton Btn_Close;
-        GalteZo.Controls.MyLabel Lbl_indate;
-        GalteZo.Controls.MyDateTimePaicker oparadate;
+        MyControls.MyTextBox billno;
+        MyControls.MyLabel Lbl_billno;
+        MyControls.MyTextBox orderno;
+        MyControls.MyLabel myLabel2;
+        MyControls.MyTextBox csname;
+        MyControls.MyLabel myLabel16;
+        MyControls.MyTextBox memotwo;
+        MyControls.MyLabel myLabel25;
+        MyControls.MyButton Btn_Save;
+        MyControls.MyButton Btn_Close;
+        MyControls.MyLabel Lbl_indate;
+        MyControls.MyDateTimePaicker oparadate;
         System.Windows.Forms.GroupBox GrpboxPdList;
         System.ComponentModel.IContainer components = null;
-        GalteZo.Controls.MyLabel myLabel15;
-        GalteZo.Controls.MyTextBox suminformqty;
-        GalteZo.Controls.MyLabel myLabel8;
-        public GalteZo.Controls.MyDataGridView MainList;
+        MyControls.MyLabel myLabel15;
+        MyControls.MyTextBox suminformqty;
+        MyControls.MyLabel myLabel8;
+        public MyControls.MyDataGridView MainList;
         System.Windows.Forms.GroupBox GrpboxMain;
-        GalteZo.Controls.MyTextBox sendname;
-        GalteZo.Controls.MyLabel myLabel13;
-        GalteZo.Controls.MyLabel myLabel22;
-        GalteZo.Controls.MyTextBox sumopqty;
-        GalteZo.Controls.MyLabel myLabel1;
-        GalteZo.Controls.MyTextBox oparano;
-        GalteZo.Controls.MyLabel myLabel3;
-        GalteZo.Controls.MyTextBox whsname;
-        private GalteZo.Controls.MyComBox retriever;
+        MyControls.MyTextBox sendname;
+        MyControls.MyLabel myLabel13;
+        MyControls.MyLabel myLabel22;
+        MyControls.MyTextBox sumopqty;
+        MyControls.MyLabel myLabel1;
+        MyControls.MyTextBox oparano;
+        MyControls.MyLabel myLabel3;
+        MyControls.MyTextBox whsname;
+        private MyControls.MyComBox retriever;
         System.Data.DataTable TableList;
-        private GalteZo.Controls.WatermarkSearchBox TxtSearch;
-        private GalteZo.Controls.MyTextBox creater2;
-        private GalteZo.Controls.MyLabel myLabel4;
-        private GalteZo.Controls.MyButton Btn_DelPd;
-        private GalteZo.Controls.MyButton Btn_Split;
+        private MyControls.WatermarkSearchBox TxtSearch;
+        private MyControls.MyTextBox creater2;
+        private MyControls.MyLabel myLabel4;
+        private MyControls.MyButton Btn_DelPd;
+        private MyControls.MyButton Btn_Split;
         private System.Windows.Forms.DataGridViewTextBoxColumn Dgvpdno;
         private System.Windows.Forms.DataGridViewTextBoxColumn Dgvpdname;
         private System.Windows.Forms.DataGridViewTextBoxColumn Dgvspec;
@@ -201,7 +201,7 @@ namespace GalteZo.Store.UI
                 MySet.Tables[0].Rows[0]["oparadate"] =
                     System.DateTime.Now.ToString("yyyy-MM-dd");
                 MySet.Tables[0].Rows[0]["creater2"] =
-                    GalteZo.Common.Client.Common.Username;
+                    GalteZo.Common.Client.BaseOp.Username;
 
                 Dgvopqty.HeaderCell.Style.ForeColor = System.Drawing.Color.Blue;
 
@@ -284,7 +284,7 @@ namespace GalteZo.Store.UI
             }
             catch (System.Exception e)
             {
-                GalteZo.Common.Client.Common.Msg("绑定数据出错:" + e.Message);
+                GalteZo.Common.Client.BaseOp.Msg("绑定数据出错:" + e.Message);
             }
 
         }
@@ -356,7 +356,7 @@ namespace GalteZo.Store.UI
                 //检查拣货数量是否大于通知数量
                 if (ld_newopqty > ld_oldinformqty)
                 {
-                    GalteZo.Common.Client.Common.Msg("拣货量不能超过通知数量");
+                    GalteZo.Common.Client.BaseOp.Msg("拣货量不能超过通知数量");
                     l_row["opqty"] = ld_opqty;
                     isDataChanged = true;
                     MySet.Tables[1].ColumnChanged +=
@@ -384,13 +384,13 @@ namespace GalteZo.Store.UI
                 //检查拣货数量是否大于库存
                 if (ld_newopqty > ld_pickqty)
                 {
-                    if (GalteZo.Common.Client.Common.Msg("拣货量大于库存，是否拆分为两行?", 2) == System.Windows.Forms.DialogResult.Yes)
+                    if (GalteZo.Common.Client.BaseOp.Msg("拣货量大于库存，是否拆分为两行?", 2) == System.Windows.Forms.DialogResult.Yes)
                     {
                         //混合批次
                         long ll_pickid =
                         long.Parse(MySet.Tables[0].Rows[0]["instoreid"].ToString());
                         System.Data.DataRow l_copytow =
-                            GalteZo.Common.Client.Common.PublicInsertRow(
+                            GalteZo.Common.Client.BaseOp.InsertRow(
                             MainList,
                             MySet.Tables[1], "instoreid", "lineno");
                         int li_instoreno =
@@ -496,7 +496,7 @@ namespace GalteZo.Store.UI
             // anything is validated or written.
             if (retriever.Text == "")
             {
-                GalteZo.Common.Client.Common.Msg("分配拣货人员不能为空");
+                GalteZo.Common.Client.BaseOp.Msg("分配拣货人员不能为空");
                 this.ActiveControl = retriever;
                 return;
             }
@@ -529,7 +529,7 @@ namespace GalteZo.Store.UI
 
                 if (ls_bacthno == "")
                 {
-                    GalteZo.Common.Client.Common.Msg("库位不能为空");
+                    GalteZo.Common.Client.BaseOp.Msg("库位不能为空");
                     MainList.Focus();
                     // Column index 7 is the location column (Dgvplaceno, bound to whsareano) in
                     // the designer's column order; reordering the columns changes where focus
@@ -568,7 +568,7 @@ namespace GalteZo.Store.UI
                     System.Drawing.Color.Red;
                     MainList["Dgvopqty", i].Style.SelectionForeColor =
                         System.Drawing.Color.Red;
-                    GalteZo.Common.Client.Common.Msg("捡货量大于库存数,显示拣货量不吻合出库量记录");
+                    GalteZo.Common.Client.BaseOp.Msg("捡货量大于库存数,显示拣货量不吻合出库量记录");
                     return;
                 }
                 else
@@ -585,7 +585,7 @@ namespace GalteZo.Store.UI
             if (oparano.Text == "")
             {
                 MySet.Tables[0].Rows[0]["oparano"] =
-                    GalteZo.Common.Client.Common.GetBillNo("拣");
+                    GalteZo.Common.Client.BaseOp.GetBillNo("拣");
             }
             MySet.Tables[0].Rows[0]["billstatus"] = "Invoice";
             MySet.Tables[0].Rows[0]["instatus"] = "Invoice";
@@ -606,7 +606,7 @@ namespace GalteZo.Store.UI
                 // single-argument constructor leaves TableList null.
                 if (TableList != null)
                 {
-                    GalteZo.Common.Client.Common.ShareData(TableList,
+                    GalteZo.Common.Client.BaseOp.ShareData(TableList,
                                                            MySet.Tables[0].Rows[0],
                                                            "instoreid");
                 }
@@ -643,7 +643,7 @@ namespace GalteZo.Store.UI
             if (isDataChanged && Btn_Save.Visible)
             {
                 System.Windows.Forms.DialogResult ldr_dr;
-                ldr_dr = GalteZo.Common.Client.Common.Msg("数据已经做出修改,是否保存", 3);
+                ldr_dr = GalteZo.Common.Client.BaseOp.Msg("数据已经做出修改,是否保存", 3);
                 if (ldr_dr == System.Windows.Forms.DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
@@ -776,7 +776,7 @@ namespace GalteZo.Store.UI
             if (l_chwhspd.Rows.Count > 1)
             {
                 //查询到的货品大于一个则显示在界面上
-                using (GalteZo.Common.Client.FrmSelectWhsPd l_selpd = new GalteZo.Common.Client.FrmSelectWhsPd(l_chwhspd, arg_stype, Arg_pdno))
+                using (GalteZo.Common.Client.FrmSelectStorage l_selpd = new GalteZo.Common.Client.FrmSelectStorage(l_chwhspd, arg_stype, Arg_pdno))
                 {
                     if (l_selpd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
@@ -814,7 +814,7 @@ namespace GalteZo.Store.UI
         {
             try
             {
-                if (GalteZo.Common.Client.Common.Msg("是否删除拣货单明细", 2) == System.Windows.Forms.DialogResult.Yes)
+                if (GalteZo.Common.Client.BaseOp.Msg("是否删除拣货单明细", 2) == System.Windows.Forms.DialogResult.Yes)
                 {
                     string ls_pdid =
                         MainList["pdid", MainList.CurrentRow.Index].Value.ToString();
@@ -853,14 +853,14 @@ namespace GalteZo.Store.UI
                         l_seloutstore[0]["informqty"] =
                             ldpicklong;
                         l_seloutstore[0]["opqty"] = ldopqty;
-                        GalteZo.Common.Client.Common.PublicDeleteRow(MainList);
+                        GalteZo.Common.Client.BaseOp.DeleteRow(MainList);
                         SumPdInfo();
                         SetSortNo();
                         this.BindingContext[MySet.Tables[1]].EndCurrentEdit();
                     }
                     else
                     {
-                        GalteZo.Common.Client.Common.Msg("不允许删除，因为不是拆分而产生的行");
+                        GalteZo.Common.Client.BaseOp.Msg("不允许删除，因为不是拆分而产生的行");
                     }
                     MySet.Tables[1].ColumnChanged +=
                         new System.Data.DataColumnChangeEventHandler(StoreDetailChanged);
@@ -931,8 +931,8 @@ namespace GalteZo.Store.UI
 
                 string ls_cpdid = l_copytow["pdid"].ToString();
 
-                using (GalteZo.Common.Client.FrmSelectWhsPd l_selpd = new GalteZo.Common.Client.FrmSelectWhsPd(whsname.Text,
-                    ls_cpdid))
+                using (GalteZo.Common.Client.FrmSelectStorage l_selpd = new GalteZo.Common.Client.FrmSelectStorage(whsname.Text,
+                    ls_cpdid != ""))
                 {
                     if (l_selpd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
@@ -960,8 +960,8 @@ namespace GalteZo.Store.UI
                 long ll_storedetailid =
                     long.Parse(MainList.Rows[e.RowIndex].Cells["trackID"].Value.ToString());
 
-                using (FrmShowoutList l_FrmOut =
-                       new FrmShowoutList(ll_storedetailid)) l_FrmOut.ShowDialog();
+                using (GalteZo.Common.Client.FrmShowoutList l_FrmOut =
+                       new GalteZo.Common.Client.FrmShowoutList(ll_storedetailid)) l_FrmOut.ShowDialog();
             }
         }
 
@@ -1122,7 +1122,7 @@ namespace GalteZo.Store.UI
                         long ll_instoreid =
                             long.Parse(MySet.Tables[0].Rows[0]["instoreid"].ToString());
                         System.Data.DataRow l_copytow2 =
-                                GalteZo.Common.Client.Common.PublicInsertRow(
+                                GalteZo.Common.Client.BaseOp.InsertRow(
                                 MainList,
                                 MySet.Tables[1], "instoreid", "lineno");
                         int li_instoreno =
@@ -1152,7 +1152,7 @@ namespace GalteZo.Store.UI
             }
             else
             {
-                GalteZo.Common.Client.Common.Msg("明细没有记录，不能拆分");
+                GalteZo.Common.Client.BaseOp.Msg("明细没有记录，不能拆分");
             }
             MySet.Tables[1].ColumnChanged +=
                 new System.Data.DataColumnChangeEventHandler(StoreDetailChanged);
@@ -1196,38 +1196,38 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle21 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.billno = new GalteZo.Controls.MyTextBox();
-            this.Lbl_billno = new GalteZo.Controls.MyLabel();
+            this.billno = new MyControls.MyTextBox();
+            this.Lbl_billno = new MyControls.MyLabel();
             this.GrpboxMain = new System.Windows.Forms.GroupBox();
-            this.retriever = new GalteZo.Controls.MyComBox();
-            this.sumopqty = new GalteZo.Controls.MyTextBox();
-            this.myLabel1 = new GalteZo.Controls.MyLabel();
-            this.suminformqty = new GalteZo.Controls.MyTextBox();
-            this.myLabel8 = new GalteZo.Controls.MyLabel();
-            this.creater2 = new GalteZo.Controls.MyTextBox();
-            this.myLabel4 = new GalteZo.Controls.MyLabel();
-            this.sendname = new GalteZo.Controls.MyTextBox();
-            this.csname = new GalteZo.Controls.MyTextBox();
-            this.oparadate = new GalteZo.Controls.MyDateTimePaicker();
-            this.myLabel15 = new GalteZo.Controls.MyLabel();
-            this.myLabel22 = new GalteZo.Controls.MyLabel();
-            this.whsname = new GalteZo.Controls.MyTextBox();
-            this.orderno = new GalteZo.Controls.MyTextBox();
-            this.memotwo = new GalteZo.Controls.MyTextBox();
-            this.myLabel25 = new GalteZo.Controls.MyLabel();
-            this.myLabel13 = new GalteZo.Controls.MyLabel();
-            this.Lbl_indate = new GalteZo.Controls.MyLabel();
-            this.myLabel16 = new GalteZo.Controls.MyLabel();
-            this.myLabel2 = new GalteZo.Controls.MyLabel();
-            this.oparano = new GalteZo.Controls.MyTextBox();
-            this.myLabel3 = new GalteZo.Controls.MyLabel();
-            this.Btn_Save = new GalteZo.Controls.MyButton();
-            this.Btn_Close = new GalteZo.Controls.MyButton();
+            this.retriever = new MyControls.MyComBox();
+            this.sumopqty = new MyControls.MyTextBox();
+            this.myLabel1 = new MyControls.MyLabel();
+            this.suminformqty = new MyControls.MyTextBox();
+            this.myLabel8 = new MyControls.MyLabel();
+            this.creater2 = new MyControls.MyTextBox();
+            this.myLabel4 = new MyControls.MyLabel();
+            this.sendname = new MyControls.MyTextBox();
+            this.csname = new MyControls.MyTextBox();
+            this.oparadate = new MyControls.MyDateTimePaicker();
+            this.myLabel15 = new MyControls.MyLabel();
+            this.myLabel22 = new MyControls.MyLabel();
+            this.whsname = new MyControls.MyTextBox();
+            this.orderno = new MyControls.MyTextBox();
+            this.memotwo = new MyControls.MyTextBox();
+            this.myLabel25 = new MyControls.MyLabel();
+            this.myLabel13 = new MyControls.MyLabel();
+            this.Lbl_indate = new MyControls.MyLabel();
+            this.myLabel16 = new MyControls.MyLabel();
+            this.myLabel2 = new MyControls.MyLabel();
+            this.oparano = new MyControls.MyTextBox();
+            this.myLabel3 = new MyControls.MyLabel();
+            this.Btn_Save = new MyControls.MyButton();
+            this.Btn_Close = new MyControls.MyButton();
             this.GrpboxPdList = new System.Windows.Forms.GroupBox();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
-            this.Btn_Split = new GalteZo.Controls.MyButton();
-            this.Btn_DelPd = new GalteZo.Controls.MyButton();
+            this.MainList = new MyControls.MyDataGridView();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
+            this.Btn_Split = new MyControls.MyButton();
+            this.Btn_DelPd = new MyControls.MyButton();
             this.Dgvpdno = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dgvpdname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dgvspec = new System.Windows.Forms.DataGridViewTextBoxColumn();

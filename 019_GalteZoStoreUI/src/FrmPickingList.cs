@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Store.Logic;
 
 namespace GalteZo.Store.UI
@@ -34,7 +34,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             ActiveControl = MainList;
 
             Rbt_Now_Click(null, null);
@@ -118,7 +118,7 @@ namespace GalteZo.Store.UI
         }
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string strWhereSql = " informdate>='" + Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' ";
+            string strWhereSql = " informdate>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' ";
             BeginWork(strWhereSql);
         }
 
@@ -186,7 +186,7 @@ namespace GalteZo.Store.UI
         #region 导出
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            Common.ExportToExcel(MainList, Text, false);
+            BaseOp.ExportToExcel(MainList, Text, false);
         }
         #endregion
 
@@ -325,7 +325,7 @@ namespace GalteZo.Store.UI
                 FrmMessage.Close();
             }
 
-            Common.Print(PrintSet, ReportFile, "", "");
+            BaseOp.Print(PrintSet, ReportFile, "", "");
         }
 
 
@@ -371,14 +371,14 @@ namespace GalteZo.Store.UI
                     int Result = Excel.StoreImportToExcel(FileName, ExTable, "入库抬头", "A9");
                     if (Result > 0)
                     {
-                        if (Common.Msg("Excel 文件生成成功！是否打开文档？", 2) == DialogResult.Yes)
+                        if (BaseOp.Msg("Excel 文件生成成功！是否打开文档？", 2) == DialogResult.Yes)
                         {
                             System.Diagnostics.Process.Start(FileName);
                         }
                     }
                     else
                     {
-                        Common.Msg("Excel 文件生成失败！");
+                        BaseOp.Msg("Excel 文件生成失败！");
                     }
 
                 }
@@ -523,7 +523,7 @@ namespace GalteZo.Store.UI
         private void Bnt_today_Click(object sender, EventArgs e)
         {
             string Date, strWhere;
-            DateTime DT = Common.GetServerDateTime();
+            DateTime DT = BaseOp.GetServerDateTime();
             Date = DT.ToString("yyyy-MM-dd");
             strWhere = " informdate>='" + Date + "' and informdate<='" + Date + "' ";
             BeginWork(strWhere);
@@ -532,7 +532,7 @@ namespace GalteZo.Store.UI
         private void Bnt_Yestoday_Click(object sender, EventArgs e)
         {
             string Date, strWhere;
-            DateTime DT = Common.GetServerDateTime();
+            DateTime DT = BaseOp.GetServerDateTime();
             DateTime Date1 = DT.AddDays(-1);
             Date = Date1.ToString("yyyy-MM-dd");
             strWhere = " informdate>='" + Date + "' and informdate<='" + Date + "' ";

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Store.Logic;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Store.UI
 {
@@ -54,7 +54,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             ActiveControl = MainList;
         }
 
@@ -158,7 +158,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            Common.ExportToExcel(MainList, "库位库存统计", true);
+            BaseOp.ExportToExcel(MainList, "库位库存统计", true);
         }
 
         /// <summary>

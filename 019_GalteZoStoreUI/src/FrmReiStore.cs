@@ -7,7 +7,7 @@ using GalteZo.Store.Logic;
 namespace GalteZo.Store.UI
 {
     using GalteZo.Common.Client;
-    using GalteZo.Controls;
+    using MyControls;
 
     /// <summary>
     /// 收货入库
@@ -53,7 +53,7 @@ namespace GalteZo.Store.UI
                 // CustomFormat.
                 MySet.Tables[0].Rows[0]["indate"] = System.DateTime.Now.ToString("yyyy-MM-dd");
                 MySet.Tables[0].Rows[0]["sumqty"] = MySet.Tables[0].Rows[0]["suminformqty"];//收货数量默认等于通知数量
-                MySet.Tables[0].Rows[0]["retriever"] = Common.Username;
+                MySet.Tables[0].Rows[0]["retriever"] = BaseOp.Username;
                 // The header row must carry a numeric mainid, or Parse throws.
                 long lngMainid = long.Parse(MySet.Tables[0].Rows[0]["mainid"].ToString());
                 Logic.BecomeReiStore(lngMainid, MySet.Tables[1]);
@@ -113,7 +113,7 @@ namespace GalteZo.Store.UI
             }
             catch (Exception ex)
             {
-                Common.Msg("绑定数据时发生错误：" + ex.Message);
+                BaseOp.Msg("绑定数据时发生错误：" + ex.Message);
             }
         }
 
@@ -207,7 +207,7 @@ namespace GalteZo.Store.UI
             //保管员不为空
             if (safer.Text == "")
             {
-                Common.Msg("单据的保管员必须填写正确！");
+                BaseOp.Msg("单据的保管员必须填写正确！");
                 ActiveControl = safer;
                 return;
             }
@@ -215,7 +215,7 @@ namespace GalteZo.Store.UI
              //日期不能为空
             if (indate.Text.Trim() == "")
             {
-                Common.Msg("单据的日期必须填写！");
+                BaseOp.Msg("单据的日期必须填写！");
                 ActiveControl = indate;
                 return;
             }
@@ -231,7 +231,7 @@ namespace GalteZo.Store.UI
             //理货员不能为空
             if (retriever.Text.Trim() == "")
             {
-                Common.Msg("单据的理货员必须填写！");
+                BaseOp.Msg("单据的理货员必须填写！");
                 ActiveControl = retriever;
                 return;
             }
@@ -249,7 +249,7 @@ namespace GalteZo.Store.UI
                 int qualitydays=MainList.Rows[i].Cells["qualitydays"].Value==DBNull.Value?0:int.Parse(MainList.Rows[i].Cells["qualitydays"].Value.ToString());
                 if (strbatchno=="" && ifbatchno==1)
                 {
-                    Common.Msg("批次号必填！");
+                    BaseOp.Msg("批次号必填！");
                     //光标定位到某行，某列
                     ActiveControl = MainList;
                     MainList.CurrentCell = MainList["Dgvbatchno", i];
@@ -258,7 +258,7 @@ namespace GalteZo.Store.UI
 
                 if(strproducedate=="" &&  ifquality==1)
                 {
-                    Common.Msg("生产日期必填！");
+                    BaseOp.Msg("生产日期必填！");
                     //光标定位到某行，某列
                     ActiveControl = MainList;
                     MainList.CurrentCell = MainList["DgvProdudate", i];
@@ -279,7 +279,7 @@ namespace GalteZo.Store.UI
 
            
 
-            if (Common.Msg("是否保存本单据数据", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("是否保存本单据数据", 2) == DialogResult.Yes)
             {
                 // The status is set to "10" before saving; SetEnabled locks the form on that
                 // value.
@@ -298,12 +298,12 @@ namespace GalteZo.Store.UI
                     Logic.SubmitData(t_mainId);
                     Btn_Save.Enabled = false;
                     this.strInstatus = "10";
-                    PublicClass.BillStatus(0,t_mainId, "10");
+                    PublicClass.BillStatus(0,t_mainId, "10", "");
                     SetEnabled();
                     // TableList is optional; null means there is no list to sync.
                     if (TableList != null)
                     {
-                        Common.ShareData(TableList, MySet.Tables[0].Rows[0], "mainid");
+                        BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "mainid");
                     }
                 }
             }
@@ -333,7 +333,7 @@ namespace GalteZo.Store.UI
             {
                 // Yes runs the full save, including validation and its own confirmation. Cancel
                 // keeps the form open. No closes without saving.
-                DialogResult result = Common.Msg("收货明细清单发生变化，是否保存本次改动？", 3);
+                DialogResult result = BaseOp.Msg("收货明细清单发生变化，是否保存本次改动？", 3);
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
@@ -495,7 +495,7 @@ namespace GalteZo.Store.UI
                 {
                     if (EquNo.Dt == null)
                     {
-                        t = Common.CodeView("D072").ToTable();
+                        t = BaseOp.CodeView("D072").ToTable();
                         EquNo.Dt = t;
                     }
                     break;

@@ -5,11 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Store.Logic;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Store.UI
 {
-    using Common = GalteZo.Common.Client.Common;
+    using Common = GalteZo.Common.Client.BaseOp;
 
     public sealed partial class FrmReiStoreList : GalteZo.Common.Client.FrmBaseList
     {
@@ -35,7 +35,7 @@ namespace GalteZo.Store.UI
             this.MainList.SetCol();         
             // Button visibility follows the user's role, and other handlers rely on that, for
             // example the double-click check.
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             this.ActiveControl = this.MainList;            
             // The first load runs the same query as the menu item, passing null sender and args
             // because the handler does not use them.
@@ -106,7 +106,7 @@ namespace GalteZo.Store.UI
         {
             // The server date is used rather than the local clock, so every client sees the same
             // day. The leading % matches any indate text that ends with that yyyy-MM-dd value.
-            string where = "where  indate like'%" + Common.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
+            string where = "where  indate like'%" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
            
             BeginWork(where);
         }
@@ -117,7 +117,7 @@ namespace GalteZo.Store.UI
         {
             // The lower bound is the server date moved back one day, compared as a yyyy-MM-dd
             // string.
-            string where = "where  indate >= '" + Common.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "'";
+            string where = "where  indate >= '" + BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "'";
          
             BeginWork(where);
         }
@@ -128,7 +128,7 @@ namespace GalteZo.Store.UI
         {
             // AddMonths clamps to the end of the shorter month, so day 31 becomes day 30 when the
             // previous month has 30 days.
-            string where = "where  indate >= '" + Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
+            string where = "where  indate >= '" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
             
             BeginWork(where);
         }
@@ -222,7 +222,7 @@ namespace GalteZo.Store.UI
         #region 导出+ Btn_Out_Click(object sender, EventArgs e)
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            Common.ExportToExcel(this.MainList, this.Text, false);
+            BaseOp.ExportToExcel(this.MainList, this.Text, false);
         }
         #endregion 
 
@@ -280,7 +280,7 @@ namespace GalteZo.Store.UI
             {
                 FormName = @"AccountLayout\收函.frx";
             }
-            Common.Print(PrintSet, FormName, "", "");
+            BaseOp.Print(PrintSet, FormName, "", "");
         }
         #endregion
                 
@@ -345,14 +345,14 @@ namespace GalteZo.Store.UI
                     // nothing to export.
                     if (i > 0)
                     {
-                        if (Common.Msg("导出成功,是否立刻打开文件!", 2) == DialogResult.Yes)
+                        if (BaseOp.Msg("导出成功,是否立刻打开文件!", 2) == DialogResult.Yes)
                         {
                            System.Diagnostics.Process.Start(StrPath);
                         }
                     }
                     else
                     {
-                        Common.Msg("导出失败,没有可供导出的记录!");
+                        BaseOp.Msg("导出失败,没有可供导出的记录!");
                     }
                 }
             }
@@ -398,7 +398,7 @@ namespace GalteZo.Store.UI
                     }
                     else
                     {
-                        Common.Msg("导出失败,没有可供导出的记录!");
+                        BaseOp.Msg("导出失败,没有可供导出的记录!");
                     }
                 }
             }

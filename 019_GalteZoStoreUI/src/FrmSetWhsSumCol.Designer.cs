@@ -191,7 +191,7 @@ namespace GalteZo.Store.UI
             this.ColVisible.DataPropertyName = "ColVisible";
             this.ColVisible.FalseValue = "0";
             this.ColVisible.FillWeight = 40F;
-            this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ColVisible.HeaderText = "Selecteren";
             this.ColVisible.Name = "ColVisible";
             this.ColVisible.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -32,7 +32,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             //让datagridview获得焦点，以便先讲鼠标移动到
             //datagridview上时全选的不是文本
             base.ActiveControl = MainList;
@@ -95,7 +95,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string Str_where = " where indate>='" + Common.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
+            string Str_where = " where indate>='" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
 
             // 启动对数据的处理
             BeginWork(Str_where);
@@ -110,7 +110,7 @@ namespace GalteZo.Store.UI
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
             //构造查询Where语句判断字符串
-            string Str_where = " where indate>='" + Common.GetServerDateTime().AddDays(-Convert.ToDouble("1")).ToString("yyyy-MM-dd") + "'";
+            string Str_where = " where indate>='" + BaseOp.GetServerDateTime().AddDays(-Convert.ToDouble("1")).ToString("yyyy-MM-dd") + "'";
 
             // 启动对数据的处理
             BeginWork(Str_where);
@@ -126,7 +126,7 @@ namespace GalteZo.Store.UI
         {
 
             //构造查询Where语句判断字符串
-            string Str_where = " where indate>='" + Common.GetServerDateTime().AddMonths(-Convert.ToInt32("1")).ToString("yyyy-MM-dd") + "'";
+            string Str_where = " where indate>='" + BaseOp.GetServerDateTime().AddMonths(-Convert.ToInt32("1")).ToString("yyyy-MM-dd") + "'";
 
             // 启动对数据的处理
             BeginWork(Str_where);
@@ -165,7 +165,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            Common.ExportToExcel(MainList, this.Text, false);
+            BaseOp.ExportToExcel(MainList, this.Text, false);
         }
         #endregion
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Store.Logic;
 
 namespace GalteZo.Store.UI
@@ -77,7 +77,7 @@ namespace GalteZo.Store.UI
 
             MainList.SetCol();
 
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
 
             this.ActiveControl = MainList;
         }
@@ -127,7 +127,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string Arg_where = "where 1=1 and a.vchbill=" + "'" + Common.GetServerDateTime().ToString("yyyy-MM-dd") + "'" + " ";
+            string Arg_where = "where 1=1 and a.vchbill=" + "'" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "'" + " ";
             BeginWork(Arg_where);
         }
 
@@ -135,13 +135,13 @@ namespace GalteZo.Store.UI
 
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string Arg_where = "where 1=1 and a.vchbill=" + "'" + Common.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "'" + " ";
+            string Arg_where = "where 1=1 and a.vchbill=" + "'" + BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "'" + " ";
             BeginWork(Arg_where);
         }
 
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string Arg_where = "where 1=1 and a.vchbill=" + "'" + Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'" + " ";
+            string Arg_where = "where 1=1 and a.vchbill=" + "'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'" + " ";
             BeginWork(Arg_where);
         }
 
@@ -164,7 +164,7 @@ namespace GalteZo.Store.UI
 
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            Common.ExportToExcel(MainList, this.Text,false);
+            BaseOp.ExportToExcel(MainList, this.Text,false);
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)
@@ -216,17 +216,17 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
             this.MyWork = new System.ComponentModel.BackgroundWorker();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
             this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
             this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.昨天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.天内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.billno = new System.Windows.Forms.DataGridViewTextBoxColumn();

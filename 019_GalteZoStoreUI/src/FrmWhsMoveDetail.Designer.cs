@@ -44,17 +44,17 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle21 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle22 = new System.Windows.Forms.DataGridViewCellStyle();
             this.MyWork = new System.ComponentModel.BackgroundWorker();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
             this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
             this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.昨天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.天内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.billno = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -419,14 +419,14 @@ namespace GalteZo.Store.UI
 
         #endregion
         private System.ComponentModel.BackgroundWorker MyWork;
-        private GalteZo.Controls.MyDataGridView MainList;
+        private MyControls.MyDataGridView MainList;
         private System.Windows.Forms.ToolStrip MainTool;
-        private GalteZo.Controls.MyToolStripButton Btn_Close;
+        private MyControls.MyToolStripButton Btn_Close;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private GalteZo.Controls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Out;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator;
-        private GalteZo.Controls.WatermarkSearchBox TxtSearch;
-        private GalteZo.Controls.MyToolStripSplitButton Btn_Qry;
+        private MyControls.WatermarkSearchBox TxtSearch;
+        private MyControls.MyToolStripSplitButton Btn_Qry;
         private System.Windows.Forms.ToolStripMenuItem 当天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 昨天数据ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 天内数据ToolStripMenuItem;

@@ -21,7 +21,7 @@ namespace GalteZo.Store.UI
         private void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            Common.ButtonRole(this);
+            BaseOp.ButtonRole(this);
             this.ActiveControl = this.MainList;
         }
 
@@ -62,19 +62,19 @@ namespace GalteZo.Store.UI
 
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string Where = " where checkdatetime >= '" + Common.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
+            string Where = " where checkdatetime >= '" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
             BeginWork(Where);
         }
 
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string Where = " where checkdatetime >= '" + Common.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "'";
+            string Where = " where checkdatetime >= '" + BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") + "'";
             BeginWork(Where);
         }
 
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string Where = " where checkdatetime >= '" + Common.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
+            string Where = " where checkdatetime >= '" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
             BeginWork(Where);
         }
 
@@ -96,7 +96,7 @@ namespace GalteZo.Store.UI
         
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            Common.ExportToExcel(MainList, this.Text, false);
+            BaseOp.ExportToExcel(MainList, this.Text, false);
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)

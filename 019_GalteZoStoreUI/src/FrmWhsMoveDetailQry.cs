@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 
 namespace GalteZo.Store.UI
 {
@@ -43,30 +43,30 @@ namespace GalteZo.Store.UI
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmWhsMoveDetailQry));
-			this.Btn_Close = new GalteZo.Controls.MyButton();
-			this.Btn_Find = new GalteZo.Controls.MyButton();
+			this.Btn_Close = new MyControls.MyButton();
+			this.Btn_Find = new MyControls.MyButton();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
-			this.csno = new GalteZo.Controls.MyTextBox();
-			this.Btn_FindCsno = new GalteZo.Controls.MyFlatButton();
-			this.batchno = new GalteZo.Controls.MyTextBox();
-			this.myLabel6 = new GalteZo.Controls.MyLabel();
-			this.pdname = new GalteZo.Controls.MyTextBox();
-			this.spec = new GalteZo.Controls.MyTextBox();
-			this.myLabel12 = new GalteZo.Controls.MyLabel();
-			this.myLabel7 = new GalteZo.Controls.MyLabel();
-			this.pdno = new GalteZo.Controls.MyTextBox();
-			this.myLabel10 = new GalteZo.Controls.MyLabel();
-			this.indate_ed = new GalteZo.Controls.MyDateTimePaicker();
-			this.indate_bg = new GalteZo.Controls.MyDateTimePaicker();
-			this.Lbl_indate = new GalteZo.Controls.MyLabel();
-			this.billno = new GalteZo.Controls.MyTextBox();
-			this.myLabel1 = new GalteZo.Controls.MyLabel();
-			this.myLabel16 = new GalteZo.Controls.MyLabel();
-			this.whsname = new GalteZo.Controls.MyComBox();
-			this.myLabel15 = new GalteZo.Controls.MyLabel();
-			this.placeno = new GalteZo.Controls.MyTextBox();
-			this.myLabel13 = new GalteZo.Controls.MyLabel();
-			this.Lbl_billno = new GalteZo.Controls.MyLabel();
+			this.csno = new MyControls.MyTextBox();
+			this.Btn_FindCsno = new MyControls.MyFlatButton();
+			this.batchno = new MyControls.MyTextBox();
+			this.myLabel6 = new MyControls.MyLabel();
+			this.pdname = new MyControls.MyTextBox();
+			this.spec = new MyControls.MyTextBox();
+			this.myLabel12 = new MyControls.MyLabel();
+			this.myLabel7 = new MyControls.MyLabel();
+			this.pdno = new MyControls.MyTextBox();
+			this.myLabel10 = new MyControls.MyLabel();
+			this.indate_ed = new MyControls.MyDateTimePaicker();
+			this.indate_bg = new MyControls.MyDateTimePaicker();
+			this.Lbl_indate = new MyControls.MyLabel();
+			this.billno = new MyControls.MyTextBox();
+			this.myLabel1 = new MyControls.MyLabel();
+			this.myLabel16 = new MyControls.MyLabel();
+			this.whsname = new MyControls.MyComBox();
+			this.myLabel15 = new MyControls.MyLabel();
+			this.placeno = new MyControls.MyTextBox();
+			this.myLabel13 = new MyControls.MyLabel();
+			this.Lbl_billno = new MyControls.MyLabel();
 			this.PanrentPanel.SuspendLayout();
 			this.groupBox1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.indate_ed)).BeginInit();
@@ -487,7 +487,7 @@ namespace GalteZo.Store.UI
             }
             else
             {
-                dt = GalteZo.Common.Client.Common.whs;
+                dt = GalteZo.Common.Client.BaseOp.whs;
             }
             foreach (DataRow dr in dt.Rows)
             {
@@ -498,8 +498,8 @@ namespace GalteZo.Store.UI
 
             // Defaults to the last three months, taken from the server clock rather than the local
             // one.
-            indate_bg.Text = GalteZo.Common.Client.Common.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd");
-            indate_ed.Text = GalteZo.Common.Client.Common.GetServerDateTime().ToString("yyyy-MM-dd");
+            indate_bg.Text = GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd");
+            indate_ed.Text = GalteZo.Common.Client.BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
 
         }
 
@@ -508,7 +508,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Btn_FindCsno_Click( object sender, EventArgs e )
         {
-            DataRow[] result = GalteZo.Common.Client.Common.SelectCs("");
+            DataRow[] result = GalteZo.Common.Client.BaseOp.SelectCs("");
             if (result != null)
                 csno.Text = result[0]["csno"].ToString();
         }

@@ -5,23 +5,23 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using GalteZo.Controls;
+using MyControls;
 namespace GalteZo.Store.UI
 {
 	public sealed class FrmWhsThawDetail : GalteZo.Common.Client.FrmBaseList
 	{
-		private GalteZo.Controls.MyDataGridView MainList;
+		private MyControls.MyDataGridView MainList;
 		private System.Windows.Forms.ToolStrip MainTool;
-		private GalteZo.Controls.MyToolStripButton Btn_Close;
+		private MyControls.MyToolStripButton Btn_Close;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
 		private System.Windows.Forms.DataGridViewTextBoxColumn pdno;
 		private GalteZo.Common.Client.FrmMessage FrmMessage;
 		private GalteZo.Store.Logic.OparateStoreStat Logic;
 		private System.ComponentModel.BackgroundWorker MyWork;
-		private GalteZo.Controls.MyToolStripButton Btn_Out;
+		private MyControls.MyToolStripButton Btn_Out;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator;
-		private GalteZo.Controls.WatermarkSearchBox TxtSearch;
-		private GalteZo.Controls.MyToolStripSplitButton Btn_Qry;
+		private MyControls.WatermarkSearchBox TxtSearch;
+		private MyControls.MyToolStripSplitButton Btn_Qry;
 		private System.Windows.Forms.ToolStripMenuItem 当天数据ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem 昨天数据ToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem 天内数据ToolStripMenuItem;
@@ -77,17 +77,17 @@ namespace GalteZo.Store.UI
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
       this.MyWork = new System.ComponentModel.BackgroundWorker();
-      this.MainList = new GalteZo.Controls.MyDataGridView();
+      this.MainList = new MyControls.MyDataGridView();
       this.MainTool = new System.Windows.Forms.ToolStrip();
-      this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+      this.Btn_Close = new MyControls.MyToolStripButton();
       this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-      this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
+      this.Btn_Out = new MyControls.MyToolStripButton();
       this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
-      this.Btn_Qry = new GalteZo.Controls.MyToolStripSplitButton();
+      this.Btn_Qry = new MyControls.MyToolStripSplitButton();
       this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.昨天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.天内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-      this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+      this.TxtSearch = new MyControls.WatermarkSearchBox();
       this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.billno = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -480,7 +480,7 @@ namespace GalteZo.Store.UI
 		private void FrmAuditingList_Load(object sender, EventArgs e)
 		{
       this.MainList.SetCol();
-			GalteZo.Common.Client.Common.ButtonRole((System.Windows.Forms.Form)this);
+			GalteZo.Common.Client.BaseOp.ButtonRole((System.Windows.Forms.Form)this);
       this.ActiveControl = this.MainList;
 
 		}
@@ -532,17 +532,17 @@ namespace GalteZo.Store.UI
     /// <param name="e"></param>
     private void Rbt_Now_Click(object sender, EventArgs e)
     {
-      string strWhere = " And Freezedatetime>='" + GalteZo.Common.Client.Common.GetServerDateTime().ToString("d") + "'";
+      string strWhere = " And Freezedatetime>='" + GalteZo.Common.Client.BaseOp.GetServerDateTime().ToString("d") + "'";
       BeginWork(strWhere);
     }
     private void Rbt_Three_Click(object sender, EventArgs e)
     {
-      string strWhere = " And Freezedatetime>='" + GalteZo.Common.Client.Common.GetServerDateTime().AddDays(-1).ToString("d") + "'";
+      string strWhere = " And Freezedatetime>='" + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddDays(-1).ToString("d") + "'";
       BeginWork(strWhere);
     }
     private void Rbt_Thirty_Click(object sender, EventArgs e)
     {
-      string strWhere = " And Freezedatetime>='" + GalteZo.Common.Client.Common.GetServerDateTime().AddMonths(-1).ToString("d") + "'";
+      string strWhere = " And Freezedatetime>='" + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-1).ToString("d") + "'";
       BeginWork(strWhere);
     }
     #endregion
@@ -571,7 +571,7 @@ namespace GalteZo.Store.UI
     /// <param name="e"></param>
     private void Btn_Out_Click(object sender, EventArgs e)
     {
-      GalteZo.Common.Client.Common.ExportToExcel(MainList, this.Text,false);
+      GalteZo.Common.Client.BaseOp.ExportToExcel(MainList, this.Text,false);
     }
     /// <summary>
     /// 退出按钮

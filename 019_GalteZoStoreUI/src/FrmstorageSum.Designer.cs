@@ -43,15 +43,15 @@ namespace GalteZo.Store.UI
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.MainList = new GalteZo.Controls.MyDataGridView();
+            this.MainList = new MyControls.MyDataGridView();
             this.MyWork = new System.ComponentModel.BackgroundWorker();
             this.MainTool = new System.Windows.Forms.ToolStrip();
-            this.Btn_Close = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Close = new MyControls.MyToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Out = new GalteZo.Controls.MyToolStripButton();
+            this.Btn_Out = new MyControls.MyToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.Btn_Qry = new GalteZo.Controls.MyToolStripButton();
-            this.TxtSearch = new GalteZo.Controls.WatermarkSearchBox();
+            this.Btn_Qry = new MyControls.MyToolStripButton();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
             this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pdno = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -386,15 +386,15 @@ namespace GalteZo.Store.UI
         }
 
         #endregion
-        public GalteZo.Controls.MyDataGridView MainList;
+        public MyControls.MyDataGridView MainList;
         private System.ComponentModel.BackgroundWorker MyWork;
         private System.Windows.Forms.ToolStrip MainTool;
-        private GalteZo.Controls.MyToolStripButton Btn_Close;
+        private MyControls.MyToolStripButton Btn_Close;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private GalteZo.Controls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Out;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-        private GalteZo.Controls.MyToolStripButton Btn_Qry;
-        private GalteZo.Controls.WatermarkSearchBox TxtSearch;
+        private MyControls.MyToolStripButton Btn_Qry;
+        private MyControls.WatermarkSearchBox TxtSearch;
         private System.Windows.Forms.DataGridViewTextBoxColumn csname;
         private System.Windows.Forms.DataGridViewTextBoxColumn whsname;
         private System.Windows.Forms.DataGridViewTextBoxColumn pdno;

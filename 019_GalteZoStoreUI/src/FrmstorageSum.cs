@@ -23,7 +23,7 @@ namespace GalteZo.Store.UI
         void FrmAuditingList_Load(object sender, EventArgs e)
         {
             MainList.SetCol();
-            Common.Client.Common.ButtonRole(this);
+            Common.Client.BaseOp.ButtonRole(this);
             ActiveControl = this.MainList;
         }
         
@@ -102,7 +102,7 @@ namespace GalteZo.Store.UI
         //导出
         void Btn_Out_Click(object sender, EventArgs e)
         {
-            Common.Client.Common.ExportToExcel(MainList, "库存汇总",true);
+            Common.Client.BaseOp.ExportToExcel(MainList, "库存汇总",true);
         }
 
 

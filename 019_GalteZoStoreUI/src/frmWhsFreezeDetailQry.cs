@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
-using GalteZo.Controls;
+using MyControls;
 using GalteZo.Store.Logic;
 
 namespace GalteZo.Store.UI
@@ -14,30 +14,30 @@ namespace GalteZo.Store.UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmWhsFreezeDetailQry));
-            this.Btn_Close = new GalteZo.Controls.MyButton();
-            this.Btn_Find = new GalteZo.Controls.MyButton();
+            this.Btn_Close = new MyControls.MyButton();
+            this.Btn_Find = new MyControls.MyButton();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.csno = new GalteZo.Controls.MyTextBox();
-            this.Btn_FindCsno = new GalteZo.Controls.MyFlatButton();
-            this.batchno = new GalteZo.Controls.MyTextBox();
-            this.myLabel6 = new GalteZo.Controls.MyLabel();
-            this.pdname = new GalteZo.Controls.MyTextBox();
-            this.spec = new GalteZo.Controls.MyTextBox();
-            this.myLabel12 = new GalteZo.Controls.MyLabel();
-            this.myLabel7 = new GalteZo.Controls.MyLabel();
-            this.pdno = new GalteZo.Controls.MyTextBox();
-            this.myLabel10 = new GalteZo.Controls.MyLabel();
-            this.indate_ed = new GalteZo.Controls.MyDateTimePaicker();
-            this.indate_bg = new GalteZo.Controls.MyDateTimePaicker();
-            this.Lbl_indate = new GalteZo.Controls.MyLabel();
-            this.billno = new GalteZo.Controls.MyTextBox();
-            this.myLabel1 = new GalteZo.Controls.MyLabel();
-            this.myLabel16 = new GalteZo.Controls.MyLabel();
-            this.whsname = new GalteZo.Controls.MyComBox();
-            this.myLabel15 = new GalteZo.Controls.MyLabel();
-            this.placeno = new GalteZo.Controls.MyTextBox();
-            this.myLabel13 = new GalteZo.Controls.MyLabel();
-            this.Lbl_billno = new GalteZo.Controls.MyLabel();
+            this.csno = new MyControls.MyTextBox();
+            this.Btn_FindCsno = new MyControls.MyFlatButton();
+            this.batchno = new MyControls.MyTextBox();
+            this.myLabel6 = new MyControls.MyLabel();
+            this.pdname = new MyControls.MyTextBox();
+            this.spec = new MyControls.MyTextBox();
+            this.myLabel12 = new MyControls.MyLabel();
+            this.myLabel7 = new MyControls.MyLabel();
+            this.pdno = new MyControls.MyTextBox();
+            this.myLabel10 = new MyControls.MyLabel();
+            this.indate_ed = new MyControls.MyDateTimePaicker();
+            this.indate_bg = new MyControls.MyDateTimePaicker();
+            this.Lbl_indate = new MyControls.MyLabel();
+            this.billno = new MyControls.MyTextBox();
+            this.myLabel1 = new MyControls.MyLabel();
+            this.myLabel16 = new MyControls.MyLabel();
+            this.whsname = new MyControls.MyComBox();
+            this.myLabel15 = new MyControls.MyLabel();
+            this.placeno = new MyControls.MyTextBox();
+            this.myLabel13 = new MyControls.MyLabel();
+            this.Lbl_billno = new MyControls.MyLabel();
             this.PanrentPanel.SuspendLayout();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.indate_ed)).BeginInit();
@@ -460,7 +460,7 @@ namespace GalteZo.Store.UI
             }
             else
             {
-                dt = GalteZo.Common.Client.Common.whs;
+                dt = GalteZo.Common.Client.BaseOp.whs;
             }
             foreach (DataRow dr in dt.Rows)
             {
@@ -469,8 +469,8 @@ namespace GalteZo.Store.UI
             base.ActiveControl = this.csno;
             // Defaults to the three months up to today, taken from the server clock rather than
             // the local machine.
-            this.indate_bg.Text = GalteZo.Common.Client.Common.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd");
-            this.indate_ed.Text = GalteZo.Common.Client.Common.GetServerDateTime().ToString("yyyy-MM-dd");
+            this.indate_bg.Text = GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd");
+            this.indate_ed.Text = GalteZo.Common.Client.BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
         }
 
         public string BgDate;
@@ -478,7 +478,7 @@ namespace GalteZo.Store.UI
 
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
-            DataRow[] drr = GalteZo.Common.Client.Common.SelectCs("V");
+            DataRow[] drr = GalteZo.Common.Client.BaseOp.SelectCs("V");
             // A null result means nothing was picked. Only the first selected row's Code is used.
             if (drr != null)
             {

@@ -33,7 +33,6 @@ namespace GalteZo.Receipts.Logic
         {
             DataSet set = new CallCommonService().ReturnDataSet("select * from receipts_truck where truckopid=@id",
                 new string[] { "@id" }, new object[] { arg_truckopid });
-            set.AcceptChanges();
             return set;
         }
 

@@ -60,9 +60,10 @@ create table wms_whsop (opid bigint not null primary key, optype nvarchar(20) no
 
 -- 导入模板 (FrmImportFile): a template names, per field of the order, the Excel column it is read
 -- from (isdetail 0 = header field, 1 = detail field).
-create table FStoreImportTemplet (ImportTempletId bigint not null primary key, ImportTempletName nvarchar(100));
+create table FStoreImportTemplet (ImportTempletId bigint not null primary key, ImportTempletName nvarchar(100),
+	Memo nvarchar(200), IsDef int default 0, CsId bigint, CsName nvarchar(100));
 create table FStoreImportTempletDetail (ImportTempletDetailId bigint not null primary key, ImportTempletId bigint,
-	fieldname nvarchar(50), excelcol nvarchar(100), isdetail int default 1);
+	fieldname nvarchar(50), excelcol nvarchar(100), isdetail int default 1, excelrow int, defvalue nvarchar(100));
 
 -- 车队回单 (014 FrmTruck, GalteZo.Receipts.Logic): one row a truck order; factories of a company.
 create table receipts_truck (truckopid bigint not null primary key, billtype nvarchar(20), trackno nvarchar(50),

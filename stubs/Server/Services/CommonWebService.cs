@@ -14,14 +14,13 @@ namespace GalteZo.StandInServer.Services
 {
 	public partial class CommonWebService : ServiceBase
 	{
-		/// <summary>Runs the statements in one transaction; 1 when all ran (an error comes back as a SOAP fault).</summary>
+		/// <summary>Runs the statements in one transaction; the rows they changed, as SQL Server counts them (an error comes back as a SOAP fault).</summary>
 		public int ExcStr(string strSql)
 		{
-			Db.Execute(strSql);
-			return 1;
+			return Db.Execute(strSql);
 		}
 
-		/// <summary>As ExcStr: 1 on success.</summary>
+		/// <summary>As ExcStr, but 1 on success (BaseOp.ExecuteSql: 成功返回1).</summary>
 		public int ExecuteSql(string strSql)
 		{
 			Db.Execute(strSql);

@@ -116,16 +116,17 @@ namespace GalteZo.StandInServer
 		}
 
 		// ---- T-SQL as the client sends it --------------------------------------------------------
-		/// <summary>Runs a T-SQL batch in one transaction; returns the rows changed.</summary>
+		/// <summary>Runs a T-SQL batch in one transaction; returns the rows its inserts, updates and deletes changed.</summary>
 		public int Execute(string tsql)
 		{
 			var statements = Translate(tsql);
 			return Atomic(() =>
 			{
-				int changed = 0;
+				// total_changes(): a statement's own count (sqlite3_changes) stays stale after create/drop.
+				long before = Convert.ToInt64(Value("select total_changes()"));
 				var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-				foreach (var st in statements) changed += Math.Max(0, Run(st, vars, null));
-				return changed;
+				foreach (var st in statements) Run(st, vars, null);
+				return (int)(Convert.ToInt64(Value("select total_changes()")) - before);
 			});
 		}
 

@@ -12,9 +12,11 @@
 //   datediff(day, a, b) ...     -> datediff('day', a, b)   (dateadd, datepart likewise)
 //   x + 'str', 'str' + x        -> x || 'str', 'str' || x
 //   delete T where ...          -> delete from T where ...
+//   order by name               -> order by t.name   (when the select list holds t.name: SQL Server's choice)
 //   statements one after another without ';' are split where a new insert/update/delete/
 //   select/exec begins, as SQL Server reads them.
-//   exec[ute] [dbo.]proc a, @p = b -> a procedure call (Database runs it from standin_procedure)
+//   exec[ute] [dbo.]proc a, @p = b -> a procedure call (Database runs it from standin_procedure);
+//   a batch that begins with a procedure name and no exec calls it the same way
 //   declare @a int [= x], select @a = x [from ...], set @a = x -> variables the later statements of
 //   the batch get as parameters
 // getdate(), len, year, month, day, space, str, concat and Oracle's to_date(text, mask) and sysdate()
@@ -22,6 +24,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 
 namespace GalteZo.StandInServer
@@ -55,6 +58,9 @@ namespace GalteZo.StandInServer
 		{ "nolock", "rowlock", "updlock", "readpast", "holdlock", "tablock", "tablockx", "xlock", "readuncommitted", "readcommitted", "paglock", "nowait" };
 		static readonly HashSet<string> StatementStart = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{ "insert", "update", "delete", "select", "exec", "execute", "create", "drop", "alter", "declare", "set" };
+		/// <summary>Words that begin a statement; any other word that begins a batch names a procedure (T-SQL's exec-less call).</summary>
+		static readonly HashSet<string> Keywords = new HashSet<string>(StatementStart, StringComparer.OrdinalIgnoreCase)
+		{ "with", "if", "while", "begin", "end", "truncate", "merge", "replace", "pragma", "values", "commit", "rollback", "print", "return", "use", "go", "explain", "vacuum", "analyze", "attach", "detach", "reindex", "savepoint", "release" };
 		static readonly HashSet<string> DateFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{ "datediff", "dateadd", "datepart" };
 
@@ -65,6 +71,7 @@ namespace GalteZo.StandInServer
 			foreach (var stmt in Split(Tokenize(tsql ?? "")))
 			{
 				if (stmt.Count == 0) continue;
+				if (result.Count == 0 && stmt[0].Kind == K.Word && !stmt[0].Text.StartsWith("@") && !Keywords.Contains(stmt[0].Text)) stmt.Insert(0, new Tok(K.Word, "exec", ""));
 				if (stmt[0].Is("exec") || stmt[0].Is("execute")) { result.Add(Procedure(stmt)); continue; }
 				var st = new SqlStatement();
 				if (stmt[0].Is("declare") && !Declare(stmt, st)) { result.Add(st); continue; }
@@ -75,6 +82,7 @@ namespace GalteZo.StandInServer
 				if (stmt[0].Is("delete") && stmt.Count > 1 && !stmt[1].Is("from")) stmt.Insert(1, new Tok(K.Word, "from", " "));
 				Functions(stmt);
 				SelectAliases(stmt);
+				OrderByColumns(stmt);
 				Top(stmt);
 				Concatenation(stmt);
 				st.Sql = Emit(stmt);
@@ -311,6 +319,43 @@ namespace GalteZo.StandInServer
 					}
 					if (end) break;
 					itemStart = j + 1;
+				}
+			}
+		}
+
+		/// <summary>
+		/// order by name, where one select-list item is t.name: SQL Server takes that column, SQLite
+		/// calls name ambiguous when two joined tables hold it, so the term becomes t.name.
+		/// </summary>
+		static void OrderByColumns(List<Tok> s)
+		{
+			for (int i = 0; i + 2 < s.Count; i++)
+			{
+				if (!s[i].Is("order") || !s[i + 1].Is("by")) continue;
+				int depth = 0, sel = -1;
+				for (int j = i - 1; j >= 0 && sel < 0; j--)
+				{
+					if (s[j].Kind == K.RP) depth++;
+					else if (s[j].Kind == K.LP && depth-- == 0) break;
+					else if (depth == 0 && s[j].Is("select")) sel = j;
+				}
+				if (sel < 0) continue;
+				var items = new List<List<Tok>> { new List<Tok>() };
+				depth = 0;
+				for (int j = sel + 1; j < i && !(depth == 0 && s[j].Is("from")); j++)
+				{
+					if (s[j].Kind == K.LP) depth++; else if (s[j].Kind == K.RP) depth--;
+					if (depth == 0 && s[j].Kind == K.Comma) items.Add(new List<Tok>()); else items[items.Count - 1].Add(s[j]);
+				}
+				depth = 0;
+				for (int k = i + 2; k < s.Count && depth >= 0; k++)
+				{
+					if (s[k].Kind == K.LP) depth++; else if (s[k].Kind == K.RP) depth--;
+					bool single = depth == 0 && s[k].Kind == K.Word && (s[k - 1].Kind == K.Comma || k == i + 2)
+						&& (k + 1 == s.Count || s[k + 1].Kind == K.Comma || s[k + 1].Kind == K.RP || s[k + 1].Is("asc") || s[k + 1].Is("desc"));
+					if (!single) continue;
+					var named = items.Where(t => t.Count > 0 && t[t.Count - 1].Text.Equals(s[k].Text, StringComparison.OrdinalIgnoreCase)).ToList();
+					if (named.Count == 1 && named[0].Count == 3 && named[0][1].Kind == K.Dot) s[k].Text = named[0][0].Text + "." + named[0][2].Text;
 				}
 			}
 		}

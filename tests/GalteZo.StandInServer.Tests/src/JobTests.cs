@@ -41,10 +41,12 @@ namespace GalteZo.StandInServer.Tests
 		[Fact]
 		public void ExcStr_inserts_updates_and_deletes_in_one_batch()
 		{
-			Assert.Equal(1, BaseOp.ExcStr("create table save_test (id bigint primary key, name nvarchar(20))"));
+			Assert.Equal(0, BaseOp.ExcStr("create table save_test (id bigint primary key, name nvarchar(20))"));
 			// Statements one after another without ';', as SQL Server takes them; T-SQL's delete without from.
-			Assert.Equal(1, BaseOp.ExcStr("insert into save_test (id, name) values (1, N'a') insert into save_test (id, name) values (2, N'b') "
+			// The answer is the rows changed, as the callers (if (X > 0) ...) read it.
+			Assert.Equal(4, BaseOp.ExcStr("insert into save_test (id, name) values (1, N'a') insert into save_test (id, name) values (2, N'b') "
 				+ "update save_test set name = N'c' where id = 1 delete save_test where id = 2"));
+			Assert.Equal(0, BaseOp.ExcStr("update save_test set name = N'd' where id = 2"));
 			var t = BaseOp.GetDt("select id, name from save_test");
 			Assert.Single(t.Rows);
 			Assert.Equal("c", t.Rows[0]["name"]);

@@ -28,6 +28,13 @@ namespace GalteZo.StandInServer.Tests
 		}
 
 		[Fact]
+		public void Order_by_a_name_two_joined_tables_hold_takes_the_select_list_column()
+		{
+			var t = BaseOp.GetDt("select a.id, b.name from map_t a join map_t b on b.id = a.id order by id desc");
+			Assert.Equal(3L, t.Rows[0]["id"]);
+		}
+
+		[Fact]
 		public void Alias_assignment_isnull_unicode_literals_and_plus_concatenation()
 		{
 			var t = BaseOp.GetDt("select label = isnull(null, N'名') + '-' + name + '(' + [name] + ')', zzc_1 = convert(bigint, 0) from map_t where id = 1");
@@ -71,6 +78,8 @@ namespace GalteZo.StandInServer.Tests
 		{
 			BaseOp.ExcStr("insert or replace into standin_procedure (name, params, body) values ('p_test', '@a,@b', 'select @a * 10 + @b as s')");
 			Assert.Equal(23L, BaseOp.GetDt("exec dbo.p_test 2, @b = 3").Rows[0]["s"]);
+			// A batch may begin with the procedure's name alone (009 FrmFeeSta: SP_FEE_STA 'FEE','123').
+			Assert.Equal(23L, BaseOp.GetDt("p_test 2, 3").Rows[0]["s"]);
 			Assert.ThrowsAny<Exception>(() => BaseOp.GetDt("exec p_missing 1"));
 		}
 	}
