@@ -22,13 +22,23 @@ namespace GalteZo.Common.Client
         {
             Text = "选择入库单";
             string sql = "select STOREID as id, STOREID as storeid, STOREID as code, Summary as name,"
-                + " STOREDATE as datefirstbill, BILLTYPE as trx_id, STORETYPE as typename, '" + (BaseOp.Orgcurrency ?? "").Replace("'", "''") + "' as curr,"
+                + " STOREDATE as datefirstbill, BILLTYPE as trx_id, STORETYPE as typename, @curr as curr,"
                 + " LOGDEPTID as deptid, AMOUNT as amount from STORE where LOGBILLSTATUS <> -1";
-            if (!string.IsNullOrEmpty(arg_IdList))
+            string[] ids = string.IsNullOrEmpty(arg_IdList) ? new string[0] : arg_IdList.Split(new[] { "','" }, StringSplitOptions.None);
+            string[] names = new string[ids.Length + 1];
+            object[] values = new object[ids.Length + 1];
+            names[0] = "@curr";
+            values[0] = BaseOp.Orgcurrency ?? "";
+            for (int i = 0; i < ids.Length; i++)
             {
-                sql += " and STOREID not in ('" + arg_IdList + "')";
+                names[i + 1] = "@id" + i;
+                values[i + 1] = ids[i];
             }
-            Mytable = BaseOp.GetDt(sql + " order by STOREID desc");
+            if (ids.Length > 0)
+            {
+                sql += " and STOREID not in (" + string.Join(", ", names, 1, ids.Length) + ")";
+            }
+            Mytable = new CallCommonService().ReturnDataTable(sql + " order by STOREID desc", names, values);
             Mytable.Columns.Add("selec", typeof(bool)).SetOrdinal(0);
             foreach (DataRow r in Mytable.Rows)
             {

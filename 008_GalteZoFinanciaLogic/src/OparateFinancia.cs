@@ -12,15 +12,18 @@ namespace GalteZo.Financia.Logic
     /// </summary>
     public class OparateFinancia
     {
-        /// <summary>单据列表</summary>
-        public DataTable RetrieveList(string Arg_billtype, string Arg_where)
+        /// <summary>单据列表; Arg_values are the values of @p1, @p2 ... in Arg_where</summary>
+        public DataTable RetrieveList(string Arg_billtype, string Arg_where, params object[] Arg_values)
         {
             string sql = "select x1.* from vi_Fi_Financia x1"
                 + " left join (select accbill_MID as x8id, csname from vi_Fi_Financia) x8 on x8.x8id = x1.accbill_MID"
                 + " where x1.billtype = @p0 and isnull(x1.isdel,'N') <> 'Y'"
                 + FinSql.AndWhere(Arg_where)
                 + " order by x1.accbill_MID desc";
-            return FinSql.Table(sql, Arg_billtype);
+            object[] values = new object[Arg_values.Length + 1];
+            values[0] = Arg_billtype;
+            Arg_values.CopyTo(values, 1);
+            return FinSql.Table(sql, values);
         }
 
         /// <summary>

@@ -279,7 +279,6 @@ namespace GalteZo.Financia.UI
             this.ColVisible.DataPropertyName = "Visible";
             this.ColVisible.FalseValue = "0";
             this.ColVisible.FillWeight = 40F;
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ColVisible.HeaderText = "可见";
             this.ColVisible.Name = "Visible";

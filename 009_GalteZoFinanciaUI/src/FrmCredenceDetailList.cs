@@ -896,7 +896,6 @@ namespace GalteZo.Financia.UI
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
             this.selec.FillWeight = 25F;
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";

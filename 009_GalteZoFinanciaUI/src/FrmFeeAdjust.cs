@@ -39,7 +39,7 @@ namespace GalteZo.Financia.UI
         /// <summary>列表行: 保存后的单据按列表的列名重读</summary>
         protected override DataRow ListRow()
         {
-            DataTable t = Logic.RetrieveList(BillType, "x1.accbill_MID = " + MySet.Tables[0].Rows[0]["Accbill_MID"]);
+            DataTable t = Logic.RetrieveList(BillType, "x1.accbill_MID = @p1", MySet.Tables[0].Rows[0]["Accbill_MID"]);
             return t.Rows.Count > 0 ? t.Rows[0] : null;
         }
 

@@ -898,7 +898,6 @@ namespace GalteZo.Financia.UI
             this.selec.DataPropertyName = "select";
             this.selec.FalseValue = "0";
             this.selec.FillWeight = 20F;
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "select";

@@ -35,7 +35,7 @@ namespace GalteZo.Financia.UI
 
         void Retrieve()
         {
-            Mytable = BaseOp.GetDt("select * from subject_col where typename = '" + TypeName + "' order by subjectcode");
+            Mytable = new CallCommonService().ReturnDataTable("select * from subject_col where typename = @type order by subjectcode", new[] { "@type" }, new object[] { TypeName });
             Mytable.TableNewRow += (s, e) =>
             {
                 e.Row["subject_colid"] = BaseOp.GetTableId("subject_col");

@@ -1131,7 +1131,6 @@ namespace GalteZo.Master.UI
             this.isdef.AutoSizeMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isdef.DataPropertyName = "isdef";
             this.isdef.FalseValue = "0";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.isdef.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.isdef.HeaderText = "缺省";
             this.isdef.Name = "isdef";
@@ -1143,7 +1142,6 @@ namespace GalteZo.Master.UI
             this.isfina.AutoSizeMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isfina.DataPropertyName = "isfina";
             this.isfina.FalseValue = "0";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.isfina.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.isfina.HeaderText = "财保";
             this.isfina.Name = "isfina";
@@ -1658,7 +1656,6 @@ namespace GalteZo.Master.UI
             this.PromiseItme0.DataPropertyName = "PromiseItme0";
             this.PromiseItme0.FalseValue = "0";
             this.PromiseItme0.FillWeight = 66f;
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.PromiseItme0.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.PromiseItme0.HeaderText = "承接物流";
             this.PromiseItme0.Name = "PromiseItme0";
@@ -1670,7 +1667,6 @@ namespace GalteZo.Master.UI
             //
             this.PromiseItme1.DataPropertyName = "PromiseItme1";
             this.PromiseItme1.FalseValue = "0";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.PromiseItme1.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.PromiseItme1.HeaderText = "本身物流";
             this.PromiseItme1.Name = "PromiseItme1";
@@ -1683,7 +1679,6 @@ namespace GalteZo.Master.UI
             //
             this.PromiseItme2.DataPropertyName = "PromiseItme2";
             this.PromiseItme2.FalseValue = "0";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.PromiseItme2.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.PromiseItme2.HeaderText = "委托清关";
             this.PromiseItme2.Name = "PromiseItme2";
@@ -1696,7 +1691,6 @@ namespace GalteZo.Master.UI
             //
             this.payment.DataPropertyName = "payment";
             this.payment.FalseValue = "0";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.payment.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.payment.HeaderText = "承委结算";
             this.payment.Name = "payment";
@@ -1709,7 +1703,6 @@ namespace GalteZo.Master.UI
             //
             this.scottare.DataPropertyName = "scottare";
             this.scottare.FalseValue = "0";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.scottare.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.scottare.HeaderText = "代垫运费";
             this.scottare.Name = "scottare";
@@ -1722,7 +1715,6 @@ namespace GalteZo.Master.UI
             //
             this.taxrefund.DataPropertyName = "taxrefund";
             this.taxrefund.FalseValue = "0";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.taxrefund.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.taxrefund.HeaderText = "退关退税";
             this.taxrefund.Name = "taxrefund";

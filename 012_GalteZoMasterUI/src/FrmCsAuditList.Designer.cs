@@ -339,7 +339,6 @@ namespace GalteZo.Master.UI
             this.ifcs.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ifcs.DataPropertyName = "ifcs";
             this.ifcs.FalseValue = "N";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.ifcs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ifcs.HeaderText = "客户";
             this.ifcs.Name = "ifcs";
@@ -361,7 +360,6 @@ namespace GalteZo.Master.UI
             this.ifpv.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ifpv.DataPropertyName = "ifpv";
             this.ifpv.FalseValue = "N";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.ifpv.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ifpv.HeaderText = "供应商";
             this.ifpv.Name = "ifpv";

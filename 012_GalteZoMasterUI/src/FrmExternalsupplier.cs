@@ -1282,7 +1282,6 @@ namespace GalteZo.Master.UI
             this.isdef.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isdef.DataPropertyName = "isdef";
             this.isdef.FalseValue = "0";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.isdef.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isdef.HeaderText = "默认";
             this.isdef.Name = "isdef";
@@ -1309,7 +1308,6 @@ namespace GalteZo.Master.UI
             this.isfina.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isfina.DataPropertyName = "btn_linkstop";
             this.isfina.FalseValue = "0";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.isfina.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isfina.HeaderText = "财务";
             this.isfina.Name = "btn_linkstop";

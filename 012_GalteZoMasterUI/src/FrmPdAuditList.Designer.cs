@@ -214,7 +214,6 @@ namespace GalteZo.Master.UI
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            // Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
             this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.MinimumWidth = 35;

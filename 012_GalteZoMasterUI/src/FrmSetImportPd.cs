@@ -926,7 +926,6 @@ private void MainList_CellFormatting(object sender, DataGridViewCellFormattingEv
 			this.isimp.DataPropertyName = "isimp";
 			this.isimp.FalseValue = "0";
 			this.isimp.FillWeight = 60F;
-			// Mono's check-box cells refuse FlatStyle.Popup (the window would not open); Flat is the nearest look.
 			this.isimp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.isimp.HeaderText = "是否导入";
 			this.isimp.Name = "isimp";

@@ -9,93 +9,87 @@ namespace GalteZo.Store.Logic
     /// </summary>
     public class OparateStoreStat
     {
-        static string Orders(string arg_billtype)
-        {
-            return "select a.*, a.informdate as dateflag, a.informdate as inputdate, a.orderno as refno, a.billno as workno from wms_store a where a.billtype='" + arg_billtype + "' and ifnull(a.isdel,0)=0";
-        }
+        /// <summary>The orders of one kind (@billtype).</summary>
+        const string Orders = "select a.*, a.informdate as dateflag, a.informdate as inputdate, a.orderno as refno, a.billno as workno from wms_store a where a.billtype=@billtype and ifnull(a.isdel,0)=0";
 
-        static string Lines(string arg_billtype)
-        {
-            return "select s.csname, s.csno, s.orderno, s.billno, s.oparano, s.informdate, s.indate, s.whsname, s.billstatus, d.pdno, d.pdname, ifnull(d.spec, d.pdspec) as spec, " +
-                "d.informqty, d.qty, d.opqty, d.packtype, d.packtqty, d.vol, d.grossweight, d.netweight, d.placeno, d.batchno, d.remark, s.storeid, s.orderno as savepriceform " +
-                "from wms_storedetail d join wms_store s on s.storeid=d.storeid where s.billtype='" + arg_billtype + "' and ifnull(s.isdel,0)=0 and ifnull(d.isdel,0)=0";
-        }
+        /// <summary>The lines of the orders of one kind (@billtype).</summary>
+        const string Lines = "select s.csname, s.csno, s.orderno, s.billno, s.oparano, s.informdate, s.indate, s.whsname, s.billstatus, d.pdno, d.pdname, ifnull(d.spec, d.pdspec) as spec, " +
+            "d.informqty, d.qty, d.opqty, d.packtype, d.packtqty, d.vol, d.grossweight, d.netweight, d.placeno, d.batchno, d.remark, s.storeid, s.orderno as savepriceform " +
+            "from wms_storedetail d join wms_store s on s.storeid=d.storeid where s.billtype=@billtype and ifnull(s.isdel,0)=0 and ifnull(d.isdel,0)=0";
 
-        static string Sum(string arg_billtype, string arg_alias, string arg_where)
+        static DataTable Sum(string arg_billtype, string arg_alias, string arg_where)
         {
-            return "select csname, whsname, intype, sum(suminformqty) as suminformqty, sum(sumqty) as sumqty, sum(sumopqty) as sumopqty, sum(sumfeeqty) as sumfeeqty, " +
+            return StoreSql.Dt("select csname, whsname, intype, sum(suminformqty) as suminformqty, sum(sumqty) as sumqty, sum(sumopqty) as sumopqty, sum(sumfeeqty) as sumfeeqty, " +
                 "sum(sumvol) as sumvol, sum(sumgrossweight) as sumgrossweight, sum(sumnetweight) as sumnetweight, max(storeid) as storeID from (" +
-                StoreSql.Wrap(Orders(arg_billtype), arg_alias, arg_where) + ") g group by csname, whsname, intype order by csname, whsname";
+                StoreSql.Wrap(Orders, arg_alias, arg_where) + ") g group by csname, whsname, intype order by csname, whsname", "@billtype", arg_billtype);
         }
 
         /// <summary>入库差异: in-store orders whose notified, received and shelved totals differ.</summary>
         public DataTable InDifferentStat(string arg_where)
         {
-            return BaseOp.GetDt(StoreSql.Wrap(Orders("IN") + " and (a.suminformqty<>a.sumqty or a.sumqty<>a.sumopqty)", "t", arg_where));
+            return StoreSql.Dt(StoreSql.Wrap(Orders + " and (a.suminformqty<>a.sumqty or a.sumqty<>a.sumopqty)", "t", arg_where), "@billtype", "IN");
         }
 
         /// <summary>出库差异: out-store orders whose notified, picked and shipped totals differ.</summary>
         public DataTable OutDifferentStat(string arg_where)
         {
-            return BaseOp.GetDt(StoreSql.Wrap(Orders("OUT") + " and (a.suminformqty<>a.sumopqty or a.sumopqty<>a.sumqty)", "t", arg_where));
+            return StoreSql.Dt(StoreSql.Wrap(Orders + " and (a.suminformqty<>a.sumopqty or a.sumopqty<>a.sumqty)", "t", arg_where), "@billtype", "OUT");
         }
 
         /// <summary>出库监控: out-store orders not yet booked out, by customer, warehouse and kind.</summary>
         public DataTable OutMonitorStat(string arg_where)
         {
-            return BaseOp.GetDt("select csname, whsname, intype, sum(suminformqty) as suminformqty, sum(sumopqty) as sumopqty, sum(sumqty) as sumqty, max(storeid) as storeID from (" +
-                StoreSql.Wrap(Orders("OUT") + " and a.posted=0", "t", arg_where) + ") g group by csname, whsname, intype");
+            return StoreSql.Dt("select csname, whsname, intype, sum(suminformqty) as suminformqty, sum(sumopqty) as sumopqty, sum(sumqty) as sumqty, max(storeid) as storeID from (" +
+                StoreSql.Wrap(Orders + " and a.posted=0", "t", arg_where) + ") g group by csname, whsname, intype", "@billtype", "OUT");
         }
 
         /// <summary>入库汇总</summary>
         public DataTable InStorageSumStat(string arg_where)
         {
-            return BaseOp.GetDt(Sum("IN", "t", arg_where));
+            return Sum("IN", "t", arg_where);
         }
 
         /// <summary>出库汇总</summary>
         public DataTable OutStorageSumStat(string arg_where)
         {
-            return BaseOp.GetDt(Sum("OUT", "d", arg_where));
+            return Sum("OUT", "d", arg_where);
         }
 
         /// <summary>订单明细统计: "ciOrder" the in-store orders' lines, else the out-store ones'.</summary>
         public DataTable OrderDetailStat(string arg_type, string arg_where)
         {
-            return BaseOp.GetDt(StoreSql.Wrap(Lines(arg_type == "ciOrder" ? "IN" : "OUT"), "t", arg_where) + " order by informdate, billno");
+            return StoreSql.Dt(StoreSql.Wrap(Lines, "t", arg_where) + " order by informdate, billno", "@billtype", arg_type == "ciOrder" ? "IN" : "OUT");
         }
 
         /// <summary>上架明细: the lines of shelved in-store orders.</summary>
         public DataTable InStorageDetailStat(string arg_where)
         {
-            return BaseOp.GetDt(StoreSql.Wrap(Lines("IN") + " and s.billstatus='S4919'", "t", arg_where) + " order by oparano");
+            return StoreSql.Dt(StoreSql.Wrap(Lines + " and s.billstatus='S4919'", "t", arg_where) + " order by oparano", "@billtype", "IN");
         }
 
-        static string Ops(string arg_optype)
-        {
-            return "select o.*, o.opid as storeID, o.opdate as checkdatetime, o.opdate as indate, o.opdate as Freezedatetime, o.opdate as vchbill, o.billno as No, " +
-                "case when o.checkqty > o.whsqty then o.checkqty - o.whsqty else 0 end as moreqty, " +
-                "case when o.checkqty < o.whsqty then o.whsqty - o.checkqty else 0 end as fewqty, s.csname, s.csno, s.whsname, w.whcode as whs_code, s.pdno, s.pdname, s.spec, " +
-                "s.packtype, ifnull(o.whsbinno, s.placeno) as placeno, s.batchno, s.produdate " +
-                "from wms_whsop o join wms_storage s on s.storageid=o.storageid left join base_warehouse w on w.whid=s.whsid where o.optype=" + arg_optype;
-        }
+        /// <summary>The stock operations of one kind (@optype).</summary>
+        const string Ops = "select o.*, o.opid as storeID, o.opdate as checkdatetime, o.opdate as indate, o.opdate as Freezedatetime, o.opdate as vchbill, o.billno as No, " +
+            "case when o.checkqty > o.whsqty then o.checkqty - o.whsqty else 0 end as moreqty, " +
+            "case when o.checkqty < o.whsqty then o.whsqty - o.checkqty else 0 end as fewqty, s.csname, s.csno, s.whsname, w.whcode as whs_code, s.pdno, s.pdname, s.spec, " +
+            "s.packtype, ifnull(o.whsbinno, s.placeno) as placeno, s.batchno, s.produdate " +
+            "from wms_whsop o join wms_storage s on s.storageid=o.storageid left join base_warehouse w on w.whid=s.whsid where o.optype=@optype";
 
         /// <summary>盘点明细</summary>
         public DataTable WhsCheckDetail(string arg_where)
         {
-            return BaseOp.GetDt(StoreSql.Wrap(Ops("'CHECK'"), "t", arg_where) + " order by checkdatetime, billno");
+            return StoreSql.Dt(StoreSql.Wrap(Ops, "t", arg_where) + " order by checkdatetime, billno", "@optype", "CHECK");
         }
 
         /// <summary>移库明细</summary>
         public DataTable WhsMoveDetail(string arg_where)
         {
-            return BaseOp.GetDt(StoreSql.Wrap(Ops("'MOVE'"), "f", arg_where) + " order by checkdatetime, billno");
+            return StoreSql.Dt(StoreSql.Wrap(Ops, "f", arg_where) + " order by checkdatetime, billno", "@optype", "MOVE");
         }
 
         /// <summary>冻结明细: the stock lines of bills of the kind (WhsFreeze), with the frozen quantity.</summary>
         public DataTable WhsMoveDetail(string arg_stype, string arg_where)
         {
-            return StoreSql.Dt(StoreSql.Wrap(Ops("@stype"), "a", arg_where) + " order by Freezedatetime, billno", "@stype", arg_stype ?? "");
+            return StoreSql.Dt(StoreSql.Wrap(Ops, "a", arg_where) + " order by Freezedatetime, billno", "@optype", arg_stype ?? "");
         }
     }
 }

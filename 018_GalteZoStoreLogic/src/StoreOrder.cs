@@ -114,13 +114,13 @@ namespace GalteZo.Store.Logic
         /// "IsDel=0" or "Del='N'" in the second argument is added to it.</summary>
         internal static DataTable List(string arg_billtype, string arg_where, string arg_filter)
         {
-            string inner = "select a.*, a.storeid as refid from wms_store a where a.billtype='" + arg_billtype + "'";
+            string inner = "select a.*, a.storeid as refid from wms_store a where a.billtype=@billtype";
             string filter = (arg_filter ?? "").Trim();
             if (filter.Contains("="))
             {
                 inner = inner + " and " + filter;
             }
-            return BaseOp.GetDt(StoreSql.Wrap(inner, "t", arg_where) + " ");
+            return StoreSql.Dt(StoreSql.Wrap(inner, "t", arg_where) + " ", "@billtype", arg_billtype);
         }
 
         /// <summary>单据状态</summary>

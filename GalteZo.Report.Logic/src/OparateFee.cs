@@ -50,16 +50,14 @@ namespace GalteZo.Report.Logic
             "f.amt - round(coalesce(w.bs, 0) / f.feerate, 2) as stillamt, f.bsamt - coalesce(w.bs, 0) as bsstillamt " +
             "from rpt_fee f left join (select feeid, sum(bsthispay) as bs from rpt_accbill_d group by feeid) w on w.feeid = f.feeid)";
 
-        /// <summary>一方的收付款核销明细：单头 b、明细 d、费用 f、出运 s 各列。</summary>
-        private static string Writeoffs(string arg_side)
-        {
-            return "(select b.accbill_Mid, b.accbillno, b.accname, b.csname as bcsname, b.cslinker, b.accdate, b.currency as bcurrency, " +
-                "b.accamt, b.exchangerate as bexchangerate, b.bsaccamt, b.selfbank, b.accountno, b.noteno, b.CounterFee, b.Writeoff, " +
-                "d.thispay, d.exchangerate as dexchangerate, d.bsthispay, d.feedate as dfeedate, f.feeid, f.storeid, f.feename, f.jsdw, " +
-                "f.currency as fcurrency, f.amt, f.feerate, f.bsamt, f.taxamt, f.tabno, f.invno, f.invdate " +
-                "from rpt_accbill b join rpt_accbill_d d on d.accbill_Mid = b.accbill_Mid join rpt_fee f on f.feeid = d.feeid " +
-                "where b.feetype = '" + arg_side + "')";
-        }
+        /// <summary>一方（参数 @p0）的收付款核销明细：单头 b、明细 d、费用 f、出运 s 各列。</summary>
+        private const string Writeoffs =
+            "(select b.accbill_Mid, b.accbillno, b.accname, b.csname as bcsname, b.cslinker, b.accdate, b.currency as bcurrency, " +
+            "b.accamt, b.exchangerate as bexchangerate, b.bsaccamt, b.selfbank, b.accountno, b.noteno, b.CounterFee, b.Writeoff, " +
+            "d.thispay, d.exchangerate as dexchangerate, d.bsthispay, d.feedate as dfeedate, f.feeid, f.storeid, f.feename, f.jsdw, " +
+            "f.currency as fcurrency, f.amt, f.feerate, f.bsamt, f.taxamt, f.tabno, f.invno, f.invdate " +
+            "from rpt_accbill b join rpt_accbill_d d on d.accbill_Mid = b.accbill_Mid join rpt_fee f on f.feeid = d.feeid " +
+            "where b.feetype = @p0)";
 
         /// <summary>
         /// 费用利润统计：每票每个费用名称一行，左边应收（S），右边应付（F），利润 LR = 应收本位币 - 应付本位币。
@@ -68,7 +66,7 @@ namespace GalteZo.Report.Logic
         public DataTable StatFeeProfit(string arg_where)
         {
             string side = "(select storeid, feename, max(jsdw) as jsdw, max(currency) as currency, sum(amt) as amt, max(feerate) as feerate, " +
-                "sum(bsamt) as bsamt, min(feedate) as feedate from rpt_fee where feetype = '{0}' group by storeid, feename)";
+                "sum(bsamt) as bsamt, min(feedate) as feedate from rpt_fee where feetype = {0} group by storeid, feename)";
             string sql = "select * from (select s.storeid, null as sortno, s.csname, s.storetype, s.supervisetype, s.scottare, s.bargaintype, " +
                 "s.taxrefund, s.contractno, s.invoiceno, s.billno, s.sealno, s.carryno, s.billcur, s.Sumcost, s.tradeunit, s.xfdw, s.port, " +
                 "s.declarationdate, s.declaredate, s.rptdate, s.salesman, s.servertype, s.consignee, n.feename, " +
@@ -78,25 +76,25 @@ namespace GalteZo.Report.Logic
                 "s.cname as 保税批次, s.storetype as 出运方式, s.csname as 客户, n.feename as fee_name, s.declarationdate as 报关日期, " +
                 "s.declaredate as 出库日期, coalesce(r.feedate, p.feedate) as 费用日期, s.rptdate as 財務設定日期 " +
                 "from rpt_store s join (select distinct storeid, feename from rpt_fee) n on n.storeid = s.storeid " +
-                "left join " + string.Format(side, Rev) + " r on r.storeid = n.storeid and r.feename = n.feename " +
-                "left join " + string.Format(side, Pay) + " p on p.storeid = n.storeid and p.feename = n.feename) t_auditing " +
+                "left join " + string.Format(side, "@p0") + " r on r.storeid = n.storeid and r.feename = n.feename " +
+                "left join " + string.Format(side, "@p1") + " p on p.storeid = n.storeid and p.feename = n.feename) t_auditing " +
                 "where 1=1" + Where(arg_where) + " order by storeid, feename";
-            return BaseOp.GetDt(sql);
+            return FeeSet(sql, Rev, Pay).Tables[0];
         }
 
         /// <summary>到账统计（客户一方）：每票的收款核销明细，alpay 已收本位币，stillamt 未收。</summary>
         public DataTable StatArrivepay(string arg_where)
         {
-            return BaseOp.GetDt(Arrive(Rev, arg_where));
+            return FeeSet(Arrive(arg_where), Rev).Tables[0];
         }
 
         /// <summary>到账统计（代理一方）：每票的付款核销明细，条件用别名 cs。</summary>
         public DataTable StatArriverev(string arg_where)
         {
-            return BaseOp.GetDt(Arrive(Pay, arg_where));
+            return FeeSet(Arrive(arg_where), Pay).Tables[0];
         }
 
-        private static string Arrive(string arg_side, string arg_where)
+        private static string Arrive(string arg_where)
         {
             return "select * from (select s.storeid, s.storeid as clientid, null as sortno, s.csname, s.storetype, s.supervisetype, s.scottare, " +
                 "s.contractno, s.invoiceno, s.billno, s.consignor, s.carryno, s.consignee, s.tradeunit, s.port, s.declarationdate, " +
@@ -105,8 +103,8 @@ namespace GalteZo.Report.Logic
                 "w.CounterFee, w.CounterFee as dbccfee, s.owname, s.cntrno, w.accdate, w.bcsname as agentcsno, s.port as loading_port, " +
                 "s.declarationdate as finishdate, s.declaredate as customsfinishdate, w.accdate as declardate, s.billcur as invoicecur, " +
                 "s.consignee as reccstname, s.port as seaportcaption, s.declaredate as arrivedate " +
-                "from rpt_store s left join (select storeid, sum(bsthispay) as bs from " + Writeoffs(arg_side) + " group by storeid) t on t.storeid = s.storeid " +
-                "left join " + Writeoffs(arg_side) + " w on w.storeid = s.storeid) cs " +
+                "from rpt_store s left join (select storeid, sum(bsthispay) as bs from " + Writeoffs + " group by storeid) t on t.storeid = s.storeid " +
+                "left join " + Writeoffs + " w on w.storeid = s.storeid) cs " +
                 "where 1=1" + Where(arg_where) + " order by storeid, saccdate";
         }
 
@@ -117,16 +115,16 @@ namespace GalteZo.Report.Logic
         /// </summary>
         public DataSet StatInportStill(string arg_where)
         {
-            return BaseOp.GetDs(Still(Rev, arg_where));
+            return FeeSet(Still(arg_where), Rev);
         }
 
         /// <summary>未决费用明细（付款一方），列与条件同 StatInportStill。</summary>
         public DataTable StatInSaleStill(string arg_where)
         {
-            return BaseOp.GetDt(Still(Pay, arg_where));
+            return FeeSet(Still(arg_where), Pay).Tables[0];
         }
 
-        private static string Still(string arg_side, string arg_where)
+        private static string Still(string arg_where)
         {
             return "select * from (select w.bcsname as csname, w.accdate as billdate, w.accbillno as billno, w.bcsname as lkname, " +
                 "w.accname as billtype, s.scottare, w.selfbank as bank, w.accountno, w.bcurrency as Cscurrency, w.accname as account, " +
@@ -138,7 +136,7 @@ namespace GalteZo.Report.Logic
                 "w.selfbank as bl_wharfcode, w.bcsname as stillagent, w.feename as stillagentname, w.bcsname as pickgoodsagent, " +
                 "s.contractno as ifteu, s.sealno as hzno, s.carryno as bl_in, w.accdate as arrivaldate, 1 as isShow, " +
                 "w.accdate as bgdate, w.accdate as eddate " +
-                "from " + Writeoffs(arg_side) + " w left join rpt_store s on s.storeid = w.storeid) t " +
+                "from " + Writeoffs + " w left join rpt_store s on s.storeid = w.storeid) t " +
                 "where 1=1" + Where(arg_where) + " order by billdate, billno";
         }
 
@@ -154,12 +152,12 @@ namespace GalteZo.Report.Logic
                 "w.accname as billtype, s.scottare, w.selfbank as bank, w.accountno, w.bcurrency as Cscurrency, w.accname as account, " +
                 "w.bexchangerate as exchange, w.accamt as lkamt, s.storeid, s.csname as cno, s.csname as carry_cno, w.accdate, " +
                 "s.declarationdate as declaration_date " +
-                "from rpt_store s left join (select storeid, sum(bsthispay) as bs, max(accdate) as lastdate from " + Writeoffs(Rev) +
+                "from rpt_store s left join (select storeid, sum(bsthispay) as bs, max(accdate) as lastdate from " + Writeoffs +
                 " group by storeid) t on t.storeid = s.storeid " +
                 "left join (select distinct storeid, accbill_Mid, bcsname, accname, selfbank, accountno, bcurrency, bexchangerate, accamt, accdate from " +
-                Writeoffs(Rev) + ") w on w.storeid = s.storeid) t " +
+                Writeoffs + ") w on w.storeid = s.storeid) t " +
                 "where 1=1" + Where(arg_where) + " order by storeid, accdate";
-            return BaseOp.GetDt(sql);
+            return FeeSet(sql, Rev).Tables[0];
         }
 
         /// <summary>
@@ -168,22 +166,22 @@ namespace GalteZo.Report.Logic
         /// </summary>
         public DataTable StatInportStill_B(string arg_where)
         {
-            return BaseOp.GetDt(StillDetail(Rev, arg_where));
+            return FeeSet(StillDetail(arg_where), Rev).Tables[0];
         }
 
         /// <summary>收付款核销明细（付款一方），列与条件同 StatInportStill_B。</summary>
         public DataTable StatSaleInportStill_B(string arg_where)
         {
-            return BaseOp.GetDt(StillDetail(Pay, arg_where));
+            return FeeSet(StillDetail(arg_where), Pay).Tables[0];
         }
 
         /// <summary>进出仓费用统计：与 StatSaleInportStill_B 同样的行。</summary>
         public DataTable StatSaleInportStill(string arg_where)
         {
-            return BaseOp.GetDt(StillDetail(Pay, arg_where));
+            return FeeSet(StillDetail(arg_where), Pay).Tables[0];
         }
 
-        private static string StillDetail(string arg_side, string arg_where)
+        private static string StillDetail(string arg_where)
         {
             return "select * from (select w.accname as stype, w.bcsname as csname, w.dfeedate as feedate, w.accbillno, w.cslinker, " +
                 "w.bcurrency as currency, w.thispay, w.bexchangerate as exchangerate, w.bsthispay, w.selfbank, w.noteno, s.sealno, s.billno, " +
@@ -193,7 +191,7 @@ namespace GalteZo.Report.Logic
                 "w.bsamt - (select sum(x.bsthispay) from rpt_accbill_d x where x.feeid = w.feeid) as stillamt, w.storeid, " +
                 "s.declaredate, w.selfbank as bl_wharfcode, w.bcsname as stillagent, w.feename as stillagentname, " +
                 "w.bcsname as pickgoodsagent, s.contractno as ifteu, s.sealno as hzno, s.carryno as bl_in, w.accdate as arrivaldate " +
-                "from " + Writeoffs(arg_side) + " w left join rpt_store s on s.storeid = w.storeid) fee " +
+                "from " + Writeoffs + " w left join rpt_store s on s.storeid = w.storeid) fee " +
                 "where 1=1" + Where(arg_where) + " order by accbillno, feedate";
         }
 
@@ -210,10 +208,10 @@ namespace GalteZo.Report.Logic
                 "from (select s.*, s.storetype as stortype, (select min(feedate) from rpt_fee x where x.storeid = s.storeid) as feedate " +
                 "from rpt_store s) A " +
                 "join (select p.feeid, p.storeid as feestoreid, p.feename, p.jsdw, p.currency, p.amt, p.feerate, p.bsamt, p.alpay, p.bsalpay, " +
-                "p.stillamt, p.bsstillamt, p.rptdate, p.feedate as BsDate from " + FeePaid + " p where p.feetype = '" + side + "') B " +
+                "p.stillamt, p.bsstillamt, p.rptdate, p.feedate as BsDate from " + FeePaid + " p where p.feetype = @p0) B " +
                 "on B.feestoreid = A.storeid " +
                 "where 1=1" + Where(arg_where) + " order by A.storeid, B.feeid";
-            return BaseOp.GetDt(sql);
+            return FeeSet(sql, side).Tables[0];
         }
 
         /// <summary>
@@ -226,9 +224,9 @@ namespace GalteZo.Report.Logic
                 "coalesce(o.bs, 0) as Offamt, b.bsaccamt - coalesce(o.bs, 0) as NotOffamt, b.noteno, b.accdate as bgdate " +
                 "from rpt_accbill b left join rpt_store s on s.storeid = b.storeid " +
                 "left join (select accbill_Mid, sum(bsthispay) as bs from rpt_accbill_d group by accbill_Mid) o on o.accbill_Mid = b.accbill_Mid " +
-                "where b.feetype = '" + Pay + "' and b.accname like '预%') t " +
+                "where b.feetype = @p0 and b.accname like '预%') t " +
                 "where 1=1" + Where(arg_where) + " order by accdate, accbill_Mid";
-            return BaseOp.GetDt(sql);
+            return FeeSet(sql, Pay).Tables[0];
         }
 
         /// <summary>
@@ -243,10 +241,10 @@ namespace GalteZo.Report.Logic
                 "b.bsaccamt as rmbamt, b.Writeoff, b.Writeoff as writeoffyn, b.bsaccamt - coalesce(o.bs, 0) as stillamt, b.noteno, " +
                 "b.accbillno as returnno, b.accdate as bgdate, b.accdate as eddate, b.bsaccamt as cny, b.bsaccamt - coalesce(o.bs, 0) as fecny " +
                 "from rpt_accbill b left join (select accbill_Mid, sum(thispay) as thispay, sum(bsthispay) as bs from rpt_accbill_d " +
-                "group by accbill_Mid) o on o.accbill_Mid = b.accbill_Mid where b.feetype = '" + Rev + "' and b.accname like '预%') pre " +
+                "group by accbill_Mid) o on o.accbill_Mid = b.accbill_Mid where b.feetype = @p0 and b.accname like '预%') pre " +
                 "join (select distinct csname from rpt_accbill) cs on cs.csname = pre.agent " +
                 "where 1=1" + Where(arg_where) + " order by pre.accdate, pre.accbill_Mid";
-            return BaseOp.GetDt(sql);
+            return FeeSet(sql, Rev).Tables[0];
         }
 
         /// <summary>
@@ -262,13 +260,13 @@ namespace GalteZo.Report.Logic
                 "FeeBill.Feecurrency, FeeBill.thispay, FeeBill.FeeExchange, FeeBill.bsthispay, cast(0 as real) as bsstill " +
                 "from (select b.accbill_Mid, b.accbillno, b.accbillno as billno, b.Writeoff, b.Writeoff as clagent, b.csname, b.csname as agent, " +
                 "b.cslinker, b.cslinker as agentlinker, b.accdate, b.currency, b.accamt, b.exchangerate, b.bsaccamt " +
-                "from rpt_accbill b where b.feetype = '" + side + "') accbill " +
+                "from rpt_accbill b where b.feetype = @p0) accbill " +
                 "join (select accbill_Mid as typeMid, accname from rpt_accbill) acctype on acctype.typeMid = accbill.accbill_Mid " +
                 "left join (select d.accbill_Mid as feeMid, d.accbill_Did, f.tabno, d.feedate, f.feename, f.currency as Feecurrency, d.thispay, " +
                 "d.exchangerate as FeeExchange, d.bsthispay from rpt_accbill_d d join rpt_fee f on f.feeid = d.feeid) FeeBill " +
                 "on FeeBill.feeMid = accbill.accbill_Mid " +
                 "where acctype.accname like '预%'" + Where(arg_where) + " order by accbill.accbill_Mid, FeeBill.accbill_Did";
-            return BaseOp.GetDt(sql);
+            return FeeSet(sql, side).Tables[0];
         }
     }
 }

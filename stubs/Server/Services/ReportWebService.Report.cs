@@ -45,8 +45,8 @@ namespace GalteZo.StandInServer.Services
 				"sum((select coalesce(sum(r.bsamt), 0) from rpt_fee r where r.storeid = s.storeid and r.feetype = 'rev' and r.invno is null)) as wkfpje, " +
 				"count(*) as kcxj, sum(r.ys) as ysje, sum(p.bsamt) as yfje, sum(s.Sumcost) as kcamt, sum(r.yshk) as yshkamt, sum(p.bspaid) as yfhkamt, " +
 				"sum(s.Sumcost) - sum(r.ys) as kcce, sum(r.ys) - sum(r.yshk) as ysce, sum(p.bsamt) - sum(p.bspaid) as yfce " +
-				Joined("in") + " group by p.jsdw, s.csname, s.billcur order by s.csname, p.jsdw";
-			return Pack(Set(Db.Select(sql, csName ?? "", year ?? "", month ?? "", supplier ?? "")));
+				Joined + " group by p.jsdw, s.csname, s.billcur order by s.csname, p.jsdw";
+			return Pack(Set(Db.Select(sql, csName ?? "", year ?? "", month ?? "", supplier ?? "", "in")));
 		}
 
 		/// <summary>
@@ -63,21 +63,19 @@ namespace GalteZo.StandInServer.Services
 				"sum(case when s.invoiceno is null then s.Sumcost else 0 end) as ckzpamt, sum(s.turntax) as ytsamt, " +
 				"sum((select coalesce(sum(x.bsamt), 0) from rpt_fee x where x.storeid = s.storeid and x.feetype = 'rev' and x.invno is null)) as wsfpamt, " +
 				"sum(r.ys) - sum(r.yshk) as ysce, sum(p.bsamt) - sum(p.bspaid) as yfce " +
-				Joined("out") + " group by p.jsdw, s.csname order by s.csname, p.jsdw";
-			return Pack(Set(Db.Select(sql, csName ?? "", year ?? "", month ?? "", supplier ?? "")));
+				Joined + " group by p.jsdw, s.csname order by s.csname, p.jsdw";
+			return Pack(Set(Db.Select(sql, csName ?? "", year ?? "", month ?? "", supplier ?? "", "out")));
 		}
 
 		// Shipments of the period and direction, one row per payable supplier (p, summed by supplier),
-		// with the shipment's receivable totals (r). @p3 supplier.
-		static string Joined(string iotype)
-		{
-			return "from rpt_store s " +
-				"join (select storeid, jsdw, sum(bsamt) as bsamt, sum(bspaid) as bspaid from " + FeeSettled + " f where feetype = 'pay' " +
-				"group by storeid, jsdw) p on p.storeid = s.storeid and p.jsdw like '%' || @p3 || '%' " +
-				"left join (select storeid, sum(bsamt) as ys, sum(bspaid) as yshk from " + FeeSettled + " f where feetype = 'rev' " +
-				"group by storeid) r on r.storeid = s.storeid " +
-				"where s.iotype = '" + iotype + "' and s.storeid in (select s.storeid " + Period + ")";
-		}
+		// with the shipment's receivable totals (r). @p3 supplier, @p4 direction (in / out).
+		const string Joined =
+			"from rpt_store s " +
+			"join (select storeid, jsdw, sum(bsamt) as bsamt, sum(bspaid) as bspaid from " + FeeSettled + " f where feetype = 'pay' " +
+			"group by storeid, jsdw) p on p.storeid = s.storeid and p.jsdw like '%' || @p3 || '%' " +
+			"left join (select storeid, sum(bsamt) as ys, sum(bspaid) as yshk from " + FeeSettled + " f where feetype = 'rev' " +
+			"group by storeid) r on r.storeid = s.storeid " +
+			"where s.iotype = @p4 and s.storeid in (select s.storeid " + Period + ")";
 
 		static DataSet Set(DataTable t)
 		{

@@ -78,7 +78,7 @@ namespace GalteZo.Report.UI
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.MainList.DataSource = Mytable;
-            this.MainList.ShowSum("Sumcost;thispay;bsthispay;alpay");
+            this.MainList.ShowSum("Sumcost,thispay,bsthispay,alpay");
             if (FrmMessage != null)
             {
                 FrmMessage.Close();

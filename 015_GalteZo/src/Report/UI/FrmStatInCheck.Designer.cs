@@ -418,7 +418,7 @@ namespace GalteZo.Report.UI
 		private void MyWork_RunWorkerCompleted(object sender, global::System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
 			this.MainList.DataSource = this.MySet.Tables[0];
-			this.MainList.ShowSum("wfgd;wkfpje;kcxj;ysje;yfje;yshkamt;yfhkamt;kcamt");
+			this.MainList.ShowSum("wfgd,wkfpje,kcxj,ysje,yfje,yshkamt,yfhkamt,kcamt");
 			if (this.FrmMessage != null)
 			{
 				this.FrmMessage.Close();

@@ -744,7 +744,7 @@ namespace GalteZo.Report.UI
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             MainList.DataSource = Mytable;
-            MainList.ShowSum("thispay;exchangeamt;bsthispay_cw;CounterFee;stillamt");
+            MainList.ShowSum("thispay|exchangeamt|bsthispay_cw|CounterFee|stillamt");
             if (FrmMessage != null)
             {
                 FrmMessage.Close();

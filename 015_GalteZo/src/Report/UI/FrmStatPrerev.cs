@@ -66,7 +66,7 @@ namespace GalteZo.Report.UI
             // previous result.
             this.MainList.DataSource = Mytable;
             //显示统计数据
-            MainList.ShowSum("cny;fecny");
+            MainList.ShowSum("cny|fecny");
             //关闭消息提示框
             if (this.FrmMessage!=null)
                 this.FrmMessage.Close();

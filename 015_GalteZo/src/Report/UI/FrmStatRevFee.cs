@@ -59,7 +59,7 @@ namespace GalteZo.Report.UI
             //写入合并列中重复内容
             DistinctRow();
             //显示合计行
-            this.MainList.ShowSum("amt;bsamt;alpay;bsalpay;stillamt;bsstillamt");
+            this.MainList.ShowSum("amt,bsamt,alpay,bsalpay,stillamt,bsstillamt");
 
 
             if (this.FrmMessage != null)

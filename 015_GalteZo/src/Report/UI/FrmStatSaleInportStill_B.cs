@@ -110,7 +110,7 @@ namespace GalteZo.Report.UI
         {
             MainList.DataSource = Mytable;
 
-            MainList.ShowSum("sumamt;stillamt");
+            MainList.ShowSum("sumamt,stillamt");
 
             if (FrmMessage != null)
             {
