@@ -1,51 +1,19 @@
-using System;
 using System.Data;
-using GalteZo.Common.Client;
-using GalteZo.Financia.Logic;
 
 namespace GalteZo.Financia.UI
 {
     /// <summary>
-    /// 费用调整单 (opened from FrmFeeAdjustList and FrmFeeSta): header and fee lines of one
-    /// adjustment bill, saved through OparateFinancia. An approved bill ("是") opens read-only.
+    /// 费用调整单 (opened from FrmFeeAdjustList and FrmFeeSta): one adjustment bill.
+    /// An approved bill ("是") opens read-only.
     /// </summary>
-    public class FrmFeeAdjust : FrmBillEditBase
+    public class FrmFeeAdjust : FrmFinanciaBillEdit
     {
-        readonly OparateFinancia Logic = new OparateFinancia();
-        string BillType;
-
         /// <summary>新增</summary>
         public FrmFeeAdjust(string arg_billtype, DataTable arg_table, int arg_flag)
-        {
-            Text = "费用调整单";
-            BillType = arg_billtype;
-            Bind(Logic.InsertRow(arg_billtype, arg_flag), "accbill_MID", arg_table);
-        }
+            : base("费用调整单", arg_billtype, arg_table, arg_flag) { }
 
         /// <summary>修改/查看</summary>
         public FrmFeeAdjust(long arg_id, string arg_billtype, DataTable arg_table, int arg_flag)
-        {
-            Text = "费用调整单";
-            ReadOnlyBill = Logic.isAuditing(arg_id) == "是";
-            BillType = arg_billtype;
-            Bind(Logic.RetrieveRow(arg_id), "accbill_MID", arg_table);
-        }
-
-        protected override void NewItem(DataRow arg_row)
-        {
-            Logic.NewItem(MySet, arg_row);
-        }
-
-        /// <summary>列表行: 保存后的单据按列表的列名重读</summary>
-        protected override DataRow ListRow()
-        {
-            DataTable t = Logic.RetrieveList(BillType, "x1.accbill_MID = @p1", MySet.Tables[0].Rows[0]["Accbill_MID"]);
-            return t.Rows.Count > 0 ? t.Rows[0] : null;
-        }
-
-        protected override int SaveSet(DataSet arg_set)
-        {
-            return Logic.SaveData(arg_set);
-        }
+            : base("费用调整单", "是", arg_id, arg_billtype, arg_table) { }
     }
 }

@@ -1,51 +1,19 @@
-using System;
 using System.Data;
-using GalteZo.Common.Client;
-using GalteZo.Financia.Logic;
 
 namespace GalteZo.Financia.UI
 {
     /// <summary>
-    /// 厂家返费(冲帐)记录 (opened from FrmFeeStrikeList and FrmFeeSta): header and lines of one
-    /// strike bill, saved through OparateFinancia. An approved record ("480") opens read-only.
+    /// 厂家返费(冲帐)记录 (opened from FrmFeeStrikeList and FrmFeeSta): one strike bill.
+    /// An approved record ("480") opens read-only.
     /// </summary>
-    public class FrmFeeStrike : FrmBillEditBase
+    public class FrmFeeStrike : FrmFinanciaBillEdit
     {
-        readonly OparateFinancia Logic = new OparateFinancia();
-        string BillType;
-
         /// <summary>新增</summary>
         public FrmFeeStrike(string arg_billtype, DataTable arg_table, int arg_flag)
-        {
-            Text = "返费记录";
-            BillType = arg_billtype;
-            Bind(Logic.InsertRow(arg_billtype, arg_flag), "accbill_MID", arg_table);
-        }
+            : base("返费记录", arg_billtype, arg_table, arg_flag) { }
 
         /// <summary>修改/查看</summary>
         public FrmFeeStrike(long arg_id, string arg_billtype, DataTable arg_table, int arg_flag)
-        {
-            Text = "返费记录";
-            ReadOnlyBill = Logic.isAuditing(arg_id) == "480";
-            BillType = arg_billtype;
-            Bind(Logic.RetrieveRow(arg_id), "accbill_MID", arg_table);
-        }
-
-        protected override void NewItem(DataRow arg_row)
-        {
-            Logic.NewItem(MySet, arg_row);
-        }
-
-        /// <summary>列表行: 保存后的单据按列表的列名重读</summary>
-        protected override DataRow ListRow()
-        {
-            DataTable t = Logic.RetrieveList(BillType, "x1.accbill_MID = @p1", MySet.Tables[0].Rows[0]["Accbill_MID"]);
-            return t.Rows.Count > 0 ? t.Rows[0] : null;
-        }
-
-        protected override int SaveSet(DataSet arg_set)
-        {
-            return Logic.SaveData(arg_set);
-        }
+            : base("返费记录", "480", arg_id, arg_billtype, arg_table) { }
     }
 }
