@@ -4,10 +4,12 @@ using System.Windows.Forms;
 namespace MyControls
 {
     /// <summary>
-    /// 横线：以 LineColor、LineWidth 画线。
+    /// 横线：以 LineColor、LineWidth 画线（MyVline 画竖线）。
     /// </summary>
     public class MyLine : Control
     {
+        protected bool Vertical;
+
         public MyLine()
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
@@ -20,7 +22,10 @@ namespace MyControls
         {
             base.OnPaint(e);
             using (Pen p = new Pen(LineColor, LineWidth))
-                e.Graphics.DrawLine(p, 0, Height / 2, Width, Height / 2);
+                if (Vertical)
+                    e.Graphics.DrawLine(p, Width / 2, 0, Width / 2, Height);
+                else
+                    e.Graphics.DrawLine(p, 0, Height / 2, Width, Height / 2);
         }
     }
 }

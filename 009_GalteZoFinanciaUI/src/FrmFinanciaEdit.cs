@@ -7,7 +7,7 @@ namespace GalteZo.Financia.UI
 {
     /// <summary>
     /// 收款单 (opened from FrmFeeSta): one receipt bill of tb_Fi_AccBill with its lines, loaded and
-    /// saved through OparateExchange.
+    /// saved through OparateExchange. FrmPaymentEdit (付款单) is the same editor under another title.
     /// </summary>
     public class FrmFinanciaEdit : FrmBillEditBase
     {
@@ -15,8 +15,11 @@ namespace GalteZo.Financia.UI
         readonly string BillType;
 
         public FrmFinanciaEdit(long arg_id, string arg_billtype, DataTable arg_table, int arg_flag)
+            : this("收款单", arg_id, arg_billtype, arg_table) { }
+
+        protected FrmFinanciaEdit(string arg_title, long arg_id, string arg_billtype, DataTable arg_table)
         {
-            Text = "收款单";
+            Text = arg_title;
             BillType = arg_billtype;
             Bind(Logic.RetrieveRow(arg_id), "Accbill_MID", arg_table);
         }

@@ -1,35 +1,14 @@
-using System;
 using System.Data;
-using GalteZo.Common.Client;
-using GalteZo.Financia.Logic;
 
 namespace GalteZo.Financia.UI
 {
     /// <summary>
-    /// 付款单 (opened from FrmFeeSta): one payment bill of tb_Fi_AccBill with its lines, loaded and
-    /// saved through OparateExchange.
+    /// 付款单 (opened from FrmFeeSta): one payment bill of tb_Fi_AccBill with its lines, in the
+    /// same editor as FrmFinanciaEdit.
     /// </summary>
-    public class FrmPaymentEdit : FrmBillEditBase
+    public class FrmPaymentEdit : FrmFinanciaEdit
     {
-        readonly OparateExchange Logic = new OparateExchange();
-        readonly string BillType;
-
         public FrmPaymentEdit(long arg_id, string arg_billtype, DataTable arg_table, int arg_flag)
-        {
-            Text = "付款单";
-            BillType = arg_billtype;
-            Bind(Logic.RetrieveRow(arg_id), "Accbill_MID", arg_table);
-        }
-
-        protected override void NewItem(DataRow arg_row)
-        {
-            arg_row["Accbill_MID"] = MySet.Tables[0].Rows[0]["Accbill_MID"];
-            arg_row["Accbill_MItemID"] = BaseOp.GetTableId("tb_Fi_AccbillItem");
-        }
-
-        protected override int SaveSet(DataSet arg_set)
-        {
-            return Logic.SaveData(arg_set, BillType);
-        }
+            : base("付款单", arg_id, arg_billtype, arg_table) { }
     }
 }

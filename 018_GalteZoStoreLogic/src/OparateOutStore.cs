@@ -8,35 +8,16 @@ namespace GalteZo.Store.Logic
     /// 出库业务: out-store orders and their picking from the stock; a picked line points at the
     /// stock row (wms_storage) it takes from (trackid).
     /// </summary>
-    public class OparateOutStore
+    public class OparateOutStore : OparateStoreOrder
     {
         const string StockSelect = "select s.storageid, s.storageid as trackid, s.pdid, s.pdno, s.pdname, s.spec, s.packtype, s.placeno, s.batchno, " +
             "s.produdate, s.produdate as producedate, s.ifbatchno, s.qty, s.freezeqty, " +
             "s.qty - s.freezeqty - ifnull((select sum(d.opqty) from wms_storedetail d join wms_store o on o.storeid=d.storeid where o.billtype='OUT' and o.posted=0 and ifnull(d.isdel,0)=0 and d.trackid=s.storageid),0) as useqty, " +
             "s.unitnetweight, s.unitgrossweight, s.unitvol, s.whsid, s.whsname, s.csname, s.indate, 0 as selec from wms_storage s";
 
-        /// <summary>新增出库单</summary>
-        public DataSet AddRow()
+        public OparateOutStore()
+            : base("OUT")
         {
-            return StoreOrder.New("OUT");
-        }
-
-        /// <summary>读取单据</summary>
-        public DataSet RetrieveRow(long arg_storeid)
-        {
-            return StoreOrder.Retrieve(arg_storeid);
-        }
-
-        /// <summary>出库单列表</summary>
-        public DataTable RetrieveList(string arg_where, string arg_filter)
-        {
-            return StoreOrder.List("OUT", arg_where, arg_filter);
-        }
-
-        /// <summary>保存拣货单</summary>
-        public int SaveData(DataSet arg_set)
-        {
-            return StoreOrder.Save(arg_set);
         }
 
         /// <summary>
@@ -128,48 +109,6 @@ namespace GalteZo.Store.Logic
                     SetOutPdItem(stock.Rows[0], row);
                 }
             }
-        }
-
-        /// <summary>单据状态</summary>
-        public string GetInstatus(long arg_storeid)
-        {
-            return StoreOrder.Status(arg_storeid);
-        }
-
-        /// <summary>审核</summary>
-        public int ApproveData(long arg_storeid)
-        {
-            return StoreOrder.Approve(arg_storeid);
-        }
-
-        /// <summary>单据打印数据</summary>
-        public DataSet BillPrint(long arg_storeid)
-        {
-            return StoreOrder.Retrieve(arg_storeid);
-        }
-
-        /// <summary>出库通知单打印数据</summary>
-        public DataSet OrderPrint(long arg_storeid)
-        {
-            return StoreOrder.Retrieve(arg_storeid);
-        }
-
-        /// <summary>拣货作业单打印数据 (the lines in bin order)</summary>
-        public DataSet WorksheetPrint(long arg_storeid)
-        {
-            return new OparateInStore().WorksheetPrint(arg_storeid);
-        }
-
-        /// <summary>仓库作业单打印数据</summary>
-        public DataSet WhsWorkPrint(long arg_storeid)
-        {
-            return WorksheetPrint(arg_storeid);
-        }
-
-        /// <summary>输出单据</summary>
-        public string Export(long arg_storeid, int arg_type, string arg_reportfile, string arg_filename)
-        {
-            return new OparateInStore().Export(arg_storeid, arg_type, arg_reportfile, arg_filename);
         }
     }
 }

@@ -160,4 +160,90 @@ namespace GalteZo.Store.Logic
             }
         }
     }
+
+    /// <summary>
+    /// 出入库单业务共用 (OparateInStore, OparateOutStore): the calls on one kind of order (billtype
+    /// IN or OUT); the print data and exports are the same for both kinds.
+    /// </summary>
+    public abstract class OparateStoreOrder
+    {
+        private readonly string BillType;
+
+        protected OparateStoreOrder(string arg_billtype)
+        {
+            BillType = arg_billtype;
+        }
+
+        /// <summary>新增单据 (empty header row and no lines)</summary>
+        public DataSet AddRow()
+        {
+            return StoreOrder.New(BillType);
+        }
+
+        /// <summary>读取单据 (header and lines)</summary>
+        public DataSet RetrieveRow(long arg_storeid)
+        {
+            return StoreOrder.Retrieve(arg_storeid);
+        }
+
+        /// <summary>单据列表; arg_filter: an extra condition such as "IsDel=0", or a list name.</summary>
+        public DataTable RetrieveList(string arg_where, string arg_filter)
+        {
+            return StoreOrder.List(BillType, arg_where, arg_filter);
+        }
+
+        /// <summary>保存单据: returns the number of statements run, -1 when the server refused them.</summary>
+        public virtual int SaveData(DataSet arg_set)
+        {
+            return StoreOrder.Save(arg_set);
+        }
+
+        /// <summary>单据状态</summary>
+        public string GetInstatus(long arg_storeid)
+        {
+            return StoreOrder.Status(arg_storeid);
+        }
+
+        /// <summary>审核</summary>
+        public int ApproveData(long arg_storeid)
+        {
+            return StoreOrder.Approve(arg_storeid);
+        }
+
+        /// <summary>单据打印数据</summary>
+        public DataSet BillPrint(long arg_storeid)
+        {
+            return StoreOrder.Retrieve(arg_storeid);
+        }
+
+        /// <summary>出入库通知单打印数据</summary>
+        public DataSet OrderPrint(long arg_storeid)
+        {
+            return StoreOrder.Retrieve(arg_storeid);
+        }
+
+        /// <summary>作业单打印数据: the lines in bin order.</summary>
+        public DataSet WorksheetPrint(long arg_storeid)
+        {
+            DataSet set = StoreOrder.Retrieve(arg_storeid);
+            set.Tables[1].DefaultView.Sort = "placeno, sortno";
+            DataTable sorted = set.Tables[1].DefaultView.ToTable("storedetail");
+            set.Tables.Remove(set.Tables[1]);
+            set.Tables.Add(sorted);
+            return set;
+        }
+
+        /// <summary>仓库作业单打印数据</summary>
+        public DataSet WhsWorkPrint(long arg_storeid)
+        {
+            return WorksheetPrint(arg_storeid);
+        }
+
+        /// <summary>输出单据: arg_type 2 the work sheet, 3 the warehouse sheet, else the bill.</summary>
+        public string Export(long arg_storeid, int arg_type, string arg_reportfile, string arg_filename)
+        {
+            DataSet set = arg_type == 2 ? WorksheetPrint(arg_storeid) : arg_type == 3 ? WhsWorkPrint(arg_storeid) : BillPrint(arg_storeid);
+            return StoreOrder.Export(set, arg_reportfile, arg_filename);
+        }
+    }
 }

@@ -19,6 +19,7 @@ namespace GalteZo.Store.UI
         protected DataSet MySet;
         protected DataTable TableList;
         private readonly bool IsIn;
+        private readonly OparateStoreOrder Logic;
         private bool isDataChanged;
         private ComboBox whsname;
         private DataGridView MainList;
@@ -27,31 +28,25 @@ namespace GalteZo.Store.UI
         private DataTable Warehouses;
         private MyTextBox billno;
 
-        protected StoreOrderForm(bool arg_in, DataTable arg_table)
+        /// <summary>arg_id null: a new order; arg_copytype null: the saved order; else a copy of it.</summary>
+        protected StoreOrderForm(bool arg_in, DataTable arg_table, long? arg_id, string arg_copytype)
         {
             IsIn = arg_in;
             TableList = arg_table;
+            Logic = arg_in ? new OparateInStore() : new OparateOutStore();
             this.Text = arg_in ? "入库通知单" : "出库通知单";
-        }
-
-        protected DataSet NewOrder()
-        {
-            return IsIn ? new OparateInStore().AddRow() : new OparateOutStore().AddRow();
-        }
-
-        protected DataSet Retrieve(long arg_id)
-        {
-            return IsIn ? new OparateInStore().RetrieveRow(arg_id) : new OparateOutStore().RetrieveRow(arg_id);
+            MySet = arg_id == null ? Logic.AddRow() : arg_copytype == null ? Logic.RetrieveRow(arg_id.Value) : Copy(arg_id.Value, arg_copytype);
+            Build();
         }
 
         /// <summary>复制: a new order with the header and/or the lines of the saved one.</summary>
-        protected DataSet Copy(long arg_id, string arg_mode)
+        private DataSet Copy(long arg_id, string arg_mode)
         {
             string mode = (arg_mode ?? "").ToLower();
             bool head = !(mode.Contains("detail") || mode == "3");
             bool lines = !(mode.Contains("head") || mode == "2");
-            DataSet from = Retrieve(arg_id);
-            DataSet set = NewOrder();
+            DataSet from = Logic.RetrieveRow(arg_id);
+            DataSet set = Logic.AddRow();
             DataRow row = set.Tables[0].Rows[0];
             if (head && from.Tables[0].Rows.Count > 0)
             {
@@ -85,7 +80,7 @@ namespace GalteZo.Store.UI
         }
 
         /// <summary>界面: builds the controls over MySet (call once MySet is set).</summary>
-        protected void Build()
+        private void Build()
         {
             Warehouses = BaseOp.GetDt("select whid, whname from base_warehouse order by whcode");
             int x = 10, y = 10;
@@ -257,7 +252,7 @@ namespace GalteZo.Store.UI
             {
                 head["billno"] = BaseOp.GetBillNo(IsIn ? "RK" : "CK");
             }
-            int result = IsIn ? new OparateInStore().SaveData(MySet) : new OparateOutStore().SaveData(MySet);
+            int result = Logic.SaveData(MySet);
             if (result > 0)
             {
                 isDataChanged = false;
@@ -301,26 +296,20 @@ namespace GalteZo.Store.UI
     {
         /// <summary>新增 (arg_type: the list's kind of new order)</summary>
         public FrmNewInstore(DataTable arg_table, string arg_type)
-            : base(true, arg_table)
+            : base(true, arg_table, null, null)
         {
-            MySet = NewOrder();
-            Build();
         }
 
         /// <summary>修改</summary>
         public FrmNewInstore(long arg_id, DataTable arg_table)
-            : base(true, arg_table)
+            : base(true, arg_table, arg_id, null)
         {
-            MySet = Retrieve(arg_id);
-            Build();
         }
 
         /// <summary>复制</summary>
         public FrmNewInstore(long arg_id, DataTable arg_table, string arg_copytype)
-            : base(true, arg_table)
+            : base(true, arg_table, arg_id, arg_copytype ?? "")
         {
-            MySet = Copy(arg_id, arg_copytype);
-            Build();
         }
     }
 
@@ -329,26 +318,20 @@ namespace GalteZo.Store.UI
     {
         /// <summary>新增</summary>
         public FrmNewOutstore(DataTable arg_table, string arg_type)
-            : base(false, arg_table)
+            : base(false, arg_table, null, null)
         {
-            MySet = NewOrder();
-            Build();
         }
 
         /// <summary>修改</summary>
         public FrmNewOutstore(long arg_id, DataTable arg_table)
-            : base(false, arg_table)
+            : base(false, arg_table, arg_id, null)
         {
-            MySet = Retrieve(arg_id);
-            Build();
         }
 
         /// <summary>复制</summary>
         public FrmNewOutstore(long arg_id, DataTable arg_table, string arg_copytype)
-            : base(false, arg_table)
+            : base(false, arg_table, arg_id, arg_copytype ?? "")
         {
-            MySet = Copy(arg_id, arg_copytype);
-            Build();
         }
     }
 }

@@ -1,38 +1,17 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
-using GalteZo.Common.Client;
-using GalteZo.StandInServer;
+using GalteZo.Tests.Shared;
 using Xunit;
 
 namespace GalteZo.Report.Tests
 {
-    /// <summary>The stand-in server with a fresh database (db/ schema and seed) for the whole run.</summary>
-    public sealed class StandIn : IDisposable
+    /// <summary>The stand-in server (tests/Shared/StandInFixture.cs) for the whole run.</summary>
+    public sealed class StandIn : StandInFixture
     {
-        public readonly StandInServer.StandInServer Server;
-        readonly string dir = Path.Combine(Path.GetTempPath(), "report-tests-" + Guid.NewGuid().ToString("N"));
-
-        public StandIn()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Server = StandInServer.StandInServer.Start(port, Path.Combine(dir, "galtezo.db"), Path.Combine(dir, "files"));
-            BaseOp.UrlPath = Server.UrlPath;
-        }
-
-        public void Dispose()
-        {
-            Server.Dispose();
-            Directory.Delete(dir, true);
-        }
+        public StandIn() : base("report-tests") { }
     }
 
     [CollectionDefinition("server")]

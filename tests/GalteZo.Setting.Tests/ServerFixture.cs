@@ -1,21 +1,16 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using GalteZo.Tests.Shared;
 using Xunit;
 
 namespace GalteZo.Setting.Tests
 {
-    /// <summary>The stand-in server on a free local port with a fresh database built from db/, logged in as admin.</summary>
-    public sealed class ServerFixture : IDisposable
+    /// <summary>The stand-in server (tests/Shared/StandInFixture.cs), logged in as admin.</summary>
+    public sealed class ServerFixture : StandInFixture
     {
-        readonly StandInServer.StandInServer server;
-        readonly string dbFile;
-        public readonly string FilesFolder;
         /// <summary>A modal box means a job failed: it is closed so that the test's assertion fails instead of waiting.</summary>
         readonly System.Threading.Timer closeBoxes = new System.Threading.Timer(_ =>
         {
@@ -23,28 +18,18 @@ namespace GalteZo.Setting.Tests
             catch (InvalidOperationException) { }
         }, null, 5000, 5000);
 
-        public ServerFixture()
+        public ServerFixture() : base("setting-tests")
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string name = "setting-tests-" + Guid.NewGuid().ToString("N");
-            dbFile = Path.Combine(Path.GetTempPath(), name + ".db");
-            FilesFolder = Path.Combine(Path.GetTempPath(), name + "-files");
-            server = StandInServer.StandInServer.Start(port, dbFile, FilesFolder);
-            BaseOp.UrlPath = server.UrlPath;
             BaseOp.Userid = 0;
             BaseOp.Username = "系统管理员";
             BaseOp.Orgid = 1;
             BaseOp.OrgShortName = "示例物流";
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             closeBoxes.Dispose();
-            server.Dispose();
-            try { File.Delete(dbFile); Directory.Delete(FilesFolder, true); } catch (IOException) { }
+            base.Dispose();
         }
 
         /// <summary>Calls a form's private handler as its button would.</summary>

@@ -3,49 +3,32 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Main;
+using GalteZo.Tests.Shared;
 using Xunit;
 
 namespace GalteZo.Tests
 {
 	/// <summary>
-	/// The stand-in server on a free local port with a fresh database built from db/, and a settings
-	/// file of the test's own pointing the login at it.
+	/// The stand-in server (tests/Shared/StandInFixture.cs), and a settings file of the test's own
+	/// pointing the login at it: the login, not the fixture, sets BaseOp.UrlPath.
 	/// BaseOp's ini path is Application.StartupPath plus a hidden string (not held in this project), so
 	/// the program itself never finds its settings file and FrmLogin's constructor stops at
 	/// int.Parse(SysVersion). The tests begin behind that stop: they point BaseOp's private IniFilePath
 	/// at their own file, as the Common tests call BaseOp's kernel32 declarations on a file of their own.
 	/// </summary>
-	public sealed class MainFixture : IDisposable
+	public sealed class MainFixture : StandInFixture
 	{
-		readonly StandInServer.StandInServer server;
-		readonly string dbFile;
-		readonly string iniFile;
-
-		public MainFixture()
+		public MainFixture() : base("main-tests", false)
 		{
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			dbFile = Path.Combine(Path.GetTempPath(), "main-tests-" + Guid.NewGuid().ToString("N") + ".db");
-			server = StandInServer.StandInServer.Start(port, dbFile);
-			iniFile = Path.Combine(Path.GetTempPath(), "main-tests-" + Guid.NewGuid().ToString("N") + ".ini");
+			string iniFile = Path.Combine(Folder, "GalteZo.ini");
 			File.WriteAllText(iniFile, "[LoginPara]\nIP=" + PublicClass.Encrypt("127.0.0.1", "CHANGEME")
-				+ "\nport=" + PublicClass.Encrypt(port.ToString(), "CHANGEME") + "\nSysVersion=1\nUserNoCode=False\nPassCode=False\n");
+				+ "\nport=" + PublicClass.Encrypt(Server.Port.ToString(), "CHANGEME") + "\nSysVersion=1\nUserNoCode=False\nPassCode=False\n");
 			typeof(BaseOp).GetField("IniFilePath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, iniFile);
-		}
-
-		public void Dispose()
-		{
-			server.Dispose();
-			try { File.Delete(dbFile); File.Delete(iniFile); } catch (IOException) { }
 		}
 	}
 
