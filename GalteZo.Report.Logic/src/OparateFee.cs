@@ -44,6 +44,19 @@ namespace GalteZo.Report.Logic
             return s;
         }
 
+        /// <summary>
+        /// 查询在一票（或一条费用）的每一行上重复的数字只留在它的第一行，合计行才只加一次。
+        /// </summary>
+        private static DataTable Once(DataTable arg_table, string arg_key, params string[] arg_cols)
+        {
+            var seen = new System.Collections.Generic.HashSet<string>();
+            foreach (DataRow row in arg_table.Rows)
+                if (!seen.Add(row[arg_key].ToString()))
+                    foreach (string col in arg_cols)
+                        row[col] = DBNull.Value;
+            return arg_table;
+        }
+
         /// <summary>每条费用已核销的本位币金额（bsalpay），以及原币已付/未付。</summary>
         private const string FeePaid =
             "(select f.*, coalesce(w.bs, 0) as bsalpay, round(coalesce(w.bs, 0) / f.feerate, 2) as alpay, " +
@@ -79,13 +92,13 @@ namespace GalteZo.Report.Logic
                 "left join " + string.Format(side, "@p0") + " r on r.storeid = n.storeid and r.feename = n.feename " +
                 "left join " + string.Format(side, "@p1") + " p on p.storeid = n.storeid and p.feename = n.feename) t_auditing " +
                 "where 1=1" + Where(arg_where) + " order by storeid, feename";
-            return FeeSet(sql, Rev, Pay).Tables[0];
+            return Once(FeeSet(sql, Rev, Pay).Tables[0], "storeid", "Sumcost");
         }
 
         /// <summary>到账统计（客户一方）：每票的收款核销明细，alpay 已收本位币，stillamt 未收。</summary>
         public DataTable StatArrivepay(string arg_where)
         {
-            return FeeSet(Arrive(arg_where), Rev).Tables[0];
+            return Once(FeeSet(Arrive(arg_where), Rev).Tables[0], "storeid", "alpay");
         }
 
         /// <summary>到账统计（代理一方）：每票的付款核销明细，条件用别名 cs。</summary>
@@ -161,18 +174,18 @@ namespace GalteZo.Report.Logic
         }
 
         /// <summary>
-        /// 收付款核销明细（收款一方）：每条核销一行，stillamt 为该费用本位币未核销金额。条件可用别名 fee
+        /// 收付款核销明细（收款一方）：每条核销一行，stillamt 为该费用本位币未核销金额（与费用金额 sumamt 只在该费用的第一行）。条件可用别名 fee
         /// （fee.declaredate 出库日期）和 FrmStatInportStillQry 的列名。
         /// </summary>
         public DataTable StatInportStill_B(string arg_where)
         {
-            return FeeSet(StillDetail(arg_where), Rev).Tables[0];
+            return Once(FeeSet(StillDetail(arg_where), Rev).Tables[0], "feeid", "stillamt", "sumamt");
         }
 
-        /// <summary>收付款核销明细（付款一方），列与条件同 StatInportStill_B。</summary>
+        /// <summary>收付款核销明细（付款一方），列同 StatInportStill_B；条件用别名 sailer（快速查询的 csnote 往来单位、linker 联系人）。</summary>
         public DataTable StatSaleInportStill_B(string arg_where)
         {
-            return FeeSet(StillDetail(arg_where), Pay).Tables[0];
+            return Once(FeeSet(StillDetail(arg_where, "sailer"), Pay).Tables[0], "feeid", "stillamt", "sumamt");
         }
 
         /// <summary>进出仓费用统计：与 StatSaleInportStill_B 同样的行。</summary>
@@ -181,9 +194,10 @@ namespace GalteZo.Report.Logic
             return FeeSet(StillDetail(arg_where), Pay).Tables[0];
         }
 
-        private static string StillDetail(string arg_where)
+        private static string StillDetail(string arg_where, string arg_alias = "fee")
         {
             return "select * from (select w.accname as stype, w.bcsname as csname, w.dfeedate as feedate, w.accbillno, w.cslinker, " +
+                "w.bcsname as csnote, w.cslinker as linker, w.feeid, " +
                 "w.bcurrency as currency, w.thispay, w.bexchangerate as exchangerate, w.bsthispay, w.selfbank, w.noteno, s.sealno, s.billno, " +
                 "s.carryno, s.contractno, s.invoiceno, w.tabno, w.jsdw, w.feename, w.fcurrency as feecurrency, w.amt as sumamt, w.amt, " +
                 "w.feerate, w.bsamt, s.billcur as billcur_cw, w.thispay as ghthispay, w.dexchangerate as ghexchange, " +
@@ -191,8 +205,8 @@ namespace GalteZo.Report.Logic
                 "w.bsamt - (select sum(x.bsthispay) from rpt_accbill_d x where x.feeid = w.feeid) as stillamt, w.storeid, " +
                 "s.declaredate, w.selfbank as bl_wharfcode, w.bcsname as stillagent, w.feename as stillagentname, " +
                 "w.bcsname as pickgoodsagent, s.contractno as ifteu, s.sealno as hzno, s.carryno as bl_in, w.accdate as arrivaldate " +
-                "from " + Writeoffs + " w left join rpt_store s on s.storeid = w.storeid) fee " +
-                "where 1=1" + Where(arg_where) + " order by accbillno, feedate";
+                "from " + Writeoffs + " w left join rpt_store s on s.storeid = w.storeid) " + arg_alias +
+                " where 1=1" + Where(arg_where) + " order by accbillno, feedate";
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace GalteZo.StandInServer
@@ -39,6 +40,14 @@ namespace GalteZo.StandInServer
 			if (s.Length == 8 && s.All(char.IsDigit))
 				return DateTime.TryParseExact(s, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 			return s.Length >= 6 && (char.IsDigit(s[0])) && DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d);
+		}
+
+		/// <summary>A date written in another form than the held 'yyyy-MM-dd ...' (the client's culture or the invariant one).</summary>
+		internal static bool TryDateText(string s, out DateTime d)
+		{
+			d = default(DateTime);
+			return !Regex.IsMatch(s, @"^\s*\d{4}-") && (DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d)
+				|| DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d));
 		}
 
 		static DateTime Date(object o)
@@ -156,6 +165,19 @@ namespace GalteZo.StandInServer
 			{
 				int? style = a.Length > 2 && !Null(a[2]) ? (int?)Convert.ToInt32(a[2], CultureInfo.InvariantCulture) : null;
 				return ConvertTo(a[0].ToString(), a[1], style);
+			}
+		}
+
+		/// <summary>tsql_datetext(col, 'text') of TSql: the text as a date in the form col holds, when col holds a date.</summary>
+		[SqliteFunction(Name = "tsql_datetext", Arguments = 2, FuncType = FunctionType.Scalar)]
+		class DateText : SqliteFunction
+		{
+			public override object Invoke(object[] a)
+			{
+				string held = a[0] as string, text = a[1].ToString();
+				DateTime d;
+				if (held == null || !Regex.IsMatch(held, @"^\d{4}-\d{2}-\d{2}") || !TryDateText(text, out d)) return text;
+				return d.ToString(held.Length > 10 || d.TimeOfDay.Ticks > 0 ? DateFormat : "yyyy-MM-dd", CultureInfo.InvariantCulture);
 			}
 		}
 

@@ -3,6 +3,9 @@
 // literals are never touched), split into statements, and each rule below rewrites tokens:
 //   N'..'                       -> '..'
 //   KF100.dbo.T, dbo.T, [dbo].T -> T
+//   schema.table.column         -> table.column
+//   col < 'Saturday, 01 March 2025' (<=, >, >=; a date not in 'yyyy-MM-dd' form)
+//                               -> col < tsql_datetext(col, '...')   (as a date when col holds dates)
 //   with(nolock), (nolock) ...  -> removed (table hints)
 //   select [distinct] top N ... -> select [distinct] ... limit N   (at the end of that select)
 //   select a = expr, ...        -> select expr as a, ...
@@ -79,6 +82,7 @@ namespace GalteZo.StandInServer
 				Assignments(stmt, st);
 				RemovePrefixes(stmt);
 				RemoveHints(stmt);
+				DateTexts(stmt);
 				if (stmt[0].Is("delete") && stmt.Count > 1 && !stmt[1].Is("from")) stmt.Insert(1, new Tok(K.Word, "from", " "));
 				Functions(stmt);
 				SelectAliases(stmt);
@@ -209,6 +213,39 @@ namespace GalteZo.StandInServer
 					s.RemoveRange(i, 2);
 					s[i].Pre = pre;
 				}
+				// schema.table.column -> table.column (SQLite has no schemas)
+				else if (i + 4 < s.Count && s[i].Kind == K.Word && s[i + 1].Kind == K.Dot && s[i + 2].Kind == K.Word && s[i + 3].Kind == K.Dot
+					&& s[i + 4].Kind == K.Word && (i + 5 == s.Count || s[i + 5].Kind != K.Dot))
+				{
+					string pre = s[i].Pre;
+					s.RemoveRange(i, 2);
+					s[i].Pre = pre;
+				}
+			}
+		}
+
+		/// <summary>
+		/// col &lt; 'text' (&lt;=, &gt;, &gt;=) where the text is a date in another form than the held
+		/// 'yyyy-MM-dd' (a date box's long or local text): SQL Server compares it as a date when col
+		/// holds dates, so the text becomes tsql_datetext(col, 'text') (see SqlFunctions).
+		/// </summary>
+		static void DateTexts(List<Tok> s)
+		{
+			DateTime d;
+			for (int i = 2; i < s.Count; i++)
+			{
+				if (s[i].Kind != K.Str || s[i - 1].Kind != K.Sym || !new[] { "<", "<=", ">", ">=" }.Contains(s[i - 1].Text)
+					|| s[i - 2].Kind != K.Word || s[i - 2].Is("end") || !SqlFunctions.TryDateText(Unquote(s[i].Text), out d)) continue;
+				int a = i - 2;
+				while (a >= 2 && s[a - 1].Kind == K.Dot && s[a - 2].Kind == K.Word) a -= 2;
+				var call = new List<Tok> { new Tok(K.Word, "tsql_datetext", s[i].Pre), new Tok(K.LP, "(", "") };
+				call.AddRange(s.GetRange(a, i - 1 - a).Select(t => new Tok(t.Kind, t.Text, "")));
+				call.Add(new Tok(K.Comma, ",", ""));
+				call.Add(new Tok(K.Str, s[i].Text, " "));
+				call.Add(new Tok(K.RP, ")", ""));
+				s.RemoveAt(i);
+				s.InsertRange(i, call);
+				i += call.Count - 1;
 			}
 		}
 

@@ -1,0 +1,157 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Common.Data;
+using Xunit;
+
+namespace GalteZo.Report.Tests
+{
+    /// <summary>
+    /// The report screens' dated queries (the dialogs' date boxes write their own long or local text),
+    /// their totals rows and the sales/import balance quick search.
+    /// </summary>
+    [Collection("server")]
+    public class ReportQueryTests
+    {
+        const string UI = "GalteZo.Report.UI", Dialogs = "GalteZo.Financia.UI";
+
+        static string[] Col(DataTable t, string name, bool total = true)
+        {
+            return t.Rows.Cast<DataRow>().Take(t.Rows.Count - (total ? 1 : 0)).Select(r => Convert.ToString(r[name])).ToArray();
+        }
+
+        static double Total(DataTable t, string name)
+        {
+            return Convert.ToDouble(t.Rows[t.Rows.Count - 1][name]);
+        }
+
+        /// <summary>
+        /// One shipment of its own: a receivable fee of 1200 settled by two receipts (600 and 400), so
+        /// each receipt's row repeats the shipment's and the fee's figures.
+        /// </summary>
+        sealed class TwoReceipts : IDisposable
+        {
+            public TwoReceipts()
+            {
+                BaseOp.ExcStr("insert into rpt_store (storeid, iotype, csname, contractno, billcur, Sumcost, declarationdate, declaredate) values (9001, 'out', '测试到账公司', 'HT9001', 'CNY', 5000, '2025-03-01', '2025-03-02');"
+                    + " insert into rpt_fee (feeid, storeid, feetype, jsdw, feename, currency, amt, feerate, bsamt, feedate) values (9001, 9001, 'rev', '测试到账公司', '运费', 'CNY', 1200, 1, 1200, '2025-03-02');"
+                    + " insert into rpt_accbill (accbill_Mid, accbillno, feetype, billtype, accname, storeid, csname, accdate, currency, accamt, exchangerate, bsaccamt) values"
+                    + " (9001, 'SK9001', 'rev', '', '收款', 9001, '测试到账公司', '2025-03-03', 'CNY', 600, 1, 600), (9002, 'SK9002', 'rev', '', '收款', 9001, '测试到账公司', '2025-03-20', 'CNY', 400, 1, 400);"
+                    + " insert into rpt_accbill_d values (9001, 9001, 9001, 600, 1, 600, '2025-03-03'), (9002, 9002, 9001, 400, 1, 400, '2025-03-20')");
+            }
+
+            public void Dispose()
+            {
+                BaseOp.ExcStr("delete from rpt_accbill_d where accbill_Did >= 9001; delete from rpt_accbill where accbill_Mid >= 9001;"
+                    + " delete from rpt_fee where feeid >= 9001; delete from rpt_store where storeid >= 9001");
+            }
+        }
+
+        [Fact]
+        public void FeeProfit_DateRange_ListsTheShipmentsDeclaredInIt()
+        {
+            using (Form qry = Screen.Create(Dialogs, "FrmStatFeeProfitQry"))
+            using (Form f = Screen.Open(UI, "FrmStatFeeProfit"))
+            {
+                string where = Screen.Ask(qry, "Btn_Find_Click", "declarationdate_bg", "2024-05-10", "declarationdate_ed", "2024-06-01");
+                Assert.Equal(new[] { "BL2024002" }, Col(Screen.Query(f, where), "billno"));
+            }
+        }
+
+        [Fact]
+        public void FeeProfit_Total_AddsEachShipmentsAmountOnce()
+        {
+            using (Form qry = Screen.Create(Dialogs, "FrmStatFeeProfitQry"))
+            using (Form f = Screen.Open(UI, "FrmStatFeeProfit"))
+            {
+                DataTable t = Screen.Query(f, Screen.Ask(qry, "Btn_Find_Click", "csname", "华东"));
+                Assert.Equal(3, t.Rows.Count - 1);
+                Assert.Equal(10000.0 + 8000.0, Total(t, "Sumcost"));
+            }
+        }
+
+        [Fact]
+        public void OpenReceipts_DateRange_ListsTheReceiptsInIt_AndTotalsTheOpenFeeOnce()
+        {
+            using (new TwoReceipts())
+            using (Form qry = Screen.Create(Dialogs, "FrmStatInportStillQry"))
+            using (Form f = Screen.Open(UI, "FrmStatInportStill_B"))
+            {
+                DataTable t = Screen.Query(f, Screen.Ask(qry, "Btn_Qry_Click", "billdate_bg", "2025-03-01", "billdate_ed", "2025-03-31"));
+                Assert.Equal(new[] { "SK9001", "SK9002" }, Col(t, "accbillno"));
+                Assert.Equal(1200.0 - 600 - 400, Total(t, "stillamt"));
+            }
+        }
+
+        [Fact]
+        public void CustomerReceipts_Total_AddsWhatEachShipmentReceivedOnce()
+        {
+            using (new TwoReceipts())
+            using (Form qry = Screen.Create(Dialogs, "FrmStatArriveQry", "客户结算统计查询"))
+            using (Form f = Screen.Open(UI, "FrmStatArrivepay"))
+            {
+                DataTable t = Screen.Query(f, Screen.Ask(qry, "Btn_Qry_Click", "csname", "测试到账"));
+                Assert.Equal(new[] { "SK9001", "SK9002" }, Col(t, "accbillno"));
+                Assert.Equal(600.0 + 400, Total(t, "alpay"));
+                Assert.Equal(5000.0, Total(t, "Sumcost"));
+            }
+        }
+
+        [Fact]
+        public void Prepayment_DateRange_ListsTheBillsPaidInIt()
+        {
+            // FrmStatPrepay's totals row names a caption, not a column: the rows are those its worker reads.
+            using (Form qry = Screen.Create(Dialogs, "FrmStatPrepayQry"))
+            using (Form f = Screen.Open(UI, "FrmStatPrepay"))
+            {
+                Screen.Call(f, "MyWork_DoWork", null, new DoWorkEventArgs(Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-05-01", "accdate_ed", "2024-05-31")));
+                Assert.Equal(new[] { "PZ004" }, Col(Screen.Get<DataTable>(f, "Mytable"), "noteno", false));
+            }
+        }
+
+        [Fact]
+        public void AdvancePayment_DateRange_ListsTheBillsPaidInIt()
+        {
+            // FrmStatPreFeepay's totals row sums a text column: the rows are those its worker reads.
+            using (Form qry = Screen.Create(Dialogs, "FrmStatPreFeeQry", XTGY.sys_code))
+            using (Form f = Screen.Open(UI, "FrmStatPreFeepay"))
+            {
+                Screen.Call(f, "MyWork_DoWork", null, new DoWorkEventArgs(Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-05-01", "accdate_ed", "2024-05-31")));
+                Assert.Equal(new[] { "YF2024001" }, Col(Screen.Get<DataTable>(f, "Mytable"), "accbillno", false));
+            }
+        }
+
+        [Fact]
+        public void AdvanceReceipt_DateRange_ListsTheBillsReceivedInIt()
+        {
+            using (Form qry = Screen.Create(Dialogs, "FrmStatPrerevQry"))
+            using (Form f = Screen.Open(UI, "FrmStatPrerev"))
+            {
+                DataTable t = Screen.Query(f, Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-06-01", "accdate_ed", "2024-06-30"));
+                Assert.Equal(new[] { "PZ003" }, Col(t, "noteno"));
+            }
+        }
+
+        [Fact]
+        public void SaleInportStill_QuickSearch_FindsTheParty()
+        {
+            using (Form f = Screen.Open(UI, "FrmStatSaleInportStill_B"))
+            {
+                Screen.Get<Control>(f, "TxtSearch").Text = "国航货运有限公司";
+                Screen.Call(f, "TxtSearch_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                var worker = Screen.Get<BackgroundWorker>(f, "MyWork");
+                DateTime until = DateTime.Now.AddSeconds(20);
+                while ((worker.IsBusy || Screen.Get<DataGridView>(f, "MainList").DataSource == null) && DateTime.Now < until)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                DataTable t = (DataTable)Screen.Get<DataGridView>(f, "MainList").DataSource;
+                Assert.Equal(new[] { "YF2024001" }, Col(t, "accbillno"));
+            }
+        }
+    }
+}
