@@ -18,6 +18,7 @@ namespace GalteZo.Setting.Logic
             CommRow["RecStatus"] = "N";
             CommRow["Constant32"] = "0";
             CommRow["AdjDate"] = DateTime.Now.ToString("yyyy/MM/dd");
+            CommRow["Moveday"] = DateTime.Now;
 
             CommDs.Tables[0].Rows.Add(CommRow);
             return CommDs;
@@ -36,7 +37,7 @@ namespace GalteZo.Setting.Logic
 
         public DataTable RetrieveList(string arg_where)
         {
-            String SqlList = "Select MovMaster.MovID,  MovMaster.RecStatus,  MovMaster.Constant32,  MovMaster.AdjDate ,  MovMaster.MonID ,  MovMaster.EmpID, Employee.EmpCode , Employee.Title , MovMaster.OldDep , MovMaster.OldPosition , MovMaster.NewDep , MovMaster.NewPositions ,  MovMaster.Reason, calDepartment.DepName,calDepartmentt.DepName,calPosition.PosName,calPositiont.PosName  ,Employee.Title  From MovMaster Left Join calDepartment on MovMaster.OldDep = calDepartment.DepID Left Join calPosition on MovMaster.OldPosition = calPosition.PosID Left Join calDepartment as calDepartmentt on MovMaster.NewDep =calDepartmentt.DepID Left Join calPosition as calPositiont on MovMaster.NewPositions =calPositiont.PosID Left Join Employee on MovMaster.EmpID=Employee.EmpID Where  " + arg_where + "";
+            String SqlList = "Select MovMaster.*, MovMaster.MovID EmpMoveID, case MovMaster.RecStatus when 'C' then '1' else '0' end isAuditing, MovMaster.MovID,  MovMaster.RecStatus,  MovMaster.Constant32,  MovMaster.AdjDate ,  MovMaster.MonID ,  MovMaster.EmpID, Employee.EmpCode , Employee.Title , MovMaster.OldDep , MovMaster.OldPosition , MovMaster.NewDep , MovMaster.NewPositions ,  MovMaster.Reason, calDepartment.DepName,calDepartmentt.DepName,calPosition.PosName,calPositiont.PosName  ,Employee.Title  From MovMaster Left Join calDepartment on MovMaster.OldDep = calDepartment.DepID Left Join calPosition on MovMaster.OldPosition = calPosition.PosID Left Join calDepartment as calDepartmentt on MovMaster.NewDep =calDepartmentt.DepID Left Join calPosition as calPositiont on MovMaster.NewPositions =calPositiont.PosID Left Join Employee on MovMaster.EmpID=Employee.EmpID Where  " + arg_where + "";
 
             return BaseOp.GetDt(SqlList);
 

@@ -35,7 +35,7 @@ namespace GalteZo.Setting.Logic
 
         public DataTable RetrieveList(string arg_where)
         {
-            String SqlList = "Select RandpChg.RadpID,  RandpChg.RecStatus,  RandpChg.Constant32, RandpChg.ADate , RandpChg.MonID , RandpChg.EmpID , Employee.EmpCode ,  Employee.Title , RandpChg.IsAdd , RandpChg.Reason ,  RandpChg.PayItemID , PayItem.PayItemName ,  RandpChg.Amount,Employee.Title  From RandpChg Left JOIN Employee On RandpChg.EmpID=Employee.EmpID Left Join PayItem on RandpChg.PayItemID = PayItem.PayItemID Where  " + arg_where + "";
+            String SqlList = "Select RandpChg.*, RandpChg.RadpID EmpRandpID, case RandpChg.RecStatus when 'C' then N'审核通过' else N'未审核' end isAuditing, RandpChg.RadpID,  RandpChg.RecStatus,  RandpChg.Constant32, RandpChg.ADate , RandpChg.MonID , RandpChg.EmpID , Employee.EmpCode ,  Employee.Title , RandpChg.IsAdd , RandpChg.Reason ,  RandpChg.PayItemID , PayItem.PayItemName ,  RandpChg.Amount,Employee.Title  From RandpChg Left JOIN Employee On RandpChg.EmpID=Employee.EmpID Left Join PayItem on RandpChg.PayItemID = PayItem.PayItemID Where  " + arg_where + "";
 
             return BaseOp.GetDt(SqlList);
 

@@ -51,7 +51,7 @@ namespace GalteZo.Setting.UI
             this.MainList.SetCol();
             BaseOp.ButtonRole(this);
 
-            BeginWork("ORDER BY CONVERT(CHAR(7), PayAdjday, 126) DESC");
+            BeginWork("1=1 ORDER BY CONVERT(CHAR(7), PayAdjday, 126) DESC");
         }
 
         private void Btn_Add_Click(object sender, EventArgs e)

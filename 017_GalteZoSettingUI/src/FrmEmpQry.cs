@@ -10,7 +10,7 @@ namespace GalteZo.Setting.UI
     public class FrmEmpQry : FrmBase
     {
         /// <summary>
-        /// Each condition starts with " and ", like the other query dialogs; empty when no field is filled.
+        /// The lists' where text: "1=1", then one " and ..." condition per filled field.
         /// </summary>
         public string StrWhere = "";
 
@@ -33,7 +33,7 @@ namespace GalteZo.Setting.UI
 
         private void Btn_Qry_Click(object sender, EventArgs e)
         {
-            StrWhere = "";
+            StrWhere = SQLDefine.W_READY;
             if (UserNO.Text != "")
             {
                 StrWhere += " and UserNO like '%" + SqlText(UserNO.Text) + "%'";

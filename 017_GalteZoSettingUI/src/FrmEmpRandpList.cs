@@ -47,7 +47,7 @@ namespace GalteZo.Setting.UI
         {
             MainList.SetCol();
             BaseOp.ButtonRole(this);
-            BeginWork("EmpRandpList");
+            BeginWork(SQLDefine.W_READY);
         }
 
         private void Btn_Add_Click(object sender, EventArgs e)

@@ -64,7 +64,7 @@ namespace GalteZo.Setting.UI
             //权限
             BaseOp.ButtonRole(this);
             //异步开始获取数据
-            BeginWork("");
+            BeginWork(SQLDefine.W_READY);
         }
 
         private void BeginWork(string Arg_where)

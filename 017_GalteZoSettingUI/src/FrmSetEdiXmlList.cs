@@ -20,7 +20,7 @@ namespace GalteZo.Setting.UI
         {
             MainList.SetCol();
             BaseOp.ButtonRole(this);
-            BeginWork("");
+            BeginWork(SQLDefine.W_READY);
         }
         private void BeginWork(string Arg_where)
         {

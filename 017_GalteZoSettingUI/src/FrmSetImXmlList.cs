@@ -42,7 +42,7 @@ namespace GalteZo.Setting.UI
         {
             MainList.SetCol();
             BaseOp.ButtonRole(this);
-            BeginWork("");
+            BeginWork(SQLDefine.W_READY);
         }
         /// <summary>
         /// 开启线程做

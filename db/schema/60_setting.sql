@@ -36,13 +36,21 @@ create table MovMaster (MovID bigint not null primary key, RecStatus nvarchar(1)
 	Bduty nvarchar(50), dept nvarchar(50), duty nvarchar(50), Moveday datetime, memo nvarchar(200),
 	EmpState nvarchar(10), isdel nvarchar(1) default '');
 -- 员工考勤 (OparateEmpCheck), 薪资调整 (OparateEmpPayAdj), 员工奖惩 (OparateEmpRandp).
+-- Each also holds the columns its screens bind (FrmEmpCheck, FrmEmpPayAdj, FrmEmpRandp and their lists).
 create table JcJudge (JudgID bigint not null primary key, RecStatus nvarchar(1), Constant32 int, AdjDate nvarchar(10),
-	MonID nvarchar(20), EmpID bigint, OldDep bigint, OldPosition bigint, NewDep bigint, NewPositions bigint, Reason nvarchar(200));
+	MonID nvarchar(20), EmpID bigint, OldDep bigint, OldPosition bigint, NewDep bigint, NewPositions bigint, Reason nvarchar(200),
+	userid bigint, UserNO nvarchar(20), UserName nvarchar(50), Bdept nvarchar(50), Bduty nvarchar(50), dept nvarchar(50),
+	Checkman nvarchar(50), Checkday nvarchar(20), CheckType nvarchar(50), CheckResult nvarchar(50), memo nvarchar(200),
+	checkflag nvarchar(10), isdel nvarchar(1) default '');
 create table PaySalChgMaster (PaySalChgID bigint not null primary key, RecStatus nvarchar(1), Constant32 int, AdjDate nvarchar(10),
 	EmpID bigint, OldPayScaleID bigint, NewPayScaleID bigint, OldDepID bigint, NewDepID bigint, OldPosID bigint, NewPosID bigint,
-	Reason nvarchar(200), chk nvarchar(1));
+	Reason nvarchar(200), chk nvarchar(1), Userid bigint, UserNO nvarchar(20), UserName nvarchar(50), Bdept nvarchar(50),
+	Bduty nvarchar(50), dept nvarchar(50), Checkman nvarchar(50), PayAdjday nvarchar(20), amt decimal(18,2), Bamt decimal(18,2),
+	memo nvarchar(200), isdel nvarchar(1) default '');
 create table RandpChg (RadpID bigint not null primary key, RecStatus nvarchar(1), IsAdd nvarchar(1), Constant32 int,
-	ADate nvarchar(10), MonID nvarchar(20), EmpID bigint, Reason nvarchar(200), PayItemID bigint, Amount decimal(18,2));
+	ADate nvarchar(10), MonID nvarchar(20), EmpID bigint, Reason nvarchar(200), PayItemID bigint, Amount decimal(18,2),
+	UserNO nvarchar(20), UserName nvarchar(50), Bdept nvarchar(50), Bduty nvarchar(50), dept nvarchar(50), Checkman nvarchar(50),
+	Randpday nvarchar(20), Stype nvarchar(20), amt decimal(18,2), memo nvarchar(200), SheetFlag nvarchar(10), isdel nvarchar(1) default '');
 
 -- 数据导出 (OparateExport): export settings with their lines; v_GetComDict names the default flag.
 create table BAYEXPORT_T (BAYEXPORTID bigint not null primary key, Remark nvarchar(200), AdminTime nvarchar(20),
@@ -66,3 +74,37 @@ create table importdetail (importdetailid bigint not null primary key, zzc_1 big
 create table im_importdetail (ImportDetailID bigint not null primary key, ImportID bigint, display nvarchar(50),
 	fieldname nvarchar(50), codetype nvarchar(50), stype nvarchar(10), tableID int, isimp int, isdel nvarchar(1),
 	Excelrow int, Excelcol nvarchar(10), defValue nvarchar(100));
+
+-- 导入/EDI/报表报文设置 (OparateReportXml; FrmSetImXml, FrmSetEdiXml, FrmReportXml and their lists): one table each.
+create table ImportXml (OprID bigint not null primary key, Constant32 int, XmlName nvarchar(100), ICCode nvarchar(50),
+	CopCode nvarchar(50), EnterpriseCode nvarchar(50), CopName nvarchar(100), InterfaceID nvarchar(50), RegistrationCode nvarchar(50),
+	OperName nvarchar(50), Certificate nvarchar(100), MyEnterpriseCode nvarchar(50), WebAddress nvarchar(200), MyCopCode nvarchar(50),
+	MyCopName nvarchar(100), isdel nvarchar(1) default '');
+create table EditXml (OprID bigint not null primary key, Constant32 int, XmlName nvarchar(100), ICCode nvarchar(50),
+	CopCode nvarchar(50), EnterpriseCode nvarchar(50), CopName nvarchar(100), InterfaceID nvarchar(50), RegistrationCode nvarchar(50),
+	OperName nvarchar(50), Certificate nvarchar(100), MyEnterpriseCode nvarchar(50), WebAddress nvarchar(200), MyCopCode nvarchar(50),
+	MyCopName nvarchar(100), isdel nvarchar(1) default '');
+create table SysReportXml (OprID bigint not null primary key, Constant32 int, XmlName nvarchar(100), ICCode nvarchar(50),
+	CopCode nvarchar(50), EnterpriseCode nvarchar(50), CopName nvarchar(100), InterfaceID nvarchar(50), RegistrationCode nvarchar(50),
+	OperName nvarchar(50), Certificate nvarchar(100), MyEnterpriseCode nvarchar(50), WebAddress nvarchar(200), MyCopCode nvarchar(50),
+	MyCopName nvarchar(100), isdel nvarchar(1) default '');
+
+-- 运费设置 (FrmSetYunF): the freight lines its grid edits.
+create table Vic_SetLines (VSL_ID bigint not null primary key, code nvarchar(50), cur nvarchar(20), creater nvarchar(50),
+	createtime datetime, updater nvarchar(50), updatetime datetime, GroupID bigint, isdel nvarchar(1) default '');
+
+-- 数据备份与还原 (FrmMoveData): S11_BASEPORT names the port tables to back up; each port table's rows are copied into
+-- the backup table, and a restore carries the boxes back to the working table and on to component records.
+create table S11_BASEPORT (N_HERENAME nvarchar(100));
+create table Sys_SetUp (c_Organ nvarchar(20), c_Code nvarchar(20), c_Memo nvarchar(100));
+create table Sys_User (c_Organ nvarchar(20), c_Code nvarchar(20), n_Name nvarchar(50));
+create table GalteZo_10_ItemCode_Port (c_Organ nvarchar(20), c_Oper nvarchar(20), c_PortCode nvarchar(50), N_PortCode nvarchar(100),
+	c_State nvarchar(10), c_Up nvarchar(10), c_Load nvarchar(10), c_Type nvarchar(10), Num_ID int, ISZERO nvarchar(1),
+	Note nvarchar(200), InputState nvarchar(10), OID bigint);
+create table GalteZo_10_ItemCode_Port_Tmp (c_PortCode nvarchar(50), S_BOX nvarchar(50), N_BOX nvarchar(50));
+create table GalteZo_10_ItemCode_Port_Backup (s_Organ nvarchar(20), N_Organ nvarchar(100), s_Oper nvarchar(20), N_Oper nvarchar(50),
+	c_SourceTable nvarchar(100), c_PortCode nvarchar(50), PortName nvarchar(100), c_State nvarchar(10), c_Up nvarchar(10),
+	c_Load nvarchar(10), c_Type nvarchar(10), Num_ID int, ISZERO nvarchar(1), Note nvarchar(200), InputState nvarchar(10), OID bigint,
+	S_BOX nvarchar(50), N_BOX nvarchar(50));
+create table GalteZo_10_BaseMat_ComponentMsg (iText nvarchar(50), s_Box nvarchar(50));
+create table GalteZo_08_ItemMat_BoxLoad (s_BoxLoadCode nvarchar(50), cBarcodeValue nvarchar(50));

@@ -1,4 +1,5 @@
--- Settings part rows: departments, posts, employees and one employee move to list; the export default flag names.
+-- Settings part rows: departments, posts, employees and one employee move to list; the export default flag names;
+-- the port table the data backup copies.
 insert into calDepartment (DepID, DepName) values (1, '管理部');
 insert into calDepartment (DepID, DepName) values (2, '仓储部');
 insert into calPosition (PosID, PosName) values (1, '文员');
@@ -10,3 +11,4 @@ insert into MovMaster (MovID, RecStatus, Constant32, AdjDate, EmpID, OldDep, Old
 	'2024-01-15 00:00:00', '', '', '');
 insert into comdict (CodeMaskForSTr, CodeValueInt, CommonName) values ('BilDefFlag', 1, '默认');
 insert into comdict (CodeMaskForSTr, CodeValueInt, CommonName) values ('BilDefFlag', 0, '非默认');
+insert into S11_BASEPORT (N_HERENAME) values ('GalteZo_10_ItemCode_Port');

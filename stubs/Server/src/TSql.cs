@@ -12,6 +12,8 @@
 //   datediff(day, a, b) ...     -> datediff('day', a, b)   (dateadd, datepart likewise)
 //   x + 'str', 'str' + x        -> x || 'str', 'str' || x
 //   delete T where ...          -> delete from T where ...
+//   update a set a.x = e from T a join ... [where ...] -> update T set x = q.c0 from (select a.rowid as rid_,
+//                                  e as c0 from T a join ... [where ...]) as q where T.rowid = q.rid_
 //   order by name               -> order by t.name   (when the select list holds t.name: SQL Server's choice)
 //   statements one after another without ';' are split where a new insert/update/delete/
 //   select/exec begins, as SQL Server reads them.
@@ -80,6 +82,7 @@ namespace GalteZo.StandInServer
 				RemovePrefixes(stmt);
 				RemoveHints(stmt);
 				if (stmt[0].Is("delete") && stmt.Count > 1 && !stmt[1].Is("from")) stmt.Insert(1, new Tok(K.Word, "from", " "));
+				UpdateFrom(stmt);
 				Functions(stmt);
 				SelectAliases(stmt);
 				OrderByColumns(stmt);
@@ -387,6 +390,41 @@ namespace GalteZo.StandInServer
 				s.Insert(end, new Tok(K.Word, "limit", " "));
 				s.Insert(end + 1, new Tok(K.Num, count, " "));
 			}
+		}
+
+		/// <summary>update a set a.x = e, ... from T a join ... [where ...]: the joined rows in a subquery, T updated from it by rowid.</summary>
+		static void UpdateFrom(List<Tok> s)
+		{
+			if (s.Count < 4 || !s[0].Is("update") || !s[2].Is("set")) return;
+			int depth = 0, from = -1;
+			var items = new List<List<Tok>> { new List<Tok>() };
+			for (int j = 3; j < s.Count && from < 0; j++)
+			{
+				if (s[j].Kind == K.LP) depth++; else if (s[j].Kind == K.RP) depth--;
+				if (depth == 0 && s[j].Is("from")) from = j;
+				else if (depth == 0 && s[j].Kind == K.Comma) items.Add(new List<Tok>());
+				else items[items.Count - 1].Add(s[j]);
+			}
+			if (from < 0) return;
+			string alias = s[1].Text, table = alias;
+			for (int j = from + 1; j + 1 < s.Count; j++)
+			{
+				int a = s[j + 1].Is("as") ? j + 2 : j + 1;
+				if ((s[j].Kind == K.Word || s[j].Kind == K.Quoted) && a < s.Count && s[a].Text.Equals(alias, StringComparison.OrdinalIgnoreCase)
+					&& (a + 1 == s.Count || s[a + 1].Kind != K.Dot)) { table = s[j].Text; break; }
+			}
+			var sets = new List<string>();
+			var values = new List<string> { alias + ".rowid as rid_" };
+			foreach (var item in items)
+			{
+				int eq = item.FindIndex(t => t.Kind == K.Sym && t.Text == "=");
+				sets.Add(item[eq - 1].Text + " = q.c" + sets.Count);
+				values.Add(Emit(item.GetRange(eq + 1, item.Count - eq - 1)) + " as c" + (values.Count - 1));
+			}
+			string sql = "update " + table + " set " + string.Join(", ", sets) + " from (select " + string.Join(", ", values)
+				+ " from " + Emit(s.GetRange(from + 1, s.Count - from - 1)) + ") as q where " + table + ".rowid = q.rid_";
+			s.Clear();
+			s.AddRange(Tokenize(sql));
 		}
 
 		static void Concatenation(List<Tok> s)

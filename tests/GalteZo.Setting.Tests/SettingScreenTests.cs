@@ -1,0 +1,260 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using Xunit;
+
+namespace GalteZo.Setting.Tests
+{
+    /// <summary>
+    /// The settings screens opened as the main window opens them (Assembly.Load + GetType + the
+    /// parameterless constructor, then Show), with the base data the login loads, driven through
+    /// their own handlers. Exceptions of event handlers (a Load stopping on a hidden pick-list
+    /// filter, BaseOp.CodeView) are kept in Errors instead of opening Mono's error dialog.
+    /// </summary>
+    [Collection("server")]
+    public class SettingScreenTests : IDisposable
+    {
+        readonly System.Collections.Generic.List<Exception> Errors = new System.Collections.Generic.List<Exception>();
+
+        public SettingScreenTests()
+        {
+            Application.ThreadException += Failed;
+            GetBaseData.SysCode();
+            GetBaseData.GetDeptInfo();
+        }
+
+        void Failed(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            Errors.Add(e.Exception);
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= Failed;
+        }
+
+        static Form Open(string name)
+        {
+            Assembly ui = Assembly.Load("GalteZo.Setting.UI");
+            Type type = ui.GetType("GalteZo.Setting.UI." + name);
+            Form frm = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
+            frm.Show();
+            return frm;
+        }
+
+        static void Pump(Func<bool> done)
+        {
+            DateTime until = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>The list's grid once its background query has bound a new table.</summary>
+        static DataGridView Listed(Form frm, object before = null)
+        {
+            DataGridView list = ServerFixture.Field<DataGridView>(frm, "MainList");
+            BackgroundWorker work = ServerFixture.Field<BackgroundWorker>(frm, "MyWork");
+            Pump(() => !work.IsBusy && list.DataSource != null && list.DataSource != before);
+            return list;
+        }
+
+        static int RowOf(DataGridView list, string column, object value)
+        {
+            return list.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == value.ToString()).Index;
+        }
+
+        /// <summary>Stores one row (column, value, column, value ...) through the parameterised save.</summary>
+        static void Insert(string table, params object[] pairs)
+        {
+            DataTable t = new DataTable();
+            for (int i = 0; i < pairs.Length; i += 2)
+            {
+                t.Columns.Add((string)pairs[i], pairs[i + 1].GetType());
+            }
+            t.Rows.Add(Enumerable.Range(0, pairs.Length / 2).Select(i => pairs[2 * i + 1]).ToArray());
+            new CallCommonService().SaveTables(new[] { t }, new[] { table }, new[] { (string)pairs[0] });
+        }
+
+        static string Value(string sql)
+        {
+            return BaseOp.GetValue(sql).Trim();
+        }
+
+        /// <summary>Runs a handler that asks a yes/no question (BaseOp.Msg) and answers Yes.</summary>
+        static void AnswerYes(Form frm, string handler)
+        {
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (FrmMsg box in Application.OpenForms.OfType<FrmMsg>().Where(f => f.Visible).ToArray())
+                    {
+                        box.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                ServerFixture.Click(frm, handler);
+            }
+        }
+
+        [Fact]
+        public void EmployeeMove_IsListedAndAudited()
+        {
+            long id = BaseOp.GetTableId("MovMaster");
+            Insert("MovMaster", "MovID", id, "RecStatus", "N", "EmpID", 1L, "UserNO", "M" + id, "UserName", "李四", "dept", "仓储部", "isdel", "");
+            using (Form frm = Open("FrmEmpMoveList"))
+            {
+                DataGridView list = Listed(frm);
+                int row = RowOf(list, "EmpMoveID", id);
+                Assert.Equal("M" + id, list["UserNO", row].Value);
+                Assert.Equal("0", list["isAuditing", row].Value);
+
+                list.CurrentCell = list["UserNO", row];
+                ServerFixture.Click(frm, "Btn_Audit_Click");
+                Assert.Equal("C", Value("select RecStatus from MovMaster where MovID=" + id));
+                Assert.Equal("1", list["isAuditing", row].Value);
+            }
+        }
+
+        [Fact]
+        public void EmployeeMove_AddOpensANewMoveDatedToday()
+        {
+            using (Form frm = Open("FrmEmpMoveList"))
+            {
+                Listed(frm);
+                ServerFixture.Click(frm, "Btn_Add_Click");
+                using (Form add = frm.OwnedForms.Single(f => f.GetType().Name == "FrmEmpMove"))
+                {
+                    DataRow row = ServerFixture.Field<DataSet>(add, "MySet").Tables[0].Rows[0];
+                    Assert.Equal(DataRowState.Added, row.RowState);
+                    Assert.Equal(DateTime.Today, ServerFixture.Field<DateTimePicker>(add, "Moveday").Value.Date);
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData("FrmEmpCheckList", "JcJudge", "JudgID", "EmpCheckID", "FrmEmpCheck")]
+        [InlineData("FrmEmpPayAdjList", "PaySalChgMaster", "PaySalChgID", "EmpPayAdjID", "FrmEmpPayAdj")]
+        [InlineData("FrmEmpRandpList", "RandpChg", "RadpID", "EmpRandpID", "FrmEmpRandp")]
+        public void EmployeeRecords_AreListedAndTheirAddFormOpens(string screen, string table, string key, string listKey, string editor)
+        {
+            long id = BaseOp.GetTableId(table);
+            Insert(table, key, id, "RecStatus", "N", "EmpID", 1L, "UserNO", "U" + id, "UserName", "王五", "isdel", "");
+            using (Form frm = Open(screen))
+            {
+                DataGridView list = Listed(frm);
+                Assert.Equal("U" + id, list["UserNO", RowOf(list, listKey, id)].Value);
+
+                ServerFixture.Click(frm, "Btn_Add_Click");
+                using (Form add = frm.OwnedForms.Single(f => f.GetType().Name == editor))
+                {
+                    DataRow row = ServerFixture.Field<DataSet>(add, "MySet").Tables[0].Rows[0];
+                    Assert.True(Convert.ToInt64(row[key]) > id);
+                    Assert.Equal(DataRowState.Added, row.RowState);
+                }
+            }
+        }
+
+        [Fact]
+        public void EmployeeQuery_WithoutCriteriaListsAll_WithANumberOnlyThatEmployee()
+        {
+            long id = BaseOp.GetTableId("MovMaster");
+            Insert("MovMaster", "MovID", id, "RecStatus", "N", "EmpID", 1L, "UserNO", "Q" + id, "UserName", "赵六", "isdel", "");
+            using (Form frm = Open("FrmEmpMoveList"))
+            {
+                DataGridView list = Listed(frm);
+                foreach (string userNo in new[] { "", "Q" + id })
+                {
+                    string where;
+                    using (GalteZo.Setting.UI.FrmEmpQry qry = new GalteZo.Setting.UI.FrmEmpQry())
+                    {
+                        ServerFixture.Field<Control>(qry, "UserNO").Text = userNo;
+                        ServerFixture.Click(qry, "Btn_Qry_Click");
+                        Assert.Equal(DialogResult.OK, qry.DialogResult);
+                        where = qry.StrWhere;
+                    }
+                    object before = list.DataSource;
+                    frm.GetType().GetMethod("BeginWork", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { where });
+                    list = Listed(frm, before);
+                    Assert.NotSame(before, list.DataSource);
+                    if (userNo == "")
+                    {
+                        Assert.Equal(Value("select count(*) from MovMaster"), list.Rows.Count.ToString());
+                    }
+                    else
+                    {
+                        Assert.Equal(id, Convert.ToInt64(list["EmpMoveID", list.Rows.Cast<DataGridViewRow>().Single().Index].Value));
+                    }
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData("FrmSetImXmlList", "ImportXml", "FrmSetImXml")]
+        [InlineData("FrmSetEdiXmlList", "EditXml", "FrmSetEdiXml")]
+        [InlineData("FrmReportXmlList", "SysReportXml", "FrmReportXml")]
+        public void XmlSettings_AreListedAndTheirAddFormOpens(string screen, string table, string editor)
+        {
+            long id = BaseOp.GetTableId(table);
+            Insert(table, "OprID", id, "CopCode", "C" + id, "CopName", "示例报关行", "isdel", "");
+            using (Form frm = Open(screen))
+            {
+                DataGridView list = Listed(frm);
+                Assert.Equal("示例报关行", list["CopName", RowOf(list, "CopCode", "C" + id)].Value);
+
+                ServerFixture.Click(frm, "Btn_Add_Click");
+                using (Form add = frm.OwnedForms.Single(f => f.GetType().Name == editor))
+                {
+                    DataRow row = ServerFixture.Field<DataSet>(add, "MySet").Tables[0].Rows[0];
+                    Assert.Equal(DataRowState.Added, row.RowState);
+                    Assert.NotEqual(DBNull.Value, row["OprID"]);
+                }
+            }
+        }
+
+        [Fact]
+        public void FreightSettings_AreListed()
+        {
+            long id = BaseOp.GetTableId("Vic_SetLines");
+            Insert("Vic_SetLines", "VSL_ID", id, "code", "Y" + id, "cur", "RMB", "isdel", "");
+            using (Form frm = Open("FrmSetYunF"))
+            {
+                DataGridView list = ServerFixture.Field<DataGridView>(frm, "MainList");
+                Assert.Equal("Y" + id, list["code", RowOf(list, "VSL_ID", id)].Value);
+            }
+        }
+
+        [Fact]
+        public void DataBackup_CopiesThePortTables_AndRestoreCarriesTheBoxesBack()
+        {
+            string code = "P" + BaseOp.GetTableId("GalteZo_10_ItemCode_Port");
+            Insert("GalteZo_10_ItemCode_Port", "c_PortCode", code, "N_PortCode", "深圳湾" + code, "c_Organ", "01", "c_Oper", "admin");
+            using (Form frm = Open("FrmMoveData"))
+            {
+                Control label = ServerFixture.Field<Control>(frm, "Lbl_Show");
+                AnswerYes(frm, "Btn_Begin_Click");
+                Pump(() => label.Text == "数据备份完成");
+                Assert.Equal("数据备份完成", label.Text);
+                Assert.Equal("深圳湾" + code + "|GalteZo_10_ItemCode_Port", Value(
+                    "select PortName || '|' || c_SourceTable from GalteZo_10_ItemCode_Port_Backup where c_PortCode='" + code + "'"));
+
+                // the backed-up port gets a box; the working table and the component loaded under that port code take it back
+                BaseOp.ExcStr("update GalteZo_10_ItemCode_Port_Backup set S_BOX='B" + code + "', N_BOX='箱1' where c_PortCode='" + code + "'");
+                Insert("GalteZo_10_ItemCode_Port_Tmp", "c_PortCode", code);
+                Insert("GalteZo_08_ItemMat_BoxLoad", "s_BoxLoadCode", "L" + code, "cBarcodeValue", code);
+                Insert("GalteZo_10_BaseMat_ComponentMsg", "iText", "L" + code);
+                AnswerYes(frm, "Btn_Stop_Click");
+                Pump(() => label.Text == "数据还原完成");
+                Assert.Equal("B" + code + "|箱1", Value("select S_BOX || '|' || N_BOX from GalteZo_10_ItemCode_Port_Tmp where c_PortCode='" + code + "'"));
+                Assert.Equal("B" + code, Value("select s_Box from GalteZo_10_BaseMat_ComponentMsg where iText='L" + code + "'"));
+            }
+        }
+    }
+}
