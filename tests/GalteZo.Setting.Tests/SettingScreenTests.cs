@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
@@ -13,12 +14,12 @@ namespace GalteZo.Setting.Tests
     /// The settings screens opened as the main window opens them (Assembly.Load + GetType + the
     /// parameterless constructor, then Show), with the base data the login loads, driven through
     /// their own handlers. Exceptions of event handlers (a Load stopping on a hidden pick-list
-    /// filter, BaseOp.CodeView) are kept in Errors instead of opening Mono's error dialog.
+    /// filter, BaseOp.CodeView) are kept in errors instead of opening Mono's error dialog.
     /// </summary>
     [Collection("server")]
     public class SettingScreenTests : IDisposable
     {
-        readonly System.Collections.Generic.List<Exception> Errors = new System.Collections.Generic.List<Exception>();
+        readonly List<Exception> errors = new List<Exception>();
 
         public SettingScreenTests()
         {
@@ -29,7 +30,7 @@ namespace GalteZo.Setting.Tests
 
         void Failed(object sender, System.Threading.ThreadExceptionEventArgs e)
         {
-            Errors.Add(e.Exception);
+            errors.Add(e.Exception);
         }
 
         public void Dispose()
@@ -120,6 +121,7 @@ namespace GalteZo.Setting.Tests
                 ServerFixture.Click(frm, "Btn_Audit_Click");
                 Assert.Equal("C", Value("select RecStatus from MovMaster where MovID=" + id));
                 Assert.Equal("1", list["isAuditing", row].Value);
+                Assert.Empty(errors);
             }
         }
 

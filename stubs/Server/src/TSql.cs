@@ -406,13 +406,15 @@ namespace GalteZo.StandInServer
 				else items[items.Count - 1].Add(s[j]);
 			}
 			if (from < 0) return;
-			string alias = s[1].Text, table = alias;
-			for (int j = from + 1; j + 1 < s.Count; j++)
+			// the target in the from clause: "T a", "T as a" or T itself; absent, SQLite's own update ... from stands
+			string alias = s[1].Text, table = null;
+			for (int j = from + 1; j < s.Count && table == null; j++)
 			{
-				int a = s[j + 1].Is("as") ? j + 2 : j + 1;
-				if ((s[j].Kind == K.Word || s[j].Kind == K.Quoted) && a < s.Count && s[a].Text.Equals(alias, StringComparison.OrdinalIgnoreCase)
-					&& (a + 1 == s.Count || s[a + 1].Kind != K.Dot)) { table = s[j].Text; break; }
+				if (!s[j].Text.Equals(alias, StringComparison.OrdinalIgnoreCase) || s[j - 1].Kind == K.Dot || (j + 1 < s.Count && s[j + 1].Kind == K.Dot)) continue;
+				int t = s[j - 1].Is("as") ? j - 2 : j - 1;
+				table = t > from && (s[t].Kind == K.Word || s[t].Kind == K.Quoted) && !s[t].Is("join") && !s[t].Is("on") ? s[t].Text : alias;
 			}
+			if (table == null) return;
 			var sets = new List<string>();
 			var values = new List<string> { alias + ".rowid as rid_" };
 			foreach (var item in items)
