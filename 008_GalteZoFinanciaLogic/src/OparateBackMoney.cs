@@ -136,9 +136,9 @@ private string CreateWhere(string arg_where)
 		
 public DataTable RetrieveList(string Arg_where)
 		{
-			StringBuilder strSqlStatement = new StringBuilder("SELECT ac.collectregid,ac.receiptid,ac.unitid ,ac.unitcode,ac.unitname,ac.areaid ,ac.areacode,ac.areaname ,ac.shopid,ac.shopcode,ac.shopname,ac.customerid,ac.customercode,ac.customername " +
-				                                               ",ac.orderdate,ac.moneytypeid,ac.moneytypeno,ac.moneytypename , ac.accountid,ac.accountcode,ac.accountname,ac.orderstate,ac.money ,ac.paidmoney ,isnull(ac.returnbackmoney,0) as returnbackmoney,ac.postil ,ac.collectuser,ac.collectusercode, ac.collectusername " +
-                                                               ",ac.collectdept,ac.collectdeptcode , ac.collectdeptname ,ac.isprovideforcashflow ,ac.auditstate ,ac.billstate,ac.auditrecordid ,ac.auditstateinfo FROM collectreg ac WHERE 1=1 ");
+			StringBuilder strSqlStatement = new StringBuilder("SELECT ac.collectregid,ac.collectregid as BackMoneyID,ac.receiptid,ac.unitid ,ac.unitcode,ac.unitname,ac.areaid ,ac.areacode,ac.areaname ,ac.shopid,ac.shopcode,ac.shopname,ac.customerid as csid,ac.customercode,ac.customername as csname " +
+				                                               ",ac.orderdate as accountdate,ac.moneytypeid,ac.moneytypeno,ac.moneytypename as collecttype, ac.accountid,ac.accountcode,ac.accountname as currency,ac.orderstate,ac.money as rmbamt,ac.paidmoney ,isnull(ac.returnbackmoney,0) as returnbackmoney,ac.postil as remark,ac.collectuser,ac.collectusercode, ac.collectusername as username " +
+                                                               ",ac.collectdept as dept,ac.collectdeptcode , ac.collectdeptname ,ac.isprovideforcashflow ,ac.auditstate as Auditing,ac.billstate,ac.auditrecordid ,ac.auditstateinfo FROM collectreg ac WHERE 1=1 ");
             strSqlStatement.Append(this.CreateWhere(Arg_where));
 
 

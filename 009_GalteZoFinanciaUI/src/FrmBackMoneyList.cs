@@ -15,7 +15,7 @@ namespace GalteZo.Financia.UI
         OparateBackMoney Logic = new OparateBackMoney();
 
         bool isAudit;//用于判断打开界面之后直接跳出审核数据
-        string OpenTrieve = "isdel=0 ";
+        string OpenTrieve = " and isdel=0 ";
         public DataTable Mytable;
 
         public FrmBackMoneyList()
@@ -68,7 +68,7 @@ namespace GalteZo.Financia.UI
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             MainList.DataSource = Mytable;
-            MainList.ShowSum("金额", 1);
+            MainList.ShowSum("rmbamt", 1);
             if (FrmMessage != null)
             {
                 FrmMessage.Close();

@@ -372,7 +372,7 @@ CREATE TABLE collectreg (
   orderstate INTEGER, money DECIMAL(18,2), paidmoney DECIMAL(18,2), returnbackmoney DECIMAL(18,2), confirmmoney DECIMAL(18,2),
   postil TEXT, collectuser INTEGER, collectusercode TEXT, collectusername TEXT, collectdept TEXT,
   collectdeptcode INTEGER, collectdeptname TEXT, isprovideforcashflow INTEGER, auditstate INTEGER,
-  billstate INTEGER, auditrecordid INTEGER, auditstateinfo TEXT
+  billstate INTEGER, auditrecordid INTEGER, auditstateinfo TEXT, isdel INTEGER DEFAULT 0
 );
 CREATE TABLE pos_poscashpayment (id INTEGER PRIMARY KEY, billid INTEGER, money DECIMAL(18,2));
 
