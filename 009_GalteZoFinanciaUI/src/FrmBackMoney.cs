@@ -406,9 +406,9 @@ private void RetrieveRow(Int64 arg_sailid) {
 			dt = BaseOp.CodeView("FKFS").ToTable();
 			this.Collecttype.Dt = dt; 
 			dt = BaseOp.Account;
-			this.bank.DisplayField = "common";
-			this.bank.SetColName = "bankname";
-			this.bank.SetFilterCol = "common";
+			this.bank.DisplayField = "baname";
+			this.bank.SetColName = "baname";
+			this.bank.SetFilterCol = "baname1";
 			this.bank.PopAutosize = false;
 			this.bank.Dt = dt;
 		}
@@ -434,9 +434,9 @@ private void RetrieveRow(Int64 arg_sailid) {
 		void bank_AfterSelector(object sender,MyControls.MyComBox.AfterSelectorEventArgs e)
 		{
 			DataRowView temp_row = e.Row;
-			MySet.Tables[0].Rows[0]["bankname"] = temp_row["bankname"].ToString();
-			MySet.Tables[0].Rows[0]["accountno"] = temp_row["account"].ToString();
-			MySet.Tables[0].Rows[0]["cnybank"] = temp_row["common"].ToString();
+			MySet.Tables[0].Rows[0]["bankname"] = temp_row["baname"].ToString();
+			MySet.Tables[0].Rows[0]["accountno"] = temp_row["accountno"].ToString();
+			MySet.Tables[0].Rows[0]["cnybank"] = temp_row["baname"].ToString();
 			MySet.Tables[0].Rows[0]["currency"] = temp_row["currency"].ToString();
 			double exchange=  GalteZo.Common.Client.BaseOp.ReturnExchangerate(currency.Text);
 			// The rate is stored as text with five decimals, so 6.5 becomes "6.50000".

@@ -129,7 +129,7 @@ namespace GalteZo.Financia.UI
             }
             if (accountno.Text != "")
             {
-                // Exact match on the combo's text, which is set from the accountname display field
+                // Exact match on the combo's text, which is set from the accountno display field
                 // in the Load handler.
                 sb.Append(" and accountno = '" + SqlEscape(accountno.Text) + "' ");
             }
@@ -178,9 +178,9 @@ namespace GalteZo.Financia.UI
             dt = BaseOp.Account;
             // The display and filter columns are set before Dt so the list binds with them in
             // place.
-            accountno.DisplayField = "accountname";
-            accountno.SetColName = "accountinterid";
-            accountno.SetFilterCol = "accountname";
+            accountno.DisplayField = "accountno";
+            accountno.SetColName = "accountid";
+            accountno.SetFilterCol = "accountno";
             accountno.PopAutosize = false;
             accountno.Dt = dt;
         }

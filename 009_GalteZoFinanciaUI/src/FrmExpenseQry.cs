@@ -136,7 +136,7 @@ namespace GalteZo.Financia.UI
 			DataTable account = BaseOp.Account;
 			foreach (DataRow row in account.Rows)
 			{
-				this.selfbank.Items.Add(row["eName"]);
+				this.selfbank.Items.Add(row["baname"]);
 			}
 			account = GetBaseData.UserDept;
 			this.dept.DisplayField = "department";

@@ -78,7 +78,7 @@ namespace GalteZo.Financia.UI
         {
             this.ActiveControl = accbillno;
             System.Data.DataTable sourceData;
-            sourceData = BaseOp.Account;
+            sourceData = BaseOp.FeeName;
             foreach (System.Data.DataRow dr in sourceData.Rows)
                 feename.Items.Add(dr["feename"]);
 
