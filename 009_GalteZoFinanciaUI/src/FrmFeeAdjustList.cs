@@ -341,13 +341,13 @@ namespace GalteZo.Financia.UI
         {
             Btn_Print.DropDownItems.Clear();
             //加入报表类型过滤
-            DataRow[] rows = BaseOp.BillReport.Select("BillType='" + strReportType + "'", "ord desc");
+            DataRow[] rows = BaseOp.BillReport.Select("ReportType='" + strReportType + "'", "ReportID desc");
             foreach (DataRow row in rows)
             {
                 ToolStripMenuItem newitem = new ToolStripMenuItem();
-                newitem.Name = row["Id"].ToString();
-                newitem.Text = row["caption"].ToString();
-                newitem.Tag = row["reportfilepath"].ToString();
+                newitem.Name = row["ReportID"].ToString();
+                newitem.Text = row["ReportName"].ToString();
+                newitem.Tag = row["FileName"].ToString();
                 newitem.Click += new EventHandler(Newitem_Click);
                 Btn_Print.DropDownItems.Add(newitem);
             }

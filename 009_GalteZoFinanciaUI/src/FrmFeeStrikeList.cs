@@ -255,15 +255,15 @@ namespace GalteZo.Financia.UI {
         private void CreateReportPrint() {
             this.Btn_Print.DropDownItems.Clear();
             // Report templates are taken from the shared report table, filtered by this screen's
-            // report type and active status, and ordered by indexid.
-            DataRow[] r = BaseOp.BillReport.Select("paratype=" + strReportType + " and status=1", "indexid");
+            // report type, and ordered by ReportID.
+            DataRow[] r = BaseOp.BillReport.Select("ReportType='" + strReportType + "'", "ReportID");
             foreach (DataRow dr in r) {
                 ToolStripMenuItem item = new ToolStripMenuItem();
                 // The item name carries the report ID, and it is parsed back to an int on click.
                 // The tag carries the template path.
-                item.Name = dr["BIL_ID"].ToString();
-                item.Text = dr["ReportTitle"].ToString();
-                item.Tag = dr["REPORTPATH"].ToString(); ;
+                item.Name = dr["ReportID"].ToString();
+                item.Text = dr["ReportName"].ToString();
+                item.Tag = dr["FileName"].ToString(); ;
                 item.Click += new System.EventHandler(this.Newitem_Click);
                 this.Btn_Print.DropDownItems.Add(item);
             }

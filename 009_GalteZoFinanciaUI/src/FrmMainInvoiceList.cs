@@ -273,16 +273,16 @@ namespace GalteZo.Financia.UI
 
         private void CreateReportPrint()
         {
-            DataRow[] dr = BaseOp.BillReport.Select("bill='发票报表'", "therow");
+            DataRow[] dr = BaseOp.BillReport.Select("ReportType='发票报表'", "ReportID");
 
             ToolStripMenuItem Newitem;
 
             foreach (DataRow dt in dr)
             {
                 Newitem = new ToolStripMenuItem();
-                Newitem.Name = dt["id"].ToString();
-                Newitem.Text = dt["reportname"].ToString();
-                Newitem.Tag = dt["url"].ToString();
+                Newitem.Name = dt["ReportID"].ToString();
+                Newitem.Text = dt["ReportName"].ToString();
+                Newitem.Tag = dt["FileName"].ToString();
                 Newitem.Click += new EventHandler(Newitem_Click);
                 this.Btn_Print.DropDownItems.Add(Newitem);
             }
