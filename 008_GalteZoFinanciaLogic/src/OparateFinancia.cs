@@ -28,7 +28,9 @@ namespace GalteZo.Financia.Logic
 
         /// <summary>
         /// 新单据: 表头一行(未审核) 与空明细. arg_kind is the caller's kind of bill (the lists pass
-        /// 2 or 3, the write-offs 0); it is kept on the bill as its AccType when not 0.
+        /// 2 or 3, the write-offs 0); it is kept on the bill as its AccType when not 0. The bill gets
+        /// the item (19357), this year's period (w_date code) and grant property ('F') that
+        /// FrmFeeAdjustList's lists ask for.
         /// </summary>
         public DataSet InsertRow(string Arg_billtype, int arg_kind)
         {
@@ -52,6 +54,9 @@ namespace GalteZo.Financia.Logic
             row["Accbill_Writeoff"] = 0;
             row["Accbill_Isdel"] = "N";
             row["Accbill_Filecount"] = 0;
+            row["Accbill_Itemid"] = 19357;
+            row["Accbill_Maincode"] = FinSql.Value("select code from w_date where date_year = year(getdate())");
+            row["Accbill_Grantpropertycode"] = "F";
             if (arg_kind != 0)
             {
                 row["Accbill_AccType"] = arg_kind.ToString();
