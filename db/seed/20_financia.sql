@@ -19,3 +19,10 @@ insert into T_Org (OrgID, OrgName, xzqh, OrgType, isHide) values (1, '示例物�
 -- 往来单位
 insert into tb_Fi_Partner (partnerid, cscode, csname, shortname, cslinker, bankname, accountno, currency)
 	values (1, 'C0001', '示例客户有限公司', '示例客户', '张三', '示例银行', '6200000000000001', 'RMB');
+-- 出运方式 (FrmStatFeeProfitQry: namecode 报关方式) and 仓库类型 (FrmStatRevFeeQry: typecode CABINET_TYPE)
+insert into syscode (codeid, typeid, typecode, namecode, codeno, codename, orderid, orgid) values (1601, 16, 'ship_type', '报关方式', 'HY', '海运', 1, 1);
+insert into syscode (codeid, typeid, typecode, namecode, codeno, codename, orderid, orgid) values (1602, 16, 'ship_type', '报关方式', 'KY', '空运', 2, 1);
+insert into syscode (codeid, typeid, typecode, namecode, codeno, codename, orderid, orgid) values (1603, 16, 'ship_type', '报关方式', 'LY', '陆运', 3, 1);
+insert into syscode (codeid, typeid, typecode, namecode, codeno, codename, orderid, orgid) values (1604, 17, 'CABINET_TYPE', '仓库类型', 'HY', '海运', 1, 1);
+insert into syscode (codeid, typeid, typecode, namecode, codeno, codename, orderid, orgid) values (1605, 17, 'CABINET_TYPE', '仓库类型', 'KY', '空运', 2, 1);
+insert into syscode (codeid, typeid, typecode, namecode, codeno, codename, orderid, orgid) values (1606, 17, 'CABINET_TYPE', '仓库类型', 'LY', '陆运', 3, 1);

@@ -754,7 +754,7 @@ namespace GalteZo.Financia.UI
 
             //出运方式信息
             DataView dvBusinessUnit = new DataView(BaseOp.SysCodeTable);
-            dvBusinessUnit.RowFilter = "Codeclass='报关方式' and Type=0";
+            dvBusinessUnit.RowFilter = "namecode='报关方式'";
             DataTable dtStoreType = dvBusinessUnit.ToTable();
             // The sort is set on the DefaultView, not on the row order of the table.
             dtStoreType.DefaultView.Sort = "codename desc";

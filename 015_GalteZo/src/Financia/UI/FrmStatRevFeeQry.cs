@@ -25,12 +25,12 @@ namespace GalteZo.Financia.UI
 
             //填充仓库类型信息
             DataView dw = new DataView(BaseOp.SysCodeTable);
-            dw.RowFilter = "NAME='CABINET_TYPE'";
+            dw.RowFilter = "typecode='CABINET_TYPE'";
             // The sort is applied to the ToTable copy, not to the shared BaseOp.SysCodeTable.
             DataTable dwdt = dw.ToTable();
-            dwdt.DefaultView.Sort = "SHOWORDER";
+            dwdt.DefaultView.Sort = "orderid";
             // These settings replace the designer values for DisplayField and IsExists.
-            this.storetype.DisplayField = "TEXT";
+            this.storetype.DisplayField = "codename";
             this.storetype.Dt = dwdt;
             this.storetype.IsExists = false;
             this.storetype.PopAutosize = true;
