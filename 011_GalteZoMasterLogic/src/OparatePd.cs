@@ -17,6 +17,11 @@ namespace GalteZo.Master.Logic
             {
                 return "";
             }
+            if (w.StartsWith("where ", StringComparison.OrdinalIgnoreCase))
+            {
+                // 列表的搜索框送来 "where a or b ...": 括起来, 不越过机构与删除条件
+                return " and (" + w.Substring(6) + ")";
+            }
             return w.StartsWith("and ", StringComparison.OrdinalIgnoreCase) ? " " + w : " and " + w;
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
@@ -397,7 +398,7 @@ namespace GalteZo.Master.UI
             row["csid"] = MySet.Tables[0].Rows[0]["csid"];
             table.Rows.Add(row);
             grid.Focus();
-            grid.CurrentCell = grid[grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index, grid.Rows.Count - 1];
+            grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, grid.Rows.Count - 1];
         }
 
         private void Btn_Del_Click(object sender, EventArgs e)

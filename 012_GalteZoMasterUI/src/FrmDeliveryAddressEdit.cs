@@ -1860,7 +1860,7 @@ namespace GalteZo.Master.UI
             this.MySet.Tables[0].ColumnChanged += AddressMTableColumnChanged;
             this.MySet.Tables[1].ColumnChanged += AddressXTableColumnChanged;
             //审核状态是否编辑仅有审核通过可编辑
-            this.isAuditing = this.MySet.Tables[0].Rows[0]["isAuditing"].ToString();
+            this.isAuditing = this.MySet.Tables[0].Rows[0]["Auditing"].ToString();
             string username = this.MySet.Tables[0].Rows[0]["username"].ToString();
             // Only the exact text "通过" unlocks editing. Any other status, including an empty one,
             // locks the form.
@@ -2057,10 +2057,9 @@ namespace GalteZo.Master.UI
         /// <param name="e"></param>
         private void Btn_AddTruck_Click(object sender, EventArgs e)
         {
-            // Same index rule as for addresses. The key column argument is empty here, unlike the
-            // "id" used for table 1.
+            // Same index rule as for addresses.
             int index = this.TruckList.Rows.Count;
-            DataRow dr = GalteZo.Common.Client.BaseOp.AddRow(this.TruckList, this.MySet.Tables[2], "", "AddressXID", false);
+            DataRow dr = GalteZo.Common.Client.BaseOp.AddRow(this.TruckList, this.MySet.Tables[2], "addressx", "AddressXID", false);
             dr["AddressMID"] = this.AddressMID;
             this.TruckList.CurrentCell = this.TruckList[0, index];
             // TruckList is read-only, so focus goes to the first detail box to edit the new row.
@@ -2187,7 +2186,7 @@ namespace GalteZo.Master.UI
             {
                 DataRow drs = ((DataRowView)this.TruckList.Rows[this.TruckList.CurrentRow.Index].DataBoundItem).Row;
                 int index = this.TruckList.Rows.Count;
-                DataRow dr = GalteZo.Common.Client.BaseOp.AddRow(this.TruckList, this.MySet.Tables[2], "", "AddressXID", false);
+                DataRow dr = GalteZo.Common.Client.BaseOp.AddRow(this.TruckList, this.MySet.Tables[2], "addressx", "AddressXID", false);
                 foreach (DataColumn col in this.MySet.Tables[2].Columns)
                 {
                     dr[col.ColumnName] = drs[col.ColumnName];

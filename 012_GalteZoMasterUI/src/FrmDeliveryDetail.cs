@@ -143,7 +143,7 @@ namespace GalteZo.Master.UI
             // TmBh
             // 
             this.TmBh.DisplayField = "显示";
-            this.TmBh.DisplayMember = "T_SUBSIDIARY_LIST";
+            this.TmBh.DisplayMember = "Text";
             this.TmBh.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.TmBh.Dt = null;
             this.TmBh.FormattingEnabled = true;
@@ -807,52 +807,52 @@ namespace GalteZo.Master.UI
             // table, so they share one position and show the same row. Each named column must
             // exist in the table.
             ThJc.DataBindings.Clear();
-            ThJc.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "ThJc");
+            ThJc.DataBindings.Add("Text", MySet.Tables[0], "ThJc");
 
             ThAddress.DataBindings.Clear();
-            ThAddress.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "ThAddress");
+            ThAddress.DataBindings.Add("Text", MySet.Tables[0], "ThAddress");
 
             Fhdw.DataBindings.Clear();
-            Fhdw.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "Fhdw");
+            Fhdw.DataBindings.Add("Text", MySet.Tables[0], "Fhdw");
 
             Fhr.DataBindings.Clear();
-            Fhr.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "Fhr");
+            Fhr.DataBindings.Add("Text", MySet.Tables[0], "Fhr");
 
             FhrTel.DataBindings.Clear();
-            FhrTel.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "FhrTel");
+            FhrTel.DataBindings.Add("Text", MySet.Tables[0], "FhrTel");
 
             HfYq.DataBindings.Clear();
-            HfYq.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "HfYq");
+            HfYq.DataBindings.Add("Text", MySet.Tables[0], "HfYq");
 
             ByYq.DataBindings.Clear();
-            ByYq.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "ByYq");
+            ByYq.DataBindings.Add("Text", MySet.Tables[0], "ByYq");
 
             ThCl.DataBindings.Clear();
-            ThCl.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "ThCl");
+            ThCl.DataBindings.Add("Text", MySet.Tables[0], "ThCl");
 
             ThOther.DataBindings.Clear();
-            ThOther.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "ThOther");
+            ThOther.DataBindings.Add("Text", MySet.Tables[0], "ThOther");
 
             TmBh.DataBindings.Clear();
-            TmBh.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "TmBh");
+            TmBh.DataBindings.Add("Text", MySet.Tables[0], "TmBh");
 
             FhfAddress.DataBindings.Clear();
-            FhfAddress.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "FhfAddress");
+            FhfAddress.DataBindings.Add("Text", MySet.Tables[0], "FhfAddress");
 
             ShfName.DataBindings.Clear();
-            ShfName.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "ShfName");
+            ShfName.DataBindings.Add("Text", MySet.Tables[0], "ShfName");
 
             ShfTel.DataBindings.Clear();
-            ShfTel.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "ShfTel");
+            ShfTel.DataBindings.Add("Text", MySet.Tables[0], "ShfTel");
 
             ShdAddress.DataBindings.Clear();
-            ShdAddress.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "ShdAddress");
+            ShdAddress.DataBindings.Add("Text", MySet.Tables[0], "ShdAddress");
 
             FhfName.DataBindings.Clear();
-            FhfName.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "FhfName");
+            FhfName.DataBindings.Add("Text", MySet.Tables[0], "FhfName");
 
             FhfTel.DataBindings.Clear();
-            FhfTel.DataBindings.Add("T_SUBSIDIARY_LIST", MySet.Tables[0], "FhfTel");
+            FhfTel.DataBindings.Add("Text", MySet.Tables[0], "FhfTel");
 
             AddressXBinding = this.BindingContext[MySet.Tables[0]];        
         }

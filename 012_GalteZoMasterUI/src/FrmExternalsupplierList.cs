@@ -62,7 +62,7 @@ namespace GalteZo.Master.UI
 
     private void Btn_Add_Click(object sender, EventArgs e)
     {
-      var dr = new FrmExternalsupplier("пҝҪпҝҪпҝҪпҝҪ", Mytable);
+      var dr = new FrmExternalsupplier(Billtype, Mytable);
       dr.Owner = this;
       dr.Show();
 
@@ -108,7 +108,7 @@ namespace GalteZo.Master.UI
 
           String Auditing = Logic.isAuditing(csid);
 
-          if (Auditing == "пҝҪСЈпҝҪпҝҪпҝҪ")
+          if (Auditing == "终")
           {
             BaseOp.Msg("пҝҪСёпҝҪпҝҪпҝҪпҝҪВіЙ№пҝҪпҝҪпҝҪпҝҪпҝҪпҝҪпҝҪХ¶пҝҪ!");
             return;
@@ -147,12 +147,12 @@ namespace GalteZo.Master.UI
     private void MainList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
     {
 
-      if (MainList.Columns[e.ColumnIndex].Name == "Auditing" && e.Value.ToString() == "пҝҪпҝҪпҝҪпҝҪ")
+      if (MainList.Columns[e.ColumnIndex].Name == "Auditing" && e.Value.ToString() == "草")
       {
         e.CellStyle.ForeColor = System.Drawing.Color.Red;
         e.CellStyle.SelectionForeColor = System.Drawing.Color.Red;
       }
-      if (MainList.Columns[e.ColumnIndex].Name == "isUse" && e.Value.ToString() == "пҝҪЮјпҝҪ")
+      if (MainList.Columns[e.ColumnIndex].Name == "isUse" && e.Value.ToString() == "N")
       {
         e.CellStyle.ForeColor = System.Drawing.Color.Red;
         e.CellStyle.SelectionForeColor = System.Drawing.Color.Red;
@@ -230,7 +230,7 @@ namespace GalteZo.Master.UI
       long csid = 0;
       if (MainList.Rows.Count > 0)
       {
-        if (MainList["isUse", MainList.CurrentRow.Index].Value.ToString() == "пҝҪЮјпҝҪ")
+        if (MainList["isUse", MainList.CurrentRow.Index].Value.ToString() == "N")
         {
           return;
         }
@@ -241,9 +241,9 @@ namespace GalteZo.Master.UI
 
           Logic.isAuditing(csid);
 
-          if (Logic.StopCs(csid, "пҝҪЮјпҝҪ") == true)
+          if (Logic.StopCs(csid, "N") == true)
           {
-            MainList["isUse", MainList.CurrentRow.Index].Value = "пҝҪЮјпҝҪ"; ;
+            MainList["isUse", MainList.CurrentRow.Index].Value = "N"; ;
           }
 
         }
@@ -255,7 +255,7 @@ namespace GalteZo.Master.UI
       long csid = 0;
       if (MainList.Rows.Count > 0)
       {
-        if (MainList["isUse", MainList.CurrentRow.Index].Value.ToString() == "пҝҪпҝҪпҝҪ")
+        if (MainList["isUse", MainList.CurrentRow.Index].Value.ToString() == "Y")
         {
           return;
         }
@@ -265,9 +265,9 @@ namespace GalteZo.Master.UI
 
        
 
-          if (Logic.StopCs(csid, "пҝҪпҝҪпҝҪ") == true)
+          if (Logic.StopCs(csid, "Y") == true)
           {
-            MainList["isUse", MainList.CurrentRow.Index].Value = "пҝҪпҝҪпҝҪ"; ;
+            MainList["isUse", MainList.CurrentRow.Index].Value = "Y"; ;
           }
 
         }
@@ -287,11 +287,11 @@ namespace GalteZo.Master.UI
 
         String Auditing = Logic.isAuditing(csid);
 
-        if (Auditing != "пҝҪСЈпҝҪпҝҪпҝҪ")
+        if (Auditing != "终")
         {
-          if (Logic.OpAuditing(csid, "пҝҪСЈпҝҪпҝҪпҝҪ") > 0)
+          if (Logic.OpAuditing(csid, "终") > 0)
           {
-            MainList["Auditing", MainList.CurrentRow.Index].Value = "пҝҪСЈпҝҪпҝҪпҝҪ";
+            MainList["Auditing", MainList.CurrentRow.Index].Value = "终";
           }
         }
         else
@@ -312,11 +312,11 @@ namespace GalteZo.Master.UI
 
         String Auditing = Logic.isAuditing(csid);
 
-        if (Auditing != "пҝҪпҝҪпҝҪпҝҪ")
+        if (Auditing != "草")
         {
-          if (Logic.OpAuditing(csid, "пҝҪпҝҪпҝҪпҝҪ") > 0)
+          if (Logic.OpAuditing(csid, "草") > 0)
           {
-            MainList["Auditing", MainList.CurrentRow.Index].Value = "пҝҪпҝҪпҝҪпҝҪ";
+            MainList["Auditing", MainList.CurrentRow.Index].Value = "草";
           }
         }
         else

@@ -490,7 +490,7 @@ namespace GalteZo.Master.UI
             // empty and receives exactly one new row. Converting BillDate with style 120 into
             // nvarchar(10) keeps only the "yyyy-MM-dd" date part, which matches the date picker's
             // format.
-            Mytable = BaseOp.GetDt("SELECT a.Orgid,a.BillerId,a.Visible,a.Keeper,convert(nvarchar(10),a.BillDate,120) as BillDate,a.Checker,a.CheckDate,a.Closer,a.Printer,a.PrintDate,a.ClosedBillDate,a.BillNo,a.PdName,a.Qty FROM ProdInstockSealStock a where 1<>1");
+            Mytable = BaseOp.GetDt("SELECT a.Orgid,a.BillerId,a.Visible,a.Keeper,convert(nvarchar(10),a.BillDate,120) as BillDate,a.Checker,a.CheckDate,a.Closer,a.Printer,a.PrintDate,a.ClosedBillDate,a.BillNo,a.PdName,a.Qty,a.stockqty,a.comedate,a.SealStockid,a.memo FROM ProdInstockSealStock a where 1<>1");
             System.Data.DataRow m_Row = Mytable.NewRow();
             Mytable.Rows.Add(m_Row);
             m_Row["Orgid"] = BaseOp.Orgid;

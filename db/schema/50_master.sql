@@ -16,7 +16,7 @@ create table client (csid bigint not null primary key, orgid bigint, csno nvarch
 -- 客户联系人 / 银行 / 币种 / 供应商 / 代理人 (MySet.Tables[1..5] of the customer forms).
 create table cslink (LinkmasterID integer primary key, csid bigint, linkman nvarchar(50), LINKER nvarchar(50), duty nvarchar(50),
 	mobile nvarchar(50), tel nvarchar(50), HANDTEL nvarchar(50), email nvarchar(100), emailyt nvarchar(100), fax nvarchar(50),
-	linkaddress nvarchar(200), ADDRESS nvarchar(200), memo nvarchar(200), remark nvarchar(200), isdef bit default 0, isfina bit default 0,
+	linkaddress nvarchar(200), ADDRESS nvarchar(200), memo nvarchar(200), remark nvarchar(200), isdef int default 0, isfina int default 0,
 	btn_linkstop bit default 0, isuse nvarchar(10), issys nvarchar(10));
 create table csbank (csbankid integer primary key, csid bigint, cslinker nvarchar(50), csbank nvarchar(100), csbankaddress nvarchar(200),
 	csAccountno nvarchar(50), cur nvarchar(20), bankno nvarchar(50), Transitbank nvarchar(100), memo nvarchar(200), remark nvarchar(200),
@@ -73,3 +73,23 @@ create view v_SealMove as select m.*, s.Sealname from t_sealmove m left join t_s
 -- 员工 (FrmSealMove: the receiver picker).
 create table t_Employee (Employeeid bigint not null primary key, Employeecname nvarchar(50), UserName nvarchar(50),
 	departmenttname nvarchar(50), isdel int default 0);
+
+-- 往来账户 (FrmComeUnitList, saved as ComeUnit). The screen lists dbo.fun_comeunit('zw'), a table function: here the
+-- view of that name (the server drops a table function's arguments).
+create table ComeUnit (ComeunitID bigint not null primary key, comeunittype int default 0, jsdwID bigint, jsdw nvarchar(100),
+	name nvarchar(100), jp nvarchar(50), csbank nvarchar(100), Csaccountno nvarchar(50), Cscurrency nvarchar(20), memo nvarchar(500),
+	isUse nvarchar(10), isdel int default 0);
+create view fun_comeunit as select * from ComeUnit;
+-- 商品导入设置 (FrmSetImportPd): a sheet column, start row or default value for each import field.
+create table ImportPd (ImportPdID bigint not null primary key, stype nvarchar(50), stname nvarchar(100), isimp int, tableID int,
+	Excelrow nvarchar(10), Excelcol nvarchar(10), defValue nvarchar(100), codetype nvarchar(50), isdel int default 0);
+-- 积压库存单 (FrmSealStock). Visible: the approval state (0 new, 2 sent back).
+create table ProdInstockSealStock (SealStockid bigint not null primary key, Id bigint, Orgid bigint, BillerId bigint, Visible int default 0,
+	Keeper nvarchar(50), BillDate datetime, Checker nvarchar(50), CheckDate datetime, Closer nvarchar(50), Printer nvarchar(50),
+	PrintDate datetime, ClosedBillDate datetime, BillNo nvarchar(50), PdName nvarchar(100), Qty int, stockqty int, comedate datetime,
+	memo nvarchar(500));
+-- 拣货策略 (FrmPickingStrategy): a customer's picking rules in order.
+create table w_PickingStrategy (psid bigint not null primary key, csid bigint, stid nvarchar(50), sortno int);
+-- 平台接口 (FrmPingTaiJk): one proxy login per organisation.
+create table t_Business_UserNetMsg (Orgid bigint not null primary key, NetUrl nvarchar(200), UserName nvarchar(50), UserPwd nvarchar(50),
+	State int default 0);

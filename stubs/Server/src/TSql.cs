@@ -12,6 +12,7 @@
 //   datediff(day, a, b) ...     -> datediff('day', a, b)   (dateadd, datepart likewise)
 //   x + 'str', 'str' + x        -> x || 'str', 'str' || x
 //   delete T where ...          -> delete from T where ...
+//   from f(args), join f(args)  -> from f, join f   (a table function: the view of its name in db/)
 //   order by name               -> order by t.name   (when the select list holds t.name: SQL Server's choice)
 //   statements one after another without ';' are split where a new insert/update/delete/
 //   select/exec begins, as SQL Server reads them.
@@ -249,6 +250,7 @@ namespace GalteZo.StandInServer
 			{
 				if (s[i].Kind != K.Word || s[i + 1].Kind != K.LP || (i > 0 && s[i - 1].Kind == K.Dot)) continue;
 				string name = s[i].Text.ToLowerInvariant();
+				if (i > 0 && (s[i - 1].Is("from") || s[i - 1].Is("join"))) { s.RemoveRange(i + 1, Close(s, i + 1) - i); continue; }
 				if (name == "isnull" || name == "nvl") s[i].Text = "ifnull";
 				else if (name == "convert")
 				{

@@ -1,0 +1,295 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Master.Logic;
+using Xunit;
+
+namespace GalteZo.Master.Tests
+{
+    /// <summary>
+    /// The master-data screens opened as the main window opens them (Assembly.Load + GetType + constructor, Show),
+    /// driven through their own handlers against the stand-in server. Message boxes are answered with their
+    /// default button (是 / 确定); forms left open are closed at the end.
+    /// </summary>
+    [Collection("server")]
+    public class MasterScreenTests : IDisposable
+    {
+        readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
+        /// <summary>Exceptions of event handlers, which the program's Application.ThreadException handler reports.</summary>
+        readonly List<Exception> reported = new List<Exception>();
+
+        public MasterScreenTests()
+        {
+            // As under Application.Run: the screens' BackgroundWorkers report back on this (the UI) thread, and
+            // an exception in a handler is reported (Program.Main's handler) instead of ending the application.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Application.ThreadException += Reported;
+            answer.Tick += delegate
+            {
+                foreach (FrmMsg msg in Application.OpenForms.OfType<FrmMsg>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
+                {
+                    msg.DialogResult = ((Button)msg.AcceptButton).DialogResult;
+                }
+            };
+            answer.Start();
+        }
+
+        void Reported(object sender, ThreadExceptionEventArgs e)
+        {
+            reported.Add(e.Exception);
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= Reported;
+            answer.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                f.Dispose();
+            }
+        }
+
+        static Form Open(string name, params object[] args)
+        {
+            Type type = Assembly.Load("GalteZo.Master.UI").GetType("GalteZo.Master.UI." + name);
+            Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, args.Length == 0 ? null : args);
+            form.Show();
+            return form;
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (fi != null)
+                {
+                    return (T)fi.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Runs a handler of the form, (sender, e) as its event would.</summary>
+        static void Click(Form form, string handler, EventArgs e = null)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
+        }
+
+        static void Pump(Func<bool> done)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!done() && sw.ElapsedMilliseconds < 30000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Waits until the screen's background query has ended and its grid shows the result.</summary>
+        static DataTable Listed(Form form)
+        {
+            BackgroundWorker work = Field<BackgroundWorker>(form, "MyWork");
+            Pump(() => !work.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
+            return (DataTable)Field<DataGridView>(form, "MainList").DataSource;
+        }
+
+        /// <summary>Makes the grid row holding key = id the current row, as a click on it does.</summary>
+        static void Select(DataGridView grid, string key, object id)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[key].Value.ToString() == id.ToString());
+            grid.CurrentCell = row.Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
+        }
+
+        /// <summary>Stores one row in a table through the server (the test's own input).</summary>
+        static void Insert(string table, string key, params object[] pairs)
+        {
+            DataTable t = BaseOp.GetDt("select * from " + table + " where 1 = 0");
+            DataRow row = t.NewRow();
+            for (int i = 0; i < pairs.Length; i += 2)
+            {
+                row[(string)pairs[i]] = pairs[i + 1];
+            }
+            t.Rows.Add(row);
+            new CallCommonService().SaveTables(new[] { t }, new[] { table }, new[] { key });
+        }
+
+        static string Unique(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        [Fact]
+        public void Supplier_ApprovedAndStopped_ShowsTheStatesTheCustomerAuditListKnows()
+        {
+            string name = Unique("远东");
+            long csid = MasterJobTests.NewCustomer(new OparateClient(), name);
+            using (Form list = Open("FrmExternalsupplierList"))
+            {
+                Field<Control>(list, "TxtSearch").Text = name;
+                Click(list, "TxtSearch_KeyDown", new KeyEventArgs(Keys.Return));
+                Listed(list);
+                Select(Field<DataGridView>(list, "MainList"), "csid", csid);
+                Click(list, "Btn_Cash_Click");
+                Click(list, "Btn_Stop_ButtonClick");
+            }
+            using (Form audit = Open("FrmCsAuditList"))
+            {
+                DataRow row = MasterJobTests.Find(Listed(audit), "csid", csid);
+                Assert.Equal("终", row["Auditing"]);
+                Assert.Equal("N", row["isUse"]);
+            }
+        }
+
+        [Fact]
+        public void Customer_NewContact_IsSaved()
+        {
+            long csid = MasterJobTests.NewCustomer(new OparateClient(), Unique("华东"));
+            using (Form audit = Open("FrmCsAuditList"))
+            {
+                Listed(audit);
+                Select(Field<DataGridView>(audit, "MainList"), "csid", csid);
+                Click(audit, "Btn_Modify_Click");
+                // FrmCs's Load stops at its pick lists (BaseOp.CodeView: a hidden filter); the window stays open.
+                using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
+                {
+                    Click(cs, "Btn_New_Click");
+                    DataGridView contacts = Field<DataGridView>(cs, "MainList");
+                    contacts["Dgvlink", contacts.CurrentCell.RowIndex].Value = "赵六";
+                    Click(cs, "Btn_Save_Click");
+                }
+            }
+            DataTable links = new OparateClient().RetrieveCs(csid).Tables[1];
+            Assert.Equal(new[] { "王五", "赵六" }, links.Rows.Cast<DataRow>().Select(r => r["LINKER"].ToString()).OrderBy(s => s).ToArray());
+        }
+
+        [Fact]
+        public void ComeUnitList_ListsTheComeUnits()
+        {
+            string name = Unique("往来");
+            long id = BaseOp.GetTableId("ComeUnit");
+            Insert("ComeUnit", "ComeunitID", "ComeunitID", id, "name", name, "Csaccountno", "6222-01", "isUse", "启用");
+            using (Form list = Open("FrmComeUnitList"))
+            {
+                DataRow row = MasterJobTests.Find(Listed(list), "ComeunitID", id);
+                Assert.Equal(name, row["name"]);
+                Assert.Equal("6222-01", row["Csaccountno"]);
+            }
+        }
+
+        [Fact]
+        public void ProductList_SearchedByNumber_ShowsThatProduct()
+        {
+            string pdno = Unique("PN-");
+            long pdid = BaseOp.GetTableId("pdinfo");
+            Insert("pdinfo", "pdid", "pdid", pdid, "orgid", BaseOp.Orgid, "pdno", pdno, "pdname", "轴承", "Auditing", "0", "isdel", 0);
+            Insert("pdinfo", "pdid", "pdid", BaseOp.GetTableId("pdinfo"), "orgid", BaseOp.Orgid, "pdno", Unique("PX-"), "pdname", "齿轮", "Auditing", "0", "isdel", 0);
+            using (Form list = Open("FrmPdAuditList"))
+            {
+                Listed(list);
+                Field<Control>(list, "TxtSearch").Text = pdno;
+                Click(list, "TxtSearch_KeyDown", new KeyEventArgs(Keys.Return));
+                DataTable found = Listed(list);
+                Assert.Equal(pdid, Convert.ToInt64(found.Rows.Cast<DataRow>().Single()["pdid"]));
+            }
+        }
+
+        [Fact]
+        public void SealStock_NewBill_ShowsTheQuantityAndKeeper()
+        {
+            using (Form frm = Open("FrmSealStock", 7))
+            {
+                Assert.Equal("7", Field<Control>(frm, "qty").Text);
+                Assert.Equal(BaseOp.Username, Field<Control>(frm, "keeper").Text);
+            }
+        }
+
+        [Fact]
+        public void PickingStrategy_ListsTheStoredRulesInOrder()
+        {
+            // The main window's parameterless constructor reads the rules stored under csid 0.
+            Insert("w_PickingStrategy", "psid", "psid", BaseOp.GetTableId("w_PickingStrategy"), "csid", 0, "stid", "有效期 正序", "sortno", 1);
+            Insert("w_PickingStrategy", "psid", "psid", BaseOp.GetTableId("w_PickingStrategy"), "csid", 0, "stid", "批次号 倒序", "sortno", 0);
+            using (Form frm = Open("FrmPickingStrategy"))
+            {
+                DataGridView chosen = Field<DataGridView>(frm, "GridList");
+                Assert.Equal(new[] { "批次号 倒序", "有效期 正序" },
+                    chosen.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["stid"].ToString()).ToArray());
+                Assert.Equal(8, Field<DataGridView>(frm, "MainList").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void PlatformInterface_ShowsTheOrganisationsLogin()
+        {
+            Insert("t_Business_UserNetMsg", "Orgid", "Orgid", BaseOp.Orgid, "NetUrl", "127.0.0.1:8081", "UserName", "proxy01", "UserPwd", "pw", "State", 0);
+            using (Form frm = Open("FrmPingTaiJk"))
+            {
+                Assert.Equal("proxy01", Field<Control>(frm, "userName").Text);
+                Assert.Equal("127.0.0.1:8081", Field<Control>(frm, "Neturl").Text);
+            }
+        }
+
+        [Fact]
+        public void ProductImportSettings_ReadColumns_GivesEachFieldAnId()
+        {
+            using (Form frm = Open("FrmSetImportPd"))
+            {
+                Click(frm, "Btn_ReadCol_Click");
+                DataTable fields = Field<DataTable>(frm, "Mytable");
+                Assert.Equal("入库日期", fields.Rows[0]["stname"]);
+                long[] ids = fields.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ImportPdID"])).ToArray();
+                Assert.Equal(Enumerable.Range(0, ids.Length).Select(i => ids[0] + i).ToArray(), ids);
+            }
+        }
+
+        /// <summary>An address book of customer cs_idn with one pick-up/unload line, saved through OparateAddress.</summary>
+        static long NewAddress(string csidn, string thjc, string thaddress, string auditing)
+        {
+            OparateAddress logic = new OparateAddress();
+            DataSet set = logic.AddRow();
+            DataRow head = set.Tables[0].Rows[0];
+            head["cs_idn"] = csidn;
+            head["csname"] = "华南贸易";
+            head["Auditing"] = auditing;
+            DataRow line = set.Tables[2].NewRow();
+            line["AddressXid"] = BaseOp.GetTableId("addressx");
+            line["AddressMID"] = head["AddressMID"];
+            line["ThJc"] = thjc;
+            line["ThAddress"] = thaddress;
+            set.Tables[2].Rows.Add(line);
+            Assert.Equal(2, logic.SaveData(set));
+            return Convert.ToInt64(head["AddressMID"]);
+        }
+
+        [Fact]
+        public void DeliveryAddress_OpensForEditing()
+        {
+            long id = NewAddress(Unique("CS"), "北仓", "天津港东路1号", "通过");
+            using (Form frm = Open("FrmDeliveryAddressEdit", id, new DataTable()))
+            {
+                Assert.Empty(reported);
+                Assert.Equal("天津港东路1号", Field<Control>(frm, "ThAddress").Text);
+                Assert.True(Field<Control>(frm, "Btn_Save").Enabled);
+            }
+        }
+
+        [Fact]
+        public void DeliveryDetail_ShowsTheCustomersLine()
+        {
+            string csidn = Unique("CS");
+            NewAddress(csidn, "南仓", "广州黄埔港2号", "0");
+            using (Form frm = Open("FrmDeliveryDetail", csidn, "南仓"))
+            {
+                Assert.Equal("广州黄埔港2号", Field<Control>(frm, "ThAddress").Text);
+            }
+        }
+    }
+}
