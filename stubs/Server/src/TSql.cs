@@ -17,6 +17,7 @@
 //   delete T where ...          -> delete from T where ...
 //   update a set a.x = e from T a join ... [where ...] -> update T set x = q.c0 from (select a.rowid as rid_,
 //                                  e as c0 from T a join ... [where ...]) as q where T.rowid = q.rid_
+//   from f(args), join f(args)  -> from f, join f   (a table function: the view of its name in db/)
 //   order by name               -> order by t.name   (when the select list holds t.name: SQL Server's choice)
 //   statements one after another without ';' are split where a new insert/update/delete/
 //   select/exec begins, as SQL Server reads them.
@@ -289,6 +290,7 @@ namespace GalteZo.StandInServer
 			{
 				if (s[i].Kind != K.Word || s[i + 1].Kind != K.LP || (i > 0 && s[i - 1].Kind == K.Dot)) continue;
 				string name = s[i].Text.ToLowerInvariant();
+				if (i > 0 && (s[i - 1].Is("from") || s[i - 1].Is("join"))) { s.RemoveRange(i + 1, Close(s, i + 1) - i); continue; }
 				if (name == "isnull" || name == "nvl") s[i].Text = "ifnull";
 				else if (name == "convert")
 				{
