@@ -86,7 +86,7 @@ namespace GalteZo.Common
 {
     internal static class Sql
     {
-        /// <summary>作业单数: the job orders raised from one contract ({0} = contract id).</summary>
-        internal const string jobCountsqlById = "select count(*) from joborder where contractid={0}";
+        /// <summary>派工明细数: the contract's detail lines that carry a unit price, which a job can be raised from ({0} = contract id).</summary>
+        internal const string jobCountsqlById = "select count(*) from contractdetail where contractid={0} and prc<>0";
     }
 }

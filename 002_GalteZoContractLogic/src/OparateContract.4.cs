@@ -289,6 +289,7 @@ namespace GalteZo.Contract.Logic
 			strSql =" SELECT  * " +
 				",case coalesce(releaseman,0) when 0 then '未启用' else '已启用' end as isrelease"+
                 ",case gomain when 'M' then '有效订单' when 'G' then '归档订单' when 'D' then '已删除' end as gomainstr" +
+				",(select isAuditing from wms_contract where wms_contract.contractid=biocontract.contractid) as auditing" +
 				" FROM biocontract Where biocontract.isedit="+GalteZo.Common.Client.ConstDoc.RecordReaded.ToString()+ " and jobtype='"+(arg_jobtype ?? "").Replace("'", "''")+"' and "+
 				CreateWhere(arg_jobtype, Arg_where)+
 				" order by biocontract.id desc";
@@ -538,6 +539,7 @@ namespace GalteZo.Contract.Logic
                 "biocontract.buyer," +
                 "biocontract.buyerid," +
                 "biocontract.isaudit," +
+                "biocontract.billaudit BillStatus," +
                 "biocontract.reqtscode,  "+
                 "to_date(biocontract.canceldate,'yyyy-mm-dd') as canceldateshow,   "+
                 "biocontract.hddate,   "+
@@ -583,6 +585,7 @@ namespace GalteZo.Contract.Logic
 				"biocontract.maker," +
 
 				"biocontract.jobtype," +
+				"biocontract.billaudit," +
 				"biocontract.statuscode," +
 				"to_char(biocontract.statuscode) as statuscodetxt," +//状态码
 				"biocontract.statusstr," +
@@ -715,6 +718,7 @@ namespace GalteZo.Contract.Logic
 		{
 			StringBuilder myrefstr=new StringBuilder();
 
+			myrefstr.Append("select * from biocontract where id={0};");
 			myrefstr.Append("select * from contractdetail where contractid={0};");
 			myrefstr.Append("select * from contractclause where contractid={0} order by clausefiexd desc, orderplace ;");
 			myrefstr.Append("select * from contractfile where  contractid={0}");

@@ -71,7 +71,7 @@ namespace GalteZo.Contract.UI
 
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string strWhere = " WHERE billtype='" + Billtype + "'";
+            string strWhere = " WHERE jobtype='" + Billtype + "'";
             BeginWork(strWhere);
         }
 

@@ -109,12 +109,12 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
-        public void CountsTheJobsOfAContract()
+        public void CountsTheLinesOfAContractThatCarryAUnitPrice()
         {
             long id = NewContract(Unique("J"), "J-1");
             Assert.Equal(0M, Logic.ContractToJobCount(id.ToString()));
-            BaseOp.ExcStr("insert into joborder (jobid, jobno, contractid) values (" + BaseOp.GetTableId("joborder") + ", 'JOB1', " + id + ")");
-            BaseOp.ExcStr("insert into joborder (jobid, jobno, contractid) values (" + BaseOp.GetTableId("joborder") + ", 'JOB2', " + id + ")");
+            foreach (int prc in new[] { 12, 0, 5 })
+                BaseOp.ExcStr("insert into contractdetail (id, contractid, prc) values (" + BaseOp.GetTableId("contractdetail") + ", " + id + ", " + prc + ")");
             Assert.Equal(2M, Logic.ContractToJobCount(id.ToString()));
             Assert.Throws<FormatException>(() => Logic.ContractToJobCount("J-1"));
         }

@@ -209,10 +209,27 @@ namespace GalteZo.StandInServer
 			public override object Invoke(object[] a)
 			{
 				if (Null(a[0])) return DBNull.Value;
-				string mask = a[1].ToString().ToLowerInvariant().Replace("hh24", "HH").Replace("mi", "§").Replace("mm", "MM").Replace("§", "mm");
+				string mask = Mask(a[1]);
 				DateTime d;
 				if (!DateTime.TryParseExact(a[0].ToString().Trim(), mask, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d)) d = Date(a[0]);
 				return d.ToString(DateFormat, CultureInfo.InvariantCulture);
+			}
+
+			/// <summary>An Oracle date mask (yyyy-mm-dd hh24:mi:ss) as a .NET date format.</summary>
+			internal static string Mask(object mask)
+			{
+				return mask.ToString().ToLowerInvariant().Replace("hh24", "HH").Replace("mi", "§").Replace("mm", "MM").Replace("§", "mm");
+			}
+		}
+
+		/// <summary>Oracle's to_char(value[, mask]): a date as text in the mask, or the value as text.</summary>
+		[SqliteFunction(Name = "to_char", Arguments = -1, FuncType = FunctionType.Scalar)]
+		class ToChar : SqliteFunction
+		{
+			public override object Invoke(object[] a)
+			{
+				if (Null(a[0])) return DBNull.Value;
+				return a.Length < 2 ? Text(a[0]) : Date(a[0]).ToString(ToDate.Mask(a[1]), CultureInfo.InvariantCulture);
 			}
 		}
 
