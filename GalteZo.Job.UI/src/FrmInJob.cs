@@ -8,9 +8,9 @@ namespace GalteZo.Job.UI
 {
     /// <summary>
     /// 派工单: a job order raised from a contract. The contract screens hand over the contract's
-    /// data set: either a header table followed by a line table whose ticked lines (selec=1) go to
-    /// the job, or the contract's line table alone. Saving writes one joborder row for the
-    /// contract and one jobdetail row per line, each taking the columns it shares with its source.
+    /// data set (OparateContract.BillSend): the header table followed by the line table, whose
+    /// ticked lines (selec=1) go to the job. Saving writes one joborder row for the contract and
+    /// one jobdetail row per line, each taking the columns it shares with its source.
     /// </summary>
     public class FrmInJob : FrmBase
     {
@@ -34,17 +34,10 @@ namespace GalteZo.Job.UI
             Jobtype = arg_jobtype;
             DataTable head = arg_set.Tables[0];
             HeadRow = head.Rows.Count > 0 ? head.Rows[0] : null;
-            if (arg_set.Tables.Count > 1 && arg_set.Tables[1].Columns.Contains("selec"))
+            LineTable = arg_set.Tables[1].Clone();
+            foreach (DataRow dr in arg_set.Tables[1].Select("selec=1"))
             {
-                LineTable = arg_set.Tables[1].Clone();
-                foreach (DataRow dr in arg_set.Tables[1].Select("selec=1"))
-                {
-                    LineTable.ImportRow(dr);
-                }
-            }
-            else
-            {
-                LineTable = head.Copy();
+                LineTable.ImportRow(dr);
             }
             MainList.DataSource = LineTable;
             jobdate.Value = BaseOp.GetServerDateTime();

@@ -103,12 +103,13 @@ namespace GalteZo.Contract.Tests
             return list;
         }
 
-        /// <summary>The grid rows of one column value, each cell's shown text read as the grid formats it.</summary>
+        /// <summary>The grid rows whose cell of the column holds the value.</summary>
         static DataGridViewRow[] Rows(DataGridView list, string column, object value)
         {
             return list.Rows.Cast<DataGridViewRow>().Where(r => value.Equals(r.Cells[column].Value)).ToArray();
         }
 
+        /// <summary>A cell's text as the grid shows it (through the screen's CellFormatting).</summary>
         static string Shown(DataGridViewRow row, string column)
         {
             return Convert.ToString(row.Cells[column].FormattedValue);
@@ -216,7 +217,8 @@ namespace GalteZo.Contract.Tests
             Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-1", "qty", 2m, "prc", 100m, "amount", 200m);
             Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-2", "qty", 1m, "prc", 100m, "amount", 100m);
 
-            using (Answers answers = new Answers())
+            Answers answers = new Answers();
+            using (answers)
             using (Form frm = Open("FrmInContractList"))
             {
                 DataGridView list = Wait(frm, null);
@@ -226,9 +228,9 @@ namespace GalteZo.Contract.Tests
                 Form job = frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob");
                 Call(job, "Btn_Save_Click");
                 job.Close();
-                Assert.Equal(1, answers.Messages.Count);
             }
             DataRow saved = BaseOp.GetDt("select * from joborder where contractid=" + id).Rows.Cast<DataRow>().Single();
+            Assert.Equal("派工单已生成:" + saved["jobno"], answers.Messages.Single());
             Assert.Equal(no, saved["contractno"]);
             Assert.Equal("华东贸易", saved["csname"]);
             DataTable lines = BaseOp.GetDt("select * from jobdetail where jobid=" + saved["jobid"] + " order by pdno");
