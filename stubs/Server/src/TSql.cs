@@ -25,7 +25,7 @@
 //   a batch that begins with a procedure name and no exec calls it the same way
 //   declare @a int [= x], select @a = x [from ...], set @a = x -> variables the later statements of
 //   the batch get as parameters
-// getdate(), len, year, month, day, space, str, concat and Oracle's to_date(text, mask) and sysdate()
+// getdate(), len, year, month, day, space, str, concat and Oracle's to_date(text, mask), to_char(value[, mask]) and sysdate()
 // (which some report and finance screens send) are SQLite functions added in SqlFunctions.
 using System;
 using System.Collections.Generic;
