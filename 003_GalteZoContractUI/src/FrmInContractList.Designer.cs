@@ -694,7 +694,7 @@ namespace GalteZo.Contract.UI
             // 
             this.ContractID.DataPropertyName = "ContractID";
             this.ContractID.HeaderText = "ContractID";
-            this.ContractID.Name = "ContractID";
+            this.ContractID.Name = "contractid";
             this.ContractID.ReadOnly = true;
             this.ContractID.Visible = false;
             // 

@@ -189,7 +189,7 @@ namespace GalteZo.Contract.UI
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "False";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "选择";
             this.selec.Name = "selec";
             this.selec.TrueValue = "True";
@@ -212,7 +212,7 @@ namespace GalteZo.Contract.UI
             this.Asc.DataPropertyName = "Asc";
             this.Asc.FalseValue = "False";
             this.Asc.FillWeight = 40F;
-            this.Asc.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.Asc.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Asc.HeaderText = "降序";
             this.Asc.Name = "Asc";
             this.Asc.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -446,7 +446,7 @@ namespace GalteZo.Common.Client
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
             this.selec.FillWeight = 64.2132F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";

@@ -299,7 +299,7 @@ namespace GalteZo.Common.Client
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FillWeight = 20F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -353,7 +353,7 @@ namespace GalteZo.Common.Client
             this.ifcs.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ifcs.DataPropertyName = "ifcs";
             this.ifcs.FalseValue = "0";
-            this.ifcs.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ifcs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ifcs.HeaderText = "客戶";
             this.ifcs.Name = "ifcs";
             this.ifcs.ReadOnly = true;
@@ -365,7 +365,7 @@ namespace GalteZo.Common.Client
             this.ifpv.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ifpv.DataPropertyName = "ifpv";
             this.ifpv.FalseValue = "0";
-            this.ifpv.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ifpv.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ifpv.HeaderText = "供應商";
             this.ifpv.Name = "ifpv";
             this.ifpv.ReadOnly = true;
@@ -405,9 +405,6 @@ namespace GalteZo.Common.Client
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "folder.ico");
-            this.imageList1.Images.SetKeyName(1, "item.ico");
-            this.imageList1.Images.SetKeyName(2, "folder_open.ico");
             // 
             // groupBox3
             // 

@@ -615,7 +615,7 @@ namespace GalteZo.Common.Client
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FillWeight = 20F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -669,7 +669,7 @@ namespace GalteZo.Common.Client
             this.ifcs.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ifcs.DataPropertyName = "ifcs";
             this.ifcs.FalseValue = "false";
-            this.ifcs.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ifcs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ifcs.HeaderText = "客户";
             this.ifcs.Name = "ifcs";
             this.ifcs.ReadOnly = true;
@@ -682,7 +682,7 @@ namespace GalteZo.Common.Client
             this.ifpv.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ifpv.DataPropertyName = "ifpv";
             this.ifpv.FalseValue = "false";
-            this.ifpv.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ifpv.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ifpv.HeaderText = "供应商";
             this.ifpv.Name = "ifpv";
             this.ifpv.ReadOnly = true;
@@ -723,9 +723,6 @@ namespace GalteZo.Common.Client
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "image0");
-            this.imageList1.Images.SetKeyName(1, "image1");
-            this.imageList1.Images.SetKeyName(2, "image2");
             // 
             // groupBox3
             // 

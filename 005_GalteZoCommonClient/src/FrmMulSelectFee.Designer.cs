@@ -132,7 +132,7 @@ namespace GalteZo.Common.Client
             this.Selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.Selec.DataPropertyName = "Selec";
             this.Selec.FalseValue = "";
-            this.Selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.Selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Selec.HeaderText = "";
             this.Selec.Name = "Selec";
             this.Selec.TrueValue = "1";

@@ -266,7 +266,7 @@ namespace GalteZo.Setting.UI
             this.isimp.DataPropertyName = "isimp";
             this.isimp.FalseValue = "0";
             this.isimp.FillWeight = 60F;
-            this.isimp.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isimp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isimp.HeaderText = "导入";
             this.isimp.Name = "isimp";
             this.isimp.Resizable = System.Windows.Forms.DataGridViewTriState.True;

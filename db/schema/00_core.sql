@@ -48,3 +48,16 @@ create table userstoretype (userid bigint not null, storetype nvarchar(50));
 
 -- Warehouses (018 OparateOtherFee and others join BASE_WAREHOUSE on WHID) -------------------------
 create table base_warehouse (whid bigint not null primary key, whcode nvarchar(20), whname nvarchar(100), orgid bigint);
+
+-- Approvals (005 Approval: [platform].gs_... ) -------------------------------------------------------
+-- Audit steps of a bill type: a role's relation (gs_audit_rel), its steps (gs_audit_info, ParentID =
+-- ID_gs_audit_rel), the users holding the role in an org (gs_audit_user), and the approval rows of each
+-- document (gs_approved_bills, MASTERID = the document's id).
+create table gs_audit_rel (ID_gs_audit_rel integer primary key, BILLTYPE nvarchar(50), ROLEID bigint, USEORG int default 1);
+create table gs_audit_info (ID_gs_audit_info integer primary key, ParentID bigint, AUDITCODE bigint, NAME nvarchar(50),
+	AMOUNT decimal(18,2), AgentID bigint, Agenter nvarchar(50));
+create table gs_audit_user (ROLEID bigint, USERID bigint, ORGID bigint);
+create table gs_approved_bills (ID_gs_approved_bills integer primary key, MASTERID bigint, BILLTYPE nvarchar(50),
+	SENDID bigint, AUDITID bigint, SENDER nvarchar(50), AUDITER nvarchar(50), AUDITNAME nvarchar(50), APPROVER bigint,
+	STATUS nvarchar(10), ISCHECK bigint, USERID bigint, USERNAME nvarchar(50), REMARK nvarchar(500), CREDATE datetime,
+	UPDATEDATE datetime, SUPFLAG nvarchar(10), AGENTID bigint, AGENTER nvarchar(50), ORGID bigint);

@@ -2,7 +2,7 @@
 // Maps the T-SQL text the client sends to SQLite. The text is cut into tokens (so string
 // literals are never touched), split into statements, and each rule below rewrites tokens:
 //   N'..'                       -> '..'
-//   KF100.dbo.T, dbo.T, [dbo].T -> T
+//   KF100.dbo.T, dbo.T, [dbo].T -> T   (so platform.T, [platform].T)
 //   with(nolock), (nolock) ...  -> removed (table hints)
 //   select [distinct] top N ... -> select [distinct] ... limit N   (at the end of that select)
 //   select a = expr, ...        -> select expr as a, ...
@@ -186,7 +186,9 @@ namespace GalteZo.StandInServer
 		}
 
 		// ---- rules ----------------------------------------------------------------------------
-		static bool IsDbo(Tok t) { return (t.Kind == K.Word && t.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase)) || (t.Kind == K.Quoted && t.Text.Equals("[dbo]", StringComparison.OrdinalIgnoreCase)); }
+		// dbo, and the platform schema of the approval tables (005 Approval: [platform].gs_approved_bills)
+		static bool IsDbo(Tok t) { return (t.Kind == K.Word && (t.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) || t.Text.Equals("platform", StringComparison.OrdinalIgnoreCase)))
+			|| (t.Kind == K.Quoted && (t.Text.Equals("[dbo]", StringComparison.OrdinalIgnoreCase) || t.Text.Equals("[platform]", StringComparison.OrdinalIgnoreCase))); }
 
 		static void RemovePrefixes(List<Tok> s)
 		{

@@ -1,0 +1,53 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using Xunit;
+
+namespace GalteZo.Contract.Tests
+{
+	/// <summary>The approve button of the contract list (003 FrmInContractList) through 005 Approval's [platform] tables.</summary>
+	[Collection("server")]
+	public class ApprovalTests
+	{
+		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+		static object Call(object o, string method, params object[] args)
+		{
+			try { return o.GetType().GetMethod(method, Any).Invoke(o, args); }
+			catch (TargetInvocationException e) { throw e.InnerException; }
+		}
+
+		[Fact]
+		public void Approve_EndsTheContractsApprovalStepAndMarksItReceived()
+		{
+			const string ns = "GalteZo.Contract.UI";
+			Type type = Assembly.Load(ns).GetType(ns + ".FrmInContractList", true);
+			using (FrmBaseList list = (FrmBaseList)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null))
+			{
+				list.Show();
+				long id = BaseOp.GetTableId("biocontract");
+				string no = "'HT" + id + "'";
+				BaseOp.ExcStr("insert into biocontract (id, contractid, isedit, jobtype, contractno, createtime) values (" + id + ", " + id + ", 0, '" + list.Billtype + "', " + no + ", '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "')");
+				BaseOp.ExcStr("insert into wms_contract (contractid, contractno, isAuditing) values (" + id + ", " + no + ", '未审核')");
+				BaseOp.ExcStr("insert into Contract (ContractID, ContractNo, auditdate) values (" + id + ", " + no + ", '2026-01-05')");
+				// The approval step that waits for the user (the admin, user 0).
+				BaseOp.ExcStr("insert into gs_approved_bills (MASTERID, BILLTYPE, AUDITID, APPROVER, STATUS) values (" + id + ", '" + list.Billtype + "', 0, 0, '1')");
+
+				// The list's query as its worker runs it, for this contract.
+				Call(list, "MyWork_DoWork", null, new DoWorkEventArgs(" where contractid = " + id));
+				Call(list, "MyWork_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
+				DataGridView grid = (DataGridView)type.GetField("MainList", Any).GetValue(list);
+				grid.CurrentCell = grid.Rows[0].Cells["contractno"];
+
+				Call(list, "Btn_Approve_Click", null, EventArgs.Empty);
+
+				Assert.Equal("已审核", grid.CurrentRow.Cells["billaudit"].Value);
+				Assert.Equal("9", BaseOp.GetValue("select STATUS from gs_approved_bills where MASTERID = " + id));
+				Assert.Equal("系统管理员", BaseOp.GetValue("select USERNAME from gs_approved_bills where MASTERID = " + id));
+				Assert.Equal("1", BaseOp.GetValue("select flag from Contract where ContractID = " + id));
+			}
+		}
+	}
+}
