@@ -143,7 +143,7 @@ namespace GalteZo.FileManage
             {
                 if (qry.ShowDialog() == DialogResult.OK)
                 {
-                    Mytable.DefaultView.RowFilter = "isnull(FileName,'') like '%" + qry.ls_where;
+                    Mytable.DefaultView.RowFilter = "isnull(FileName,'') like '%'" + qry.ls_where;
                     Mytable.DefaultView.Sort = "pic, FileName ASC";
                     SetIco();
                 }

@@ -47,9 +47,9 @@ namespace GalteZo.FileManage
 		{
 			if (Filemodifytime_bg.Text.Length > 0 && Filemodifytime_ed.Text.Length > 0)
 			{
-				// Style 120 turns the time into yyyy-MM-dd text, the same layout as the pickers,
-				// so the string comparison works by whole day and includes both end dates.
-				ls_where = ls_where + " and convert(char(10),f.Filemodifytime,120)>='" + Filemodifytime_bg.Text.Replace("'", "''") + "' and convert(char(10),f.Filemodifytime,120)<='" + Filemodifytime_ed.Text.Replace("'", "''") + "' ";
+				// The list filters its own rows (a DataView filter on the Filemodifytime column); the
+				// range includes both end dates, the end date to its last second.
+				ls_where = ls_where + " and Filemodifytime>='" + Filemodifytime_bg.Text.Replace("'", "''") + "' and Filemodifytime<='" + Filemodifytime_ed.Text.Replace("'", "''") + " 23:59:59' ";
 			}
 			if (FileName.Text.Length > 0)
 			{

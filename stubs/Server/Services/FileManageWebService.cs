@@ -33,7 +33,8 @@ namespace GalteZo.StandInServer.Services
 			return 1;
 		}
 
-		/// <summary>The files of a folder: FileName, FileSize, Filetype, Filemodifytime (FrmFileList's columns).</summary>
+		/// <summary>The files of a folder: FileName, FileSize, Filetype, Filemodifytime (FrmFileList's columns) and pic, the icon
+		/// kind (the file type) that FrmFileList sorts by.</summary>
 		public byte[] GetFiles(string dir)
 		{
 			var t = new DataTable("Table");
@@ -41,10 +42,11 @@ namespace GalteZo.StandInServer.Services
 			t.Columns.Add("FileSize", typeof(long));
 			t.Columns.Add("Filetype", typeof(string));
 			t.Columns.Add("Filemodifytime", typeof(DateTime));
+			t.Columns.Add("pic", typeof(string));
 			string folder = Place(dir);
 			if (Directory.Exists(folder))
 				foreach (var f in new DirectoryInfo(folder).GetFiles().OrderBy(f => f.Name, StringComparer.Ordinal))
-					t.Rows.Add(f.Name, f.Length, f.Extension, f.LastWriteTime);
+					t.Rows.Add(f.Name, f.Length, f.Extension, f.LastWriteTime, f.Extension);
 			return Pack(t);
 		}
 
