@@ -106,7 +106,7 @@ namespace GalteZo.Common.Client
         {
             // This runs on a worker thread and must not touch controls; the result is bound only
             // in the completed handler.
-            Mytable = BaseOp.GetDt("Select smalltype,sortno,modifytext,OriginalData,CurrentData" +
+            Mytable = BaseOp.GetDt("Select rowno,smalltype,sortno,modifytext,OriginalData,CurrentData" +
                 ",ModifiedCount,ModifiedTime,ModifiedUser,Computername,memo,MoveFileid,storeid,customsid,isretr  from t_modify_history " + e.Argument.ToString() + " ");
         }
 

@@ -61,3 +61,8 @@ create table gs_approved_bills (ID_gs_approved_bills integer primary key, MASTER
 	SENDID bigint, AUDITID bigint, SENDER nvarchar(50), AUDITER nvarchar(50), AUDITNAME nvarchar(50), APPROVER bigint,
 	STATUS nvarchar(10), ISCHECK bigint, USERID bigint, USERNAME nvarchar(50), REMARK nvarchar(500), CREDATE datetime,
 	UPDATEDATE datetime, SUPFLAG nvarchar(10), AGENTID bigint, AGENTER nvarchar(50), ORGID bigint);
+
+-- Change history of a document (005 FrmModifyHistory: MAINID = the document's id, Bigtype = its kind, rowno = the revision) --
+create table t_modify_history (id integer primary key, MAINID nvarchar(50), Bigtype nvarchar(50), rowno int, smalltype nvarchar(50),
+	sortno int, modifytext nvarchar(200), OriginalData nvarchar(500), CurrentData nvarchar(500), ModifiedCount int, ModifiedTime datetime,
+	ModifiedUser nvarchar(50), Computername nvarchar(100), memo nvarchar(500), MoveFileid bigint, storeid bigint, customsid bigint, isretr int);
