@@ -95,7 +95,7 @@ namespace GalteZo.Common.Client
             string strwhere = "";
             if (txt_csno.Text.Length > 0)
             {
-                strwhere = strwhere + "and a.CSNO like '%" + SqlText(txt_csno.Text) + "%' ";
+                strwhere = strwhere + "and cs.CSNO like '%" + SqlText(txt_csno.Text) + "%' ";
             }
             if (txtsjm.Text.Length > 0)
             {
@@ -177,7 +177,7 @@ namespace GalteZo.Common.Client
                 strByUser = ",(select case count(*) when 0 then '0'  else '1' end from b_up_userandcs where cs.csno=b_up_userandcs.csno AND userid=" + BaseOp.Userid.ToString() + ") as byuser ";
             }
 
-            Mytable = BaseOp.GetDt("SELECT 0 as selec, orgid, CsNo,CsName,FullName,LinkMan,LinkTel,LinkTel1,Addr,Zip,E_Mail,cssubtypes,Publicdn,Lv,SaleID,MyJF4ID,MyFK2ID,cs.Remark,Link,branch,salepart,csbank,custnum,isuse,cstype,AccountNO,PV,IsCs,isuse,Isclass,ClaName1,ClaName2,ClaName3,ClaName4,ClaName5,Class,CsSJM,DDLy,ClaCsxm,ClaQtgs,ClaQtlx,ClaQtdh,ClaQtdzyx,ClaQtjypp,ClaQtdiqv,ClaQtfw,ClaQtlxr1,ClaQtlxr1Tel,ClaQtlxryx,ClaQtsqr,Claaddr,Traddr,taxpayer,cscate,csarea,pcbrand,pcmode,pccnt,VDcontract,VDrbegin,VDrend,dp.depname,deppart.PartName,isnull(tc.taxtypename,'') as taxtypename,intaxno,isnull(th3.MyCode,'') as TH3myCode,isnull(th3.MyName,'') as TH3myName,credit,CreditALink,CreditATel,TH1.MyCode AS F4У,TH1.MyName AS FK方式名稱,TH2.MyCode AS F5У,TH2.MyName AS JF方式名稱,taxexects,conttiy,incodeno,emp.name AS EMPName,creditaddr,opecode,OptimesF,OptimeLF,bycs,isnull(b2.CSTypeName ,'')as CSTypeName,isnull(b3.SecName ,'')as SecName,isnull(b4.SecName ,'')as SecName1,emp.loginname "
+            Mytable = BaseOp.GetDt("SELECT 0 as selec, cs.orgid, CsNo,CsName,FullName,LinkMan,LinkTel,LinkTel1,Addr,Zip,E_Mail,cssubtypes,Publicdn,Lv,SaleID,MyJF4ID,MyFK2ID,cs.Remark,Link,branch,salepart,csbank,custnum,isuse,cstype,AccountNO,PV,IsCs,isuse,Isclass,ClaName1,ClaName2,ClaName3,ClaName4,ClaName5,Class,CsSJM,DDLy,ClaCsxm,ClaQtgs,ClaQtlx,ClaQtdh,ClaQtdzyx,ClaQtjypp,ClaQtdiqv,ClaQtfw,ClaQtlxr1,ClaQtlxr1Tel,ClaQtlxryx,ClaQtsqr,Claaddr,Traddr,taxpayer,cscate,csarea,pcbrand,pcmode,pccnt,VDcontract,VDrbegin,VDrend,dp.depname,deppart.PartName,isnull(tc.taxtypename,'') as taxtypename,intaxno,isnull(th3.MyCode,'') as TH3myCode,isnull(th3.MyName,'') as TH3myName,credit,CreditALink,CreditATel,TH1.MyCode AS F4У,TH1.MyName AS FK方式名稱,TH2.MyCode AS F5У,TH2.MyName AS JF方式名稱,taxexects,conttiy,incodeno,emp.name AS EMPName,creditaddr,opecode,OptimesF,OptimeLF,bycs,isnull(b2.CSTypeName ,'')as CSTypeName,isnull(b3.SecName ,'')as SecName,isnull(b4.SecName ,'')as SecName1,emp.loginname "
                                         + "from b_cs cs inner join sys_userinfo emp on cs.opecode=emp.userid left join a_code TH1 WITH (nolock) ON cs.MyJF4ID = TH1.Cno left join a_code TH2 WITH (nolock) ON cs.MyFK2ID = TH2.Cno left join a_code TH3 WITH (Nolock) ON cs.taxexects = TH3.Cno left join B_DepartMent dp WITH (Nolock) ON cs.depnumber = dp.depnumber left join B_DepPart deppart WITH (Nolock) ON deppart.PartNo = cs.depsect left join B_TaxType tc WITH (Nolock) ON cs.taxpayer = tc.taxnumber  left join B_CSType b2 on b2.CSTypeID=cs.CSTypeID and b2.orgid=cs.orgid left join B_SaleOrderWeb b3 on b3.SecNo=cs.SecNo left join B_SaleOrderWeb b4 on b4.SecNo=cs.SecNo1"
                                         + " WHERE cs.OrgID= " + BaseOp.Orgid.ToString() + strByUser + e.Argument.ToString() + " order by CsNo");
 

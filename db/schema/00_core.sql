@@ -66,3 +66,25 @@ create table gs_approved_bills (ID_gs_approved_bills integer primary key, MASTER
 create table t_modify_history (id integer primary key, MAINID nvarchar(50), Bigtype nvarchar(50), rowno int, smalltype nvarchar(50),
 	sortno int, modifytext nvarchar(200), OriginalData nvarchar(500), CurrentData nvarchar(500), ModifiedCount int, ModifiedTime datetime,
 	ModifiedUser nvarchar(50), Computername nvarchar(100), memo nvarchar(500), MoveFileid bigint, storeid bigint, customsid bigint, isretr int);
+
+-- The partner list of the customer pick (005 FrmFindAllcs: b_cs and the code tables it joins) -----------
+create table b_cs (csid integer primary key, orgid bigint, CsNo nvarchar(50), CsName nvarchar(100), FullName nvarchar(200),
+	LinkMan nvarchar(50), LinkTel nvarchar(50), LinkTel1 nvarchar(50), Addr nvarchar(200), Zip nvarchar(20), E_Mail nvarchar(100),
+	cssubtypes nvarchar(50), Publicdn nvarchar(50), Lv nvarchar(20), SaleID bigint, MyJF4ID bigint, MyFK2ID bigint, Remark nvarchar(500),
+	Link nvarchar(50), branch nvarchar(50), salepart nvarchar(50), csbank nvarchar(100), custnum nvarchar(50), isuse nvarchar(10),
+	cstype nvarchar(10), AccountNO nvarchar(50), PV nvarchar(10), IsCs nvarchar(10), Isclass nvarchar(10), ClaName1 nvarchar(50),
+	ClaName2 nvarchar(50), ClaName3 nvarchar(50), ClaName4 nvarchar(50), ClaName5 nvarchar(50), Class nvarchar(50), CsSJM nvarchar(50),
+	DDLy nvarchar(50), ClaCsxm nvarchar(50), ClaQtgs nvarchar(50), ClaQtlx nvarchar(50), ClaQtdh nvarchar(50), ClaQtdzyx nvarchar(100),
+	ClaQtjypp nvarchar(50), ClaQtdiqv nvarchar(50), ClaQtfw nvarchar(50), ClaQtlxr1 nvarchar(50), ClaQtlxr1Tel nvarchar(50),
+	ClaQtlxryx nvarchar(100), ClaQtsqr nvarchar(50), Claaddr nvarchar(200), Traddr nvarchar(200), taxpayer nvarchar(50), cscate nvarchar(50),
+	csarea nvarchar(50), pcbrand nvarchar(50), pcmode nvarchar(50), pccnt int, VDcontract nvarchar(50), VDrbegin nvarchar(20),
+	VDrend nvarchar(20), intaxno nvarchar(50), credit decimal(18,2), CreditALink nvarchar(50), CreditATel nvarchar(50), taxexects bigint,
+	conttiy nvarchar(50), incodeno nvarchar(50), creditaddr nvarchar(200), opecode bigint, OptimesF nvarchar(20), OptimeLF nvarchar(20),
+	bycs nvarchar(50), depnumber nvarchar(20), depsect nvarchar(20), CSTypeID bigint, SecNo nvarchar(20), SecNo1 nvarchar(20));
+create view sys_userinfo as select userid, username as name, usercode as loginname from users;
+create table a_code (Cno bigint primary key, CTypeID bigint, MyCode nvarchar(50), MyName nvarchar(100), Orgid bigint, Orders int);
+create table B_DepartMent (depnumber nvarchar(20) primary key, depname nvarchar(50));
+create table B_DepPart (PartNo nvarchar(20) primary key, PartName nvarchar(50));
+create table B_TaxType (taxnumber nvarchar(50) primary key, taxtypename nvarchar(50));
+create table B_CSType (CSTypeID bigint, orgid bigint, CSTypeName nvarchar(50));
+create table B_SaleOrderWeb (SecNo nvarchar(20) primary key, SecName nvarchar(50));

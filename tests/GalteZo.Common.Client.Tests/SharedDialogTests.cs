@@ -70,5 +70,140 @@ namespace GalteZo.Common.Client.Tests
 				Assert.Equal("丙", grid.Rows.Cast<DataGridViewRow>().Single().Cells["CurrentData"].Value);
 			}
 		}
+	
+
+		/// <summary>
+		/// Runs open (which shows dialog T modally) and drives the dialog from its own message loop: step is
+		/// called on each tick until it answers true. A dialog still open after 20 seconds is closed.
+		/// </summary>
+		static void Drive<T>(Action open, Func<T, bool> step) where T : Form
+		{
+			DateTime until = DateTime.Now.AddSeconds(20);
+			using (Timer timer = new Timer { Interval = 50 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+					if (dlg == null) return;
+					if (DateTime.Now > until) { timer.Stop(); dlg.Close(); }
+					else if (step(dlg)) timer.Stop();
+				};
+				timer.Start();
+				// As in the program (Program.Main), an exception of a handler goes to the UI thread's handler and the
+				// dialog stays open: FrmFindAllcs's Load stops at its category tree (BaseOp.CodeView, a hidden filter).
+				System.Threading.ThreadExceptionEventHandler shown = (s, e) => { };
+				Application.ThreadException += shown;
+				try { open(); } finally { Application.ThreadException -= shown; }
+			}
+		}
+
+		[Fact]
+		public void SelectCs_PicksTheCustomerFoundByItsNumber()
+		{
+			long csid = BaseOp.GetTableId("b_cs");
+			string no = "K" + csid;
+			BaseOp.ExcStr("insert into b_cs (csid, orgid, CsNo, CsName, FullName, isuse, cstype, opecode) values (" + csid + ", 1, '" + no + "', '远东货运', '远东货运有限公司', '1', '1', 0)");
+			BaseOp.ExcStr("insert into b_cs (csid, orgid, CsNo, CsName, FullName, isuse, cstype, opecode) values (" + (csid + 1) + ", 1, 'X" + csid + "', '西岸物流', '西岸物流有限公司', '1', '1', 0)");
+
+			DataRow[] rows = null;
+			bool asked = false;
+			// As the finance queries pick a customer (BaseOp.SelectCs("")): the number typed, the query, a double-click.
+			Drive<FrmFindAllcs>(() => rows = BaseOp.SelectCs(""), dlg =>
+			{
+				DataGridView grid = Get<DataGridView>(dlg, "MainList");
+				if (!asked)
+				{
+					Get<Control>(dlg, "txt_csno").Text = no;
+					Call(dlg, "Btn_Qry_Click", null, EventArgs.Empty);
+					asked = true;
+					return false;
+				}
+				if (Get<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+				grid.CurrentCell = grid.Rows[0].Cells["csname"];
+				Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
+				return true;
+			});
+
+			Assert.Equal("远东货运", Assert.Single(rows)["CsName"]);
+		}
+	
+
+		/// <summary>Several matches of a typed number, each row unticked (selec 0), as the screens hand them to the pick dialogs.</summary>
+		static DataTable Matches(string column, params string[] values)
+		{
+			DataTable t = new DataTable();
+			t.Columns.Add("selec", typeof(int));
+			t.Columns.Add(column, typeof(string));
+			foreach (string v in values) t.Rows.Add(0, v);
+			return t;
+		}
+
+		/// <summary>Double-clicks a row of the dialog's grid (MainList), as the user picks one.</summary>
+		static bool DoubleClick(Form dlg, int row)
+		{
+			DataGridView grid = Get<DataGridView>(dlg, "MainList");
+			grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row];
+			Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
+			return true;
+		}
+
+		[Fact]
+		public void CopyPd_GivesBackTheProductPicked()
+		{
+			DataRow[] rows = null;
+			// As the contract screen offers the products that match a typed number (FrmInContract.3).
+			Drive<FrmCopyPd>(() =>
+			{
+				using (FrmCopyPd x = new FrmCopyPd(Matches("pdno", "P100", "P101", "P102"), "2", "P10"))
+					if (x.ShowDialog() == DialogResult.OK) rows = x.SelectRow;
+			}, dlg => DoubleClick(dlg, 1));
+
+			Assert.Equal("P101", Assert.Single(rows)["pdno"]);
+		}
+
+		[Fact]
+		public void SelectStorage_GivesBackTheStockPicked()
+		{
+			DataRow[] rows = null;
+			// As the picking screen offers the stock rows that match a typed goods number (FrmPicking).
+			Drive<FrmSelectStorage>(() =>
+			{
+				using (FrmSelectStorage x = new FrmSelectStorage(Matches("batchno", "B1", "B2"), "物资代码", "P10"))
+					if (x.ShowDialog() == DialogResult.OK) rows = x.SelectRow;
+			}, dlg => DoubleClick(dlg, 0));
+
+			Assert.Equal("B1", Assert.Single(rows)["batchno"]);
+		}
+
+		[Fact]
+		public void AddFile_UploadsTheAttachmentAndListsIt()
+		{
+			string local = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "附件-" + Guid.NewGuid().ToString("N") + ".txt");
+			System.IO.File.WriteAllText(local, "装箱单");
+			try
+			{
+				// As the customer screen opens its attachments (FrmCsFiles: the customer's id, folder CsFiles).
+				using (FrmAddFile frm = new FrmAddFile("77", "CsFiles", true))
+				{
+					frm.Show();
+					BackgroundWorker list = Get<BackgroundWorker>(frm, "BackWorkRetrieve");
+					Pump(() => !list.IsBusy);
+					// The file the user chose in the open dialog (Btn_New_Click), sent by its worker.
+					typeof(FrmAddFile).GetField("ZipFile", Any).SetValue(frm, local);
+					typeof(FrmAddFile).GetField("strFilename", Any).SetValue(frm, System.IO.Path.GetFileName(local));
+					Call(frm, "BackWorkUp_DoWork", null, new DoWorkEventArgs(null));
+					Call(frm, "BackWorkRetrieve_DoWork", null, new DoWorkEventArgs(null));
+					Call(frm, "BackWorkRetrieve_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
+
+					DataGridView grid = Get<DataGridView>(frm, "GridList");
+					Assert.Equal(System.IO.Path.GetFileName(local), Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["filename"].Value);
+					Assert.Equal(new System.IO.FileInfo(local).Length, Convert.ToInt64(grid.Rows[0].Cells["filesize"].Value));
+				}
+			}
+			finally
+			{
+				System.IO.File.Delete(local);
+			}
+		}
 	}
 }
