@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -48,6 +49,50 @@ namespace GalteZo.Common.Client.Tests
 			while (!done() && DateTime.Now < until) Application.DoEvents();
 		}
 
+		/// <summary>
+		/// Runs open (which shows dialog T modally) and drives the dialog from its own message loop: step is
+		/// called on each tick until it answers true. A dialog still open after 20 seconds is closed.
+		/// </summary>
+		static void Drive<T>(Action open, Func<T, bool> step) where T : Form
+		{
+			DateTime until = DateTime.Now.AddSeconds(20);
+			using (Timer timer = new Timer { Interval = 50 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+					if (dlg == null) return;
+					if (DateTime.Now > until) { timer.Stop(); dlg.Close(); }
+					else if (step(dlg)) timer.Stop();
+				};
+				timer.Start();
+				// As in the program (Program.Main), an exception in a handler goes to the UI thread's exception handler and the
+				// dialog stays open: FrmFindAllcs's Load stops at its category tree (BaseOp.CodeView, a hidden filter).
+				System.Threading.ThreadExceptionEventHandler shown = (s, e) => { };
+				Application.ThreadException += shown;
+				try { open(); } finally { Application.ThreadException -= shown; }
+			}
+		}
+
+		/// <summary>Several matches of a typed number, each row unticked (selec 0), as the screens hand them to the pick dialogs.</summary>
+		static DataTable Matches(string column, params string[] values)
+		{
+			DataTable t = new DataTable();
+			t.Columns.Add("selec", typeof(int));
+			t.Columns.Add(column, typeof(string));
+			foreach (string v in values) t.Rows.Add(0, v);
+			return t;
+		}
+
+		/// <summary>Double-clicks a row of the dialog's grid (MainList), as the user picks one.</summary>
+		static bool DoubleClick(Form dlg, int row)
+		{
+			DataGridView grid = Get<DataGridView>(dlg, "MainList");
+			grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row];
+			Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
+			return true;
+		}
+
 		[Fact]
 		public void ModifyHistory_ShowsAContractsChangesRevisionByRevision()
 		{
@@ -68,32 +113,6 @@ namespace GalteZo.Common.Client.Tests
 				Assert.Equal("1/2", Get<ToolStripItem>(frm, "Lbl_Count").Text);
 				Call(frm, "Btn_Next_Click", null, EventArgs.Empty);
 				Assert.Equal("丙", grid.Rows.Cast<DataGridViewRow>().Single().Cells["CurrentData"].Value);
-			}
-		}
-	
-
-		/// <summary>
-		/// Runs open (which shows dialog T modally) and drives the dialog from its own message loop: step is
-		/// called on each tick until it answers true. A dialog still open after 20 seconds is closed.
-		/// </summary>
-		static void Drive<T>(Action open, Func<T, bool> step) where T : Form
-		{
-			DateTime until = DateTime.Now.AddSeconds(20);
-			using (Timer timer = new Timer { Interval = 50 })
-			{
-				timer.Tick += (s, e) =>
-				{
-					T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-					if (dlg == null) return;
-					if (DateTime.Now > until) { timer.Stop(); dlg.Close(); }
-					else if (step(dlg)) timer.Stop();
-				};
-				timer.Start();
-				// As in the program (Program.Main), an exception of a handler goes to the UI thread's handler and the
-				// dialog stays open: FrmFindAllcs's Load stops at its category tree (BaseOp.CodeView, a hidden filter).
-				System.Threading.ThreadExceptionEventHandler shown = (s, e) => { };
-				Application.ThreadException += shown;
-				try { open(); } finally { Application.ThreadException -= shown; }
 			}
 		}
 
@@ -125,26 +144,6 @@ namespace GalteZo.Common.Client.Tests
 			});
 
 			Assert.Equal("远东货运", Assert.Single(rows)["CsName"]);
-		}
-	
-
-		/// <summary>Several matches of a typed number, each row unticked (selec 0), as the screens hand them to the pick dialogs.</summary>
-		static DataTable Matches(string column, params string[] values)
-		{
-			DataTable t = new DataTable();
-			t.Columns.Add("selec", typeof(int));
-			t.Columns.Add(column, typeof(string));
-			foreach (string v in values) t.Rows.Add(0, v);
-			return t;
-		}
-
-		/// <summary>Double-clicks a row of the dialog's grid (MainList), as the user picks one.</summary>
-		static bool DoubleClick(Form dlg, int row)
-		{
-			DataGridView grid = Get<DataGridView>(dlg, "MainList");
-			grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row];
-			Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
-			return true;
 		}
 
 		[Fact]
@@ -178,8 +177,8 @@ namespace GalteZo.Common.Client.Tests
 		[Fact]
 		public void AddFile_UploadsTheAttachmentAndListsIt()
 		{
-			string local = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "附件-" + Guid.NewGuid().ToString("N") + ".txt");
-			System.IO.File.WriteAllText(local, "装箱单");
+			string local = Path.Combine(Path.GetTempPath(), "附件-" + Guid.NewGuid().ToString("N") + ".txt");
+			File.WriteAllText(local, "装箱单");
 			try
 			{
 				// As the customer screen opens its attachments (FrmCsFiles: the customer's id, folder CsFiles).
@@ -190,19 +189,19 @@ namespace GalteZo.Common.Client.Tests
 					Pump(() => !list.IsBusy);
 					// The file the user chose in the open dialog (Btn_New_Click), sent by its worker.
 					typeof(FrmAddFile).GetField("ZipFile", Any).SetValue(frm, local);
-					typeof(FrmAddFile).GetField("strFilename", Any).SetValue(frm, System.IO.Path.GetFileName(local));
+					typeof(FrmAddFile).GetField("strFilename", Any).SetValue(frm, Path.GetFileName(local));
 					Call(frm, "BackWorkUp_DoWork", null, new DoWorkEventArgs(null));
 					Call(frm, "BackWorkRetrieve_DoWork", null, new DoWorkEventArgs(null));
 					Call(frm, "BackWorkRetrieve_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
 
 					DataGridView grid = Get<DataGridView>(frm, "GridList");
-					Assert.Equal(System.IO.Path.GetFileName(local), Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["filename"].Value);
-					Assert.Equal(new System.IO.FileInfo(local).Length, Convert.ToInt64(grid.Rows[0].Cells["filesize"].Value));
+					Assert.Equal(Path.GetFileName(local), Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["filename"].Value);
+					Assert.Equal(new FileInfo(local).Length, Convert.ToInt64(grid.Rows[0].Cells["filesize"].Value));
 				}
 			}
 			finally
 			{
-				System.IO.File.Delete(local);
+				File.Delete(local);
 			}
 		}
 	}
