@@ -1,0 +1,208 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Tests.Shared;
+using Xunit;
+
+namespace GalteZo.Common.Client.Tests
+{
+	/// <summary>The stand-in server (tests/Shared/StandInFixture.cs) for the shared dialogs, logged in as admin.</summary>
+	public sealed class DialogServer : StandInFixture
+	{
+		public DialogServer() : base("dialog-tests", false)
+		{
+			SetAdmin();
+		}
+	}
+
+	/// <summary>The shared dialogs of 005 as their screens open them, against the stand-in server.</summary>
+	// BaseOp.UrlPath is shared with the BaseOp tests: one at a time, each pointing it at its server.
+	[Collection("BaseOp")]
+	public class SharedDialogTests : IClassFixture<DialogServer>
+	{
+		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+		public SharedDialogTests(DialogServer server)
+		{
+			BaseOp.UrlPath = server.Server.UrlPath;
+		}
+
+		static object Call(object o, string method, params object[] args)
+		{
+			try { return o.GetType().GetMethod(method, Any).Invoke(o, args); }
+			catch (TargetInvocationException e) { throw e.InnerException; }
+		}
+
+		static T Get<T>(object o, string field)
+		{
+			return (T)o.GetType().GetField(field, Any).GetValue(o);
+		}
+
+		static void Pump(Func<bool> done)
+		{
+			DateTime until = DateTime.Now.AddSeconds(20);
+			while (!done() && DateTime.Now < until) Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Runs open (which shows dialog T modally) and drives the dialog from its own message loop: step is
+		/// called on each tick until it answers true. A dialog still open after 20 seconds is closed.
+		/// </summary>
+		static void Drive<T>(Action open, Func<T, bool> step) where T : Form
+		{
+			DateTime until = DateTime.Now.AddSeconds(20);
+			using (Timer timer = new Timer { Interval = 50 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+					if (dlg == null) return;
+					if (DateTime.Now > until) { timer.Stop(); dlg.Close(); }
+					else if (step(dlg)) timer.Stop();
+				};
+				timer.Start();
+				// As in the program (Program.Main), an exception in a handler goes to the UI thread's exception handler and the
+				// dialog stays open: FrmFindAllcs's Load stops at its category tree (BaseOp.CodeView, a hidden filter).
+				System.Threading.ThreadExceptionEventHandler shown = (s, e) => { };
+				Application.ThreadException += shown;
+				try { open(); } finally { Application.ThreadException -= shown; }
+			}
+		}
+
+		/// <summary>Several matches of a typed number, each row unticked (selec 0), as the screens hand them to the pick dialogs.</summary>
+		static DataTable Matches(string column, params string[] values)
+		{
+			DataTable t = new DataTable();
+			t.Columns.Add("selec", typeof(int));
+			t.Columns.Add(column, typeof(string));
+			foreach (string v in values) t.Rows.Add(0, v);
+			return t;
+		}
+
+		/// <summary>Double-clicks a row of the dialog's grid (MainList), as the user picks one.</summary>
+		static bool DoubleClick(Form dlg, int row)
+		{
+			DataGridView grid = Get<DataGridView>(dlg, "MainList");
+			grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row];
+			Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
+			return true;
+		}
+
+		[Fact]
+		public void ModifyHistory_ShowsAContractsChangesRevisionByRevision()
+		{
+			string id = BaseOp.GetTableId("biocontract").ToString();
+			BaseOp.ExcStr("insert into t_modify_history (MAINID, Bigtype, rowno, ModifiedCount, modifytext, OriginalData, CurrentData) values ('" + id + "', '在场', 1, 1, 'csname', '甲', '乙')");
+			BaseOp.ExcStr("insert into t_modify_history (MAINID, Bigtype, rowno, ModifiedCount, modifytext, OriginalData, CurrentData) values ('" + id + "', '在场', 1, 2, 'sumcost', '10', '12')");
+			BaseOp.ExcStr("insert into t_modify_history (MAINID, Bigtype, rowno, ModifiedCount, modifytext, OriginalData, CurrentData) values ('" + id + "', '在场', 2, 3, 'csname', '乙', '丙')");
+
+			// As the contract list's change-history button opens it.
+			using (FrmModifyHistory frm = new FrmModifyHistory(id, "在场"))
+			{
+				frm.Show();
+				DataGridView grid = Get<DataGridView>(frm, "MainList");
+				Pump(() => grid.DataSource != null && !Get<BackgroundWorker>(frm, "MyWork").IsBusy);
+				Pump(() => grid.Rows.Count > 0);
+
+				Assert.Equal(new[] { "csname", "sumcost" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["modifytext"].Value.ToString()));
+				Assert.Equal("1/2", Get<ToolStripItem>(frm, "Lbl_Count").Text);
+				Call(frm, "Btn_Next_Click", null, EventArgs.Empty);
+				Assert.Equal("丙", grid.Rows.Cast<DataGridViewRow>().Single().Cells["CurrentData"].Value);
+			}
+		}
+
+		[Fact]
+		public void SelectCs_PicksTheCustomerFoundByItsNumber()
+		{
+			long csid = BaseOp.GetTableId("b_cs");
+			string no = "K" + csid;
+			BaseOp.ExcStr("insert into b_cs (csid, orgid, CsNo, CsName, FullName, isuse, cstype, opecode) values (" + csid + ", 1, '" + no + "', '远东货运', '远东货运有限公司', '1', '1', 0)");
+			BaseOp.ExcStr("insert into b_cs (csid, orgid, CsNo, CsName, FullName, isuse, cstype, opecode) values (" + (csid + 1) + ", 1, 'X" + csid + "', '西岸物流', '西岸物流有限公司', '1', '1', 0)");
+
+			DataRow[] rows = null;
+			bool asked = false;
+			// As the finance queries pick a customer (BaseOp.SelectCs("")): the number typed, the query, a double-click.
+			Drive<FrmFindAllcs>(() => rows = BaseOp.SelectCs(""), dlg =>
+			{
+				DataGridView grid = Get<DataGridView>(dlg, "MainList");
+				if (!asked)
+				{
+					Get<Control>(dlg, "txt_csno").Text = no;
+					Call(dlg, "Btn_Qry_Click", null, EventArgs.Empty);
+					asked = true;
+					return false;
+				}
+				if (Get<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+				grid.CurrentCell = grid.Rows[0].Cells["csname"];
+				Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
+				return true;
+			});
+
+			Assert.Equal("远东货运", Assert.Single(rows)["CsName"]);
+		}
+
+		[Fact]
+		public void CopyPd_GivesBackTheProductPicked()
+		{
+			DataRow[] rows = null;
+			// As the contract screen offers the products that match a typed number (FrmInContract.3).
+			Drive<FrmCopyPd>(() =>
+			{
+				using (FrmCopyPd x = new FrmCopyPd(Matches("pdno", "P100", "P101", "P102"), "2", "P10"))
+					if (x.ShowDialog() == DialogResult.OK) rows = x.SelectRow;
+			}, dlg => DoubleClick(dlg, 1));
+
+			Assert.Equal("P101", Assert.Single(rows)["pdno"]);
+		}
+
+		[Fact]
+		public void SelectStorage_GivesBackTheStockPicked()
+		{
+			DataRow[] rows = null;
+			// As the picking screen offers the stock rows that match a typed goods number (FrmPicking).
+			Drive<FrmSelectStorage>(() =>
+			{
+				using (FrmSelectStorage x = new FrmSelectStorage(Matches("batchno", "B1", "B2"), "物资代码", "P10"))
+					if (x.ShowDialog() == DialogResult.OK) rows = x.SelectRow;
+			}, dlg => DoubleClick(dlg, 0));
+
+			Assert.Equal("B1", Assert.Single(rows)["batchno"]);
+		}
+
+		[Fact]
+		public void AddFile_UploadsTheAttachmentAndListsIt()
+		{
+			string local = Path.Combine(Path.GetTempPath(), "附件-" + Guid.NewGuid().ToString("N") + ".txt");
+			File.WriteAllText(local, "装箱单");
+			try
+			{
+				// As the customer screen opens its attachments (FrmCsFiles: the customer's id, folder CsFiles).
+				using (FrmAddFile frm = new FrmAddFile("77", "CsFiles", true))
+				{
+					frm.Show();
+					BackgroundWorker list = Get<BackgroundWorker>(frm, "BackWorkRetrieve");
+					Pump(() => !list.IsBusy);
+					// The file the user chose in the open dialog (Btn_New_Click), sent by its worker.
+					typeof(FrmAddFile).GetField("ZipFile", Any).SetValue(frm, local);
+					typeof(FrmAddFile).GetField("strFilename", Any).SetValue(frm, Path.GetFileName(local));
+					Call(frm, "BackWorkUp_DoWork", null, new DoWorkEventArgs(null));
+					Call(frm, "BackWorkRetrieve_DoWork", null, new DoWorkEventArgs(null));
+					Call(frm, "BackWorkRetrieve_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
+
+					DataGridView grid = Get<DataGridView>(frm, "GridList");
+					Assert.Equal(Path.GetFileName(local), Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["filename"].Value);
+					Assert.Equal(new FileInfo(local).Length, Convert.ToInt64(grid.Rows[0].Cells["filesize"].Value));
+				}
+			}
+			finally
+			{
+				File.Delete(local);
+			}
+		}
+	}
+}
