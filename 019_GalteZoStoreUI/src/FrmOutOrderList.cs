@@ -153,7 +153,7 @@ namespace GalteZo.Store.UI
 
         private void Btn_New_Click(object sender, EventArgs e)
         {
-            FrmNewInstore newin = new FrmNewInstore(Mytable, "new");
+            FrmNewOutstore newin = new FrmNewOutstore(Mytable, "new");
             newin.Owner = this;
             newin.Show();
         }
@@ -166,7 +166,7 @@ namespace GalteZo.Store.UI
                 if (this.MainList.Rows.Count > 0)
                 {
                     billid = long.Parse(this.MainList[this.storeID.Name, this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmNewInstore nouin = new FrmNewInstore(billid, Mytable);
+                    FrmNewOutstore nouin = new FrmNewOutstore(billid, Mytable);
                     nouin.Owner = this;
                     nouin.Show();
                 }
@@ -359,7 +359,7 @@ namespace GalteZo.Store.UI
                 if (this.MainList.Rows.Count > 0)
                 {
                     billid = long.Parse(this.MainList[this.storeID.Name, this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmNewInstore newin = new FrmNewInstore(billid, Mytable, "copydata");
+                    FrmNewOutstore newin = new FrmNewOutstore(billid, Mytable, "copydata");
                     newin.Owner = this;
                     newin.Show();
                 }
@@ -375,7 +375,7 @@ namespace GalteZo.Store.UI
                 if (this.MainList.Rows.Count > 0)
                 {
                     billid = long.Parse(this.MainList[this.storeID.Name, this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmNewInstore newin = new FrmNewInstore(billid, Mytable, "copyhead");
+                    FrmNewOutstore newin = new FrmNewOutstore(billid, Mytable, "copyhead");
                     newin.Owner = this;
                     newin.Show();
                 }
@@ -391,7 +391,7 @@ namespace GalteZo.Store.UI
                 if (this.MainList.Rows.Count > 0)
                 {
                     billid = long.Parse(this.MainList[this.storeID.Name, this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmNewInstore newin = new FrmNewInstore(billid, Mytable, "copydetail");
+                    FrmNewOutstore newin = new FrmNewOutstore(billid, Mytable, "copydetail");
                     newin.Owner = this;
                     newin.Show();
                 }

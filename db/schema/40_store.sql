@@ -9,7 +9,7 @@
 create table wms_store (storeid bigint not null primary key, billtype nvarchar(10) not null, billno nvarchar(50),
 	orderno nvarchar(50), csid bigint, csno nvarchar(50), csname nvarchar(100), whsid bigint, whsname nvarchar(100),
 	storetype nvarchar(50), intype nvarchar(50), jobtype nvarchar(50), type nvarchar(50), informdate nvarchar(20),
-	indate nvarchar(20), oparadate nvarchar(20), instoredate nvarchar(20), realopdate nvarchar(20), oparano nvarchar(50),
+	indate nvarchar(20), workdate nvarchar(20), oparadate nvarchar(20), instoredate nvarchar(20), realopdate nvarchar(20), oparano nvarchar(50),
 	oparater nvarchar(50), creater nvarchar(50), creater2 nvarchar(50), instatus nvarchar(20), billstatus nvarchar(20),
 	billstatus_type nvarchar(20), billstatus_name nvarchar(20), outstatus nvarchar(20), curstatus nvarchar(20),
 	memo nvarchar(200), memotwo nvarchar(200), memothree nvarchar(200), storememo nvarchar(200), carryno nvarchar(50),
