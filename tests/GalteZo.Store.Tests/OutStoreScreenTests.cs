@@ -80,6 +80,7 @@ namespace GalteZo.Store.Tests
         {
             string pdno = StoreTestData.NewPdno();
             StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-01-01");
+            // S4919: the status on which OparateInStore books an order's stock
             long outid = Picked(pdno, 4, "S4919");
             string billno = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0]["billno"].ToString();
             using (Form list = Open("FrmOutOrderList"))
@@ -99,7 +100,7 @@ namespace GalteZo.Store.Tests
         }
 
         [Fact]
-        public void OutAffirmList_Confirm_StoresDeliveryAndWorkDateAndTakesTheStock()
+        public void OutAffirmList_Confirm_StoresTheWorkDateAndTakesTheStock()
         {
             string pdno = StoreTestData.NewPdno();
             StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-01-02");
@@ -111,14 +112,15 @@ namespace GalteZo.Store.Tests
                 Wait(() => grid.DataSource != null);
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["refid"].Value) == outid.ToString()).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 Call(list, "Btn_Modify_Click");
-                Form affirm = list.OwnedForms.Single();
-                Field<Control>(affirm, "safer").Text = "张三";
-                Field<DateTimePicker>(affirm, "workdate").Value = workday;
-                affirm.ValidateChildren();
-                // after the save, ShareData's key filter is a hidden string (a known limit) and throws
-                Record.Exception(() => Call(affirm, "Btn_Save_Click"));
-                affirm.Close();
-                affirm.Dispose();
+                using (Form affirm = list.OwnedForms.Single())
+                {
+                    Field<Control>(affirm, "safer").Text = "张三";
+                    Field<DateTimePicker>(affirm, "workdate").Value = workday;
+                    affirm.ValidateChildren();
+                    // after the save, ShareData's key filter is a hidden string (a known limit) and throws
+                    Record.Exception(() => Call(affirm, "Btn_Save_Click"));
+                    affirm.Close();
+                }
             }
             Assert.Contains("是否确认出库", messages);
             DataRow stored = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0];
@@ -153,7 +155,6 @@ namespace GalteZo.Store.Tests
         static IEnumerable<DataRow> Query(Form arg_list, string arg_where)
         {
             DataGridView grid = Field<DataGridView>(arg_list, "MainList");
-            grid.DataSource = null;
             arg_list.GetType().GetMethod("BeginWork", Any).Invoke(arg_list, new object[] { arg_where });
             Wait(() => grid.DataSource != null);
             return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => r["storeid"] != DBNull.Value);
