@@ -161,11 +161,12 @@ namespace GalteZo.Common.Client
 		}
 
 		/// <summary>
-		/// 费用名称
+		/// 费用名称 (the name also as fee_name/displaycol and ENGLISH_NAME, the columns the fee-profit and
+		/// receivable/payable query dialogs show and filter by)
 		/// </summary>
 		public static void GetFeeName()
 		{
-			BaseOp.FeeName = Query("select * from feename where orgid=@orgid order by feename");
+			BaseOp.FeeName = Query("select *, feename as fee_name, feename as displaycol, feename as ENGLISH_NAME from feename where orgid=@orgid order by feename");
 		}
 
 		/// <summary>

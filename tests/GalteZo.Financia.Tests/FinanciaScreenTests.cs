@@ -192,7 +192,8 @@ namespace GalteZo.Financia.Tests
                 {
                     ComboBox storetype = Get<ComboBox>(qry, "storetype");
                     Assert.Equal(new[] { "海运", "空运", "陆运" }, storetype.Items.Cast<DataRowView>().Select(r => r["codename"]).OrderBy(n => n));
-                    Assert.Equal(BaseOp.FeeName.Rows.Count, Get<ComboBox>(qry, "feename").Items.Count);
+                    ComboBox feename = Get<ComboBox>(qry, "feename");
+                    Assert.Equal(BaseOp.FeeName.Rows.Cast<DataRow>().Select(r => r["feename"].ToString()), feename.Items.Cast<object>().Select(feename.GetItemText));
                     storetype.Text = "空运";
                     // the preset declaration range cleared, as a user does for shipments of any date
                     Get<Control>(qry, "declarationdate_bg").Text = "";
