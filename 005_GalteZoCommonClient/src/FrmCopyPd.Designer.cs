@@ -742,7 +742,7 @@ namespace GalteZo.Common.Client
 
         private void Btn_Qry_Click(object sender, EventArgs e)
         {
-            string where = " where orgid='" + csname.Replace("'", "''") + "' ";
+            string where = " where csname='" + csname.Replace("'", "''") + "' ";
             if (txt_refno.Text != "")
             {
                 where += " and refno='" + txt_refno.Text.Replace("'", "''") + "' ";

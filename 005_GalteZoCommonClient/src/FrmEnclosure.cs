@@ -512,8 +512,8 @@ namespace GalteZo.Common.Client
         private void Retrieve()
         {
             // The {0} placeholder is used twice: the record id fills both the selec column and the
-            // All_ID filter, and the table name is quoted by doubling any single quote.
-            string sqlStr = @" select {0} as selec,Enclosureid,All_ID,parentTableName,filesname,Filetype,FileSize,createtime,memo,creater,''1pic from attachfile where All_ID={0} and parentTableName='{1}'";
+            // Parent filter, and the table name is quoted by doubling any single quote.
+            string sqlStr = @" select {0} as selec,Enclosureid,Parent,pTableName,filesname,Filetype,FileSize,createtime,memo,creater,'' pic from attachfile where Parent={0} and pTableName='{1}'";
             sqlStr = string.Format(sqlStr, Parentid.ToString(), (TableName ?? "").Replace("'", "''"));
             Mytable = BaseOp.GetDt(sqlStr);
         }

@@ -88,3 +88,22 @@ create table B_DepPart (PartNo nvarchar(20) primary key, PartName nvarchar(50));
 create table B_TaxType (taxnumber nvarchar(50) primary key, taxtypename nvarchar(50));
 create table B_CSType (CSTypeID bigint, orgid bigint, CSTypeName nvarchar(50));
 create table B_SaleOrderWeb (SecNo nvarchar(20) primary key, SecName nvarchar(50));
+
+-- The shared pick and attachment dialogs of 005 (issue 14) --------------------------------------
+-- 货品目录 (FrmCopyPd, the contract screen's product pick): the products of the master part (pdinfo,
+-- 50_master.sql) under the names the dialog shows and filters by; the product master keeps no
+-- delivery or seal number.
+create view y_dp_gdsmt as select 0 as selec, pdid, orgid, csid, csname, pdno, cspdno, ciqno, pdname, brand, spec,
+	spec as pdspec, pdtype, lawpacktype, country, prc, unitnetweight as netweight, unitgrossweight as grossweight,
+	null as refno, null as sealno from pdinfo where ifnull(isdel, 0) = 0;
+-- 库存 (FrmSelectStorage, procedure p_sel_orgwhsst_by_cond): each stock row (wms_storage, 40_store.sql)
+-- with the in-store order and line it came from, under the names the dialog and the picking screen read.
+create view v_orgwhsst as select 0 as selec, s.storageid, s.storageid as trackid, s.orgid, s.whsid, s.whsname, s.csid, s.csname,
+	s.pdid, s.pdno, s.pdname, s.spec, null as type, d.unit as unitname, d.remark as pdemo, s.packtype, s.placeno,
+	s.batchno, s.batchno as lotno, s.produdate, s.produdate as producedate, s.ifbatchno, s.qty, s.qty as kcqty,
+	s.qty - s.freezeqty as useqty, s.unitnetweight, s.unitgrossweight, s.unitvol, s.indate, s.instoreid, s.instoredetailid,
+	o.orderno, o.billno as instoreno, o.billno as enterno, o.carryno as carno, null as cspdno, 0 as isdel
+	from wms_storage s left join wms_store o on o.storeid = s.instoreid left join wms_storedetail d on d.storedetailid = s.instoredetailid;
+-- 附件 (FrmEnclosure): the files of a bill, kept by the file service under "<table>@<id>".
+create table attachfile (Enclosureid bigint not null primary key, Parent bigint, pTableName nvarchar(100), filesname nvarchar(200),
+	Filetype nvarchar(20), FileSize nvarchar(20), createtime nvarchar(30), memo nvarchar(200), creater nvarchar(50));

@@ -161,6 +161,14 @@ namespace GalteZo.StandInServer
 			if (st.IsProcedure) return Procedure(st, into);
 			if (st.Declares != null) foreach (string v in st.Declares) vars[v] = DBNull.Value;
 			if (st.Sql == null) return 0;
+			if (st.Dynamic)
+			{
+				string text;
+				using (var cmd = Command(st.Sql, Used(vars, st))) text = Convert.ToString(cmd.ExecuteScalar());
+				int n = 0;
+				foreach (var inner in Translate(text)) n += Math.Max(0, Run(inner, vars, into));
+				return n;
+			}
 			if (st.Assigns != null && st.Assigns.Count > 0)
 			{
 				// select @a = x ...: the variables take the last row's values (none: they keep theirs).

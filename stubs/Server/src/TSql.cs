@@ -22,6 +22,7 @@
 //   statements one after another without ';' are split where a new insert/update/delete/
 //   select/exec begins, as SQL Server reads them.
 //   exec[ute] [dbo.]proc a, @p = b -> a procedure call (Database runs it from standin_procedure);
+//   exec ('select ...' + @a)    -> select 'select ...' || @a, whose text Database runs as a batch
 //   a batch that begins with a procedure name and no exec calls it the same way
 //   declare @a int [= x], select @a = x [from ...], set @a = x -> variables the later statements of
 //   the batch get as parameters
@@ -45,6 +46,8 @@ namespace GalteZo.StandInServer
 		public List<string> Declares;
 		/// <summary>Variables that take the values of the last row of Sql (select @a = x ..., set @a = x).</summary>
 		public List<string> Assigns;
+		/// <summary>exec (text): Sql selects the text of a batch to run (T-SQL's dynamic SQL).</summary>
+		public bool Dynamic;
 		public bool IsProcedure { get { return Procedure != null; } }
 		public override string ToString() { return Procedure != null ? "exec " + Procedure : Sql; }
 	}
@@ -78,8 +81,11 @@ namespace GalteZo.StandInServer
 			{
 				if (stmt.Count == 0) continue;
 				if (result.Count == 0 && stmt[0].Kind == K.Word && !stmt[0].Text.StartsWith("@") && !Keywords.Contains(stmt[0].Text)) stmt.Insert(0, new Tok(K.Word, "exec", ""));
+				// exec (text): dynamic SQL, the text selected, then run as a batch
+				bool dynamic = (stmt[0].Is("exec") || stmt[0].Is("execute")) && stmt.Count > 2 && stmt[1].Kind == K.LP && stmt[stmt.Count - 1].Kind == K.RP;
+				if (dynamic) { stmt[0].Text = "select"; stmt.RemoveAt(stmt.Count - 1); stmt.RemoveAt(1); }
 				if (stmt[0].Is("exec") || stmt[0].Is("execute")) { result.Add(Procedure(stmt)); continue; }
-				var st = new SqlStatement();
+				var st = new SqlStatement { Dynamic = dynamic };
 				if (stmt[0].Is("declare") && !Declare(stmt, st)) { result.Add(st); continue; }
 				if (stmt[0].Is("set") && stmt.Count > 1 && stmt[1].Text.StartsWith("@")) stmt[0].Text = "select";
 				Assignments(stmt, st);
