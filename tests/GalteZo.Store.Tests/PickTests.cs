@@ -1,0 +1,123 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using Xunit;
+
+namespace GalteZo.Store.Tests
+{
+    /// <summary>The stock pick of the picking screen (FrmPicking -> FrmSelectStorage's own search), opened from the picking list.</summary>
+    [Collection("server")]
+    public class PickTests
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        [Fact]
+        public void Picking_TakesTheStockRowPickedInTheStockSearch()
+        {
+            string pdno = StoreTestData.NewPdno();
+            long older = StoreTestData.SaveOrder(true, pdno, 10);
+            long newer = StoreTestData.SaveOrder(true, pdno, 3);
+            long outid = StoreTestData.SaveOrder(false, pdno, 4);
+            // the goods' id on the lines, as an order made from the product list carries it
+            StoreTestData.Exec("update wms_storedetail set pdid = @p0 where storeid in (@p1, @p2, @p3)", 77, older, newer, outid);
+            StoreTestData.Shelve(older, "A-01-01");
+            long stockid = StoreTestData.Shelve(newer, "A-01-02");
+            string billno = new GalteZo.Store.Logic.OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0]["billno"].ToString();
+
+            using (Form list = Open("FrmPickingList"))
+            {
+                BackgroundWorker work = Field<BackgroundWorker>(list, "MyWork");
+                Wait(() => !work.IsBusy);
+                list.GetType().GetMethod("BeginWork", Any).Invoke(list, new object[] { " billno='" + billno + "'" });
+                Wait(() => !work.IsBusy);
+                Application.DoEvents();
+                Call(list, "Btn_Modify_Click", list, EventArgs.Empty);
+                using (Form pick = list.OwnedForms.Single())
+                {
+                    DataGridView lines = Field<DataGridView>(pick, "MainList");
+                    bool asked = false;
+                    // the line's pick cell (Img), then in the dialog: the goods number typed, the query, a double-click on the newer stock row
+                    Drive<FrmSelectStorage>(() => Call(pick, "MainList_CellClick", lines, new DataGridViewCellEventArgs(lines.Columns["Img"].Index, 0)), dlg =>
+                    {
+                        DataGridView grid = Field<DataGridView>(dlg, "MainList");
+                        if (!asked)
+                        {
+                            Field<Control>(dlg, "txt_pdno").Text = pdno;
+                            Call(dlg, "Btn_Qry_Click", null, EventArgs.Empty);
+                            asked = true;
+                            return false;
+                        }
+                        if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["placeno"].Value.ToString() == "A-01-02").Cells["pdno"];
+                        Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
+                        return true;
+                    });
+
+                    DataRow line = Field<DataSet>(pick, "MySet").Tables[1].Rows[0];
+                    Assert.Equal(stockid, Convert.ToInt64(line["trackid"]));
+                    Assert.Equal("A-01-02", line["placeno"]);
+                    Assert.Equal(3.0, Convert.ToDouble(line["opqty"]));
+                    pick.Close();
+                }
+            }
+        }
+
+        /// <summary>Runs open (which shows dialog T modally) and drives the dialog from its message loop until step answers true (at most 20 s).</summary>
+        static void Drive<T>(Action open, Func<T, bool> step) where T : Form
+        {
+            DateTime until = DateTime.Now.AddSeconds(20);
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (dlg == null) return;
+                    if (DateTime.Now > until) { timer.Stop(); dlg.Close(); }
+                    else if (step(dlg)) timer.Stop();
+                };
+                timer.Start();
+                open();
+            }
+        }
+
+        static Form Open(string arg_class)
+        {
+            Assembly ui = Assembly.Load("GalteZo.Store.UI");
+            Type type = ui.GetType("GalteZo.Store.UI." + arg_class);
+            Form frm = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
+            frm.Show();
+            return frm;
+        }
+
+        static void Wait(Func<bool> arg_done)
+        {
+            DateTime until = DateTime.Now.AddSeconds(20);
+            while (!arg_done() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        static void Call(object arg_form, string arg_handler, params object[] arg_args)
+        {
+            try { arg_form.GetType().GetMethod(arg_handler, Any).Invoke(arg_form, arg_args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        static T Field<T>(object arg_owner, string arg_name)
+        {
+            Type type = arg_owner.GetType();
+            while (type.GetField(arg_name, Any) == null)
+            {
+                type = type.BaseType;
+            }
+            return (T)type.GetField(arg_name, Any).GetValue(arg_owner);
+        }
+    }
+}
