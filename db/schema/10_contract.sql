@@ -5,7 +5,7 @@ create table biocontract (id bigint not null primary key, contractid bigint, ise
 create table contractdetail (id bigint not null primary key, contractid bigint, sortno int, pdno nvarchar(50), pdname nvarchar(200),
 	cspdno nvarchar(50), cspdname nvarchar(200), ciqno nvarchar(50), spec nvarchar(200), pdtype nvarchar(50), iscommtax nvarchar(10),
 	unit nvarchar(20), qty decimal(18,4), prc decimal(18,4), amount decimal(18,2), country nvarchar(50), stillqty decimal(18,4),
-	storeqty decimal(18,4), selec int default 1);
+	storeqty decimal(18,4), selec int default 1, itemno nvarchar(50));
 create table contractclause (id bigint not null primary key, contractid bigint, clausefiexd int, orderplace int, clause nvarchar(500));
 create table contractfile (id bigint not null primary key, contractid bigint, filename nvarchar(200), filedate nvarchar(20));
 create table contractdetailplace (id bigint not null primary key, contractid bigint, place nvarchar(100));
