@@ -204,6 +204,21 @@ namespace GalteZo.Store.UI
             this.Validate();
             this.BindingContext[MySet.Tables[0]].EndCurrentEdit();
             this.BindingContext[MySet.Tables[1]].EndCurrentEdit();
+            // Mono's grid commits its untouched new row: entering the new row adds two rows and leaves the
+            // first blank, and the EndCurrentEdit above ends the one still pending. A line that holds none
+            // of the grid's columns is no goods line.
+            foreach (DataRow line in MySet.Tables[1].Select("", "", DataViewRowState.Added))
+            {
+                bool blank = true;
+                foreach (DataGridViewColumn col in MainList.Columns)
+                {
+                    blank = blank && line[col.DataPropertyName] == DBNull.Value;
+                }
+                if (blank)
+                {
+                    line.Delete();
+                }
+            }
             DataRow head = MySet.Tables[0].Rows[0];
             if (head["csname"].ToString().Trim() == "")
             {

@@ -13,7 +13,7 @@ namespace GalteZo.Store.Tests
 {
     /// <summary>019's out-store order list and out-store confirm, opened the way the main window opens screens.</summary>
     [Collection("server")]
-    public class OutStoreScreenTests : IDisposable
+    public partial class OutStoreScreenTests : IDisposable
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         readonly List<string> messages = new List<string>();
@@ -55,17 +55,7 @@ namespace GalteZo.Store.Tests
                     order.Controls.Find("orderno", true)[0].Text = orderno;
                     order.ValidateChildren();
                     Field<ComboBox>(order, "whsname").SelectedIndex = 0;
-                    // the goods lines, in the table the grid shows (Mono's grid commits its untouched
-                    // new row as a blank line, which the save refuses, so that row is switched off)
-                    Field<DataGridView>(order, "MainList").AllowUserToAddRows = false;
-                    DataTable lines = Field<DataSet>(order, "MySet").Tables[1];
-                    foreach (double qty in new double[] { 5, 2 })
-                    {
-                        DataRow line = lines.NewRow();
-                        line["pdno"] = StoreTestData.NewPdno();
-                        line["informqty"] = qty;
-                        lines.Rows.Add(line);
-                    }
+                    TypeLine(order, StoreTestData.NewPdno(), "7");
                     Call(order, "Btn_Save_Click");
                     order.Close();
                 }
