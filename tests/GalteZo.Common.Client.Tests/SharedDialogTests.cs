@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Tests.Shared;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Common.Client.Tests
@@ -32,48 +33,6 @@ namespace GalteZo.Common.Client.Tests
 			BaseOp.UrlPath = server.Server.UrlPath;
 		}
 
-		static object Call(object o, string method, params object[] args)
-		{
-			try { return o.GetType().GetMethod(method, Any).Invoke(o, args); }
-			catch (TargetInvocationException e) { throw e.InnerException; }
-		}
-
-		static T Get<T>(object o, string field)
-		{
-			return (T)o.GetType().GetField(field, Any).GetValue(o);
-		}
-
-		static void Pump(Func<bool> done)
-		{
-			DateTime until = DateTime.Now.AddSeconds(20);
-			while (!done() && DateTime.Now < until) Application.DoEvents();
-		}
-
-		/// <summary>
-		/// Runs open (which shows dialog T modally) and drives the dialog from its own message loop: step is
-		/// called on each tick until it answers true. A dialog still open after 20 seconds is closed.
-		/// </summary>
-		static void Drive<T>(Action open, Func<T, bool> step) where T : Form
-		{
-			DateTime until = DateTime.Now.AddSeconds(20);
-			using (Timer timer = new Timer { Interval = 50 })
-			{
-				timer.Tick += (s, e) =>
-				{
-					T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-					if (dlg == null) return;
-					if (DateTime.Now > until) { timer.Stop(); dlg.Close(); }
-					else if (step(dlg)) timer.Stop();
-				};
-				timer.Start();
-				// As in the program (Program.Main), an exception in a handler goes to the UI thread's exception handler and the
-				// dialog stays open: FrmFindAllcs's Load stops at its category tree (BaseOp.CodeView, a hidden filter).
-				System.Threading.ThreadExceptionEventHandler shown = (s, e) => { };
-				Application.ThreadException += shown;
-				try { open(); } finally { Application.ThreadException -= shown; }
-			}
-		}
-
 		/// <summary>Several matches of a typed number, each row unticked (selec 0), as the screens hand them to the pick dialogs.</summary>
 		static DataTable Matches(string column, params string[] values)
 		{
@@ -87,7 +46,7 @@ namespace GalteZo.Common.Client.Tests
 		/// <summary>Double-clicks a row of the dialog's grid (MainList), as the user picks one.</summary>
 		static bool DoubleClick(Form dlg, int row)
 		{
-			DataGridView grid = Get<DataGridView>(dlg, "MainList");
+			DataGridView grid = Field<DataGridView>(dlg, "MainList");
 			grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row];
 			Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
 			return true;
@@ -105,12 +64,12 @@ namespace GalteZo.Common.Client.Tests
 			using (FrmModifyHistory frm = new FrmModifyHistory(id, "在场"))
 			{
 				frm.Show();
-				DataGridView grid = Get<DataGridView>(frm, "MainList");
-				Pump(() => grid.DataSource != null && !Get<BackgroundWorker>(frm, "MyWork").IsBusy);
+				DataGridView grid = Field<DataGridView>(frm, "MainList");
+				Pump(() => grid.DataSource != null && !Field<BackgroundWorker>(frm, "MyWork").IsBusy);
 				Pump(() => grid.Rows.Count > 0);
 
 				Assert.Equal(new[] { "csname", "sumcost" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["modifytext"].Value.ToString()));
-				Assert.Equal("1/2", Get<ToolStripItem>(frm, "Lbl_Count").Text);
+				Assert.Equal("1/2", Field<ToolStripItem>(frm, "Lbl_Count").Text);
 				Call(frm, "Btn_Next_Click", null, EventArgs.Empty);
 				Assert.Equal("丙", grid.Rows.Cast<DataGridViewRow>().Single().Cells["CurrentData"].Value);
 			}
@@ -127,21 +86,29 @@ namespace GalteZo.Common.Client.Tests
 			DataRow[] rows = null;
 			bool asked = false;
 			// As the finance queries pick a customer (BaseOp.SelectCs("")): the number typed, the query, a double-click.
-			Drive<FrmFindAllcs>(() => rows = BaseOp.SelectCs(""), dlg =>
+			// As in the program (Program.Main), an exception in a handler goes to the UI thread's exception handler and the
+			// dialog stays open: FrmFindAllcs's Load stops at its category tree (BaseOp.CodeView, a hidden filter).
+			System.Threading.ThreadExceptionEventHandler shown = (s, e) => { };
+			Application.ThreadException += shown;
+			try
 			{
-				DataGridView grid = Get<DataGridView>(dlg, "MainList");
-				if (!asked)
+				Drive<FrmFindAllcs>(() => rows = BaseOp.SelectCs(""), dlg =>
 				{
-					Get<Control>(dlg, "txt_csno").Text = no;
-					Call(dlg, "Btn_Qry_Click", null, EventArgs.Empty);
-					asked = true;
-					return false;
-				}
-				if (Get<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
-				grid.CurrentCell = grid.Rows[0].Cells["csname"];
-				Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
-				return true;
-			});
+					DataGridView grid = Field<DataGridView>(dlg, "MainList");
+					if (!asked)
+					{
+						Field<Control>(dlg, "txt_csno").Text = no;
+						Call(dlg, "Btn_Qry_Click", null, EventArgs.Empty);
+						asked = true;
+						return false;
+					}
+					if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+					grid.CurrentCell = grid.Rows[0].Cells["csname"];
+					Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
+					return true;
+				});
+			}
+			finally { Application.ThreadException -= shown; }
 
 			Assert.Equal("远东货运", Assert.Single(rows)["CsName"]);
 		}
@@ -185,7 +152,7 @@ namespace GalteZo.Common.Client.Tests
 				using (FrmAddFile frm = new FrmAddFile("77", "CsFiles", true))
 				{
 					frm.Show();
-					BackgroundWorker list = Get<BackgroundWorker>(frm, "BackWorkRetrieve");
+					BackgroundWorker list = Field<BackgroundWorker>(frm, "BackWorkRetrieve");
 					Pump(() => !list.IsBusy);
 					// The file the user chose in the open dialog (Btn_New_Click), sent by its worker.
 					typeof(FrmAddFile).GetField("ZipFile", Any).SetValue(frm, local);
@@ -194,7 +161,7 @@ namespace GalteZo.Common.Client.Tests
 					Call(frm, "BackWorkRetrieve_DoWork", null, new DoWorkEventArgs(null));
 					Call(frm, "BackWorkRetrieve_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
 
-					DataGridView grid = Get<DataGridView>(frm, "GridList");
+					DataGridView grid = Field<DataGridView>(frm, "GridList");
 					Assert.Equal(Path.GetFileName(local), Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["filename"].Value);
 					Assert.Equal(new FileInfo(local).Length, Convert.ToInt64(grid.Rows[0].Cells["filesize"].Value));
 				}

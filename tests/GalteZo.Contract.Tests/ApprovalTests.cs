@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.Reflection;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Contract.Tests
@@ -11,22 +11,11 @@ namespace GalteZo.Contract.Tests
 	[Collection("server")]
 	public class ApprovalTests
 	{
-		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-		static object Call(object o, string method, params object[] args)
-		{
-			try { return o.GetType().GetMethod(method, Any).Invoke(o, args); }
-			catch (TargetInvocationException e) { throw e.InnerException; }
-		}
-
 		[Fact]
 		public void Approve_EndsTheContractsApprovalStepAndMarksItReceived()
 		{
-			const string ns = "GalteZo.Contract.UI";
-			Type type = Assembly.Load(ns).GetType(ns + ".FrmInContractList", true);
-			using (FrmBaseList list = (FrmBaseList)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null))
+			using (FrmBaseList list = (FrmBaseList)Open("GalteZo.Contract.UI", "FrmInContractList"))
 			{
-				list.Show();
 				long id = BaseOp.GetTableId("biocontract");
 				string no = "'HT" + id + "'";
 				BaseOp.ExcStr("insert into biocontract (id, contractid, isedit, jobtype, contractno, createtime) values (" + id + ", " + id + ", 0, '" + list.Billtype + "', " + no + ", '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "')");
@@ -38,7 +27,7 @@ namespace GalteZo.Contract.Tests
 				// The list's query as its worker runs it, for this contract.
 				Call(list, "MyWork_DoWork", null, new DoWorkEventArgs(" where contractid = " + id));
 				Call(list, "MyWork_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
-				DataGridView grid = (DataGridView)type.GetField("MainList", Any).GetValue(list);
+				DataGridView grid = Field<DataGridView>(list, "MainList");
 				grid.CurrentCell = grid.Rows[0].Cells["contractno"];
 
 				Call(list, "Btn_Approve_Click", null, EventArgs.Empty);

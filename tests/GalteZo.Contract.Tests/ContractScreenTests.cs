@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Contract.Tests
@@ -19,7 +20,6 @@ namespace GalteZo.Contract.Tests
     public class ContractScreenTests
     {
         const string UI = "GalteZo.Contract.UI", In = "FrmInContractList";
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
@@ -64,34 +64,10 @@ namespace GalteZo.Contract.Tests
             return id;
         }
 
-        static Form Open(string cls)
-        {
-            Type type = Assembly.Load(UI).GetType(UI + "." + cls, true);
-            Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
-            form.Show();
-            return form;
-        }
-
-        static T Get<T>(object o, string field)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(field, Any | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, field);
-        }
-
-        static void Call(object o, string handler)
-        {
-            try { o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty }); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-        }
-
         /// <summary>Runs the message loop until the grid is bound to a table other than before (at most 30 s).</summary>
         static DataGridView Wait(Form form, object before)
         {
-            DataGridView list = Get<DataGridView>(form, "MainList");
+            DataGridView list = Field<DataGridView>(form, "MainList");
             Stopwatch sw = Stopwatch.StartNew();
             while ((list.DataSource == null || list.DataSource == before) && sw.ElapsedMilliseconds < 30000)
             {
@@ -123,13 +99,13 @@ namespace GalteZo.Contract.Tests
             NewContract(In, older, Now(-20), "已派工");
 
             using (Answers answers = new Answers())
-            using (Form frm = Open("FrmInContractList"))
+            using (Form frm = Open(UI, "FrmInContractList"))
             {
                 DataGridView list = Wait(frm, null);
                 Assert.Equal("待派工", Shown(Rows(list, "contractno", today).Single(), "auditing"));
                 Assert.Empty(Rows(list, "contractno", older));
 
-                Call(frm, "Rbt_Three_Click");
+                Call(frm, "Rbt_Three_Click", null, EventArgs.Empty);
                 list = Wait(frm, list.DataSource);
                 Assert.Equal("待派工", Shown(Rows(list, "contractno", today).Single(), "auditing"));
                 Assert.Equal("已派工", Shown(Rows(list, "contractno", older).Single(), "auditing"));
@@ -144,7 +120,7 @@ namespace GalteZo.Contract.Tests
             NewContract("出口", no, Now(-40), "待派工");
 
             using (Answers answers = new Answers())
-            using (Form frm = Open("FrmOutContractList"))
+            using (Form frm = Open(UI, "FrmOutContractList"))
             {
                 DataGridView list = Wait(frm, null);
                 Assert.Equal("待派工", Shown(Rows(list, "contractno", no).Single(), "auditing"));
@@ -163,14 +139,14 @@ namespace GalteZo.Contract.Tests
             using (Answers answers = new Answers())
             {
                 // 待复核: the contracts of the user's customers
-                using (Form frm = Open("FrmContractAuditList"))
+                using (Form frm = Open(UI, "FrmContractAuditList"))
                 {
                     DataGridViewRow row = Wait(frm, null).Rows.Cast<DataGridViewRow>().Single(r => cscode.Equals(((DataRowView)r.DataBoundItem)["cscode"]));
                     Assert.Equal(valid, Shown(row, "csname"));
                     Assert.Equal("未审核", Shown(row, "BillStatus"));
                 }
                 // 流程提示: the contracts the user made, with the state code as text
-                using (Form frm = Open("FrmContractTipList"))
+                using (Form frm = Open(UI, "FrmContractTipList"))
                 {
                     DataGridViewRow row = Rows(Wait(frm, null), "csname", valid).Single();
                     Assert.Equal("未审核", Shown(row, "billaudit"));
@@ -178,7 +154,7 @@ namespace GalteZo.Contract.Tests
                     Assert.Equal("2024-05-03", ((DataRowView)row.DataBoundItem)["backdate"]);
                 }
                 // 作废: today's contracts marked deleted
-                using (Form frm = Open("FrmContractInvalidList"))
+                using (Form frm = Open(UI, "FrmContractInvalidList"))
                 {
                     DataTable shown = (DataTable)Wait(frm, null).DataSource;
                     Assert.Single(shown.Rows.Cast<DataRow>(), r => r["csname"].Equals(invalid));
@@ -199,7 +175,7 @@ namespace GalteZo.Contract.Tests
                 "Sumcost", 1250.5m);
 
             using (Answers answers = new Answers())
-            using (Form frm = Open("FrmContracDelAuditList"))
+            using (Form frm = Open(UI, "FrmContracDelAuditList"))
             {
                 DataGridViewRow row = Rows(Wait(frm, null), "billno", billno).Single();
                 Assert.Equal("华东贸易", Shown(row, "csname"));
@@ -219,14 +195,14 @@ namespace GalteZo.Contract.Tests
 
             Answers answers = new Answers();
             using (answers)
-            using (Form frm = Open("FrmInContractList"))
+            using (Form frm = Open(UI, "FrmInContractList"))
             {
                 DataGridView list = Wait(frm, null);
                 list.CurrentCell = Rows(list, "contractno", no).Single().Cells["contractno"];
-                Call(frm, "Btn_Split_Click");
+                Call(frm, "Btn_Split_Click", null, EventArgs.Empty);
                 Assert.Empty(answers.Messages);
                 Form job = frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob");
-                Call(job, "Btn_Save_Click");
+                Call(job, "Btn_Save_Click", null, EventArgs.Empty);
                 job.Close();
             }
             DataRow saved = BaseOp.GetDt("select * from joborder where contractid=" + id).Rows.Cast<DataRow>().Single();
@@ -260,7 +236,7 @@ namespace GalteZo.Contract.Tests
             {
                 foreach (FrmMsg f in Application.OpenForms.OfType<FrmMsg>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
                 {
-                    Messages.Add(Get<Label>(f, "Lbl_Show").Text);
+                    Messages.Add(Field<Label>(f, "Lbl_Show").Text);
                     f.DialogResult = DialogResult.OK;
                 }
             }

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Contract.Tests
@@ -16,7 +17,6 @@ namespace GalteZo.Contract.Tests
     public class PickTests
     {
         const string UI = "GalteZo.Contract.UI";
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         [Fact]
         public void InContract_SelectPd_ListsTheCustomersProductsAndPicksOne()
@@ -40,9 +40,9 @@ namespace GalteZo.Contract.Tests
             Insert(product, columns, new object[] { BaseOp.GetTableId("pdinfo"), cs, "B-" + suffix, "轮胎", 300m });
             Insert(product, columns, new object[] { BaseOp.GetTableId("pdinfo"), "西岸物流" + suffix, "C-" + suffix, "机油", 11m });
 
-            using (Form list = Open("FrmInContractList"))
+            using (Form list = Open(UI, "FrmInContractList"))
             {
-                DataGridView grid = Get<DataGridView>(list, "MainList");
+                DataGridView grid = Field<DataGridView>(list, "MainList");
                 Stopwatch sw = Stopwatch.StartNew();
                 while (grid.Rows.Cast<DataGridViewRow>().All(r => !no.Equals(r.Cells["contractno"].Value)) && sw.ElapsedMilliseconds < 30000)
                 {
@@ -64,14 +64,14 @@ namespace GalteZo.Contract.Tests
                     // the dialog's query with no further condition, then a double-click on the tyres
                     Exception stop = Record.Exception(() => Drive<FrmCopyPd>(() => Call(contract, "Btn_SelectPd_Click", null, EventArgs.Empty), dlg =>
                     {
-                        DataGridView pds = Get<DataGridView>(dlg, "MainList");
+                        DataGridView pds = Field<DataGridView>(dlg, "MainList");
                         if (!asked)
                         {
                             Call(dlg, "Btn_Qry_Click", null, EventArgs.Empty);
                             asked = true;
                             return false;
                         }
-                        if (Get<BackgroundWorker>(dlg, "MyWork").IsBusy || pds.DataSource == null) return false;
+                        if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || pds.DataSource == null) return false;
                         listed = pds.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["pdno"].Value.ToString()).OrderBy(p => p).ToArray();
                         if (listed.Length == 0) return false;
                         pds.CurrentCell = pds.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["pdno"].Value.ToString() == "B-" + suffix).Cells["pdno"];
@@ -97,46 +97,5 @@ namespace GalteZo.Contract.Tests
             new CallCommonService().ReturnDataTable(sql, names, values);
         }
 
-        /// <summary>Runs open (which shows dialog T modally) and drives the dialog from its message loop until step answers true (at most 20 s).</summary>
-        static void Drive<T>(Action open, Func<T, bool> step) where T : Form
-        {
-            DateTime until = DateTime.Now.AddSeconds(20);
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                    if (dlg == null) return;
-                    if (DateTime.Now > until) { timer.Stop(); dlg.Close(); }
-                    else if (step(dlg)) timer.Stop();
-                };
-                timer.Start();
-                open();
-            }
-        }
-
-        static Form Open(string cls)
-        {
-            Type type = Assembly.Load(UI).GetType(UI + "." + cls, true);
-            Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
-            form.Show();
-            return form;
-        }
-
-        static T Get<T>(object o, string field)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(field, Any | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, field);
-        }
-
-        static void Call(object o, string handler, params object[] args)
-        {
-            try { o.GetType().GetMethod(handler, Any).Invoke(o, args); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-        }
     }
 }

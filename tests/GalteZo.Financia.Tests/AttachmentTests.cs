@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Financia.Logic;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Financia.Tests
@@ -46,20 +47,20 @@ namespace GalteZo.Financia.Tests
 
             try
             {
-                using (Form list = Open("FrmFeeAdjustList"))
+                using (Form list = Open("GalteZo.Financia.UI", "FrmFeeAdjustList"))
                 {
-                    Listed(list);
-                    DataGridView grid = Get<DataGridView>(list, "MainList");
+                    FinanciaScreenTests.Listed(list);
+                    DataGridView grid = Field<DataGridView>(list, "MainList");
                     DataGridViewRow bill = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["accbill_MID"].Value) == mid.ToString());
                     grid.CurrentCell = bill.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                     string[] listed = null, shown = null;
                     Drive<FrmEnclosure>(() => Call(list, "Btn_Files_Click", list, EventArgs.Empty), dlg =>
                     {
-                        DataGridView files = Get<DataGridView>(dlg, "GridList");
-                        BackgroundWorker upload = Get<BackgroundWorker>(dlg, "BackWorkUp");
+                        DataGridView files = Field<DataGridView>(dlg, "GridList");
+                        BackgroundWorker upload = Field<BackgroundWorker>(dlg, "BackWorkUp");
                         if (listed == null)
                         {
-                            if (Get<BackgroundWorker>(dlg, "BackWorkRetrieve").IsBusy || files.DataSource == null) return false;
+                            if (Field<BackgroundWorker>(dlg, "BackWorkRetrieve").IsBusy || files.DataSource == null) return false;
                             listed = files.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["filesname"].Value.ToString()).OrderBy(n => n).ToArray();
                             // the file the user chose in the open dialog (Btn_New_Click), sent by its worker
                             typeof(FrmEnclosure).GetField("Fielnames", Any).SetValue(dlg, new[] { local });
@@ -86,58 +87,5 @@ namespace GalteZo.Financia.Tests
             }
         }
 
-        /// <summary>Runs open (which shows dialog T modally) and drives the dialog from its message loop until step answers true (at most 20 s).</summary>
-        static void Drive<T>(Action open, Func<T, bool> step) where T : Form
-        {
-            DateTime until = DateTime.Now.AddSeconds(20);
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                    if (dlg == null) return;
-                    if (DateTime.Now > until) { timer.Stop(); dlg.Close(); }
-                    else if (step(dlg)) timer.Stop();
-                };
-                timer.Start();
-                open();
-            }
-        }
-
-        static Form Open(string cls)
-        {
-            Type type = Assembly.Load("GalteZo.Financia.UI").GetType("GalteZo.Financia.UI." + cls, true);
-            Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
-            form.Show();
-            return form;
-        }
-
-        static void Listed(Form list)
-        {
-            BackgroundWorker work = Get<BackgroundWorker>(list, "MyWork");
-            DateTime until = DateTime.Now.AddSeconds(20);
-            while (work.IsBusy && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-            Application.DoEvents();
-        }
-
-        static object Call(object o, string method, params object[] args)
-        {
-            try { return o.GetType().GetMethod(method, Any).Invoke(o, args); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-        }
-
-        static T Get<T>(object o, string field)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(field, Any | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, field);
-        }
     }
 }

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Financia.Logic;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Financia.Tests
@@ -19,7 +20,6 @@ namespace GalteZo.Financia.Tests
     public class FinanciaScreenTests
     {
         const string UI = "GalteZo.Financia.UI";
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         public FinanciaScreenTests()
         {
@@ -30,47 +30,13 @@ namespace GalteZo.Financia.Tests
             GetBaseData.GetDeptInfo();
         }
 
-        static Form Open(string ns, string cls, params object[] args)
-        {
-            Type type = Assembly.Load(ns).GetType(ns + "." + cls, true);
-            Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, args);
-            form.Show();
-            return form;
-        }
-
-        static object Call(object o, string method, params object[] args)
-        {
-            try { return o.GetType().GetMethod(method, Any).Invoke(o, args); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-        }
-
-        static T Get<T>(object o, string field)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(field, Any | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, field);
-        }
-
         /// <summary>Lets the list's background query (MyWork) finish and its completion run.</summary>
-        static DataTable Listed(Form list)
+        internal static DataTable Listed(Form list)
         {
-            BackgroundWorker work = Get<BackgroundWorker>(list, "MyWork");
-            DateTime until = DateTime.Now.AddSeconds(20);
-            while (work.IsBusy && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
+            BackgroundWorker work = Field<BackgroundWorker>(list, "MyWork");
+            Pump(() => !work.IsBusy);
             Application.DoEvents();
-            return (DataTable)Get<DataGridView>(list, "MainList").DataSource;
-        }
-
-        static void Click(Form f, string handler)
-        {
-            Call(f, handler, f, EventArgs.Empty);
+            return (DataTable)Field<DataGridView>(list, "MainList").DataSource;
         }
 
         [Fact]
@@ -86,7 +52,7 @@ namespace GalteZo.Financia.Tests
             using (Form list = Open(UI, "FrmBackMoneyList"))
             {
                 Listed(list);
-                DataGridView grid = Get<DataGridView>(list, "MainList");
+                DataGridView grid = Field<DataGridView>(list, "MainList");
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["BackMoneyID"].Value) == id.ToString());
                 Assert.Equal("回款客户" + id, row.Cells["csname"].Value);
                 Assert.Equal(1234.5m, Convert.ToDecimal(row.Cells["rmbamt"].Value));
@@ -102,11 +68,11 @@ namespace GalteZo.Financia.Tests
         {
             using (Form qry = Open(UI, "FrmExpenseQry", "0"))
             {
-                ComboBox selfbank = Get<ComboBox>(qry, "selfbank");
+                ComboBox selfbank = Field<ComboBox>(qry, "selfbank");
                 Assert.Equal(BaseOp.Account.Rows.Cast<DataRow>().Select(r => r["baname"]), selfbank.Items.Cast<object>());
                 selfbank.Text = selfbank.Items[0].ToString();
                 Click(qry, "Btn_Qry_Click");
-                Assert.Contains("A.eName Like '%" + BaseOp.Account.Rows[0]["baname"] + "%'", Get<string>(qry, "StrWhere"));
+                Assert.Contains("A.eName Like '%" + BaseOp.Account.Rows[0]["baname"] + "%'", Field<string>(qry, "StrWhere"));
             }
         }
 
@@ -123,13 +89,13 @@ namespace GalteZo.Financia.Tests
             using (Form list = Open(UI, "FrmFeeAdjustList"))
             using (Form qry = Open(UI, "FrmFeeAdjustQry", "FEEADJUST"))
             {
-                ComboBox feename = Get<ComboBox>(qry, "feename");
+                ComboBox feename = Field<ComboBox>(qry, "feename");
                 Assert.Equal(BaseOp.FeeName.Rows.Count, feename.Items.Count);
                 feename.Text = fee;
                 Click(qry, "Btn_Qry_Click");
                 Listed(list);
                 // what Btn_Qry_Click of the list does with the dialog's OK answer
-                Call(list, "BeginWork", Get<string>(qry, "StrWhere"));
+                Call(list, "BeginWork", Field<string>(qry, "StrWhere"));
                 DataTable t = Listed(list);
                 Assert.Contains(t.Rows.Cast<DataRow>(), r => r["accbill_MID"].ToString() == mid.ToString());
                 Assert.All(t.Rows.Cast<DataRow>().Where(r => r["accbill_MID"] != DBNull.Value), r => Assert.Equal(fee, r["feename"]));
@@ -151,7 +117,7 @@ namespace GalteZo.Financia.Tests
                 using (Form list = Open(UI, screen[0]))
                 {
                     Listed(list);
-                    ToolStripItem item = Get<ToolStripDropDownButton>(list, "Btn_Print").DropDownItems.Cast<ToolStripItem>().Single();
+                    ToolStripItem item = Field<ToolStripDropDownButton>(list, "Btn_Print").DropDownItems.Cast<ToolStripItem>().Single();
                     Assert.Equal(screen[1], item.Name);
                     Assert.Equal(screen[2], item.Text);
                 }
@@ -168,7 +134,7 @@ namespace GalteZo.Financia.Tests
                 long mid;
                 using (Form edit = list.OwnedForms.Single(f => f.GetType().Name == "FrmFeeAdjust"))
                 {
-                    DataSet set = Get<DataSet>(edit, "MySet");
+                    DataSet set = Field<DataSet>(edit, "MySet");
                     mid = Convert.ToInt64(set.Tables[0].Rows[0]["Accbill_MID"]);
                     DataRow line = set.Tables[1].NewRow();
                     line["Accbill_Fcost"] = 75.5m;
@@ -190,20 +156,20 @@ namespace GalteZo.Financia.Tests
                 using (Form qry = Open(UI, screen[0]))
                 using (Form report = Open("GalteZo.Report.UI", screen[1]))
                 {
-                    ComboBox storetype = Get<ComboBox>(qry, "storetype");
+                    ComboBox storetype = Field<ComboBox>(qry, "storetype");
                     Assert.Equal(new[] { "海运", "空运", "陆运" }, storetype.Items.Cast<DataRowView>().Select(r => r["codename"]).OrderBy(n => n));
-                    ComboBox feename = Get<ComboBox>(qry, "feename");
+                    ComboBox feename = Field<ComboBox>(qry, "feename");
                     Assert.Equal(BaseOp.FeeName.Rows.Cast<DataRow>().Select(r => r["feename"].ToString()), feename.Items.Cast<object>().Select(feename.GetItemText));
                     storetype.Text = "空运";
                     // the preset declaration range cleared, as a user does for shipments of any date
-                    Get<Control>(qry, "declarationdate_bg").Text = "";
-                    Get<Control>(qry, "declarationdate_ed").Text = "";
+                    Field<Control>(qry, "declarationdate_bg").Text = "";
+                    Field<Control>(qry, "declarationdate_ed").Text = "";
                     Click(qry, "Btn_Find_Click");
 
                     // the report's own query with the dialog's condition, as its background worker runs it
-                    Call(report, "MyWork_DoWork", null, new DoWorkEventArgs(Get<string>(qry, "StrWhere")));
+                    Call(report, "MyWork_DoWork", null, new DoWorkEventArgs(Field<string>(qry, "StrWhere")));
                     Call(report, "MyWork_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
-                    DataTable t = (DataTable)Get<DataGridView>(report, "MainList").DataSource;
+                    DataTable t = (DataTable)Field<DataGridView>(report, "MainList").DataSource;
                     DataRow[] rows = t.Rows.Cast<DataRow>().Take(t.Rows.Count - 1).ToArray();
                     Assert.NotEmpty(rows);
                     string[] shipped = BaseOp.GetDt("select storeid from rpt_store where storetype = '空运'").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
-using System.Reflection;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Master.Tests
@@ -12,30 +12,19 @@ namespace GalteZo.Master.Tests
 	[Collection("server")]
 	public class ApprovalTests
 	{
-		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-		static object Call(object o, string method, params object[] args)
-		{
-			try { return o.GetType().GetMethod(method, Any).Invoke(o, args); }
-			catch (TargetInvocationException e) { throw e.InnerException; }
-		}
-
 		[Fact]
 		public void Audit_EndsTheCustomersApprovalStepAndMarksItFinal()
 		{
 			long csid = MasterJobTests.NewCustomer(new OparateClient(), "东海商行");
-			const string ns = "GalteZo.Master.UI";
-			Type type = Assembly.Load(ns).GetType(ns + ".FrmCsAuditList", true);
-			using (FrmBaseList list = (FrmBaseList)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null))
+			using (FrmBaseList list = (FrmBaseList)Open("GalteZo.Master.UI", "FrmCsAuditList"))
 			{
-				list.Show();
 				// The approval step that waits for the user (the admin, user 0).
 				BaseOp.ExcStr("insert into gs_approved_bills (MASTERID, BILLTYPE, AUDITID, APPROVER, STATUS) values (" + csid + ", '" + list.Billtype + "', 0, 0, '1')");
 
 				// The list's query as its worker runs it, for this customer.
 				Call(list, "MyWork_DoWork", null, new DoWorkEventArgs(" and csid = " + csid));
 				Call(list, "MyWork_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, false));
-				DataGridView grid = (DataGridView)type.GetField("MainList", Any).GetValue(list);
+				DataGridView grid = Field<DataGridView>(list, "MainList");
 				grid.CurrentCell = grid.Rows[0].Cells["Auditing"];
 
 				Call(list, "Btn_Cash_Click", null, EventArgs.Empty);

@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Master.Tests
@@ -21,6 +22,7 @@ namespace GalteZo.Master.Tests
     [Collection("server")]
     public class MasterScreenTests : IDisposable
     {
+        const string UI = "GalteZo.Master.UI";
         readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
         /// <summary>Exceptions of event handlers, which the program's Application.ThreadException handler reports.</summary>
         readonly List<Exception> reported = new List<Exception>();
@@ -53,43 +55,6 @@ namespace GalteZo.Master.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 f.Dispose();
-            }
-        }
-
-        static Form Open(string name, params object[] args)
-        {
-            Type type = Assembly.Load("GalteZo.Master.UI").GetType("GalteZo.Master.UI." + name);
-            Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, args.Length == 0 ? null : args);
-            form.Show();
-            return form;
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (fi != null)
-                {
-                    return (T)fi.GetValue(owner);
-                }
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        /// <summary>Runs a handler of the form, (sender, e) as its event would.</summary>
-        static void Click(Form form, string handler, EventArgs e = null)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
-        }
-
-        static void Pump(Func<bool> done)
-        {
-            Stopwatch sw = Stopwatch.StartNew();
-            while (!done() && sw.ElapsedMilliseconds < 30000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
             }
         }
 
@@ -131,7 +96,7 @@ namespace GalteZo.Master.Tests
         {
             string name = Unique("远东");
             long csid = MasterJobTests.NewCustomer(new OparateClient(), name);
-            using (Form list = Open("FrmExternalsupplierList"))
+            using (Form list = Open(UI, "FrmExternalsupplierList"))
             {
                 Field<Control>(list, "TxtSearch").Text = name;
                 Click(list, "TxtSearch_KeyDown", new KeyEventArgs(Keys.Return));
@@ -140,7 +105,7 @@ namespace GalteZo.Master.Tests
                 Click(list, "Btn_Cash_Click");
                 Click(list, "Btn_Stop_ButtonClick");
             }
-            using (Form audit = Open("FrmCsAuditList"))
+            using (Form audit = Open(UI, "FrmCsAuditList"))
             {
                 DataRow row = MasterJobTests.Find(Listed(audit), "csid", csid);
                 Assert.Equal("终", row["Auditing"]);
@@ -152,7 +117,7 @@ namespace GalteZo.Master.Tests
         public void Customer_NewContact_IsSaved()
         {
             long csid = MasterJobTests.NewCustomer(new OparateClient(), Unique("华东"));
-            using (Form audit = Open("FrmCsAuditList"))
+            using (Form audit = Open(UI, "FrmCsAuditList"))
             {
                 Listed(audit);
                 Select(Field<DataGridView>(audit, "MainList"), "csid", csid);
@@ -176,7 +141,7 @@ namespace GalteZo.Master.Tests
             string name = Unique("往来");
             long id = BaseOp.GetTableId("ComeUnit");
             Insert("ComeUnit", "ComeunitID", "ComeunitID", id, "name", name, "Csaccountno", "6222-01", "isUse", "启用");
-            using (Form list = Open("FrmComeUnitList"))
+            using (Form list = Open(UI, "FrmComeUnitList"))
             {
                 DataRow row = MasterJobTests.Find(Listed(list), "ComeunitID", id);
                 Assert.Equal(name, row["name"]);
@@ -191,7 +156,7 @@ namespace GalteZo.Master.Tests
             long pdid = BaseOp.GetTableId("pdinfo");
             Insert("pdinfo", "pdid", "pdid", pdid, "orgid", BaseOp.Orgid, "pdno", pdno, "pdname", "轴承", "Auditing", "0", "isdel", 0);
             Insert("pdinfo", "pdid", "pdid", BaseOp.GetTableId("pdinfo"), "orgid", BaseOp.Orgid, "pdno", Unique("PX-"), "pdname", "齿轮", "Auditing", "0", "isdel", 0);
-            using (Form list = Open("FrmPdAuditList"))
+            using (Form list = Open(UI, "FrmPdAuditList"))
             {
                 Listed(list);
                 Field<Control>(list, "TxtSearch").Text = pdno;
@@ -204,7 +169,7 @@ namespace GalteZo.Master.Tests
         [Fact]
         public void SealStock_NewBill_ShowsTheQuantityAndKeeper()
         {
-            using (Form frm = Open("FrmSealStock", 7))
+            using (Form frm = Open(UI, "FrmSealStock", 7))
             {
                 Assert.Equal("7", Field<Control>(frm, "qty").Text);
                 Assert.Equal(BaseOp.Username, Field<Control>(frm, "keeper").Text);
@@ -217,7 +182,7 @@ namespace GalteZo.Master.Tests
             // The main window's parameterless constructor reads the rules stored under csid 0.
             Insert("w_PickingStrategy", "psid", "psid", BaseOp.GetTableId("w_PickingStrategy"), "csid", 0, "stid", "有效期 正序", "sortno", 1);
             Insert("w_PickingStrategy", "psid", "psid", BaseOp.GetTableId("w_PickingStrategy"), "csid", 0, "stid", "批次号 倒序", "sortno", 0);
-            using (Form frm = Open("FrmPickingStrategy"))
+            using (Form frm = Open(UI, "FrmPickingStrategy"))
             {
                 DataGridView chosen = Field<DataGridView>(frm, "GridList");
                 Assert.Equal(new[] { "批次号 倒序", "有效期 正序" },
@@ -230,7 +195,7 @@ namespace GalteZo.Master.Tests
         public void PlatformInterface_ShowsTheOrganisationsLogin()
         {
             Insert("t_Business_UserNetMsg", "Orgid", "Orgid", BaseOp.Orgid, "NetUrl", "127.0.0.1:8081", "UserName", "proxy01", "UserPwd", "pw", "State", 0);
-            using (Form frm = Open("FrmPingTaiJk"))
+            using (Form frm = Open(UI, "FrmPingTaiJk"))
             {
                 Assert.Equal("proxy01", Field<Control>(frm, "userName").Text);
                 Assert.Equal("127.0.0.1:8081", Field<Control>(frm, "Neturl").Text);
@@ -240,7 +205,7 @@ namespace GalteZo.Master.Tests
         [Fact]
         public void ProductImportSettings_ReadColumns_GivesEachFieldAnId()
         {
-            using (Form frm = Open("FrmSetImportPd"))
+            using (Form frm = Open(UI, "FrmSetImportPd"))
             {
                 Click(frm, "Btn_ReadCol_Click");
                 DataTable fields = Field<DataTable>(frm, "Mytable");
@@ -273,7 +238,7 @@ namespace GalteZo.Master.Tests
         public void DeliveryAddress_OpensForEditing()
         {
             long id = NewAddress(Unique("CS"), "北仓", "天津港东路1号", "通过");
-            using (Form frm = Open("FrmDeliveryAddressEdit", id, new DataTable()))
+            using (Form frm = Open(UI, "FrmDeliveryAddressEdit", id, new DataTable()))
             {
                 Assert.Empty(reported);
                 Assert.Equal("天津港东路1号", Field<Control>(frm, "ThAddress").Text);
@@ -286,7 +251,7 @@ namespace GalteZo.Master.Tests
         {
             string csidn = Unique("CS");
             NewAddress(csidn, "南仓", "广州黄埔港2号", "0");
-            using (Form frm = Open("FrmDeliveryDetail", csidn, "南仓"))
+            using (Form frm = Open(UI, "FrmDeliveryDetail", csidn, "南仓"))
             {
                 Assert.Equal("广州黄埔港2号", Field<Control>(frm, "ThAddress").Text);
             }

@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Report.Tests
@@ -23,15 +24,15 @@ namespace GalteZo.Report.Tests
                     Form qry = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FrmFileQry" && f.Visible);
                     if (qry == null) return;
                     timer.Stop();
-                    Screen.Get<Control>(qry, "FileName").Text = name;
-                    Screen.Get<Control>(qry, "Filemodifytime_bg").Text = from;
-                    Screen.Get<Control>(qry, "Filemodifytime_ed").Text = to;
-                    Screen.Call(qry, "Btn_Add_Click", null, EventArgs.Empty);
+                    Field<Control>(qry, "FileName").Text = name;
+                    Field<Control>(qry, "Filemodifytime_bg").Text = from;
+                    Field<Control>(qry, "Filemodifytime_ed").Text = to;
+                    Call(qry, "Btn_Add_Click", null, EventArgs.Empty);
                 };
                 timer.Start();
-                Screen.Call(list, "btn_qry_Click", null, EventArgs.Empty);
+                Call(list, "btn_qry_Click", null, EventArgs.Empty);
             }
-            return ((DataTable)Screen.Get<DataGridView>(list, "MainList").DataSource).DefaultView.Cast<DataRowView>().Select(r => (string)r["FileName"]).ToArray();
+            return ((DataTable)Field<DataGridView>(list, "MainList").DataSource).DefaultView.Cast<DataRowView>().Select(r => (string)r["FileName"]).ToArray();
         }
 
         [Fact]
@@ -47,10 +48,10 @@ namespace GalteZo.Report.Tests
                     File.WriteAllText(Path.Combine(dir, name), name);
                     Assert.Equal(1, files.Decompress(files.Compress(Path.Combine(dir, name)), "TORSAZO", name));
                 }
-                using (Form list = Screen.Open(NS, "FrmFileList"))
+                using (Form list = Open(NS, "FrmFileList"))
                 {
-                    var worker = Screen.Get<System.ComponentModel.BackgroundWorker>(list, "mywork");
-                    var grid = Screen.Get<DataGridView>(list, "MainList");
+                    var worker = Field<System.ComponentModel.BackgroundWorker>(list, "mywork");
+                    var grid = Field<DataGridView>(list, "MainList");
                     DateTime until = DateTime.Now.AddSeconds(20);
                     while ((worker.IsBusy || grid.DataSource == null) && DateTime.Now < until) Application.DoEvents();
 

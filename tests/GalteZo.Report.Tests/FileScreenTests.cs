@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Report.Tests
@@ -25,21 +26,21 @@ namespace GalteZo.Report.Tests
         /// <summary>FrmUploadFile's worker: check the name on the server, compress, send.</summary>
         static Form Upload(string localFile)
         {
-            Form up = Screen.Open(NS, "FrmUploadFile");
-            Screen.Get<Control>(up, "txt_path").Text = localFile;
+            Form up = Open(NS, "FrmUploadFile");
+            Field<Control>(up, "txt_path").Text = localFile;
             Set(up, "ZipFile", localFile);
             Set(up, "strFilename", Path.GetFileName(localFile));
-            Screen.Call(up, "backwork_DoWork", null, new DoWorkEventArgs(null));
+            Call(up, "backwork_DoWork", null, new DoWorkEventArgs(null));
             return up;
         }
 
         /// <summary>FrmFileList as it opens: its Load starts the worker that reads the list.</summary>
         static DataTable List()
         {
-            using (Form list = Screen.Open(NS, "FrmFileList"))
+            using (Form list = Open(NS, "FrmFileList"))
             {
-                var worker = Screen.Get<BackgroundWorker>(list, "mywork");
-                var grid = Screen.Get<DataGridView>(list, "MainList");
+                var worker = Field<BackgroundWorker>(list, "mywork");
+                var grid = Field<DataGridView>(list, "MainList");
                 DateTime until = DateTime.Now.AddSeconds(20);
                 while ((worker.IsBusy || grid.DataSource == null) && DateTime.Now < until) Application.DoEvents();
                 return (DataTable)grid.DataSource;
@@ -56,23 +57,23 @@ namespace GalteZo.Report.Tests
             try
             {
                 using (Form up = Upload(local))
-                    Assert.Equal(1, Screen.Get<int>(up, "intResult"));
+                    Assert.Equal(1, Field<int>(up, "intResult"));
                 DataRow row = List().Rows.Cast<DataRow>().Single(r => (string)r["FileName"] == "合同.txt");
                 Assert.Equal(new FileInfo(local).Length, Convert.ToInt64(row["FileSize"]));
 
                 // Sending the same name again finds it on the server and sends nothing.
                 using (Form again = Upload(local))
                 {
-                    Assert.True(Screen.Get<bool>(again, "Exist"));
-                    Assert.Equal(0, Screen.Get<int>(again, "intResult"));
+                    Assert.True(Field<bool>(again, "Exist"));
+                    Assert.Equal(0, Field<int>(again, "intResult"));
                 }
 
                 string newName;
                 using (Form rename = Screen.Create(NS, "FrmRename", "合同.txt"))
                 {
-                    Screen.Get<Control>(rename, "Txt_newfilename").Text = "协议.txt";
-                    Screen.Call(rename, "Btn_Add_Click", null, EventArgs.Empty);
-                    newName = Screen.Get<string>(rename, "NewFileName");
+                    Field<Control>(rename, "Txt_newfilename").Text = "协议.txt";
+                    Call(rename, "Btn_Add_Click", null, EventArgs.Empty);
+                    newName = Field<string>(rename, "NewFileName");
                 }
                 var files = new CallFileManageService();
                 Assert.Equal(1, files.RenameFile("TORSAZO", "合同.txt", newName));

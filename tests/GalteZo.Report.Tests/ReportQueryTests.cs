@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Common.Data;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Report.Tests
@@ -54,7 +55,7 @@ namespace GalteZo.Report.Tests
         public void FeeProfit_DateRange_ListsTheShipmentsDeclaredInIt()
         {
             using (Form qry = Screen.Create(Dialogs, "FrmStatFeeProfitQry"))
-            using (Form f = Screen.Open(UI, "FrmStatFeeProfit"))
+            using (Form f = Open(UI, "FrmStatFeeProfit"))
             {
                 string where = Screen.Ask(qry, "Btn_Find_Click", "declarationdate_bg", "2024-05-10", "declarationdate_ed", "2024-06-01");
                 Assert.Equal(new[] { "BL2024002" }, Col(Screen.Query(f, where), "billno"));
@@ -65,7 +66,7 @@ namespace GalteZo.Report.Tests
         public void FeeProfit_Total_AddsEachShipmentsAmountOnce()
         {
             using (Form qry = Screen.Create(Dialogs, "FrmStatFeeProfitQry"))
-            using (Form f = Screen.Open(UI, "FrmStatFeeProfit"))
+            using (Form f = Open(UI, "FrmStatFeeProfit"))
             {
                 DataTable t = Screen.Query(f, Screen.Ask(qry, "Btn_Find_Click", "csname", "华东"));
                 Assert.Equal(3, t.Rows.Count - 1);
@@ -78,7 +79,7 @@ namespace GalteZo.Report.Tests
         {
             using (new TwoReceipts())
             using (Form qry = Screen.Create(Dialogs, "FrmStatInportStillQry"))
-            using (Form f = Screen.Open(UI, "FrmStatInportStill_B"))
+            using (Form f = Open(UI, "FrmStatInportStill_B"))
             {
                 DataTable t = Screen.Query(f, Screen.Ask(qry, "Btn_Qry_Click", "billdate_bg", "2025-03-01", "billdate_ed", "2025-03-31"));
                 Assert.Equal(new[] { "SK9001", "SK9002" }, Col(t, "accbillno"));
@@ -91,7 +92,7 @@ namespace GalteZo.Report.Tests
         {
             using (new TwoReceipts())
             using (Form qry = Screen.Create(Dialogs, "FrmStatArriveQry", "客户结算统计查询"))
-            using (Form f = Screen.Open(UI, "FrmStatArrivepay"))
+            using (Form f = Open(UI, "FrmStatArrivepay"))
             {
                 DataTable t = Screen.Query(f, Screen.Ask(qry, "Btn_Qry_Click", "csname", "测试到账"));
                 Assert.Equal(new[] { "SK9001", "SK9002" }, Col(t, "accbillno"));
@@ -105,10 +106,10 @@ namespace GalteZo.Report.Tests
         {
             // FrmStatPrepay's totals row names a caption, not a column: the rows are those its worker reads.
             using (Form qry = Screen.Create(Dialogs, "FrmStatPrepayQry"))
-            using (Form f = Screen.Open(UI, "FrmStatPrepay"))
+            using (Form f = Open(UI, "FrmStatPrepay"))
             {
-                Screen.Call(f, "MyWork_DoWork", null, new DoWorkEventArgs(Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-05-01", "accdate_ed", "2024-05-31")));
-                Assert.Equal(new[] { "PZ004" }, Col(Screen.Get<DataTable>(f, "Mytable"), "noteno", false));
+                Call(f, "MyWork_DoWork", null, new DoWorkEventArgs(Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-05-01", "accdate_ed", "2024-05-31")));
+                Assert.Equal(new[] { "PZ004" }, Col(Field<DataTable>(f, "Mytable"), "noteno", false));
             }
         }
 
@@ -117,10 +118,10 @@ namespace GalteZo.Report.Tests
         {
             // FrmStatPreFeepay's totals row sums a text column: the rows are those its worker reads.
             using (Form qry = Screen.Create(Dialogs, "FrmStatPreFeeQry", XTGY.sys_code))
-            using (Form f = Screen.Open(UI, "FrmStatPreFeepay"))
+            using (Form f = Open(UI, "FrmStatPreFeepay"))
             {
-                Screen.Call(f, "MyWork_DoWork", null, new DoWorkEventArgs(Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-05-01", "accdate_ed", "2024-05-31")));
-                Assert.Equal(new[] { "YF2024001" }, Col(Screen.Get<DataTable>(f, "Mytable"), "accbillno", false));
+                Call(f, "MyWork_DoWork", null, new DoWorkEventArgs(Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-05-01", "accdate_ed", "2024-05-31")));
+                Assert.Equal(new[] { "YF2024001" }, Col(Field<DataTable>(f, "Mytable"), "accbillno", false));
             }
         }
 
@@ -128,7 +129,7 @@ namespace GalteZo.Report.Tests
         public void AdvanceReceipt_DateRange_ListsTheBillsReceivedInIt()
         {
             using (Form qry = Screen.Create(Dialogs, "FrmStatPrerevQry"))
-            using (Form f = Screen.Open(UI, "FrmStatPrerev"))
+            using (Form f = Open(UI, "FrmStatPrerev"))
             {
                 DataTable t = Screen.Query(f, Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-06-01", "accdate_ed", "2024-06-30"));
                 Assert.Equal(new[] { "PZ003" }, Col(t, "noteno"));
@@ -138,18 +139,18 @@ namespace GalteZo.Report.Tests
         [Fact]
         public void SaleInportStill_QuickSearch_FindsTheParty()
         {
-            using (Form f = Screen.Open(UI, "FrmStatSaleInportStill_B"))
+            using (Form f = Open(UI, "FrmStatSaleInportStill_B"))
             {
-                Screen.Get<Control>(f, "TxtSearch").Text = "国航货运有限公司";
-                Screen.Call(f, "TxtSearch_KeyDown", null, new KeyEventArgs(Keys.Enter));
-                var worker = Screen.Get<BackgroundWorker>(f, "MyWork");
+                Field<Control>(f, "TxtSearch").Text = "国航货运有限公司";
+                Call(f, "TxtSearch_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                var worker = Field<BackgroundWorker>(f, "MyWork");
                 DateTime until = DateTime.Now.AddSeconds(20);
-                while ((worker.IsBusy || Screen.Get<DataGridView>(f, "MainList").DataSource == null) && DateTime.Now < until)
+                while ((worker.IsBusy || Field<DataGridView>(f, "MainList").DataSource == null) && DateTime.Now < until)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(20);
                 }
-                DataTable t = (DataTable)Screen.Get<DataGridView>(f, "MainList").DataSource;
+                DataTable t = (DataTable)Field<DataGridView>(f, "MainList").DataSource;
                 Assert.Equal(new[] { "YF2024001" }, Col(t, "accbillno"));
             }
         }

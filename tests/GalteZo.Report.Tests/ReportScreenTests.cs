@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Report.Logic;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Report.Tests
@@ -26,7 +27,7 @@ namespace GalteZo.Report.Tests
         public void FeeProfit_ShowsReceivableAgainstPayablePerFee()
         {
             using (Form qry = Screen.Create(Dialogs, "FrmStatFeeProfitQry"))
-            using (Form f = Screen.Open(UI, "FrmStatFeeProfit"))
+            using (Form f = Open(UI, "FrmStatFeeProfit"))
             {
                 string where = Screen.Ask(qry, "Btn_Find_Click", "csname", "华东", "feename", "海运费");
                 DataTable t = Screen.Query(f, where);
@@ -43,7 +44,7 @@ namespace GalteZo.Report.Tests
         public void RevFee_And_PayFee_ListTheirSideWithWhatIsStillOpen()
         {
             using (Form qry = Screen.Create(Dialogs, "FrmStatRevFeeQry"))
-            using (Form rev = Screen.Open(UI, "FrmStatRevFee"))
+            using (Form rev = Open(UI, "FrmStatRevFee"))
             {
                 string where = Screen.Ask(qry, "Btn_Find_Click", "cname", "南方电子有限公司");
                 DataRow row = Data(Screen.Query(rev, where)).Single();
@@ -61,14 +62,14 @@ namespace GalteZo.Report.Tests
         public void Arrive_ListsSettlementsOfEachShipment()
         {
             using (Form qry = Screen.Create(Dialogs, "FrmStatArriveQry", "客户结算统计查询"))
-            using (Form f = Screen.Open(UI, "FrmStatArrivepay"))
+            using (Form f = Open(UI, "FrmStatArrivepay"))
             {
                 string where = Screen.Ask(qry, "Btn_Qry_Click", "csname", "华东", "billcur", "USD");
                 DataRow row = Data(Screen.Query(f, where)).Single();
                 Assert.Equal("SK2024001", row["accbillno"]);
                 Assert.Equal(2900.0, Convert.ToDouble(row["stillamt"]));
             }
-            using (Form f = Screen.Open(UI, "FrmStatArriverev"))
+            using (Form f = Open(UI, "FrmStatArriverev"))
             {
                 DataRow[] rows = Data(Screen.Query(f, " AND (ACCBILLNO LIKE '%FK%' OR scottare LIKE '%FK%' OR consignee LIKE '%FK%')"));
                 Assert.Equal("远洋船务有限公司", rows.Single()["agentcsno"]);
@@ -86,14 +87,14 @@ namespace GalteZo.Report.Tests
                 Assert.Equal("SK2024002", row["billno"]);
                 Assert.Equal(0.0, Convert.ToDouble(row["still"]));
             }
-            using (Form f = Screen.Open(UI, "FrmStatInportStill_B"))
+            using (Form f = Open(UI, "FrmStatInportStill_B"))
             {
                 DataRow[] rows = Data(Screen.Query(f, " and fee.declaredate>='2024-05-01'  and fee.declaredate<='2024-05-31'"));
                 Assert.Equal(new[] { "SK2024001", "SK2024002" }, rows.Select(r => (string)r["accbillno"]));
             }
-            using (Form f = Screen.Open(UI, "FrmStatSaleInportStill_B"))
+            using (Form f = Open(UI, "FrmStatSaleInportStill_B"))
                 Assert.Equal(2, Data(Screen.Query(f, "")).Length);
-            using (Form f = Screen.Open(UI, "FrmStatInSaleStill"))
+            using (Form f = Open(UI, "FrmStatInSaleStill"))
                 Assert.Equal("YF2024001", Data(Screen.Query(f, "(billno like '%YF%')")).Single()["billno"]);
         }
 
@@ -101,7 +102,7 @@ namespace GalteZo.Report.Tests
         public void OutSaleStill_ShowsWhatEachShipmentStillOwes()
         {
             using (Form qry = Screen.Create(Dialogs, "FrmStatOutStillQry"))
-            using (Form f = Screen.Open(UI, "FrmStatOutSaleStill"))
+            using (Form f = Open(UI, "FrmStatOutSaleStill"))
             {
                 string where = Screen.Ask(qry, "Btn_Qry_Click", "csname", "南方电子有限公司");
                 DataRow row = Data(Screen.Query(f, where)).Single();
@@ -113,7 +114,7 @@ namespace GalteZo.Report.Tests
         public void Prepayments_ShowWhatIsOffsetAndWhatIsLeft()
         {
             using (Form qry = Screen.Create(Dialogs, "FrmStatPrerevQry"))
-            using (Form f = Screen.Open(UI, "FrmStatPrerev"))
+            using (Form f = Open(UI, "FrmStatPrerev"))
             {
                 string where = Screen.Ask(qry, "Btn_Qry_Click", "csname", "华东");
                 DataRow row = Data(Screen.Query(f, where)).Single();
@@ -128,7 +129,7 @@ namespace GalteZo.Report.Tests
         public void PreFee_ListsAdvanceReceiptsWithTheirRunningBalance()
         {
             using (Form qry = Screen.Create(Dialogs, "FrmStatPreFeeQry", OparateFee.CsDebt))
-            using (Form f = Screen.Open(UI, "FrmStatPreFeerev"))
+            using (Form f = Open(UI, "FrmStatPreFeerev"))
             {
                 string where = Screen.Ask(qry, "Btn_Qry_Click", "csname", "华东");
                 DataRow row = Data(Screen.Query(f, where)).Single();
@@ -140,12 +141,12 @@ namespace GalteZo.Report.Tests
         [Fact]
         public void ServerReports_CheckFeesAgainstFinance()
         {
-            using (Form f = Screen.Open(UI, "FrmStatCsFeeCheck"))
+            using (Form f = Open(UI, "FrmStatCsFeeCheck"))
             {
                 DataRow row = Data(Screen.Query(f, null)).Single(r => (string)r["csname"] == "南方电子有限公司");
                 Assert.Equal(2130.0, Convert.ToDouble(row["diffamt"]));
             }
-            using (Form f = Screen.Open(UI, "FrmStatInCheck"))
+            using (Form f = Open(UI, "FrmStatInCheck"))
             {
                 DataRow row = Data(Screen.Query(f, null)).Single();
                 Assert.Equal("上海报关行", row["supper"]);

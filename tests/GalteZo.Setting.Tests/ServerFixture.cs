@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Tests.Shared;
@@ -30,18 +29,6 @@ namespace GalteZo.Setting.Tests
         {
             closeBoxes.Dispose();
             base.Dispose();
-        }
-
-        /// <summary>Calls a form's private handler as its button would.</summary>
-        public static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
-        public static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
     }
 

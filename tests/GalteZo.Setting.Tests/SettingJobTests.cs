@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Setting.Logic;
 using GalteZo.Setting.UI;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Setting.Tests
@@ -32,16 +33,16 @@ namespace GalteZo.Setting.Tests
             using (FrmDefaultData frm = new FrmDefaultData())
             {
                 frm.Show();
-                ServerFixture.Field<TextBox>(frm, "MarkNo").Text = "N/M";
-                ServerFixture.Field<ComboBox>(frm, "port").Text = "2200";
+                Field<TextBox>(frm, "MarkNo").Text = "N/M";
+                Field<ComboBox>(frm, "port").Text = "2200";
                 frm.ValidateChildren();
-                ServerFixture.Click(frm, "Btn_Ok_Click");
+                Click(frm, "Btn_Ok_Click");
             }
             using (FrmDefaultData frm = new FrmDefaultData())
             {
                 frm.Show();
-                Assert.Equal("N/M", ServerFixture.Field<TextBox>(frm, "MarkNo").Text);
-                Assert.Equal("2200", ServerFixture.Field<ComboBox>(frm, "port").Text);
+                Assert.Equal("N/M", Field<TextBox>(frm, "MarkNo").Text);
+                Assert.Equal("2200", Field<ComboBox>(frm, "port").Text);
             }
         }
 
@@ -80,8 +81,8 @@ namespace GalteZo.Setting.Tests
 
             using (FrmSysLog frm = new FrmSysLog())
             {
-                ServerFixture.Click(frm, "Btn_OpenLog_Click");
-                Assert.Equal(text, ServerFixture.Field<Control>(frm, "txtLog").Text);
+                Click(frm, "Btn_OpenLog_Click");
+                Assert.Equal(text, Field<Control>(frm, "txtLog").Text);
             }
         }
 

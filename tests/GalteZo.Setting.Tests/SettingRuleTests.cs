@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Setting.Logic;
 using GalteZo.Setting.UI;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Setting.Tests
@@ -48,9 +49,9 @@ namespace GalteZo.Setting.Tests
                 using (FrmDefaultData frm = new FrmDefaultData())
                 {
                     frm.Show();
-                    ServerFixture.Field<TextBox>(frm, "GoodsPlace").Text = mark;
+                    Field<TextBox>(frm, "GoodsPlace").Text = mark;
                     frm.ValidateChildren();
-                    ServerFixture.Click(frm, "Btn_Ok_Click");
+                    Click(frm, "Btn_Ok_Click");
                 }
             }
             Assert.Equal("1", Value("select count(*) from defaultdata where orgid=1"));

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Setting.Tests
@@ -19,6 +20,7 @@ namespace GalteZo.Setting.Tests
     [Collection("server")]
     public class SettingScreenTests : IDisposable
     {
+        const string UI = "GalteZo.Setting.UI";
         readonly List<Exception> errors = new List<Exception>();
 
         public SettingScreenTests()
@@ -38,30 +40,11 @@ namespace GalteZo.Setting.Tests
             Application.ThreadException -= Failed;
         }
 
-        static Form Open(string name)
-        {
-            Assembly ui = Assembly.Load("GalteZo.Setting.UI");
-            Type type = ui.GetType("GalteZo.Setting.UI." + name);
-            Form frm = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
-            frm.Show();
-            return frm;
-        }
-
-        static void Pump(Func<bool> done)
-        {
-            DateTime until = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
         /// <summary>The list's grid once its background query has bound a new table.</summary>
         static DataGridView Listed(Form frm, object before = null)
         {
-            DataGridView list = ServerFixture.Field<DataGridView>(frm, "MainList");
-            BackgroundWorker work = ServerFixture.Field<BackgroundWorker>(frm, "MyWork");
+            DataGridView list = Field<DataGridView>(frm, "MainList");
+            BackgroundWorker work = Field<BackgroundWorker>(frm, "MyWork");
             Pump(() => !work.IsBusy && list.DataSource != null && list.DataSource != before);
             return list;
         }
@@ -101,7 +84,7 @@ namespace GalteZo.Setting.Tests
                     }
                 };
                 timer.Start();
-                ServerFixture.Click(frm, handler);
+                Click(frm, handler);
             }
         }
 
@@ -110,7 +93,7 @@ namespace GalteZo.Setting.Tests
         {
             long id = BaseOp.GetTableId("MovMaster");
             Insert("MovMaster", "MovID", id, "RecStatus", "N", "EmpID", 1L, "UserNO", "M" + id, "UserName", "李四", "dept", "仓储部", "isdel", "");
-            using (Form frm = Open("FrmEmpMoveList"))
+            using (Form frm = Open(UI, "FrmEmpMoveList"))
             {
                 DataGridView list = Listed(frm);
                 int row = RowOf(list, "EmpMoveID", id);
@@ -118,7 +101,7 @@ namespace GalteZo.Setting.Tests
                 Assert.Equal("0", list["isAuditing", row].Value);
 
                 list.CurrentCell = list["UserNO", row];
-                ServerFixture.Click(frm, "Btn_Audit_Click");
+                Click(frm, "Btn_Audit_Click");
                 Assert.Equal("C", Value("select RecStatus from MovMaster where MovID=" + id));
                 Assert.Equal("1", list["isAuditing", row].Value);
                 Assert.Empty(errors);
@@ -128,15 +111,15 @@ namespace GalteZo.Setting.Tests
         [Fact]
         public void EmployeeMove_AddOpensANewMoveDatedToday()
         {
-            using (Form frm = Open("FrmEmpMoveList"))
+            using (Form frm = Open(UI, "FrmEmpMoveList"))
             {
                 Listed(frm);
-                ServerFixture.Click(frm, "Btn_Add_Click");
+                Click(frm, "Btn_Add_Click");
                 using (Form add = frm.OwnedForms.Single(f => f.GetType().Name == "FrmEmpMove"))
                 {
-                    DataRow row = ServerFixture.Field<DataSet>(add, "MySet").Tables[0].Rows[0];
+                    DataRow row = Field<DataSet>(add, "MySet").Tables[0].Rows[0];
                     Assert.Equal(DataRowState.Added, row.RowState);
-                    Assert.Equal(DateTime.Today, ServerFixture.Field<DateTimePicker>(add, "Moveday").Value.Date);
+                    Assert.Equal(DateTime.Today, Field<DateTimePicker>(add, "Moveday").Value.Date);
                 }
             }
         }
@@ -149,15 +132,15 @@ namespace GalteZo.Setting.Tests
         {
             long id = BaseOp.GetTableId(table);
             Insert(table, key, id, "RecStatus", "N", "EmpID", 1L, "UserNO", "U" + id, "UserName", "王五", "isdel", "");
-            using (Form frm = Open(screen))
+            using (Form frm = Open(UI, screen))
             {
                 DataGridView list = Listed(frm);
                 Assert.Equal("U" + id, list["UserNO", RowOf(list, listKey, id)].Value);
 
-                ServerFixture.Click(frm, "Btn_Add_Click");
+                Click(frm, "Btn_Add_Click");
                 using (Form add = frm.OwnedForms.Single(f => f.GetType().Name == editor))
                 {
-                    DataRow row = ServerFixture.Field<DataSet>(add, "MySet").Tables[0].Rows[0];
+                    DataRow row = Field<DataSet>(add, "MySet").Tables[0].Rows[0];
                     Assert.True(Convert.ToInt64(row[key]) > id);
                     Assert.Equal(DataRowState.Added, row.RowState);
                 }
@@ -169,7 +152,7 @@ namespace GalteZo.Setting.Tests
         {
             long id = BaseOp.GetTableId("MovMaster");
             Insert("MovMaster", "MovID", id, "RecStatus", "N", "EmpID", 1L, "UserNO", "Q" + id, "UserName", "赵六", "isdel", "");
-            using (Form frm = Open("FrmEmpMoveList"))
+            using (Form frm = Open(UI, "FrmEmpMoveList"))
             {
                 DataGridView list = Listed(frm);
                 foreach (string userNo in new[] { "", "Q" + id })
@@ -177,8 +160,8 @@ namespace GalteZo.Setting.Tests
                     string where;
                     using (GalteZo.Setting.UI.FrmEmpQry qry = new GalteZo.Setting.UI.FrmEmpQry())
                     {
-                        ServerFixture.Field<Control>(qry, "UserNO").Text = userNo;
-                        ServerFixture.Click(qry, "Btn_Qry_Click");
+                        Field<Control>(qry, "UserNO").Text = userNo;
+                        Click(qry, "Btn_Qry_Click");
                         Assert.Equal(DialogResult.OK, qry.DialogResult);
                         where = qry.StrWhere;
                     }
@@ -206,15 +189,15 @@ namespace GalteZo.Setting.Tests
         {
             long id = BaseOp.GetTableId(table);
             Insert(table, "OprID", id, "CopCode", "C" + id, "CopName", "示例报关行", "isdel", "");
-            using (Form frm = Open(screen))
+            using (Form frm = Open(UI, screen))
             {
                 DataGridView list = Listed(frm);
                 Assert.Equal("示例报关行", list["CopName", RowOf(list, "CopCode", "C" + id)].Value);
 
-                ServerFixture.Click(frm, "Btn_Add_Click");
+                Click(frm, "Btn_Add_Click");
                 using (Form add = frm.OwnedForms.Single(f => f.GetType().Name == editor))
                 {
-                    DataRow row = ServerFixture.Field<DataSet>(add, "MySet").Tables[0].Rows[0];
+                    DataRow row = Field<DataSet>(add, "MySet").Tables[0].Rows[0];
                     Assert.Equal(DataRowState.Added, row.RowState);
                     Assert.NotEqual(DBNull.Value, row["OprID"]);
                 }
@@ -226,9 +209,9 @@ namespace GalteZo.Setting.Tests
         {
             long id = BaseOp.GetTableId("Vic_SetLines");
             Insert("Vic_SetLines", "VSL_ID", id, "code", "Y" + id, "cur", "RMB", "isdel", "");
-            using (Form frm = Open("FrmSetYunF"))
+            using (Form frm = Open(UI, "FrmSetYunF"))
             {
-                DataGridView list = ServerFixture.Field<DataGridView>(frm, "MainList");
+                DataGridView list = Field<DataGridView>(frm, "MainList");
                 Assert.Equal("Y" + id, list["code", RowOf(list, "VSL_ID", id)].Value);
             }
         }
@@ -238,9 +221,9 @@ namespace GalteZo.Setting.Tests
         {
             string code = "P" + BaseOp.GetTableId("GalteZo_10_ItemCode_Port");
             Insert("GalteZo_10_ItemCode_Port", "c_PortCode", code, "N_PortCode", "深圳湾" + code, "c_Organ", "01", "c_Oper", "admin");
-            using (Form frm = Open("FrmMoveData"))
+            using (Form frm = Open(UI, "FrmMoveData"))
             {
-                Control label = ServerFixture.Field<Control>(frm, "Lbl_Show");
+                Control label = Field<Control>(frm, "Lbl_Show");
                 AnswerYes(frm, "Btn_Begin_Click");
                 Pump(() => label.Text == "数据备份完成");
                 Assert.Equal("数据备份完成", label.Text);

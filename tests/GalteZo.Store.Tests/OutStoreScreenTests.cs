@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Store.Logic;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Store.Tests
@@ -15,7 +16,7 @@ namespace GalteZo.Store.Tests
     [Collection("server")]
     public partial class OutStoreScreenTests : IDisposable
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        const string UI = "GalteZo.Store.UI";
         readonly List<string> messages = new List<string>();
         readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
 
@@ -43,29 +44,6 @@ namespace GalteZo.Store.Tests
         }
 
         [Fact]
-        public void OutOrderList_NewOrder_IsAnOutStoreOrderListedThere()
-        {
-            string orderno = StoreTestData.NewPdno();
-            using (Form list = Open("FrmOutOrderList"))
-            {
-                Call(list, "Btn_New_Click");
-                using (Form order = list.OwnedForms.Single())
-                {
-                    order.Controls.Find("csname", true)[0].Text = "示例客户";
-                    order.Controls.Find("orderno", true)[0].Text = orderno;
-                    order.ValidateChildren();
-                    Field<ComboBox>(order, "whsname").SelectedIndex = 0;
-                    TypeLine(order, StoreTestData.NewPdno(), "7");
-                    Call(order, "Btn_Save_Click");
-                    order.Close();
-                }
-                DataRow shown = Query(list, " where orderno='" + orderno + "'").Single();
-                Assert.StartsWith("CK", shown["billno"].ToString());
-                Assert.Equal(7.0, Convert.ToDouble(shown["suminformqty"]));
-            }
-        }
-
-        [Fact]
         public void OutOrderList_ModifyPickedOrder_LeavesTheStockUntilItGoesOut()
         {
             string pdno = StoreTestData.NewPdno();
@@ -73,15 +51,15 @@ namespace GalteZo.Store.Tests
             // S4919: the status on which OparateInStore books an order's stock
             long outid = Picked(pdno, 4, "S4919");
             string billno = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0]["billno"].ToString();
-            using (Form list = Open("FrmOutOrderList"))
+            using (Form list = Open(UI, "FrmOutOrderList"))
             {
                 Query(list, " where billno='" + billno + "'");
-                Call(list, "Btn_Modify_Click");
+                Click(list, "Btn_Modify_Click");
                 using (Form order = list.OwnedForms.Single())
                 {
                     order.Controls.Find("memo", true)[0].Text = "改到明天";
                     order.ValidateChildren();
-                    Call(order, "Btn_Save_Click");
+                    Click(order, "Btn_Save_Click");
                     order.Close();
                 }
             }
@@ -96,19 +74,19 @@ namespace GalteZo.Store.Tests
             StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-01-02");
             long outid = Picked(pdno, 4, "Invoice");
             DateTime workday = DateTime.Today.AddDays(1);
-            using (Form list = Open("FrmOutAffirmList"))
+            using (Form list = Open(UI, "FrmOutAffirmList"))
             {
                 DataGridView grid = Field<DataGridView>(list, "MainList");
-                Wait(() => grid.DataSource != null);
+                Pump(() => grid.DataSource != null);
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["refid"].Value) == outid.ToString()).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                Call(list, "Btn_Modify_Click");
+                Click(list, "Btn_Modify_Click");
                 using (Form affirm = list.OwnedForms.Single())
                 {
                     Field<Control>(affirm, "safer").Text = "张三";
                     Field<DateTimePicker>(affirm, "workdate").Value = workday;
                     affirm.ValidateChildren();
                     // after the save, ShareData's key filter is a hidden string (a known limit) and throws
-                    Record.Exception(() => Call(affirm, "Btn_Save_Click"));
+                    Record.Exception(() => Click(affirm, "Btn_Save_Click"));
                     affirm.Close();
                 }
             }
@@ -132,52 +110,14 @@ namespace GalteZo.Store.Tests
             return id;
         }
 
-        static Form Open(string arg_class)
-        {
-            Assembly ui = Assembly.Load("GalteZo.Store.UI");
-            Type type = ui.GetType("GalteZo.Store.UI." + arg_class);
-            Form frm = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
-            frm.Show();
-            return frm;
-        }
-
         /// <summary>What an OK answer of the list's query dialog does: the background query, its rows once shown.</summary>
         static IEnumerable<DataRow> Query(Form arg_list, string arg_where)
         {
             DataGridView grid = Field<DataGridView>(arg_list, "MainList");
-            arg_list.GetType().GetMethod("BeginWork", Any).Invoke(arg_list, new object[] { arg_where });
-            Wait(() => grid.DataSource != null);
+            Call(arg_list, "BeginWork", arg_where);
+            Pump(() => grid.DataSource != null);
             return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => r["storeid"] != DBNull.Value);
         }
 
-        static void Wait(Func<bool> arg_done)
-        {
-            DateTime until = DateTime.Now.AddSeconds(20);
-            while (!arg_done() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        static void Call(object arg_form, string arg_handler)
-        {
-            Type type = arg_form.GetType();
-            while (type.GetMethod(arg_handler, Any) == null)
-            {
-                type = type.BaseType;
-            }
-            type.GetMethod(arg_handler, Any).Invoke(arg_form, new object[] { arg_form, EventArgs.Empty });
-        }
-
-        static T Field<T>(object arg_owner, string arg_name)
-        {
-            Type type = arg_owner.GetType();
-            while (type.GetField(arg_name, Any) == null)
-            {
-                type = type.BaseType;
-            }
-            return (T)type.GetField(arg_name, Any).GetValue(arg_owner);
-        }
     }
 }

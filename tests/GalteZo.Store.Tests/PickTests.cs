@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Store.Tests
@@ -14,7 +15,7 @@ namespace GalteZo.Store.Tests
     [Collection("server")]
     public class PickTests
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        const string UI = "GalteZo.Store.UI";
 
         [Fact]
         public void Picking_TakesTheStockRowPickedInTheStockSearch()
@@ -29,12 +30,12 @@ namespace GalteZo.Store.Tests
             long stockid = StoreTestData.Shelve(newer, "A-01-02");
             string billno = new GalteZo.Store.Logic.OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0]["billno"].ToString();
 
-            using (Form list = Open("FrmPickingList"))
+            using (Form list = Open(UI, "FrmPickingList"))
             {
                 BackgroundWorker work = Field<BackgroundWorker>(list, "MyWork");
-                Wait(() => !work.IsBusy);
-                list.GetType().GetMethod("BeginWork", Any).Invoke(list, new object[] { " billno='" + billno + "'" });
-                Wait(() => !work.IsBusy);
+                Pump(() => !work.IsBusy);
+                Call(list, "BeginWork", " billno='" + billno + "'");
+                Pump(() => !work.IsBusy);
                 Application.DoEvents();
                 Call(list, "Btn_Modify_Click", list, EventArgs.Empty);
                 using (Form pick = list.OwnedForms.Single())
@@ -67,57 +68,5 @@ namespace GalteZo.Store.Tests
             }
         }
 
-        /// <summary>Runs open (which shows dialog T modally) and drives the dialog from its message loop until step answers true (at most 20 s).</summary>
-        static void Drive<T>(Action open, Func<T, bool> step) where T : Form
-        {
-            DateTime until = DateTime.Now.AddSeconds(20);
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                    if (dlg == null) return;
-                    if (DateTime.Now > until) { timer.Stop(); dlg.Close(); }
-                    else if (step(dlg)) timer.Stop();
-                };
-                timer.Start();
-                open();
-            }
-        }
-
-        static Form Open(string arg_class)
-        {
-            Assembly ui = Assembly.Load("GalteZo.Store.UI");
-            Type type = ui.GetType("GalteZo.Store.UI." + arg_class);
-            Form frm = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
-            frm.Show();
-            return frm;
-        }
-
-        static void Wait(Func<bool> arg_done)
-        {
-            DateTime until = DateTime.Now.AddSeconds(20);
-            while (!arg_done() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        static void Call(object arg_form, string arg_handler, params object[] arg_args)
-        {
-            try { arg_form.GetType().GetMethod(arg_handler, Any).Invoke(arg_form, arg_args); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-        }
-
-        static T Field<T>(object arg_owner, string arg_name)
-        {
-            Type type = arg_owner.GetType();
-            while (type.GetField(arg_name, Any) == null)
-            {
-                type = type.BaseType;
-            }
-            return (T)type.GetField(arg_name, Any).GetValue(arg_owner);
-        }
     }
 }

@@ -1,6 +1,7 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Store.Tests
@@ -8,26 +9,29 @@ namespace GalteZo.Store.Tests
     /// <summary>019's order screens (FrmNewInstore / FrmNewOutstore) with their goods lines typed into the grid.</summary>
     public partial class OutStoreScreenTests
     {
-        [Fact]
-        public void InOrderList_NewOrder_IsAnInStoreOrderListedThere()
+        /// <summary>A new order made from an order list is an order of that list's kind (CK out-store, RK in-store) and is listed there.</summary>
+        [Theory]
+        [InlineData("FrmOutOrderList", "CK", 7.0)]
+        [InlineData("FrmInOrderList", "RK", 4.0)]
+        public void NewOrder_IsAnOrderOfItsListsKindListedThere(string arg_list, string arg_prefix, double arg_qty)
         {
             string orderno = StoreTestData.NewPdno();
-            using (Form list = Open("FrmInOrderList"))
+            using (Form list = Open(UI, arg_list))
             {
-                Call(list, "Btn_New_Click");
+                Click(list, "Btn_New_Click");
                 using (Form order = list.OwnedForms.Single())
                 {
                     order.Controls.Find("csname", true)[0].Text = "示例客户";
                     order.Controls.Find("orderno", true)[0].Text = orderno;
                     order.ValidateChildren();
                     Field<ComboBox>(order, "whsname").SelectedIndex = 0;
-                    TypeLine(order, StoreTestData.NewPdno(), "4");
-                    Call(order, "Btn_Save_Click");
+                    TypeLine(order, StoreTestData.NewPdno(), arg_qty.ToString());
+                    Click(order, "Btn_Save_Click");
                     order.Close();
                 }
                 DataRow shown = Query(list, " where orderno='" + orderno + "'").Single();
-                Assert.StartsWith("RK", shown["billno"].ToString());
-                Assert.Equal(4.0, System.Convert.ToDouble(shown["suminformqty"]));
+                Assert.StartsWith(arg_prefix, shown["billno"].ToString());
+                Assert.Equal(arg_qty, System.Convert.ToDouble(shown["suminformqty"]));
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -9,6 +8,7 @@ using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Main;
 using GalteZo.Tests.Shared;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Tests
@@ -87,30 +87,6 @@ namespace GalteZo.Tests
 					actions[f.GetType()](f);
 				}
 			}
-		}
-
-		/// <summary>Runs the message loop until done() holds (at most 30 s).</summary>
-		public static void Pump(Func<bool> done)
-		{
-			Stopwatch sw = Stopwatch.StartNew();
-			while (!done() && sw.ElapsedMilliseconds < 30000)
-			{
-				Application.DoEvents();
-				Thread.Sleep(10);
-			}
-		}
-
-		public static T Field<T>(object owner, string name)
-		{
-			for (Type t = owner.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-				if (fi != null)
-				{
-					return (T)fi.GetValue(owner);
-				}
-			}
-			throw new MissingFieldException(owner.GetType().Name, name);
 		}
 
 		public void Dispose()

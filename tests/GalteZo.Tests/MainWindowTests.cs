@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Main;
 using MyControls;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Tests
@@ -17,10 +18,10 @@ namespace GalteZo.Tests
 		{
 			FrmLogin login = new FrmLogin();
 			login.Show();
-			Dialogs.Field<TextBox>(login, "Txt_UserNo").Text = user;
-			Dialogs.Field<TextBox>(login, "Txt_Pwd").Text = pwd;
-			Dialogs.Field<Button>(login, "btn_ok").PerformClick();
-			Dialogs.Pump(() => login.IsDisposed || dialogs.Messages.Count > 0);
+			Field<TextBox>(login, "Txt_UserNo").Text = user;
+			Field<TextBox>(login, "Txt_Pwd").Text = pwd;
+			Field<Button>(login, "btn_ok").PerformClick();
+			Pump(() => login.IsDisposed || dialogs.Messages.Count > 0);
 			if (!login.IsDisposed)
 			{
 				login.Close();
@@ -48,7 +49,7 @@ namespace GalteZo.Tests
 				Assert.Equal(2, BaseOp.CurrencyTable.Rows.Count);
 				Assert.Equal("管理部", GetBaseData.UserDept.Rows[0]["dept"]);
 				Assert.Single(GetBaseData.UserExport.Select("用户编号=" + BaseOp.Userid));
-				Assert.IsType<UserMyWork>(Dialogs.Field<TabPage>(main, "TabMain").Controls[0]);
+				Assert.IsType<UserMyWork>(Field<TabPage>(main, "TabMain").Controls[0]);
 			}
 		}
 
@@ -70,14 +71,14 @@ namespace GalteZo.Tests
 			{
 				GetBaseData.Workdt.Rows.Add("FrmSysLog", "系统日志", "GalteZo.Setting.UI FrmSysLog", 1);
 				GetBaseData.Workdt.Rows.Add("FrmUserReg", "用户注册", "GalteZo.Setting.UI FrmUserReg", 5);
-				TabPage home = Dialogs.Field<TabPage>(main, "TabMain");
+				TabPage home = Field<TabPage>(main, "TabMain");
 				home.Controls.Clear();
 
-				Dialogs.Field<MyFlatButton>(main, "Btn_News").PerformClick();
+				Field<MyFlatButton>(main, "Btn_News").PerformClick();
 
 				UserMyWork work = Assert.IsType<UserMyWork>(Assert.Single(home.Controls.Cast<Control>()));
-				Assert.Same(home, Dialogs.Field<QQTabControl>(main, "MyTabList").SelectedTab);
-				FlowLayoutPanel buttons = Dialogs.Field<FlowLayoutPanel>(work, "MyFlowButtons");
+				Assert.Same(home, Field<QQTabControl>(main, "MyTabList").SelectedTab);
+				FlowLayoutPanel buttons = Field<FlowLayoutPanel>(work, "MyFlowButtons");
 				Assert.Equal(new[] { "用户注册", "系统日志" }, buttons.Controls.Cast<Control>().Select(c => c.Text));
 				Assert.Equal("GalteZo.Setting.UI FrmUserReg", buttons.Controls[0].Tag);
 			}
@@ -92,8 +93,8 @@ namespace GalteZo.Tests
 				bool openAfterWrongPassword = false;
 				dialogs.On<FrmLock>(lk => lk.BeginInvoke((MethodInvoker)delegate
 				{
-					TextBox pwd = Dialogs.Field<TextBox>(lk, "password");
-					Button ok = Dialogs.Field<Button>(lk, "Btn_Ok");
+					TextBox pwd = Field<TextBox>(lk, "password");
+					Button ok = Field<Button>(lk, "Btn_Ok");
 					pwd.Text = "Admin";
 					ok.PerformClick();
 					openAfterWrongPassword = lk.Visible;
@@ -101,7 +102,7 @@ namespace GalteZo.Tests
 					ok.PerformClick();
 				}));
 
-				Dialogs.Field<MyFlatButton>(main, "Btn_Help").PerformClick();
+				Field<MyFlatButton>(main, "Btn_Help").PerformClick();
 
 				Assert.True(openAfterWrongPassword);
 				Assert.Single(dialogs.Messages);
@@ -119,18 +120,18 @@ namespace GalteZo.Tests
 				{
 					dialogs.On<FrmModifyPassWord>(f => f.BeginInvoke((MethodInvoker)delegate
 					{
-						Button ok = Dialogs.Field<Button>(f, "Btn_Ok");
-						Dialogs.Field<TextBox>(f, "Txt_OldPwd").Text = "wrong";
-						Dialogs.Field<TextBox>(f, "Txt_NewPwd").Text = "n1";
-						Dialogs.Field<TextBox>(f, "Txt_NewPwd2").Text = "n2";
+						Button ok = Field<Button>(f, "Btn_Ok");
+						Field<TextBox>(f, "Txt_OldPwd").Text = "wrong";
+						Field<TextBox>(f, "Txt_NewPwd").Text = "n1";
+						Field<TextBox>(f, "Txt_NewPwd2").Text = "n2";
 						ok.PerformClick();
-						Dialogs.Field<TextBox>(f, "Txt_OldPwd").Text = "old";
+						Field<TextBox>(f, "Txt_OldPwd").Text = "old";
 						ok.PerformClick();
-						Dialogs.Field<TextBox>(f, "Txt_NewPwd2").Text = "n1";
+						Field<TextBox>(f, "Txt_NewPwd2").Text = "n1";
 						ok.PerformClick();
 					}));
 
-					Dialogs.Field<MyFlatButton>(main, "myFlatButton2").PerformClick();
+					Field<MyFlatButton>(main, "myFlatButton2").PerformClick();
 
 					Assert.Equal(new[] { "原密码不正确！", "两次输入的新密码不一致！", "密码修改成功！" }, dialogs.Messages);
 					Assert.Equal("n1", BaseOp.UserPwd);

@@ -1,0 +1,88 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace GalteZo.Tests.Shared
+{
+	/// <summary>
+	/// What the screen tests do to a screen: open it as the main window does, call its handlers, read its
+	/// fields and run the message loop while it works. One source file, linked into each test project.
+	/// </summary>
+	public static class Screens
+	{
+		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+
+		/// <summary>As FrmMain opens a screen: Assembly.Load(namespace), GetType(namespace.class), created (with args, if given) and shown.</summary>
+		public static Form Open(string ns, string cls, params object[] args)
+		{
+			Type type = Assembly.Load(ns).GetType(ns + "." + cls, true);
+			Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, args.Length == 0 ? null : args);
+			form.Show();
+			return form;
+		}
+
+		/// <summary>Calls a method of the object's class or of a base class; what the method throws is thrown as it is.</summary>
+		public static object Call(object o, string method, params object[] args)
+		{
+			for (Type t = o.GetType(); t != null; t = t.BaseType)
+			{
+				MethodInfo m = t.GetMethod(method, Any);
+				if (m == null) continue;
+				try { return m.Invoke(o, args); }
+				catch (TargetInvocationException e) { throw e.InnerException; }
+			}
+			throw new MissingMethodException(o.GetType().Name, method);
+		}
+
+		/// <summary>Runs a handler of the form, (sender, e) as its event would.</summary>
+		public static void Click(object form, string handler, EventArgs e = null)
+		{
+			Call(form, handler, form, e ?? EventArgs.Empty);
+		}
+
+		/// <summary>A field of the object's class or of a base class.</summary>
+		public static T Field<T>(object o, string name)
+		{
+			for (Type t = o.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo f = t.GetField(name, Any);
+				if (f != null) return (T)f.GetValue(o);
+			}
+			throw new MissingFieldException(o.GetType().Name, name);
+		}
+
+		/// <summary>Runs the message loop until done answers true (at most 30 s).</summary>
+		public static void Pump(Func<bool> done)
+		{
+			DateTime until = DateTime.Now.AddSeconds(30);
+			while (!done() && DateTime.Now < until)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+		}
+
+		/// <summary>
+		/// Runs open (which shows dialog T modally) and drives the dialog from its own message loop: step is
+		/// called on each tick until it answers true. A dialog still open after 20 seconds is closed.
+		/// </summary>
+		public static void Drive<T>(Action open, Func<T, bool> step) where T : Form
+		{
+			DateTime until = DateTime.Now.AddSeconds(20);
+			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+					if (dlg == null) return;
+					if (DateTime.Now > until) { timer.Stop(); dlg.Close(); }
+					else if (step(dlg)) timer.Stop();
+				};
+				timer.Start();
+				open();
+			}
+		}
+	}
+}
