@@ -66,8 +66,8 @@ namespace GalteZo.Contract.UI
             this.Btn_Close.Text = "取消";
             this.Btn_Close.Click += new EventHandler(this.Btn_Close_Click);
             this.AcceptButton = this.Btn_Ok;
-            this.ClientSize = new Size(290, 96);
-            this.Controls.AddRange(new Control[] { this.Lbl_pwd, this.pwd, this.Btn_Ok, this.Btn_Close });
+            this.ClientSize = new Size(292, 123);
+            this.PanrentPanel.Controls.AddRange(new Control[] { this.Lbl_pwd, this.pwd, this.Btn_Ok, this.Btn_Close });
             this.Name = "FrmAdmin";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "管理员确认";

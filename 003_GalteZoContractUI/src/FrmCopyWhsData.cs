@@ -78,8 +78,8 @@ namespace GalteZo.Contract.UI
             this.Btn_Close.Size = new Size(82, 28);
             this.Btn_Close.Text = "关闭";
             this.Btn_Close.Click += new EventHandler(this.Btn_Close_Click);
-            this.ClientSize = new Size(684, 358);
-            this.Controls.AddRange(new Control[] { this.MainList, this.copymode, this.Btn_Ok, this.Btn_Close });
+            this.ClientSize = new Size(686, 385);
+            this.PanrentPanel.Controls.AddRange(new Control[] { this.MainList, this.copymode, this.Btn_Ok, this.Btn_Close });
             this.Name = "FrmCopyWhsData";
             this.Text = "复制合同";
             ((System.ComponentModel.ISupportInitialize)(this.MainList)).EndInit();

@@ -99,8 +99,8 @@ namespace GalteZo.Contract.UI
             this.Btn_Close.Size = new Size(82, 28);
             this.Btn_Close.Text = "取消";
             this.Btn_Close.Click += new EventHandler(this.Btn_Close_Click);
-            this.ClientSize = new Size(544, 334);
-            this.Controls.AddRange(new Control[] { this.ImportList, this.filename, this.Btn_File, this.Btn_Ok, this.Btn_Close });
+            this.ClientSize = new Size(546, 361);
+            this.PanrentPanel.Controls.AddRange(new Control[] { this.ImportList, this.filename, this.Btn_File, this.Btn_Ok, this.Btn_Close });
             this.Name = "FrmSelectImport";
             this.StartPosition = FormStartPosition.CenterParent;
             ((System.ComponentModel.ISupportInitialize)(this.ImportList)).EndInit();

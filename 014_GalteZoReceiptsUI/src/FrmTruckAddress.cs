@@ -21,7 +21,7 @@ namespace GalteZo.Receipts.UI
 			this.MainList.AllowUserToAddRows = false;
 			this.MainList.AllowUserToDeleteRows = false;
 			this.MainList.Name = arg_findname;
-			this.Controls.Add(this.MainList);
+			this.PanrentPanel.Controls.Add(this.MainList);
 			this.ClientSize = new System.Drawing.Size(600, 300);
 			this.Text = "地址";
 			this.MainList.DataSource = new OparateReceipts().Factoryinfo(arg_companyid);

@@ -36,11 +36,11 @@ namespace GalteZo.Receipts.UI
 			this.Btn_Close.Size = new System.Drawing.Size(75, 25);
 			this.Btn_Close.Text = "取消";
 			this.Btn_Close.DialogResult = DialogResult.Cancel;
-			this.ClientSize = new System.Drawing.Size(300, 100);
-			this.Controls.Add(this.Lbl_consigno);
-			this.Controls.Add(this.consigno);
-			this.Controls.Add(this.Btn_Ok);
-			this.Controls.Add(this.Btn_Close);
+			this.ClientSize = new System.Drawing.Size(302, 127);
+			this.PanrentPanel.Controls.Add(this.Lbl_consigno);
+			this.PanrentPanel.Controls.Add(this.consigno);
+			this.PanrentPanel.Controls.Add(this.Btn_Ok);
+			this.PanrentPanel.Controls.Add(this.Btn_Close);
 			this.CancelButton = this.Btn_Close;
 			this.StartPosition = FormStartPosition.CenterParent;
 			this.Text = "另存为";

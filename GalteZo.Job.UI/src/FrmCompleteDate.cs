@@ -78,8 +78,8 @@ namespace GalteZo.Job.UI
             this.Btn_Close.Size = new Size(82, 28);
             this.Btn_Close.Text = "关闭";
             this.Btn_Close.Click += new EventHandler(this.Btn_Close_Click);
-            this.ClientSize = new Size(300, 100);
-            this.Controls.AddRange(new Control[] { this.Lbl_status, this.completedate, this.Btn_Ok, this.Btn_Close });
+            this.ClientSize = new Size(302, 127);
+            this.PanrentPanel.Controls.AddRange(new Control[] { this.Lbl_status, this.completedate, this.Btn_Ok, this.Btn_Close });
             this.Name = "FrmCompleteDate";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "完成日期";

@@ -156,6 +156,7 @@ namespace GalteZo.Job.UI
             this.Btn_Save = new MyControls.MyButton();
             this.Btn_Close = new MyControls.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.MainList)).BeginInit();
+            this.ClientSize = new Size(886, 499);
             this.SuspendLayout();
             this.Lbl_jobno.AutoSize = true;
             this.Lbl_jobno.Location = new Point(12, 16);
@@ -195,8 +196,7 @@ namespace GalteZo.Job.UI
             this.Btn_Close.Size = new Size(82, 28);
             this.Btn_Close.Text = "关闭";
             this.Btn_Close.Click += new EventHandler(this.Btn_Close_Click);
-            this.ClientSize = new Size(884, 472);
-            this.Controls.AddRange(new Control[] { this.Lbl_jobno, this.jobno, this.Lbl_jobdate, this.jobdate, this.Lbl_remark, this.remark, this.MainList, this.Btn_Save, this.Btn_Close });
+            this.PanrentPanel.Controls.AddRange(new Control[] { this.Lbl_jobno, this.jobno, this.Lbl_jobdate, this.jobdate, this.Lbl_remark, this.remark, this.MainList, this.Btn_Save, this.Btn_Close });
             this.Name = "FrmInJob";
             this.Text = "派工单";
             ((System.ComponentModel.ISupportInitialize)(this.MainList)).EndInit();

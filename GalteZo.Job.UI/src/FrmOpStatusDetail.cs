@@ -34,6 +34,7 @@ namespace GalteZo.Job.UI
             this.GridList = new DataGridView();
             this.Btn_Close = new MyControls.MyButton();
             ((System.ComponentModel.ISupportInitialize)(this.GridList)).BeginInit();
+            this.ClientSize = new Size(626, 405);
             this.SuspendLayout();
             this.GridList.AllowUserToAddRows = false;
             this.GridList.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -46,8 +47,7 @@ namespace GalteZo.Job.UI
             this.Btn_Close.Size = new Size(82, 28);
             this.Btn_Close.Text = "关闭";
             this.Btn_Close.Click += new EventHandler(this.Btn_Close_Click);
-            this.ClientSize = new Size(624, 378);
-            this.Controls.AddRange(new Control[] { this.GridList, this.Btn_Close });
+            this.PanrentPanel.Controls.AddRange(new Control[] { this.GridList, this.Btn_Close });
             this.Name = "FrmOpStatusDetail";
             ((System.ComponentModel.ISupportInitialize)(this.GridList)).EndInit();
             this.ResumeLayout(false);

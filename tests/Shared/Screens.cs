@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -83,6 +84,21 @@ namespace GalteZo.Tests.Shared
 				timer.Start();
 				open();
 			}
+		}
+
+		/// <summary>
+		/// The control a user meets at the middle of c on the shown form: the deepest visible child there, as
+		/// GetChildAtPoint finds it from the form down (a control lying under another one is not it).
+		/// </summary>
+		public static Control SeenAt(Form form, Control c)
+		{
+			Point p = form.PointToClient(c.PointToScreen(new Point(c.Width / 2, c.Height / 2)));
+			Control hit = form;
+			for (Control next; (next = hit.GetChildAtPoint(p)) != null; hit = next)
+			{
+				p = next.PointToClient(hit.PointToScreen(p));
+			}
+			return hit;
 		}
 	}
 }
