@@ -486,8 +486,8 @@ namespace GalteZo.Contract.UI
             this.MainList.CellFormatting += new DataGridViewCellFormattingEventHandler(this.MainList_CellFormatting);
 
             this.ClientSize = new Size(1200, 640);
-            this.Controls.Add(this.MainTab);
-            this.Controls.Add(this.ToolPanel);
+            this.PanrentPanel.Controls.Add(this.MainTab);
+            this.PanrentPanel.Controls.Add(this.ToolPanel);
             this.Name = "FrmInContract";
             this.Text = "进货合同";
             this.FormClosing += new FormClosingEventHandler(this.FrmInContract_FormClosing);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using static GalteZo.Tests.Shared.Screens;
@@ -22,11 +23,9 @@ namespace GalteZo.Contract.Tests
             new CallCommonService().ReturnDataTable("insert into " + table + " (" + columns + ") values (" + string.Join(",", names) + ")", names, values);
         }
 
-        [Fact]
-        public void InContractList_DispatchesAJobOnTheShownJobScreen()
+        /// <summary>An approved contract of the in-contract list, as AddHeadRow fills it, with two lines; returns its id.</summary>
+        static long NewContract(string no)
         {
-            // an approved contract of the in-contract list, as AddHeadRow fills it, with two lines
-            string no = "VJ" + Guid.NewGuid().ToString("N").Substring(0, 8);
             DataTable head = BaseOp.GetDt("select * from biocontract where 1=0");
             DataRow row = new GalteZo.Contract.Logic.OparateContract().AddHeadRow(head, "FrmInContractList");
             long id = Convert.ToInt64(row["id"]);
@@ -40,6 +39,14 @@ namespace GalteZo.Contract.Tests
             Insert("wms_contract", "contractid, contractno, orgid, isAuditing", id, no, 1, "已审核");
             Insert("contractdetail", "id, contractid, pdno, qty, prc, amount", BaseOp.GetTableId("contractdetail"), id, "P-1", 2m, 100m, 200m);
             Insert("contractdetail", "id, contractid, pdno, qty, prc, amount", BaseOp.GetTableId("contractdetail"), id, "P-2", 1m, 100m, 100m);
+            return id;
+        }
+
+        [Fact]
+        public void InContractList_DispatchesAJobOnTheShownJobScreen()
+        {
+            string no = "VJ" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            long id = NewContract(no);
 
             using (Form list = Open("GalteZo.Contract.UI", "FrmInContractList"))
             {
@@ -78,30 +85,42 @@ namespace GalteZo.Contract.Tests
 
         public static IEnumerable<object[]> Dialogs()
         {
+            Func<string, object[], string[], object[]> dialog = (cls, args, controls) => new object[] { cls, (Func<object[]>)(() => args), controls };
             DataTable contracts = new DataTable();
             contracts.Columns.Add("contractid", typeof(long));
             contracts.Columns.Add("contractno");
             contracts.Rows.Add(1L, "HT-1");
-            yield return new object[] { "GalteZo.GetDeclarekey", "FrmDeclarekey", new object[] { "", "机油", "2", "个" }, new[] { "KeyList", "Btn_Ok", "Btn_Close" } };
-            yield return new object[] { "GalteZo.Contract.UI", "FrmAdmin", new object[0], new[] { "pwd", "Btn_Ok", "Btn_Close" } };
-            yield return new object[] { "GalteZo.Contract.UI", "FrmCopyWhsData", new object[] { contracts, "input", "InAndOut" }, new[] { "MainList", "copymode", "Btn_Ok", "Btn_Close" } };
-            yield return new object[] { "GalteZo.Contract.UI", "FrmSelectImport", new object[] { "0", "华东贸易", "进口" }, new[] { "ImportList", "filename", "Btn_Ok", "Btn_Close" } };
-            yield return new object[] { "GalteZo.Job.UI", "FrmOpStatusDetail", new object[] { "在场", 1L }, new[] { "GridList", "Btn_Close" } };
-            yield return new object[] { "GalteZo.Job.UI", "FrmCompleteDate", new object[] { 1L, "在场", "在场", null }, new[] { "completedate", "Btn_Ok", "Btn_Close" } };
+            yield return dialog("GalteZo.GetDeclarekey.FrmDeclarekey", new object[] { "", "机油", "2", "个" }, new[] { "KeyList", "Btn_Ok", "Btn_Close" });
+            yield return dialog("GalteZo.Contract.UI.FrmAdmin", new object[0], new[] { "pwd", "Btn_Ok", "Btn_Close" });
+            yield return dialog("GalteZo.Contract.UI.FrmCopyWhsData", new object[] { contracts, "input", "InAndOut" }, new[] { "MainList", "copymode", "Btn_Ok", "Btn_Close" });
+            yield return dialog("GalteZo.Contract.UI.FrmSelectImport", new object[] { "0", "华东贸易", "进口" }, new[] { "ImportList", "filename", "Btn_Ok", "Btn_Close" });
+            yield return dialog("GalteZo.Job.UI.FrmOpStatusDetail", new object[] { "在场", 1L }, new[] { "GridList", "Btn_Close" });
+            yield return dialog("GalteZo.Job.UI.FrmCompleteDate", new object[] { 1L, "在场", "在场", null }, new[] { "completedate", "Btn_Ok", "Btn_Close" });
+            // the contract screen as the list's Btn_Modify opens it: its tool bar over its pages
+            yield return new object[] { "GalteZo.Contract.UI.FrmInContract", (Func<object[]>)(() => new object[] { NewContract("VC" + Guid.NewGuid().ToString("N").Substring(0, 8)), new DataTable() }),
+                new[] { "Btn_Save", "PdShowList" } };
         }
 
         [Theory]
         [MemberData(nameof(Dialogs))]
-        public void WrittenDialog_ShowsItsControlsAtTheirPlaces(string ns, string cls, object[] args, string[] controls)
+        public void WrittenDialog_ShowsItsControlsAtTheirPlaces(string cls, Func<object[]> args, string[] controls)
         {
-            using (Form dlg = Open(ns, cls, args))
+            // As in the program (Program.Main), an exception in a handler goes to the UI thread's exception handler: the contract
+            // screen's Load stops at its drop-downs (BaseOp.CodeView, a hidden filter), after its layout.
+            ThreadExceptionEventHandler kept = (s, e) => { };
+            Application.ThreadException += kept;
+            try
             {
-                foreach (string name in controls)
+                using (Form dlg = Open(cls.Substring(0, cls.LastIndexOf('.')), cls.Substring(cls.LastIndexOf('.') + 1), args()))
                 {
-                    Control c = Field<Control>(dlg, name);
-                    Assert.True(c == SeenAt(dlg, c), cls + "." + name + " is under " + SeenAt(dlg, c).Name);
+                    foreach (string name in controls)
+                    {
+                        Control c = Field<Control>(dlg, name);
+                        Assert.True(c == SeenAt(dlg, c), cls + "." + name + " is under " + SeenAt(dlg, c).Name);
+                    }
                 }
             }
+            finally { Application.ThreadException -= kept; }
         }
     }
 }
