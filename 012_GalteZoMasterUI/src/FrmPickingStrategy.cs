@@ -399,7 +399,7 @@ namespace GalteZo.Master.UI
 
         private void Retrieve()
         {
-            string strSql = "select psid,stid,sortno from w_PickingStrategy where csid=" + csid + " order by sortno";
+            string strSql = "select psid,csid,stid,TextShow,TextValue,sortno from w_PickingStrategy where csid=" + csid + " order by sortno";
             Mytable = BaseOp.GetDt(strSql);
             GridList.DataSource = Mytable;
             // The grid shows the table's default view, so this sort keeps the displayed order in
@@ -480,7 +480,7 @@ namespace GalteZo.Master.UI
                 int rowIndex = GridList.Rows.Count;
                 string TmpTextShow = MainList["DgvTextshow", MainList.CurrentRow.Index].Value.ToString();
 
-                DataRow[] DrTmp = Mytable.Select("stid='" + TmpTextShow + "'");
+                DataRow[] DrTmp = Mytable.Select("TextShow='" + TmpTextShow + "'");
                 if (DrTmp.Length == 0)
                 {
                     DataRow newRow = BaseOp.AddRow(GridList, Mytable, "w_PickingStrategy", "psid", false);

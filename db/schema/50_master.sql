@@ -88,8 +88,8 @@ create table ProdInstockSealStock (SealStockid bigint not null primary key, Id b
 	Keeper nvarchar(50), BillDate datetime, Checker nvarchar(50), CheckDate datetime, Closer nvarchar(50), Printer nvarchar(50),
 	PrintDate datetime, ClosedBillDate datetime, BillNo nvarchar(50), PdName nvarchar(100), Qty int, stockqty int, comedate datetime,
 	memo nvarchar(500));
--- 拣货策略 (FrmPickingStrategy): a customer's picking rules in order.
-create table w_PickingStrategy (psid bigint not null primary key, csid bigint, stid nvarchar(50), sortno int);
+-- 拣货策略 (FrmPickingStrategy): a customer's picking rules in order, each by its shown text and its code.
+create table w_PickingStrategy (psid bigint not null primary key, csid bigint, stid nvarchar(50), sortno int, TextShow nvarchar(50), TextValue nvarchar(50));
 -- 平台接口 (FrmPingTaiJk): one proxy login per organisation.
 create table t_Business_UserNetMsg (Orgid bigint not null primary key, NetUrl nvarchar(200), UserName nvarchar(50), UserPwd nvarchar(50),
 	State int default 0);
