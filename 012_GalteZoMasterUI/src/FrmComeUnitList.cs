@@ -474,7 +474,7 @@ namespace GalteZo.Master.UI
         #region  后端
         private void MyWork_DoWork(object sender, DoWorkEventArgs e)
         {
-            Mytable = BaseOp.GetDt("select *from dbo.fun_comeunit('zw') where isnull(comeunittype,0)<>2 "+ e.Argument.ToString());
+            Mytable = BaseOp.GetDt("select *from dbo.fun_comeunit('zw') a where isnull(comeunittype,0)<>2 "+ e.Argument.ToString());
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
