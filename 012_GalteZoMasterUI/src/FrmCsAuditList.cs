@@ -194,15 +194,15 @@ namespace GalteZo.Master.UI
                         if (s[0] == "N")
                         { return; }
 
-                        string flag = "審";
+                        string flag = "审";
                         if (s[0] == "Y")
                         {
-                            flag = "終";
+                            flag = "终";
                         }
 
                         if (Logic.OpAuditing(cid, flag) > 0)
                         {
-                            MainList["Auditing", MainList.CurrentRow.Index].Value = "終";
+                            MainList["Auditing", MainList.CurrentRow.Index].Value = flag;
                             MainList["Result", MainList.CurrentRow.Index].Value = "终核";
                         }
                     }
