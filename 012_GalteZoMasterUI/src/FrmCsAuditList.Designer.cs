@@ -276,7 +276,7 @@ namespace GalteZo.Master.UI
             // 
             // Link
             // 
-            this.Link.DataPropertyName = "Link";
+            this.Link.DataPropertyName = "linkman";
             dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.Link.DefaultCellStyle = dataGridViewCellStyle12;
             this.Link.FillWeight = 58.82858F;
