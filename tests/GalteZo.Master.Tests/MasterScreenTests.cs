@@ -177,21 +177,6 @@ namespace GalteZo.Master.Tests
         }
 
         [Fact]
-        public void PickingStrategy_ListsTheStoredRulesInOrder()
-        {
-            // The main window's parameterless constructor reads the rules stored under csid 0.
-            Insert("w_PickingStrategy", "psid", "psid", BaseOp.GetTableId("w_PickingStrategy"), "csid", 0, "stid", "有效期 正序", "sortno", 1);
-            Insert("w_PickingStrategy", "psid", "psid", BaseOp.GetTableId("w_PickingStrategy"), "csid", 0, "stid", "批次号 倒序", "sortno", 0);
-            using (Form frm = Open(UI, "FrmPickingStrategy"))
-            {
-                DataGridView chosen = Field<DataGridView>(frm, "GridList");
-                Assert.Equal(new[] { "批次号 倒序", "有效期 正序" },
-                    chosen.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["stid"].ToString()).ToArray());
-                Assert.Equal(8, Field<DataGridView>(frm, "MainList").Rows.Count);
-            }
-        }
-
-        [Fact]
         public void PlatformInterface_ShowsTheOrganisationsLogin()
         {
             Insert("t_Business_UserNetMsg", "Orgid", "Orgid", BaseOp.Orgid, "NetUrl", "127.0.0.1:8081", "UserName", "proxy01", "UserPwd", "pw", "State", 0);

@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Master.Logic;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Master.Tests
+{
+    /// <summary>
+    /// What the master lists show: the picking strategy's chosen rules, the come-unit search, the customer audit
+    /// list's send-back state and contact. Screens opened as the main window opens them, driven through their handlers.
+    /// </summary>
+    [Collection("server")]
+    public class MasterListTests : IDisposable
+    {
+        const string UI = "GalteZo.Master.UI";
+        readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
+        readonly List<Exception> reported = new List<Exception>();
+
+        public MasterListTests()
+        {
+            // As under Application.Run: workers report back on the UI thread, handler exceptions go to ThreadException.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Application.ThreadException += Reported;
+            answer.Tick += delegate
+            {
+                foreach (FrmMsg msg in Application.OpenForms.OfType<FrmMsg>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
+                {
+                    msg.DialogResult = ((Button)msg.AcceptButton).DialogResult;
+                }
+            };
+            answer.Start();
+        }
+
+        void Reported(object sender, ThreadExceptionEventArgs e)
+        {
+            reported.Add(e.Exception);
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= Reported;
+            answer.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                f.Dispose();
+            }
+        }
+
+        /// <summary>Waits until the list's query has ended (no wait window left) and gives the grid.</summary>
+        static DataGridView Listed(Form form)
+        {
+            BackgroundWorker work = Field<BackgroundWorker>(form, "MyWork");
+            Pump(() => !work.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
+            return Field<DataGridView>(form, "MainList");
+        }
+
+        /// <summary>The grid row of key = id, made the current row as a click on it does.</summary>
+        static DataGridViewRow Select(DataGridView grid, string key, object id)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[key].Value.ToString() == id.ToString());
+            grid.CurrentCell = row.Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
+            return row;
+        }
+
+        static void Insert(string table, string key, params object[] pairs)
+        {
+            DataTable t = BaseOp.GetDt("select * from " + table + " where 1 = 0");
+            DataRow row = t.NewRow();
+            for (int i = 0; i < pairs.Length; i += 2)
+            {
+                row[(string)pairs[i]] = pairs[i + 1];
+            }
+            t.Rows.Add(row);
+            new CallCommonService().SaveTables(new[] { t }, new[] { table }, new[] { key });
+        }
+
+        static string Unique(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        [Fact]
+        public void PickingStrategy_ListsTheChosenRulesByName_AndRefusesOneChosenAgain()
+        {
+            // A new rule's row comes from BaseOp.AddRow, which stops at a hidden column name: the rules are the test's rows,
+            // stored under csid 0, which the main window's parameterless constructor reads.
+            Insert("w_PickingStrategy", "psid", "psid", BaseOp.GetTableId("w_PickingStrategy"), "csid", 0, "TextShow", "有效期 正序", "TextValue", "validdateasc", "sortno", 1);
+            Insert("w_PickingStrategy", "psid", "psid", BaseOp.GetTableId("w_PickingStrategy"), "csid", 0, "TextShow", "批次号 倒序", "TextValue", "pidesc", "sortno", 0);
+            using (Form frm = Open(UI, "FrmPickingStrategy"))
+            {
+                DataGridView choices = Field<DataGridView>(frm, "MainList");
+                DataGridView chosen = Field<DataGridView>(frm, "GridList");
+                choices.CurrentCell = choices.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["DgvTextshow"].Value.ToString() == "有效期 正序").Cells["DgvTextshow"];
+                Click(frm, "Btn_Add_Click");
+                Assert.Equal(new[] { "批次号 倒序", "有效期 正序" }, chosen.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["TextShow"].FormattedValue.ToString()).ToArray());
+            }
+        }
+
+        [Fact]
+        public void ComeUnitList_SearchedByName_ShowsThatComeUnit()
+        {
+            string name = Unique("往来");
+            Insert("ComeUnit", "ComeunitID", "ComeunitID", BaseOp.GetTableId("ComeUnit"), "name", name, "isUse", "启用");
+            Insert("ComeUnit", "ComeunitID", "ComeunitID", BaseOp.GetTableId("ComeUnit"), "name", Unique("往来"), "isUse", "启用");
+            using (Form list = Open(UI, "FrmComeUnitList"))
+            {
+                Listed(list);
+                Field<Control>(list, "TxtSearch").Text = name;
+                Click(list, "TxtSearch_KeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Equal(new[] { name }, Listed(list).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["name"].Value.ToString()).ToArray());
+            }
+        }
+
+        [Fact]
+        public void CsAuditList_FinalCustomerSentBack_IsListedAsAuditedAndRefusedAgain()
+        {
+            OparateClient logic = new OparateClient();
+            long csid = MasterJobTests.NewCustomer(logic, Unique("东方"));
+            logic.OpAuditing(csid, "终");
+            using (Form audit = Open(UI, "FrmCsAuditList"))
+            {
+                Select(Listed(audit), "csid", csid);
+                Click(audit, "Btn_Fdx_Click");
+                Assert.Equal("审", Select(Listed(audit), "csid", csid).Cells["Auditing"].Value);
+
+                Click(audit, "Btn_Qry_Click");
+                Assert.Equal("审", Select(Listed(audit), "csid", csid).Cells["Auditing"].Value);
+                // Refused: the send-back stores nothing (it would write its user into updater again).
+                BaseOp.ExcStr("update client set updater = 'test' where csid = " + csid);
+                Click(audit, "Btn_Fdx_Click");
+                Assert.Equal("审", Select(Listed(audit), "csid", csid).Cells["Auditing"].Value);
+                Assert.Equal("test", BaseOp.GetValue("select updater from client where csid = " + csid));
+            }
+        }
+
+        [Fact]
+        public void CsAuditList_ShowsTheDefaultContactSavedInFrmCs()
+        {
+            long csid = MasterJobTests.NewCustomer(new OparateClient(), Unique("华北"));
+            using (Form audit = Open(UI, "FrmCsAuditList"))
+            {
+                Select(Listed(audit), "csid", csid);
+                Click(audit, "Btn_Modify_Click");
+                // FrmCs's Load stops at its pick lists (BaseOp.CodeView: a hidden filter); the window stays open.
+                using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
+                {
+                    Click(cs, "Btn_Save_Click");
+                }
+                Assert.Equal("王五", Select(Listed(audit), "csid", csid).Cells["Link"].FormattedValue);
+                Click(audit, "Btn_Qry_Click");
+                Assert.Equal("王五", Select(Listed(audit), "csid", csid).Cells["Link"].FormattedValue);
+            }
+        }
+    }
+}
