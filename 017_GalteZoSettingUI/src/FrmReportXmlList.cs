@@ -172,13 +172,13 @@ namespace GalteZo.Setting.UI
 
                 if (this.TxtSearch.Text == "")
                 {
-                    this.BeginWork("");
+                    this.BeginWork(SQLDefine.W_READY);
 
                 }
                 else
                 {
                     string key = this.TxtSearch.Text.Replace("'", "''");
-                    string where = " and (配置名称 like '%" + key + "%' or 配置代码 like '%" + key + "%')";
+                    string where = "(CopName like '%" + key + "%' or CopCode like '%" + key + "%')";
                     this.BeginWork(where);
 
 
@@ -462,7 +462,7 @@ namespace GalteZo.Setting.UI
             // 
             // ReportXmlid
             // 
-            this.ReportXmlid.DataPropertyName = "ReportXmlid";
+            this.ReportXmlid.DataPropertyName = "OprID";
             this.ReportXmlid.HeaderText = "ReportXmlid";
             this.ReportXmlid.Name = "ReportXmlid";
             this.ReportXmlid.ReadOnly = true;

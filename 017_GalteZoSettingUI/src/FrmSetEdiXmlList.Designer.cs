@@ -248,7 +248,7 @@ namespace GalteZo.Setting.UI
             // 
             // ReportXmlid
             // 
-            this.ReportXmlid.DataPropertyName = "ReportXmlid";
+            this.ReportXmlid.DataPropertyName = "OprID";
             this.ReportXmlid.HeaderText = "ReportXmlid";
             this.ReportXmlid.Name = "ReportXmlid";
             this.ReportXmlid.ReadOnly = true;

@@ -115,15 +115,15 @@ namespace GalteZo.Setting.UI
             {
                 if (TxtSearch.Text == "")
                 {
-                    BeginWork("");
+                    BeginWork(SQLDefine.W_READY);
                 }
                 else
                 {
                     // Quotes are doubled to keep the keyword inside the SQL literal, so O'Neil
                     // becomes O''Neil.
                     string keyword = TxtSearch.Text.Replace("'", "''");
-                    string where = "(select vatdutycatename from VATDutyCate aa where aa.vatdutycateid=p.vatdutycateid)  like'%" + keyword + "%'" +
-                        " or (select vatdutycatename from VATDutyCate aa where aa.vatdutycateid=p.vatdutycateid)  like'%" + keyword + "%'";
+                    string where = "CopName like'%" + keyword + "%'" +
+                        " or CopCode like'%" + keyword + "%'";
                     BeginWork(where);
                 }
                 // The text is selected so the next search replaces it.

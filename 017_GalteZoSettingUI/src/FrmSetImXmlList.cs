@@ -162,7 +162,7 @@ namespace GalteZo.Setting.UI
             {
                 if (TxtSearch.Text == "")
                 {
-                    BeginWork("");
+                    BeginWork(SQLDefine.W_READY);
                 }
                 else
                 {
