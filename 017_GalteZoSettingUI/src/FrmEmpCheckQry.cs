@@ -15,8 +15,8 @@ namespace GalteZo.Setting.UI
     public class FrmEmpCheckQry : FrmBase
     {
         /// <summary>
-        /// Each condition fragment starts with " and ", so the caller appends this after an
-        /// existing WHERE condition. It stays empty when no field is filled.
+        /// Each condition fragment starts with " and " after 1=1, so the caller puts this after its
+        /// WHERE. It stays 1=1 when no field is filled.
         /// </summary>
         public string StrWhere;
 
@@ -41,10 +41,10 @@ namespace GalteZo.Setting.UI
         {
             this.InitializeComponent();
             //初始化查询条件
-            this.StrWhere = "";
+            this.StrWhere = SQLDefine.W_READY;
             // Runs after InitializeComponent, so it replaces the designer's OrgName, OrgCode and
             // OrgFilter columns with OrgIName; the combo text is then the name matched against
-            // om.OrgIname.
+            // the list's dept.
             this.IniDDW();
         }
 
@@ -77,27 +77,27 @@ namespace GalteZo.Setting.UI
             // trailing %.
             if (this.Checkday_bg.Text != "")
             {
-                this.StrWhere += " and da.CheckDay>='" + EscapeSql(this.Checkday_bg.Text) + "'";
+                this.StrWhere += " and Checkday>='" + EscapeSql(this.Checkday_bg.Text) + "'";
             }
             if (this.Checkday_ed.Text != "")
             {
-                this.StrWhere += " and da.CheckDay<='" + EscapeSql(this.Checkday_ed.Text) + "'";
+                this.StrWhere += " and Checkday<='" + EscapeSql(this.Checkday_ed.Text) + "'";
             }
             if (this.UserName.Text != "")
             {
-                this.StrWhere += " and um.UserName like '" + EscapeSql(this.UserName.Text) + "%'";
+                this.StrWhere += " and UserName like '" + EscapeSql(this.UserName.Text) + "%'";
             }
             if (this.UserNO.Text != "")
             {
-                this.StrWhere += " and um.UserNO like '" + EscapeSql(this.UserNO.Text) + "%'";
+                this.StrWhere += " and UserNO like '" + EscapeSql(this.UserNO.Text) + "%'";
             }
             if (this.Reason.Text != "")
             {
-                this.StrWhere += " and da.Reason like '" + EscapeSql(this.Reason.Text) + "%'";
+                this.StrWhere += " and Reason like '" + EscapeSql(this.Reason.Text) + "%'";
             }
             if (this.dept.Text != "")
             {
-                this.StrWhere += " and om.OrgIname like'" + EscapeSql(this.dept.Text) + "%'";
+                this.StrWhere += " and dept like'" + EscapeSql(this.dept.Text) + "%'";
             }
             // Setting OK closes the modal dialog and tells the caller to use StrWhere.
             this.DialogResult = DialogResult.OK;

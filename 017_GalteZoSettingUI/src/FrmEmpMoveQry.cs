@@ -8,10 +8,10 @@ namespace GalteZo.Setting.UI
         #region 自定义变量
 
         /// <summary>
-        /// Every clause starts with "and", so the caller appends this after its own condition; it
-        /// stays empty when no field is filled.
+        /// Every clause starts with "and" after 1=1, so the caller puts this after its Where; it stays
+        /// 1=1 when no field is filled.
         /// </summary>
-        public string StrWhere = "";
+        public string StrWhere = SQLDefine.W_READY;
 
         #endregion
 
@@ -44,11 +44,11 @@ namespace GalteZo.Setting.UI
             // Both bounds are inclusive and use the pickers' yyyy-MM-dd text.
             if(Moveday_bg.Text != "")
             {
-                StrWhere = StrWhere + " and movedate >= '" + SqlText(Moveday_bg.Text) + "' ";
+                StrWhere = StrWhere + " and Moveday >= '" + SqlText(Moveday_bg.Text) + "' ";
             }
             if (Moveday_ed.Text != "")
             {
-                StrWhere = StrWhere + " and movedate <= '" + SqlText(Moveday_ed.Text) + "' ";
+                StrWhere = StrWhere + " and Moveday <= '" + SqlText(Moveday_ed.Text) + "' ";
             }
             if (UserName.Text != "")
             {
@@ -60,11 +60,11 @@ namespace GalteZo.Setting.UI
             }
             if (Reason.Text != "")
             {
-                StrWhere = StrWhere + "and movereason like '%" + SqlText(Reason.Text) + "%' ";
+                StrWhere = StrWhere + "and Reason like '%" + SqlText(Reason.Text) + "%' ";
             }
             if (dept.Text != "")
             {
-                StrWhere = StrWhere + "and deptname like '%" + SqlText(dept.Text) + "%' ";
+                StrWhere = StrWhere + "and dept like '%" + SqlText(dept.Text) + "%' ";
             }
             // Setting DialogResult closes the modal dialog and signals the caller to read
             // StrWhere.

@@ -12,7 +12,7 @@ namespace GalteZo.Setting.UI
         public FrmEmpPayAdjQry()
         {
             InitializeComponent();
-            StrWhere = "";
+            StrWhere = SQLDefine.W_READY;
             // Runs after InitializeComponent, so these "dept" settings replace the designer's
             // deptname and deptid.
             IniDDW();
@@ -32,8 +32,8 @@ namespace GalteZo.Setting.UI
         }
 
         /// <summary>
-        /// Each non-empty field appends one " and ..." clause; empty fields add nothing. StrWhere
-        /// is only cleared in the constructor, so a second click appends to the first click's
+        /// Each non-empty field appends one " and ..." clause after 1=1; empty fields add nothing.
+        /// StrWhere is only set in the constructor, so a second click appends to the first click's
         /// clauses.
         /// </summary>
         private void Btn_Qry_Click(object sender, EventArgs e)
@@ -43,27 +43,27 @@ namespace GalteZo.Setting.UI
             {
                 // Doubled single quotes keep the typed text inside the quoted literal, e.g. it's
                 // becomes 'it''s'.
-                StrWhere += " and c.payadjday>='" + PayAdjday_bg.Text.Replace("'", "''") + "'";
+                StrWhere += " and payadjday>='" + PayAdjday_bg.Text.Replace("'", "''") + "'";
             }
             if (PayAdjday_ed.Text != "")
             {
-                StrWhere += " and c.payadjday<='" + PayAdjday_ed.Text.Replace("'", "''") + "'";
+                StrWhere += " and payadjday<='" + PayAdjday_ed.Text.Replace("'", "''") + "'";
             }
             if (UserName.Text != "")
             {
-                StrWhere += " and c.username='" + UserName.Text.Replace("'", "''") + "'";
+                StrWhere += " and username='" + UserName.Text.Replace("'", "''") + "'";
             }
             if (UserNO.Text != "")
             {
-                StrWhere += " and c.userno='" + UserNO.Text.Replace("'", "''") + "'";
+                StrWhere += " and userno='" + UserNO.Text.Replace("'", "''") + "'";
             }
             if (Reason.Text != "")
             {
-                StrWhere += " and c.reason='" + Reason.Text.Replace("'", "''") + "'";
+                StrWhere += " and reason='" + Reason.Text.Replace("'", "''") + "'";
             }
             if (dept.Text != "")
             {
-                StrWhere += " and d.deptname='" + dept.Text.Replace("'", "''") + "'";
+                StrWhere += " and dept='" + dept.Text.Replace("'", "''") + "'";
             }
 
             // Closes a modal dialog with OK; the Close button never sets this.

@@ -7,10 +7,10 @@ namespace GalteZo.Setting.UI
     public partial class FrmEmpRandpQry : FrmBase
     {
         /// <summary>
-        /// Each filled field appends a fragment starting with " and ", so callers must place this
-        /// after an existing condition; it stays empty when nothing is filled.
+        /// Each filled field appends a fragment starting with " and " after 1=1, so callers place
+        /// this after their Where; it stays 1=1 when nothing is filled.
         /// </summary>
-        public string StrWhere = "";
+        public string StrWhere = SQLDefine.W_READY;
         public FrmEmpRandpQry()
         {
             InitializeComponent();
@@ -38,27 +38,27 @@ namespace GalteZo.Setting.UI
             // Both date bounds are inclusive and compare the pickers' yyyy-MM-dd text.
             if (Randpday_bg.Text != "")
             {
-                StrWhere += " and A.RanpdDay>='" + EscapeSql(Randpday_bg.Text) + "'";
+                StrWhere += " and Randpday>='" + EscapeSql(Randpday_bg.Text) + "'";
             }
             if (Randpday_ed.Text != "")
             {
-                StrWhere += " and A.RanpdDay<='" + EscapeSql(Randpday_ed.Text) + "'";
+                StrWhere += " and Randpday<='" + EscapeSql(Randpday_ed.Text) + "'";
             }
             if (UserName.Text != "")
             {
-                StrWhere += " and C.USER_Name like '%" + EscapeSql(UserName.Text) + "%'";
+                StrWhere += " and UserName like '%" + EscapeSql(UserName.Text) + "%'";
             }
             if (UserNO.Text != "")
             {
-                StrWhere += " and C.USER_NO like '%" + EscapeSql(UserNO.Text) + "%'";
+                StrWhere += " and UserNO like '%" + EscapeSql(UserNO.Text) + "%'";
             }
             if (Reason.Text != "")
             {
-                StrWhere += " and a.Reason like '%" + EscapeSql(Reason.Text) + "%'";
+                StrWhere += " and Reason like '%" + EscapeSql(Reason.Text) + "%'";
             }
             if (dept.Text != "")
             {
-                StrWhere += " and c.DEPT_NO ='" + EscapeSql(dept.Text) + "'";
+                StrWhere += " and dept ='" + EscapeSql(dept.Text) + "'";
             }
             // On a modal dialog this closes it and returns OK to the caller.
             DialogResult = DialogResult.OK;
