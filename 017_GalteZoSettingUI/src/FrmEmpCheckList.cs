@@ -130,7 +130,7 @@ namespace GalteZo.Setting.UI
                     return;
                 }
                 string SearchText = TxtSearch.Text.Replace("'", "''");
-                string sql = "and ( UserNO like '%" + SearchText + "%' "
+                string sql = "( UserNO like '%" + SearchText + "%' "
                     + "or UserName like '%" + SearchText + "%' "
                     + "or PYM like '%" + SearchText + "%' "
                     + ")";

@@ -134,7 +134,7 @@ namespace GalteZo.Setting.UI
                     return;
                 }
                 string keyword = TxtSearch.Text.Replace("'", "''");
-                mywhere = "AND (a.UserNO LIKE '%" + keyword + "%' OR a.UserName LIKE '%" + keyword + "%' " +
+                mywhere = "(UserNO LIKE '%" + keyword + "%' OR UserName LIKE '%" + keyword + "%' " +
                     "OR dept LIKE '%" + keyword + "%') " +
                     "ORDER BY CONVERT(CHAR(7), PayAdjday, 126) DESC";
 

@@ -23,7 +23,7 @@ create table defaultdata (orgid bigint not null primary key,
 	shipport nvarchar(100));
 
 -- Employees, departments and posts that the employee Logic classes join (016 OparateEmpMove/Check/PayAdj/Randp).
-create table Employee (EmpID bigint not null primary key, EmpCode nvarchar(20) collate nocase, Title nvarchar(50));
+create table Employee (EmpID bigint not null primary key, EmpCode nvarchar(20) collate nocase, Title nvarchar(50), PYM nvarchar(20));
 create table calDepartment (DepID bigint not null primary key, DepName nvarchar(50));
 create table calPosition (PosID bigint not null primary key, PosName nvarchar(50));
 create table PayScale (PayScaleID bigint not null primary key, PayScaleName nvarchar(50));

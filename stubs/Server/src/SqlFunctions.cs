@@ -213,6 +213,11 @@ namespace GalteZo.StandInServer
 			}
 		}
 
+		/// <summary>x regexp 'pattern' (SQLite calls regexp(pattern, x)): whether x holds a match of the pattern.</summary>
+		[SqliteFunction(Name = "regexp", Arguments = 2, FuncType = FunctionType.Scalar)]
+		class RegExp : SqliteFunction
+		{ public override object Invoke(object[] a) { return Null(a[0]) || Null(a[1]) ? (object)DBNull.Value : Regex.IsMatch(Text(a[1]), Text(a[0])) ? 1L : 0L; } }
+
 		[SqliteFunction(Name = "concat", Arguments = -1, FuncType = FunctionType.Scalar)]
 		class Concat : SqliteFunction
 		{
