@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Setting.Tests
+{
+    /// <summary>
+    /// The XML setting lists (edit, search box) and the employee lists (toolbar 查询, search box),
+    /// opened as the main window opens them and driven through their own handlers.
+    /// </summary>
+    [Collection("server")]
+    public class XmlAndEmployeeListTests : IDisposable
+    {
+        const string UI = "GalteZo.Setting.UI";
+        readonly List<Exception> errors = new List<Exception>();
+
+        public XmlAndEmployeeListTests()
+        {
+            Application.ThreadException += Failed;
+            GetBaseData.SysCode();
+            GetBaseData.GetDeptInfo();
+        }
+
+        void Failed(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            errors.Add(e.Exception);
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= Failed;
+        }
+
+        /// <summary>Stores one row (key column, value, column, value ...) through the parameterised save.</summary>
+        static void Insert(string table, params object[] pairs)
+        {
+            DataTable t = new DataTable();
+            for (int i = 0; i < pairs.Length; i += 2)
+            {
+                t.Columns.Add((string)pairs[i], pairs[i + 1].GetType());
+            }
+            t.Rows.Add(Enumerable.Range(0, pairs.Length / 2).Select(i => pairs[2 * i + 1]).ToArray());
+            new CallCommonService().SaveTables(new[] { t }, new[] { table }, new[] { (string)pairs[0] });
+        }
+
+        /// <summary>Runs start (nothing: the Load's query) and waits for the list's background query; the grid after it.</summary>
+        static DataGridView Listed(Form frm, Action start = null)
+        {
+            DataGridView list = Field<DataGridView>(frm, "MainList");
+            BackgroundWorker work = Field<BackgroundWorker>(frm, "MyWork");
+            Pump(() => !work.IsBusy && list.DataSource != null);
+            if (start != null)
+            {
+                start();
+                Pump(() => !work.IsBusy);
+            }
+            Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
+            return list;
+        }
+
+        static string[] Shown(DataGridView list, string column)
+        {
+            return list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).OrderBy(v => v).ToArray();
+        }
+
+        /// <summary>Types text into the list's search box and presses Enter.</summary>
+        static void Search(Form frm, string text)
+        {
+            Field<Control>(frm, "TxtSearch").Text = text;
+            Call(frm, "TxtSearch_KeyDown", frm, new KeyEventArgs(Keys.Enter));
+        }
+
+        [Theory]
+        [InlineData("FrmSetImXmlList", "ImportXml", "FrmSetImXml")]
+        [InlineData("FrmSetEdiXmlList", "EditXml", "FrmSetEdiXml")]
+        [InlineData("FrmReportXmlList", "SysReportXml", "FrmReportXml")]
+        public void XmlSetting_OpensForEditingWithItsValues(string screen, string table, string editor)
+        {
+            long id = BaseOp.GetTableId(table);
+            Insert(table, "OprID", id, "CopCode", "E" + id, "CopName", "编辑报关行" + id, "isdel", "");
+            using (Form frm = Open(UI, screen))
+            {
+                DataGridView list = Listed(frm);
+                list.CurrentCell = list["CopCode", list.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["CopCode"].Value == "E" + id).Index];
+                Click(frm, "Btn_Modify_Click");
+                using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == editor))
+                {
+                    Assert.Equal("E" + id, Field<Control>(edit, "CopCode").Text);
+                    Assert.Equal("编辑报关行" + id, Field<Control>(edit, "CopName").Text);
+                }
+            }
+            Assert.Empty(errors);
+        }
+
+        [Theory]
+        [InlineData("FrmSetImXmlList", "ImportXml")]
+        [InlineData("FrmSetEdiXmlList", "EditXml")]
+        [InlineData("FrmReportXmlList", "SysReportXml")]
+        public void XmlSettings_AreSearchedByCode_AndAllListedWithTheBoxEmpty(string screen, string table)
+        {
+            long id = BaseOp.GetTableId(table);
+            Insert(table, "OprID", id, "CopCode", "S" + id, "CopName", "查找报关行", "isdel", "");
+            Insert(table, "OprID", id + 1000, "CopCode", "T" + id, "CopName", "其他报关行", "isdel", "");
+            using (Form frm = Open(UI, screen))
+            {
+                DataGridView list = Listed(frm, () => Search(frm, "S" + id));
+                Assert.Equal(new[] { "S" + id }, Shown(list, "CopCode"));
+
+                list = Listed(frm, () => Search(frm, ""));
+                Assert.Equal(BaseOp.GetValue("select count(*) from " + table).Trim(), list.Rows.Count.ToString());
+                Assert.Contains("T" + id, Shown(list, "CopCode"));
+            }
+        }
+
+        /// <summary>
+        /// Three rows: A in the date range with the name, B with the name outside the range, C in the range
+        /// with another name; 查询 by the range and the name shows A only.
+        /// </summary>
+        [Theory]
+        [InlineData("FrmEmpMoveList", "FrmEmpMoveQry", "MovMaster", "MovID", "Moveday", "EmpMoveID")]
+        [InlineData("FrmEmpCheckList", "FrmEmpCheckQry", "JcJudge", "JudgID", "Checkday", "EmpCheckID")]
+        [InlineData("FrmEmpPayAdjList", "FrmEmpPayAdjQry", "PaySalChgMaster", "PaySalChgID", "PayAdjday", "EmpPayAdjID")]
+        [InlineData("FrmEmpRandpList", "FrmEmpRandpQry", "RandpChg", "RadpID", "Randpday", "EmpRandpID")]
+        public void EmployeeList_IsQueriedByDateRangeAndName(string screen, string dialog, string table, string key, string day, string listKey)
+        {
+            long id = BaseOp.GetTableId(table);
+            Func<int, object> date = d => table == "MovMaster" ? (object)new DateTime(2031, 5, d) : "2031-05-" + d.ToString("00");
+            Insert(table, key, id, "UserName", "钱七" + id, day, date(10), "EmpID", 1L, "RecStatus", "N", "isdel", "");
+            Insert(table, key, id + 1000, "UserName", "钱七" + id, day, date(25), "EmpID", 1L, "RecStatus", "N", "isdel", "");
+            Insert(table, key, id + 2000, "UserName", "孙八" + id, day, date(12), "EmpID", 1L, "RecStatus", "N", "isdel", "");
+            using (Form frm = Open(UI, screen))
+            {
+                string prefix = day + "_";
+                DataGridView list = Listed(frm, () => Drive<FrmBase>(() => Click(frm, "Btn_Qry_ButtonClick"), dlg =>
+                {
+                    if (dlg.GetType().Name != dialog) return false;
+                    Field<Control>(dlg, prefix + "bg").Text = "2031-05-01";
+                    Field<Control>(dlg, prefix + "ed").Text = "2031-05-20";
+                    Field<Control>(dlg, "UserName").Text = "钱七" + id;
+                    Click(dlg, "Btn_Qry_Click");
+                    return true;
+                }));
+                Assert.Equal(new[] { id.ToString() }, Shown(list, listKey));
+            }
+            Assert.Empty(errors);
+        }
+
+        [Theory]
+        [InlineData("FrmEmpMoveList", "MovMaster", "MovID", "dept", "EmpMoveID")]
+        [InlineData("FrmEmpCheckList", "JcJudge", "JudgID", "UserNO", "EmpCheckID")]
+        [InlineData("FrmEmpPayAdjList", "PaySalChgMaster", "PaySalChgID", "UserNO", "EmpPayAdjID")]
+        public void EmployeeList_IsSearchedFromItsBox(string screen, string table, string key, string column, string listKey)
+        {
+            long id = BaseOp.GetTableId(table);
+            Insert(table, key, id, column, "K" + id, "EmpID", 1L, "RecStatus", "N", "isdel", "");
+            Insert(table, key, id + 1000, column, "L" + id, "EmpID", 1L, "RecStatus", "N", "isdel", "");
+            using (Form frm = Open(UI, screen))
+            {
+                DataGridView list = Listed(frm, () => Search(frm, "K" + id));
+                Assert.Equal(new[] { id.ToString() }, Shown(list, listKey));
+            }
+        }
+    }
+}
