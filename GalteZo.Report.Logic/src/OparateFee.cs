@@ -95,10 +95,10 @@ namespace GalteZo.Report.Logic
             return Once(FeeSet(sql, Rev, Pay).Tables[0], "storeid", "Sumcost");
         }
 
-        /// <summary>到账统计（客户一方）：每票的收款核销明细，alpay 已收本位币，stillamt 未收。</summary>
+        /// <summary>到账统计（客户一方）：每票的收款核销明细，alpay 已收本位币，stillamt 未收（alpay 与 Sumcost 只在该票的第一行）。</summary>
         public DataTable StatArrivepay(string arg_where)
         {
-            return Once(FeeSet(Arrive(arg_where), Rev).Tables[0], "storeid", "alpay");
+            return Once(FeeSet(Arrive(arg_where), Rev).Tables[0], "storeid", "alpay", "Sumcost");
         }
 
         /// <summary>到账统计（代理一方）：每票的付款核销明细，条件用别名 cs。</summary>
@@ -174,12 +174,12 @@ namespace GalteZo.Report.Logic
         }
 
         /// <summary>
-        /// 收付款核销明细（收款一方）：每条核销一行，stillamt 为该费用本位币未核销金额（与费用金额 sumamt 只在该费用的第一行）。条件可用别名 fee
+        /// 收付款核销明细（收款一方）：每条核销一行，stillamt 为该费用本位币未核销金额（与费用金额 sumamt 只在该费用的第一行，单据的对账金额 CounterFee 只在该单的第一行）。条件可用别名 fee
         /// （fee.declaredate 出库日期）和 FrmStatInportStillQry 的列名。
         /// </summary>
         public DataTable StatInportStill_B(string arg_where)
         {
-            return Once(FeeSet(StillDetail(arg_where), Rev).Tables[0], "feeid", "stillamt", "sumamt");
+            return Once(Once(FeeSet(StillDetail(arg_where), Rev).Tables[0], "feeid", "stillamt", "sumamt"), "accbillno", "CounterFee");
         }
 
         /// <summary>收付款核销明细（付款一方），列同 StatInportStill_B；条件用别名 sailer（快速查询的 csnote 往来单位、linker 联系人）。</summary>
