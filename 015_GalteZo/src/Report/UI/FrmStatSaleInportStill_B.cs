@@ -159,7 +159,7 @@ namespace GalteZo.Report.UI
             {
                 string strValue = TxtSearch.Text.Trim().Replace("'", "''");
                 string strWhere = @" and ( a.sailer.csnote like '" + strValue + @"' or 
-                                           a.sailer.invoiceno like '" + strValue + " ' or  a.sailer.linker like '" + strValue + "' )"; 
+                                           a.sailer.invoiceno like '" + strValue + "' or  a.sailer.linker like '" + strValue + "' )"; 
                    
                 BeginWork(strWhere);
             }
