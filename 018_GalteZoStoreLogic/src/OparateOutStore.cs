@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using GalteZo.Common.Client;
 
@@ -20,13 +21,18 @@ namespace GalteZo.Store.Logic
         {
         }
 
+        /// <summary>拣货: the stock row (storageid) each line (storedetailid) picked here took, until its trackid is saved.</summary>
+        readonly Dictionary<long, long> Picked = new Dictionary<long, long>();
+
         /// <summary>
-        /// 可拣数量 of a stock row: its quantity less what is frozen and what saved out-store
-        /// orders not yet booked out have picked from it.
+        /// 可拣数量 of a line's stock row (the one picked here, else its saved trackid): its quantity
+        /// less what is frozen and what saved out-store orders not yet booked out have picked from it.
         /// </summary>
-        public double StorageQty(long arg_storageid)
+        public double StorageQty(long arg_storedetailid)
         {
-            DataTable t = StoreSql.Dt("select useqty from (" + StockSelect + ") x where storageid=@id", "@id", arg_storageid);
+            long stock;
+            DataTable t = StoreSql.Dt("select useqty from (" + StockSelect + ") x where storageid=ifnull(@stock, (select trackid from wms_storedetail where storedetailid=@id))",
+                "@stock", Picked.TryGetValue(arg_storedetailid, out stock) ? (object)stock : null, "@id", arg_storedetailid);
             return t.Rows.Count == 0 ? 0 : StoreSql.Num(t.Rows[0][0]);
         }
 
@@ -42,7 +48,7 @@ namespace GalteZo.Store.Logic
                 "@whsid", arg_whsid, "@whsname", arg_whsname, "@no", arg_pdno + "%");
         }
 
-        /// <summary>拣货: the line takes the goods, batch and bin of the stock row and points at it.</summary>
+        /// <summary>拣货: the line takes the goods, batch and bin (placeno, and whsareano that the picking grid shows) of the stock row and points at it.</summary>
         public void SetOutPdItem(DataRow arg_stock, DataRow arg_line)
         {
             foreach (string col in new string[] { "pdid", "pdno", "pdname", "spec", "packtype", "placeno", "batchno", "producedate", "ifbatchno", "unitnetweight", "unitgrossweight", "unitvol" })
@@ -52,7 +58,9 @@ namespace GalteZo.Store.Logic
                     arg_line[col] = arg_stock[col];
                 }
             }
+            arg_line["whsareano"] = arg_stock["placeno"];
             arg_line["trackid"] = arg_stock["storageid"];
+            Picked[(long)StoreSql.Num(arg_line["storedetailid"])] = Convert.ToInt64(arg_stock["storageid"]);
             double want = StoreSql.Num(arg_line["informqty"]);
             double can = arg_stock.Table.Columns.Contains("useqty") ? StoreSql.Num(arg_stock["useqty"]) : want;
             double qty = want > 0 && want < can ? want : can;
