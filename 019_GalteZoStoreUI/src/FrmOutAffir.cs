@@ -243,12 +243,8 @@ namespace GalteZo.Store.UI
             }
             if (GalteZo.Common.Client.BaseOp.Msg("是否确认出库", 2) == DialogResult.Yes)
             {
-                MySet.Tables[0].Rows[0]["safer"] = "APP";
-                MySet.Tables[0].Rows[0]["driver"] = "APP";
                 MySet.Tables[0].Rows[0]["outstatus"] = "业务的";
-                MySet.Tables[0].Rows[0]["safer"] = "APP";
                 MySet.Tables[0].Rows[0]["outstatus"] = "APP";
-                MySet.Tables[0].Rows[0]["driver"] = "APP";
 
                 // Pending edits in the bound controls must reach the row before SaveData reads the
                 // DataSet.
