@@ -168,15 +168,15 @@ namespace GalteZo.StandInServer
 			}
 		}
 
-		/// <summary>tsql_datetext(col, 'text') of TSql: the text as a date in the form col holds, when col holds a date.</summary>
+		/// <summary>tsql_datetext(col, 'text') of TSql: the text as a date in the form col holds, when col holds a date (else the text as it is).</summary>
 		[SqliteFunction(Name = "tsql_datetext", Arguments = 2, FuncType = FunctionType.Scalar)]
 		class DateText : SqliteFunction
 		{
 			public override object Invoke(object[] a)
 			{
-				string held = a[0] as string, text = a[1].ToString();
+				string held = a[0] as string, text = a[1] as string;
 				DateTime d;
-				if (held == null || !Regex.IsMatch(held, @"^\d{4}-\d{2}-\d{2}") || !TryDateText(text, out d)) return text;
+				if (held == null || text == null || !Regex.IsMatch(held, @"^\d{4}-\d{2}-\d{2}") || !TryDateText(text, out d)) return a[1];
 				return d.ToString(held.Length > 10 || d.TimeOfDay.Ticks > 0 ? DateFormat : "yyyy-MM-dd", CultureInfo.InvariantCulture);
 			}
 		}

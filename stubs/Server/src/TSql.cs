@@ -6,6 +6,8 @@
 //   schema.table.column         -> table.column
 //   col < 'Saturday, 01 March 2025' (<=, >, >=; a date not in 'yyyy-MM-dd' form)
 //                               -> col < tsql_datetext(col, '...')   (as a date when col holds dates)
+//   col between convert(datetime, x) and ... (<, <=, >, >= likewise)
+//                               -> tsql_datetext(convert(datetime, x), col) between ...   (col's local date text as a date)
 //   with(nolock), (nolock) ...  -> removed (table hints)
 //   select [distinct] top N ... -> select [distinct] ... limit N   (at the end of that select)
 //   select a = expr, ...        -> select expr as a, ...
@@ -239,13 +241,30 @@ namespace GalteZo.StandInServer
 		/// <summary>
 		/// col &lt; 'text' (&lt;=, &gt;, &gt;=) where the text is a date in another form than the held
 		/// 'yyyy-MM-dd' (a date box's long or local text): SQL Server compares it as a date when col
-		/// holds dates, so the text becomes tsql_datetext(col, 'text') (see SqlFunctions).
+		/// holds dates, so the text becomes tsql_datetext(col, 'text') (see SqlFunctions). Likewise
+		/// col between convert(datetime, ...) (or &lt; ... convert(datetime, ...)), where col holds a date
+		/// box's local text: col becomes tsql_datetext(convert(datetime, ...), col).
 		/// </summary>
 		static void DateTexts(List<Tok> s)
 		{
 			DateTime d;
 			for (int i = 2; i < s.Count; i++)
 			{
+				if ((s[i - 1].Is("between") || s[i - 1].Kind == K.Sym && new[] { "<", "<=", ">", ">=" }.Contains(s[i - 1].Text)) && s[i].Is("convert")
+					&& i + 2 < s.Count && s[i + 1].Kind == K.LP && s[i + 2].Is("datetime") && Close(s, i + 1) < s.Count && s[i - 2].Kind == K.Word && !s[i - 2].Is("end") && !s[i - 2].Is("not"))
+				{
+					int c = i - 2;
+					while (c >= 2 && s[c - 1].Kind == K.Dot && s[c - 2].Kind == K.Word) c -= 2;
+					var col = new List<Tok> { new Tok(K.Word, "tsql_datetext", s[c].Pre), new Tok(K.LP, "(", "") };
+					col.AddRange(s.GetRange(i, Close(s, i + 1) + 1 - i).Select(t => new Tok(t.Kind, t.Text, t.Pre)));
+					col.Add(new Tok(K.Comma, ",", ""));
+					col.AddRange(s.GetRange(c, i - 1 - c).Select(t => new Tok(t.Kind, t.Text, t == s[c] ? " " : "")));
+					col.Add(new Tok(K.RP, ")", ""));
+					s.RemoveRange(c, i - 1 - c);
+					s.InsertRange(c, col);
+					i += col.Count - (i - 1 - c);
+					continue;
+				}
 				if (s[i].Kind != K.Str || s[i - 1].Kind != K.Sym || !new[] { "<", "<=", ">", ">=" }.Contains(s[i - 1].Text)
 					|| s[i - 2].Kind != K.Word || s[i - 2].Is("end") || !SqlFunctions.TryDateText(Unquote(s[i].Text), out d)) continue;
 				int a = i - 2;
