@@ -97,13 +97,14 @@ create view y_dp_gdsmt as select 0 as selec, pdid, orgid, csid, csname, pdno, cs
 	spec as pdspec, pdtype, lawpacktype, country, prc, unitnetweight as netweight, unitgrossweight as grossweight,
 	null as refno, null as sealno from pdinfo where ifnull(isdel, 0) = 0;
 -- 库存 (FrmSelectStorage, procedure p_sel_orgwhsst_by_cond): each stock row (wms_storage, 40_store.sql)
--- with the in-store order and line it came from, under the names the dialog and the picking screen read.
+-- with the in-store order and line it came from and its goods' maker's code and type (pdinfo), under
+-- the names the dialog and the picking screen read.
 create view v_orgwhsst as select 0 as selec, s.storageid, s.storageid as trackid, s.orgid, s.whsid, s.whsname, s.csid, s.csname,
-	s.pdid, s.pdno, s.pdname, s.spec, null as type, d.unit as unitname, d.remark as pdemo, s.packtype, s.placeno,
+	s.pdid, s.pdno, s.pdname, s.spec, p.pdtype as type, d.unit as unitname, d.remark as pdemo, s.packtype, s.placeno,
 	s.batchno, s.batchno as lotno, s.produdate, s.produdate as producedate, s.ifbatchno, s.qty, s.qty as kcqty,
 	s.qty - s.freezeqty as useqty, s.unitnetweight, s.unitgrossweight, s.unitvol, s.indate, s.instoreid, s.instoredetailid,
-	o.orderno, o.billno as instoreno, o.billno as enterno, o.carryno as carno, null as cspdno, 0 as isdel
-	from wms_storage s left join wms_store o on o.storeid = s.instoreid left join wms_storedetail d on d.storedetailid = s.instoredetailid;
+	o.orderno, o.billno as instoreno, o.billno as enterno, o.carryno as carno, p.cspdno, 0 as isdel
+	from wms_storage s left join wms_store o on o.storeid = s.instoreid left join wms_storedetail d on d.storedetailid = s.instoredetailid left join pdinfo p on p.pdid = s.pdid;
 -- 附件 (FrmEnclosure): the files of a bill, kept by the file service under "<table>@<id>".
 create table attachfile (Enclosureid bigint not null primary key, Parent bigint, pTableName nvarchar(100), filesname nvarchar(200),
 	Filetype nvarchar(20), FileSize nvarchar(20), createtime nvarchar(30), memo nvarchar(200), creater nvarchar(50));
