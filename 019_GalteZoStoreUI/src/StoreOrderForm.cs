@@ -155,7 +155,8 @@ namespace GalteZo.Store.UI
             this.PanrentPanel.Controls.Add(Btn_Close);
             this.ClientSize = new Size(780, y + 350);
             this.IsResize = true;
-            MySet.Tables[0].ColumnChanged += delegate { isDataChanged = true; };
+            // Mono validates every bound box when the form closes, writing the same texts again: only a changed value counts
+            MySet.Tables[0].ColumnChanging += delegate(object s, DataColumnChangeEventArgs e) { isDataChanged = isDataChanged || e.Row[e.Column].ToString() != Convert.ToString(e.ProposedValue); };
             MySet.Tables[1].ColumnChanged += delegate { isDataChanged = true; };
             MySet.Tables[1].TableNewRow += new DataTableNewRowEventHandler(this.NewLine);
             this.FormClosing += new FormClosingEventHandler(this.Frm_FormClosing);
@@ -268,7 +269,7 @@ namespace GalteZo.Store.UI
                 head["billno"] = BaseOp.GetBillNo(IsIn ? "RK" : "CK");
             }
             int result = Logic.SaveData(MySet);
-            if (result > 0)
+            if (result >= 0)
             {
                 isDataChanged = false;
                 BaseOp.OpenSaved();
