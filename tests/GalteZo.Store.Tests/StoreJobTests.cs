@@ -47,7 +47,7 @@ namespace GalteZo.Store.Tests
             Assert.Equal(4.0, Convert.ToDouble(pick.Tables[1].Rows[0]["opqty"]));
             pick.Tables[0].Rows[0]["instatus"] = "Invoice";
             Assert.True(outLogic.SaveData(pick) > 0);
-            Assert.Equal(6.0, outLogic.StorageQty(stockid));
+            Assert.Equal(6.0, outLogic.StorageQty(Convert.ToInt64(pick.Tables[1].Rows[0]["storedetailid"])));
             Assert.Equal(10.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
 
             // 出库确认 (FrmOutAffir): saved as affirmed, then submitted.
@@ -58,7 +58,7 @@ namespace GalteZo.Store.Tests
             Assert.True(affirm.SubmitData(Convert.ToInt64(set.Tables[0].Rows[0]["outid"])) > 0);
 
             Assert.Equal(6.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
-            Assert.Equal(6.0, outLogic.StorageQty(stockid));
+            Assert.Equal(6.0, outLogic.StorageQty(Convert.ToInt64(pick.Tables[1].Rows[0]["storedetailid"])));
         }
 
         [Fact]
@@ -79,12 +79,12 @@ namespace GalteZo.Store.Tests
             Assert.Equal(3.0, Convert.ToDouble(line["Freezeqty"]));
             Assert.Equal(pdno, line["pdno"].ToString());
             Assert.Equal(7.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["useqty"]));
-            Assert.Equal(7.0, new OparateOutStore().StorageQty(stockid));
+            Assert.Equal(7.0, Convert.ToDouble(new OparateOutStore().SelectPd("一号仓", "物资代码", pdno, 1).Rows[0]["useqty"]));
 
             StoreTestData.Exec("update wms_whsop set thawqty = 3, thawdate = @p1 where billno=@p0; update wms_storage set freezeqty = 0 where storageid=@p2",
                 billno, DateTime.Now.ToString("yyyy-MM-dd"), stockid);
             Assert.Equal(10.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["useqty"]));
-            Assert.Equal(10.0, new OparateOutStore().StorageQty(stockid));
+            Assert.Equal(10.0, Convert.ToDouble(new OparateOutStore().SelectPd("一号仓", "物资代码", pdno, 1).Rows[0]["useqty"]));
         }
 
         [Fact]

@@ -44,7 +44,7 @@ namespace GalteZo.Store.Tests
             Assert.Equal(10.0, Convert.ToDouble(pick.Tables[1].Rows[0]["opqty"]));
             logic.SaveData(pick);
 
-            Assert.Equal(0.0, logic.StorageQty(stockid));
+            Assert.Equal(0.0, logic.StorageQty(Convert.ToInt64(pick.Tables[1].Rows[0]["storedetailid"])));
             Assert.Empty(logic.SelectPd("一号仓", "物资代码", pdno, 1).Rows);
             long second = StoreTestData.SaveOrder(false, pdno, 1);
             DataSet again = logic.RetrieveRow(second);
@@ -69,7 +69,7 @@ namespace GalteZo.Store.Tests
             Assert.Equal(new[] { a, b }, pick.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["trackid"])).ToArray());
             Assert.Equal(new[] { 3.0, 3.0 }, pick.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["opqty"])).ToArray());
             Assert.True(logic.SaveData(pick) > 0);
-            Assert.Equal(2.0, logic.StorageQty(b));
+            Assert.Equal(2.0, logic.StorageQty(Convert.ToInt64(pick.Tables[1].Rows[1]["storedetailid"])));
         }
 
         [Fact]
