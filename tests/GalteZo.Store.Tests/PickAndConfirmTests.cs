@@ -102,6 +102,7 @@ namespace GalteZo.Store.Tests
                 Click(list, "Rbt_Three_Click");
                 Pump(() => !work.IsBusy);
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["refid"].Value) == outid.ToString());
+                Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
             DataRow stored = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0];
             Assert.Equal("APP", stored["outstatus"].ToString());
