@@ -81,7 +81,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
                 ResultName = BaseOp.Username;
                 // Placeholders are out of order: {2} is the table ID, {3} the bill type and {4}
                 // the approver. STATUS=9 marks the document finished.
-                sql = "Update [platform].[gs_approved_bills] Set STATUS=9,USERID={0},USERNAME='{1}' where BILLTYPE='{3}' and MASTERID={2} and APPROVER={4}";
+                sql = "Update [platform].[gs_approved_bills] Set STATUS=9,USERID={0},USERNAME='{1}',UPDATEDATE=getdate() where BILLTYPE='{3}' and MASTERID={2} and APPROVER={4}";
                 sql = string.Format(sql, BaseOp.Userid, SqlText(BaseOp.Username), arg_TableID, SqlText(arg_Billtype), AuditID);
                 BaseOp.ExcStr(sql); 
             }

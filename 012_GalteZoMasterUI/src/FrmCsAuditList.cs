@@ -219,7 +219,7 @@ namespace GalteZo.Master.UI
                 if (MainList.Rows.Count > 0)
                 {
                     long cid = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
-                    FrmApproveStatus frm = new FrmApproveStatus(cid, Billtype);
+                    FrmApproveStatus frm = new FrmApproveStatus(cid, "'" + Billtype + "'");
                     frm.Owner = this;
                     frm.Show();
                 }

@@ -62,6 +62,13 @@ create table gs_approved_bills (ID_gs_approved_bills integer primary key, MASTER
 	STATUS nvarchar(10), ISCHECK bigint, USERID bigint, USERNAME nvarchar(50), REMARK nvarchar(500), CREDATE datetime,
 	UPDATEDATE datetime, SUPFLAG nvarchar(10), AGENTID bigint, AGENTER nvarchar(50), ORGID bigint);
 
+-- 审批跟踪 (005 FrmApproveStatus: approvestatus_sys): the approval rows of a document (TableID, Billtype) - who acted
+-- (or is to act), when, with what result (STATUS of 005 Approval: 9 finished, 6 own approval, 2 sent back, 1 waiting)
+-- and remark; Ctime = when the step was sent.
+create view approvestatus_sys as select MASTERID as TableID, BILLTYPE as Billtype, ifnull(USERNAME, AUDITER) as auditer,
+	UPDATEDATE as approvetime, case STATUS when '9' then '通过' when '6' then '通过' when '2' then '退回' when '1' then '待审' else STATUS end
+	as auditsult, null as isAgent, CREDATE as Ctime, REMARK as auditmemo from gs_approved_bills;
+
 -- Change history of a document (005 FrmModifyHistory: MAINID = the document's id, Bigtype = its kind, rowno = the revision) --
 create table t_modify_history (id integer primary key, MAINID nvarchar(50), Bigtype nvarchar(50), rowno int, smalltype nvarchar(50),
 	sortno int, modifytext nvarchar(200), OriginalData nvarchar(500), CurrentData nvarchar(500), ModifiedCount int, ModifiedTime datetime,

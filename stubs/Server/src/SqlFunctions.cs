@@ -255,6 +255,24 @@ namespace GalteZo.StandInServer
 			}
 		}
 
+		/// <summary>MySQL's date_format(date, mask) that the approval track sends: %Y, %m, %d, %H, %i, %s ... as in MySQL.</summary>
+		[SqliteFunction(Name = "date_format", Arguments = 2, FuncType = FunctionType.Scalar)]
+		class DateFormatText : SqliteFunction
+		{
+			static readonly string[] Parts = { "Y", "yyyy", "y", "yy", "m", "MM", "c", "%M", "d", "dd", "e", "%d", "H", "HH", "k", "%H", "h", "hh", "I", "hh", "l", "%h", "i", "mm", "s", "ss", "S", "ss", "p", "tt", "M", "MMMM", "b", "MMM", "W", "dddd", "a", "ddd" };
+
+			public override object Invoke(object[] a)
+			{
+				if (Null(a[0])) return DBNull.Value;
+				DateTime d = Date(a[0]);
+				return Regex.Replace(a[1].ToString(), "%(.)", m =>
+				{
+					int k = Array.IndexOf(Parts, m.Groups[1].Value);
+					return k >= 0 && k % 2 == 0 ? d.ToString(Parts[k + 1], CultureInfo.InvariantCulture) : m.Groups[1].Value;
+				});
+			}
+		}
+
 		[SqliteFunction(Name = "datediff", Arguments = 3, FuncType = FunctionType.Scalar)]
 		class DateDiff : SqliteFunction
 		{

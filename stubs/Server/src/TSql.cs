@@ -10,6 +10,7 @@
 //   select [distinct] top N ... -> select [distinct] ... limit N   (at the end of that select)
 //   select a = expr, ...        -> select expr as a, ...
 //   isnull(a,b), nvl(a,b)      -> ifnull(a,b)
+//   isnull(x) (MySQL's)         -> (x) is null
 //   convert(type, x[, style])   -> tsql_convert('type', x[, style])   (see SqlFunctions)
 //   cast(x as type)             -> tsql_convert('type', x)
 //   datediff(day, a, b) ...     -> datediff('day', a, b)   (dateadd, datepart likewise)
@@ -26,8 +27,8 @@
 //   a batch that begins with a procedure name and no exec calls it the same way
 //   declare @a int [= x], select @a = x [from ...], set @a = x -> variables the later statements of
 //   the batch get as parameters
-// getdate(), len, year, month, day, space, str, concat and Oracle's to_date(text, mask), to_char(value[, mask]) and sysdate()
-// (which some report and finance screens send) are SQLite functions added in SqlFunctions.
+// getdate(), len, year, month, day, space, str, concat, Oracle's to_date(text, mask), to_char(value[, mask]) and sysdate()
+// (which some report and finance screens send) and MySQL's date_format(date, mask) are SQLite functions added in SqlFunctions.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -292,6 +293,19 @@ namespace GalteZo.StandInServer
 			return s.Count;
 		}
 
+		/// <summary>How many arguments the parenthesis opened at <paramref name="lp"/> holds.</summary>
+		static int Arguments(List<Tok> s, int lp)
+		{
+			int depth = 0, count = 1;
+			for (int i = lp; i < Close(s, lp); i++)
+			{
+				if (s[i].Kind == K.LP) depth++;
+				else if (s[i].Kind == K.RP) depth--;
+				else if (s[i].Kind == K.Comma && depth == 1) count++;
+			}
+			return count;
+		}
+
 		static void Functions(List<Tok> s)
 		{
 			for (int i = 0; i + 1 < s.Count; i++)
@@ -299,7 +313,14 @@ namespace GalteZo.StandInServer
 				if (s[i].Kind != K.Word || s[i + 1].Kind != K.LP || (i > 0 && s[i - 1].Kind == K.Dot)) continue;
 				string name = s[i].Text.ToLowerInvariant();
 				if (i > 0 && (s[i - 1].Is("from") || s[i - 1].Is("join"))) { s.RemoveRange(i + 1, Close(s, i + 1) - i); continue; }
-				if (name == "isnull" || name == "nvl") s[i].Text = "ifnull";
+				if (name == "isnull" && Arguments(s, i + 1) == 1)
+				{
+					// MySQL's isnull(x) -> (x) is null
+					s.InsertRange(Close(s, i + 1) + 1, new[] { new Tok(K.Word, "is", " "), new Tok(K.Word, "null", " ") });
+					s[i + 1].Pre = s[i].Pre;
+					s.RemoveAt(i);
+				}
+				else if (name == "isnull" || name == "nvl") s[i].Text = "ifnull";
 				else if (name == "convert")
 				{
 					// convert ( type [ ( n [, m] ) ] , ...

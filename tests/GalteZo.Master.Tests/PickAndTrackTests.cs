@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Master.Logic;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Master.Tests
+{
+	/// <summary>
+	/// The approval track of the customer audit list, and the customer and supplier picks, as a user meets them:
+	/// screens opened as the main window opens them and driven through their own handlers.
+	/// </summary>
+	[Collection("server")]
+	public class PickAndTrackTests : IDisposable
+	{
+		const string UI = "GalteZo.Master.UI";
+		/// <summary>Exceptions of event handlers, which the program's Application.ThreadException handler reports.</summary>
+		readonly List<Exception> reported = new List<Exception>();
+
+		public PickAndTrackTests()
+		{
+			// As under Application.Run: workers report back on the UI thread; a handler's exception is reported.
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			Application.ThreadException += Reported;
+		}
+
+		void Reported(object sender, ThreadExceptionEventArgs e)
+		{
+			reported.Add(e.Exception);
+		}
+
+		public void Dispose()
+		{
+			Application.ThreadException -= Reported;
+			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+			{
+				f.Dispose();
+			}
+		}
+
+		static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		/// <summary>Waits until the list's query has ended, then makes the row of csid the current row, as a click does.</summary>
+		static DataGridView SelectListed(Form list, long csid)
+		{
+			BackgroundWorker work = Field<BackgroundWorker>(list, "MyWork");
+			Pump(() => !work.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
+			DataGridView grid = Field<DataGridView>(list, "MainList");
+			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["csid"].Value.ToString() == csid.ToString());
+			grid.CurrentCell = row.Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
+			return grid;
+		}
+
+		[Fact]
+		public void Track_OfAnAuditedCustomer_ShowsTheApprovalStep()
+		{
+			long csid = MasterJobTests.NewCustomer(new OparateClient(), Unique("审批"));
+			// The step sent to the admin (user 0) in January, as Approval.AddRow writes it.
+			BaseOp.ExcStr("insert into gs_approved_bills (MASTERID, BILLTYPE, AUDITID, APPROVER, AUDITER, STATUS, CREDATE, UPDATEDATE) values ("
+				+ csid + ", '客户', 0, 0, '系统管理员', '1', '2026-01-05 09:00:00', '2026-01-05 09:00:00')");
+			using (Form list = Open(UI, "FrmCsAuditList"))
+			{
+				SelectListed(list, csid);
+				Click(list, "Btn_Cash_Click");
+				Click(list, "Btn_Track_Click");
+				using (FrmApproveStatus track = Application.OpenForms.OfType<FrmApproveStatus>().Single())
+				{
+					DataGridView grid = Field<DataGridView>(track, "GridList");
+					Pump(() => !Field<BackgroundWorker>(track, "BackWorkRetrieve").IsBusy && grid.DataSource != null);
+
+					DataGridViewRow step = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
+					Assert.Equal("系统管理员", step.Cells["auditer"].FormattedValue);
+					Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd"), step.Cells["approvetime"].FormattedValue.ToString());
+					Assert.Equal("通过", step.Cells["auditsult"].FormattedValue);
+				}
+			}
+			Assert.Empty(reported);
+		}
+	}
+}
