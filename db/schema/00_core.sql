@@ -75,19 +75,20 @@ create table t_modify_history (id integer primary key, MAINID nvarchar(50), Bigt
 	ModifiedUser nvarchar(50), Computername nvarchar(100), memo nvarchar(500), MoveFileid bigint, storeid bigint, customsid bigint, isretr int);
 
 -- The partner list of the customer pick (005 FrmFindAllcs: b_cs and the code tables it joins) -----------
-create table b_cs (csid integer primary key, orgid bigint, CsNo nvarchar(50), CsName nvarchar(100), FullName nvarchar(200),
-	LinkMan nvarchar(50), LinkTel nvarchar(50), LinkTel1 nvarchar(50), Addr nvarchar(200), Zip nvarchar(20), E_Mail nvarchar(100),
-	cssubtypes nvarchar(50), Publicdn nvarchar(50), Lv nvarchar(20), SaleID bigint, MyJF4ID bigint, MyFK2ID bigint, Remark nvarchar(500),
-	Link nvarchar(50), branch nvarchar(50), salepart nvarchar(50), csbank nvarchar(100), custnum nvarchar(50), isuse nvarchar(10),
-	cstype nvarchar(10), AccountNO nvarchar(50), PV nvarchar(10), IsCs nvarchar(10), Isclass nvarchar(10), ClaName1 nvarchar(50),
-	ClaName2 nvarchar(50), ClaName3 nvarchar(50), ClaName4 nvarchar(50), ClaName5 nvarchar(50), Class nvarchar(50), CsSJM nvarchar(50),
-	DDLy nvarchar(50), ClaCsxm nvarchar(50), ClaQtgs nvarchar(50), ClaQtlx nvarchar(50), ClaQtdh nvarchar(50), ClaQtdzyx nvarchar(100),
-	ClaQtjypp nvarchar(50), ClaQtdiqv nvarchar(50), ClaQtfw nvarchar(50), ClaQtlxr1 nvarchar(50), ClaQtlxr1Tel nvarchar(50),
-	ClaQtlxryx nvarchar(100), ClaQtsqr nvarchar(50), Claaddr nvarchar(200), Traddr nvarchar(200), taxpayer nvarchar(50), cscate nvarchar(50),
-	csarea nvarchar(50), pcbrand nvarchar(50), pcmode nvarchar(50), pccnt int, VDcontract nvarchar(50), VDrbegin nvarchar(20),
-	VDrend nvarchar(20), intaxno nvarchar(50), credit decimal(18,2), CreditALink nvarchar(50), CreditATel nvarchar(50), taxexects bigint,
-	conttiy nvarchar(50), incodeno nvarchar(50), creditaddr nvarchar(200), opecode bigint, OptimesF nvarchar(20), OptimeLF nvarchar(20),
-	bycs nvarchar(50), depnumber nvarchar(20), depsect nvarchar(20), CSTypeID bigint, SecNo nvarchar(20), SecNo1 nvarchar(20));
+-- b_cs: the customers FrmCs / OparateClient save (client, 50_master.sql) under the pick's names; opecode = the
+-- user who created the customer. The pick's columns that client doesn't keep are empty.
+create view b_cs as select csid, orgid, csno as CsNo, csname as CsName, fullname as FullName, linkman as LinkMan, tel as LinkTel,
+	mobile as LinkTel1, address as Addr, postcode as Zip, email as E_Mail, null as cssubtypes, null as Publicdn, cslevel as Lv,
+	null as SaleID, null as MyJF4ID, null as MyFK2ID, remark as Remark, Link, null as branch, null as salepart, csbank,
+	null as custnum, isUse as isuse, cstype, csAccountno as AccountNO, ifpv as PV, ifcs as IsCs, null as Isclass, null as ClaName1,
+	null as ClaName2, null as ClaName3, null as ClaName4, null as ClaName5, null as Class, shortname as CsSJM, null as DDLy,
+	null as ClaCsxm, null as ClaQtgs, null as ClaQtlx, null as ClaQtdh, null as ClaQtdzyx, null as ClaQtjypp, null as ClaQtdiqv,
+	null as ClaQtfw, null as ClaQtlxr1, null as ClaQtlxr1Tel, null as ClaQtlxryx, null as ClaQtsqr, null as Claaddr, null as Traddr,
+	taxpayer, null as cscate, null as csarea, null as pcbrand, null as pcmode, null as pccnt, null as VDcontract, null as VDrbegin,
+	null as VDrend, taxno as intaxno, null as credit, null as CreditALink, null as CreditATel, null as taxexects, country as conttiy,
+	null as incodeno, null as creditaddr, (select userid from users u where u.username = c.creater) as opecode, null as OptimesF,
+	null as OptimeLF, null as bycs, null as depnumber, null as depsect, null as CSTypeID, null as SecNo, null as SecNo1
+	from client c where ifnull(isdel, 0) = 0;
 create view sys_userinfo as select userid, username as name, usercode as loginname from users;
 create table a_code (Cno bigint primary key, CTypeID bigint, MyCode nvarchar(50), MyName nvarchar(100), Orgid bigint, Orders int);
 create table B_DepartMent (depnumber nvarchar(20) primary key, depname nvarchar(50));

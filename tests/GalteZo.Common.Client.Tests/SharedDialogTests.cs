@@ -78,10 +78,10 @@ namespace GalteZo.Common.Client.Tests
 		[Fact]
 		public void SelectCs_PicksTheCustomerFoundByItsNumber()
 		{
-			long csid = BaseOp.GetTableId("b_cs");
+			long csid = BaseOp.GetTableId("client");
 			string no = "K" + csid;
-			BaseOp.ExcStr("insert into b_cs (csid, orgid, CsNo, CsName, FullName, isuse, cstype, opecode) values (" + csid + ", 1, '" + no + "', '远东货运', '远东货运有限公司', '1', '1', 0)");
-			BaseOp.ExcStr("insert into b_cs (csid, orgid, CsNo, CsName, FullName, isuse, cstype, opecode) values (" + (csid + 1) + ", 1, 'X" + csid + "', '西岸物流', '西岸物流有限公司', '1', '1', 0)");
+			BaseOp.ExcStr("insert into client (csid, orgid, csno, csname, fullname, isUse, cstype, creater) values (" + csid + ", 1, '" + no + "', '远东货运', '远东货运有限公司', '1', '1', '系统管理员')");
+			BaseOp.ExcStr("insert into client (csid, orgid, csno, csname, fullname, isUse, cstype, creater) values (" + BaseOp.GetTableId("client") + ", 1, 'X" + csid + "', '西岸物流', '西岸物流有限公司', '1', '1', '系统管理员')");
 
 			DataRow[] rows = null;
 			bool asked = false;

@@ -85,5 +85,49 @@ namespace GalteZo.Master.Tests
 			}
 			Assert.Empty(reported);
 		}
+
+		[Fact]
+		public void CustomerPick_OffersACustomerSavedThroughFrmCs()
+		{
+			string source = Unique("源客户");
+			long csid = MasterJobTests.NewCustomer(new OparateClient(), source);
+			string name = Unique("新客户");
+			// A new customer made on the supplier list as a copy of another (FrmCs with arg_copy), named and saved.
+			using (Form list = Open(UI, "FrmExternalsupplierList"))
+			{
+				Field<Control>(list, "TxtSearch").Text = source;
+				Click(list, "TxtSearch_KeyDown", new KeyEventArgs(Keys.Return));
+				SelectListed(list, csid);
+				Click(list, "Btn_Copy_Click");
+				// FrmCs's Load stops at its pick lists (BaseOp.CodeView: a hidden filter); the window stays open.
+				using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
+				{
+					Field<Control>(cs, "csname").Text = name;
+					Field<Control>(cs, "fullname").Text = name + "有限公司";
+					cs.ValidateChildren();
+					Click(cs, "Btn_Save_Click");
+				}
+			}
+
+			DataRow[] rows = null;
+			bool asked = false;
+			// As the expense, fee-adjust and receipts queries pick a customer (BaseOp.SelectCs): the name typed, the query, a double-click.
+			Drive<FrmFindAllcs>(() => rows = BaseOp.SelectCs(""), dlg =>
+			{
+				DataGridView grid = Field<DataGridView>(dlg, "MainList");
+				if (!asked)
+				{
+					Field<Control>(dlg, "txt_csname").Text = name;
+					Click(dlg, "Btn_Qry_Click");
+					asked = true;
+					return false;
+				}
+				if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+				grid.CurrentCell = grid.Rows[0].Cells["csname"];
+				Click(dlg, "MainList_DoubleClick");
+				return true;
+			});
+			Assert.Equal(name, Assert.Single(rows)["CsName"]);
+		}
 	}
 }
