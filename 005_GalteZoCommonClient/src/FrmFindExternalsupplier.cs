@@ -144,7 +144,7 @@ namespace GalteZo.Common.Client
             {
                 where =" and m.csid="+BaseOp.Userid.ToString() +"";
             }
-            Mytable = BaseOp.GetDt("exec CP_GET_CUSINFO " + BaseOp.Orgid.ToString() + where + e.Argument.ToString() + "','all'");
+            Mytable = BaseOp.GetDt("exec CP_GET_CUSINFO " + BaseOp.Orgid.ToString() + ",'" + (where + e.Argument.ToString()).Replace("'", "''") + "','all'");
 
 
 

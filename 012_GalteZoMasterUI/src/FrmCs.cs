@@ -36,11 +36,11 @@ namespace GalteZo.Master.UI
             }
 
             string iD = ((DataGridView)CsSupply).Columns[e.ColumnIndex].Name;
-            if (iD == "btn_Supply")
+            if (iD == "Btn_SelectCs")
             {
                 // The finder is disposed when the block ends, so SelectRow is read before leaving
                 // the using.
-                using (FrmFindExternalsupplier frmFindExternalsupplier = new FrmFindExternalsupplier("ExternalsupplierCode", "ExternalsupplierName", "", true))
+                using (FrmFindExternalsupplier frmFindExternalsupplier = new FrmFindExternalsupplier("false"))
                 {
                     if (((Form)frmFindExternalsupplier).ShowDialog() == DialogResult.OK)
                     {
@@ -49,9 +49,9 @@ namespace GalteZo.Master.UI
                         DataRow[] selectRow = frmFindExternalsupplier.SelectRow;
                         if (selectRow != null)
                         {
-                            ((DataGridView)CsSupply)["ExternalsupplierCode", ((DataGridView)CsSupply).CurrentRow.Index].Value = selectRow[0]["_id"].ToString();
-                            ((DataGridView)CsSupply)["ExternalsupplierNo", ((DataGridView)CsSupply).CurrentRow.Index].Value = selectRow[0]["编号"].ToString();
-                            ((DataGridView)CsSupply)["ExternalsupplierName", ((DataGridView)CsSupply).CurrentRow.Index].Value = selectRow[0]["客户名称"].ToString();
+                            ((DataGridView)CsSupply)["Supplyid", ((DataGridView)CsSupply).CurrentRow.Index].Value = selectRow[0]["_id"].ToString();
+                            ((DataGridView)CsSupply)["Supplyno", ((DataGridView)CsSupply).CurrentRow.Index].Value = selectRow[0]["编号"].ToString();
+                            ((DataGridView)CsSupply)["Supplyname", ((DataGridView)CsSupply).CurrentRow.Index].Value = selectRow[0]["客户名称"].ToString();
                         }
                     }
                 }

@@ -13,3 +13,7 @@ insert into base_warehouse (whid, whcode, whname, orgid) values (1, 'WH01', '一
 -- (whsname = '..' and pdno like '..' ...); the third argument ('11') is not read here.
 insert into standin_procedure (name, params, body) values ('p_sel_orgwhsst_by_cond', '@cond,@orgid,@type',
 	'exec(''select * from v_orgwhsst where orgid = '' + @orgid + '' and '' + @cond + '' order by indate, storageid'')');
+-- 往来单位查询 (FrmFindExternalsupplier): the partners of the organisation that meet the condition the dialog writes
+-- (c.csname like '..' AND ...: each part ends with AND); the third argument ('all') is not read here.
+insert into standin_procedure (name, params, body) values ('CP_GET_CUSINFO', '@orgid,@cond,@type',
+	'exec(''select c.* from v_cusinfo c join v_cusinfo w on w.csid = c.csid join v_cusinfo m on m.csid = c.csid where c.orgid = '' + @orgid + '' and '' + @cond + '' 1 = 1 order by c.csno'')');

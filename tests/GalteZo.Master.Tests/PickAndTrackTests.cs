@@ -129,5 +129,44 @@ namespace GalteZo.Master.Tests
 			});
 			Assert.Equal(name, Assert.Single(rows)["CsName"]);
 		}
+
+		[Fact]
+		public void SupplierPick_FromTheCustomerScreen_FillsTheSupplierLine()
+		{
+			string supplier = Unique("供方");
+			long sid = MasterJobTests.NewCustomer(new OparateClient(), supplier);
+			long csid = MasterJobTests.NewCustomer(new OparateClient(), Unique("客户"));
+			using (Form list = Open(UI, "FrmCsAuditList"))
+			{
+				SelectListed(list, csid);
+				Click(list, "Btn_Modify_Click");
+				using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
+				{
+					// The supplier page, a new line, its pick button; the name typed, the query, a double-click.
+					Field<TabControl>(cs, "MyTab").SelectedIndex = 3;
+					Click(cs, "Btn_New_Click");
+					DataGridView lines = Field<DataGridView>(cs, "CsSupply");
+					bool asked = false;
+					Drive<FrmFindExternalsupplier>(() => Call(cs, "CsSupply_CellClick", lines, new DataGridViewCellEventArgs(lines.Columns["Btn_SelectCs"].Index, 0)), dlg =>
+					{
+						DataGridView grid = Field<DataGridView>(dlg, "MainList");
+						if (!asked)
+						{
+							Field<Control>(dlg, "txt_csname").Text = supplier;
+							Click(dlg, "Btn_Qry_Click");
+							asked = true;
+							return false;
+						}
+						if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+						grid.CurrentCell = grid.Rows[0].Cells["csname"];
+						Click(dlg, "MainList_DoubleClick");
+						return true;
+					});
+
+					Assert.Equal(supplier, lines["Supplyname", 0].FormattedValue);
+					Assert.Equal("C" + sid, lines["Supplyno", 0].FormattedValue);
+				}
+			}
+		}
 	}
 }
