@@ -62,25 +62,33 @@ create table gs_approved_bills (ID_gs_approved_bills integer primary key, MASTER
 	STATUS nvarchar(10), ISCHECK bigint, USERID bigint, USERNAME nvarchar(50), REMARK nvarchar(500), CREDATE datetime,
 	UPDATEDATE datetime, SUPFLAG nvarchar(10), AGENTID bigint, AGENTER nvarchar(50), ORGID bigint);
 
+-- 审批跟踪 (005 FrmApproveStatus: approvestatus_sys): the approval rows of a document (TableID, Billtype) - who acted
+-- (or is to act), when, with what result (STATUS of 005 Approval: 9 finished, 6 own approval, 2 sent back, 1 waiting)
+-- and remark; Ctime = when the step was sent.
+create view approvestatus_sys as select MASTERID as TableID, BILLTYPE as Billtype, ifnull(USERNAME, AUDITER) as auditer,
+	UPDATEDATE as approvetime, case STATUS when '9' then '通过' when '6' then '通过' when '2' then '退回' when '1' then '待审' else STATUS end
+	as auditsult, null as isAgent, CREDATE as Ctime, REMARK as auditmemo from gs_approved_bills;
+
 -- Change history of a document (005 FrmModifyHistory: MAINID = the document's id, Bigtype = its kind, rowno = the revision) --
 create table t_modify_history (id integer primary key, MAINID nvarchar(50), Bigtype nvarchar(50), rowno int, smalltype nvarchar(50),
 	sortno int, modifytext nvarchar(200), OriginalData nvarchar(500), CurrentData nvarchar(500), ModifiedCount int, ModifiedTime datetime,
 	ModifiedUser nvarchar(50), Computername nvarchar(100), memo nvarchar(500), MoveFileid bigint, storeid bigint, customsid bigint, isretr int);
 
 -- The partner list of the customer pick (005 FrmFindAllcs: b_cs and the code tables it joins) -----------
-create table b_cs (csid integer primary key, orgid bigint, CsNo nvarchar(50), CsName nvarchar(100), FullName nvarchar(200),
-	LinkMan nvarchar(50), LinkTel nvarchar(50), LinkTel1 nvarchar(50), Addr nvarchar(200), Zip nvarchar(20), E_Mail nvarchar(100),
-	cssubtypes nvarchar(50), Publicdn nvarchar(50), Lv nvarchar(20), SaleID bigint, MyJF4ID bigint, MyFK2ID bigint, Remark nvarchar(500),
-	Link nvarchar(50), branch nvarchar(50), salepart nvarchar(50), csbank nvarchar(100), custnum nvarchar(50), isuse nvarchar(10),
-	cstype nvarchar(10), AccountNO nvarchar(50), PV nvarchar(10), IsCs nvarchar(10), Isclass nvarchar(10), ClaName1 nvarchar(50),
-	ClaName2 nvarchar(50), ClaName3 nvarchar(50), ClaName4 nvarchar(50), ClaName5 nvarchar(50), Class nvarchar(50), CsSJM nvarchar(50),
-	DDLy nvarchar(50), ClaCsxm nvarchar(50), ClaQtgs nvarchar(50), ClaQtlx nvarchar(50), ClaQtdh nvarchar(50), ClaQtdzyx nvarchar(100),
-	ClaQtjypp nvarchar(50), ClaQtdiqv nvarchar(50), ClaQtfw nvarchar(50), ClaQtlxr1 nvarchar(50), ClaQtlxr1Tel nvarchar(50),
-	ClaQtlxryx nvarchar(100), ClaQtsqr nvarchar(50), Claaddr nvarchar(200), Traddr nvarchar(200), taxpayer nvarchar(50), cscate nvarchar(50),
-	csarea nvarchar(50), pcbrand nvarchar(50), pcmode nvarchar(50), pccnt int, VDcontract nvarchar(50), VDrbegin nvarchar(20),
-	VDrend nvarchar(20), intaxno nvarchar(50), credit decimal(18,2), CreditALink nvarchar(50), CreditATel nvarchar(50), taxexects bigint,
-	conttiy nvarchar(50), incodeno nvarchar(50), creditaddr nvarchar(200), opecode bigint, OptimesF nvarchar(20), OptimeLF nvarchar(20),
-	bycs nvarchar(50), depnumber nvarchar(20), depsect nvarchar(20), CSTypeID bigint, SecNo nvarchar(20), SecNo1 nvarchar(20));
+-- b_cs: the customers FrmCs / OparateClient save (client, 50_master.sql) under the pick's names; opecode = the
+-- user who created the customer. The pick's columns that client doesn't keep are empty.
+create view b_cs as select csid, orgid, csno as CsNo, csname as CsName, fullname as FullName, linkman as LinkMan, tel as LinkTel,
+	mobile as LinkTel1, address as Addr, postcode as Zip, email as E_Mail, null as cssubtypes, null as Publicdn, cslevel as Lv,
+	null as SaleID, null as MyJF4ID, null as MyFK2ID, remark as Remark, Link, null as branch, null as salepart, csbank,
+	null as custnum, isUse as isuse, cstype, csAccountno as AccountNO, ifpv as PV, ifcs as IsCs, null as Isclass, null as ClaName1,
+	null as ClaName2, null as ClaName3, null as ClaName4, null as ClaName5, null as Class, shortname as CsSJM, null as DDLy,
+	null as ClaCsxm, null as ClaQtgs, null as ClaQtlx, null as ClaQtdh, null as ClaQtdzyx, null as ClaQtjypp, null as ClaQtdiqv,
+	null as ClaQtfw, null as ClaQtlxr1, null as ClaQtlxr1Tel, null as ClaQtlxryx, null as ClaQtsqr, null as Claaddr, null as Traddr,
+	taxpayer, null as cscate, null as csarea, null as pcbrand, null as pcmode, null as pccnt, null as VDcontract, null as VDrbegin,
+	null as VDrend, taxno as intaxno, null as credit, null as CreditALink, null as CreditATel, null as taxexects, country as conttiy,
+	null as incodeno, null as creditaddr, (select userid from users u where u.username = c.creater) as opecode, null as OptimesF,
+	null as OptimeLF, null as bycs, null as depnumber, null as depsect, null as CSTypeID, null as SecNo, null as SecNo1
+	from client c where ifnull(isdel, 0) = 0;
 create view sys_userinfo as select userid, username as name, usercode as loginname from users;
 create table a_code (Cno bigint primary key, CTypeID bigint, MyCode nvarchar(50), MyName nvarchar(100), Orgid bigint, Orders int);
 create table B_DepartMent (depnumber nvarchar(20) primary key, depname nvarchar(50));
@@ -105,6 +113,12 @@ create view v_orgwhsst as select 0 as selec, s.storageid, s.storageid as trackid
 	s.qty - s.freezeqty as useqty, s.unitnetweight, s.unitgrossweight, s.unitvol, s.indate, s.instoreid, s.instoredetailid,
 	o.orderno, o.billno as instoreno, o.billno as enterno, o.carryno as carno, p.cspdno, 0 as isdel
 	from wms_storage s left join wms_store o on o.storeid = s.instoreid left join wms_storedetail d on d.storedetailid = s.instoredetailid left join pdinfo p on p.pdid = s.pdid;
+-- 往来单位 (FrmFindExternalsupplier, procedure CP_GET_CUSINFO): the customers and suppliers of client (50_master.sql) under
+-- the names the dialog shows (selec, csno, csname, fullname, Link, cssubtypes, ifcs, ifpv), its picks read (_id, 编号,
+-- 客户名称) and its conditions name (c.csname, C.csnamesimple, c.cslinkman, C.CSTYPE, C.CSSUBTYPES, w.wscsno, m.csid).
+create view v_cusinfo as select 0 as selec, csid, csid as _id, orgid, csno, csno as 编号, csno as wscsno, csname, csname as 客户名称,
+	shortname as csnamesimple, fullname, ifnull(linkman, Link) as Link, ifnull(linkman, Link) as cslinkman, cstype, cstype as cssubtypes,
+	ifcs, ifpv from client where ifnull(isdel, 0) = 0;
 -- 附件 (FrmEnclosure): the files of a bill, kept by the file service under "<table>@<id>".
 create table attachfile (Enclosureid bigint not null primary key, Parent bigint, pTableName nvarchar(100), filesname nvarchar(200),
 	Filetype nvarchar(20), FileSize nvarchar(20), createtime nvarchar(30), memo nvarchar(200), creater nvarchar(50));
