@@ -428,7 +428,7 @@ namespace GalteZo.Financia.UI
                 if (MainList.Rows.Count > 0)
                 {
                     long id = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmApproveStatus Frm = new FrmApproveStatus(id, "asconsume");
+                    FrmApproveStatus Frm = new FrmApproveStatus(id, "'asconsume'");
                     Frm.Owner = this;
                     Frm.Show();
                 }

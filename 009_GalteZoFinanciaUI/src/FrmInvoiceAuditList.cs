@@ -295,7 +295,7 @@ namespace GalteZo.Financia.UI
                     long id = long.Parse(MainList["Inv_Mid", MainList.CurrentRow.Index].Value.ToString());
                     // The "开票审核" flow name passed here must match the one used when submitting and
                     // reversing.
-                    FrmApproveStatus fm = new FrmApproveStatus(id, "开票审核");
+                    FrmApproveStatus fm = new FrmApproveStatus(id, "'开票审核'");
                     fm.Owner = this;
                     fm.Show();
                 }

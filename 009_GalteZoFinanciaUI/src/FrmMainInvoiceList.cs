@@ -404,7 +404,7 @@ namespace GalteZo.Financia.UI
                 if (this.MainList.Rows.Count > 0)
                 {
                     long id = long.Parse(MainList["Inv_Mid", this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmApproveStatus frm = new FrmApproveStatus(id, "发票管理");
+                    FrmApproveStatus frm = new FrmApproveStatus(id, "'发票管理'");
                     frm.Owner = this;
                     frm.Show();
                 }

@@ -277,7 +277,7 @@ namespace GalteZo.Master.UI
                 if (MainList.Rows.Count > 0)
                 {
                     long id = long.Parse(MainList["pdid", MainList.CurrentRow.Index].Value.ToString());
-                    FrmApproveStatus frm = new FrmApproveStatus(id, "pdinfo");
+                    FrmApproveStatus frm = new FrmApproveStatus(id, "'pdinfo'");
                     frm.Owner = this;
                     frm.Show();
                 }
