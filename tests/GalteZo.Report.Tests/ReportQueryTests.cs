@@ -104,24 +104,22 @@ namespace GalteZo.Report.Tests
         [Fact]
         public void Prepayment_DateRange_ListsTheBillsPaidInIt()
         {
-            // FrmStatPrepay's totals row names a caption, not a column: the rows are those its worker reads.
             using (Form qry = Screen.Create(Dialogs, "FrmStatPrepayQry"))
             using (Form f = Open(UI, "FrmStatPrepay"))
             {
-                Call(f, "MyWork_DoWork", null, new DoWorkEventArgs(Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-05-01", "accdate_ed", "2024-05-31")));
-                Assert.Equal(new[] { "PZ004" }, Col(Field<DataTable>(f, "Mytable"), "noteno", false));
+                DataTable t = Screen.Query(f, Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-05-01", "accdate_ed", "2024-05-31"));
+                Assert.Equal(new[] { "PZ004" }, Col(t, "noteno"));
             }
         }
 
         [Fact]
         public void AdvancePayment_DateRange_ListsTheBillsPaidInIt()
         {
-            // FrmStatPreFeepay's totals row sums a text column: the rows are those its worker reads.
             using (Form qry = Screen.Create(Dialogs, "FrmStatPreFeeQry", XTGY.sys_code))
             using (Form f = Open(UI, "FrmStatPreFeepay"))
             {
-                Call(f, "MyWork_DoWork", null, new DoWorkEventArgs(Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-05-01", "accdate_ed", "2024-05-31")));
-                Assert.Equal(new[] { "YF2024001" }, Col(Field<DataTable>(f, "Mytable"), "accbillno", false));
+                DataTable t = Screen.Query(f, Screen.Ask(qry, "Btn_Qry_Click", "accdate_bg", "2024-05-01", "accdate_ed", "2024-05-31"));
+                Assert.Equal(new[] { "YF2024001" }, Col(t, "accbillno"));
             }
         }
 

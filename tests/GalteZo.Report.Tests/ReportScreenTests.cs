@@ -80,10 +80,9 @@ namespace GalteZo.Report.Tests
         public void Still_ListsReceiptsAgainstTheirFees()
         {
             using (Form qry = Screen.Create(Dialogs, "FrmStatInportStillQry"))
+            using (Form f = Open(UI, "FrmStatInportStill"))
             {
-                string where = Screen.Ask(qry, "Btn_Qry_Click", "csname", "南方");
-                // FrmStatInportStill sums columns named by header text, so its rows are read from the logic it calls.
-                DataRow row = new OparateFee().StatInportStill(where).Tables[0].Rows.Cast<DataRow>().Single();
+                DataRow row = Data(Screen.Query(f, Screen.Ask(qry, "Btn_Qry_Click", "csname", "南方"))).Single();
                 Assert.Equal("SK2024002", row["billno"]);
                 Assert.Equal(0.0, Convert.ToDouble(row["still"]));
             }
