@@ -92,7 +92,7 @@ namespace GalteZo.Financia.Logic
         /// <returns></returns>
         public DataTable ExpenseRetrieveList(string Arg_where)
         {
-            string sql = "/*ad7e1a2ef8a2e3f775f39296f8b50ef4|OparateExpense|ExpenseRetrieveList*/ select  * from Grd_Accexpense_M  ";
+            string sql = "/*ad7e1a2ef8a2e3f775f39296f8b50ef4|OparateExpense|ExpenseRetrieveList*/ select  * from Grd_Accexpense_M acce where 1=1 ";
             sql += CreateWhere(Arg_where);
             sql += " order by Accbill_MID desc";
             return BaseOp.GetDt(sql);

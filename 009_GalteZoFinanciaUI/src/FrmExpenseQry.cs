@@ -67,43 +67,43 @@ namespace GalteZo.Financia.UI
 			// A date cleared with the calendar's Clear button leaves that bound out.
 			if (this.accdate_bg.Text != "")
 			{
-				this.StrWhere += " And IH.accdate >='" + SqlText(this.accdate_bg.Text) + "'";
+				this.StrWhere += " And acce.accdate >='" + SqlText(this.accdate_bg.Text) + "'";
 			}
 			if (this.accdate_ed.Text != "")
 			{
-				this.StrWhere += " And IH.accdate <='" + SqlText(this.accdate_ed.Text) + "'";
+				this.StrWhere += " And acce.accdate <='" + SqlText(this.accdate_ed.Text) + "'";
 			}
 			if (this.sealno.Text != "")
 			{
-				this.StrWhere += " And IH.sealno Like '%" + SqlText(this.sealno.Text) + "%'";
+				this.StrWhere += " And acce.sealno Like '%" + SqlText(this.sealno.Text) + "%'";
 			}
 			if (this.truckno.Text != "")
 			{
-				this.StrWhere += " And IH.truckno Like '%" + SqlText(this.truckno.Text) + "%'";
+				this.StrWhere += " And acce.truckno Like '%" + SqlText(this.truckno.Text) + "%'";
 			}
 			if (this.carryno.Text != "")
 			{
-				this.StrWhere += " And IH.carryno Like '%" + SqlText(this.carryno.Text) + "%'";
+				this.StrWhere += " And acce.carryno Like '%" + SqlText(this.carryno.Text) + "%'";
 			}
 			if (this.csname.Text != "")
 			{
-				this.StrWhere += " And Cs.eName Like '%" + SqlText(this.csname.Text) + "%'";
+				this.StrWhere += " And acce.csname Like '%" + SqlText(this.csname.Text) + "%'";
 			}
 			if (this.selfbank.Text != "")
 			{
-				this.StrWhere += " And A.eName Like '%" + SqlText(this.selfbank.Text) + "%'";
+				this.StrWhere += " And acce.selfbank Like '%" + SqlText(this.selfbank.Text) + "%'";
 			}
 			if (this.selfaccount.Text != "")
 			{
-				this.StrWhere += " And A.bankCode Like '%" + SqlText(this.selfaccount.Text) + "%'";
+				this.StrWhere += " And acce.selfaccount Like '%" + SqlText(this.selfaccount.Text) + "%'";
 			}
 			if (this.accbillno.Text != "")
 			{
-				this.StrWhere += " And IH.accno Like '%" + SqlText(this.accbillno.Text) + "%'";
+				this.StrWhere += " And acce.accbillno Like '%" + SqlText(this.accbillno.Text) + "%'";
 			}
 			if (this.noteno.Text != "")
 			{
-				this.StrWhere += " And IH.noteno Like '%" + SqlText(this.noteno.Text) + "%'";
+				this.StrWhere += " And acce.noteno Like '%" + SqlText(this.noteno.Text) + "%'";
 			}
 			if (this.accamt.Text != "")
 			{
@@ -114,12 +114,12 @@ namespace GalteZo.Financia.UI
 					// culture, so the SQL always gets '.' as the decimal separator. For example,
 					// "1234.50" becomes 1234.50. Text that does not parse adds no amount
 					// condition.
-					this.StrWhere += "And IH.accamt=" + amount.ToString(CultureInfo.InvariantCulture);
+					this.StrWhere += "And acce.accamt=" + amount.ToString(CultureInfo.InvariantCulture);
 				}
 			}
 			if (this.dept.Text != "")
 			{
-				this.StrWhere += " And PR.department Like '%" + SqlText(this.dept.Text) + "%'";
+				this.StrWhere += " And acce.dept Like '%" + SqlText(this.dept.Text) + "%'";
 			}
 			// The caller reads StrWhere only after an OK result.
 			this.DialogResult = DialogResult.OK;

@@ -216,8 +216,9 @@ CREATE TABLE tb_Fi_AccBillJob (
   accbill_zxr TEXT
 );
 
--- 报销单 (OparateExpense, FrmExpenseList, FrmExpenseEdit): the Logic's Accbill_* columns and the
--- columns the edit window binds, in one header table.
+-- 报销单 (OparateExpense, FrmExpenseList, FrmExpenseEdit): the Logic's Accbill_* columns, the
+-- columns the edit window binds and those the list and its query filter by (updatedate: when the
+-- bill was stored), in one header table.
 CREATE TABLE Grd_Accexpense_M (
   Accbill_MID INTEGER PRIMARY KEY,
   Accbill_Billno TEXT, Accbill_Aper TEXT, Accbill_Dt TEXT, Accbill_Curr TEXT, Accbill_TranName TEXT,
@@ -228,7 +229,8 @@ CREATE TABLE Grd_Accexpense_M (
   Auditing TEXT, accbillno TEXT, accdate TEXT, accamt DECIMAL(18,2), selectamt DECIMAL(18,2),
   paytype TEXT, selfbank TEXT, selfaccount TEXT, currency TEXT, exchangerate DECIMAL(18,6),
   noteno TEXT, payee TEXT, dept TEXT, isys INTEGER DEFAULT 0, saccdate TEXT, updatecount INTEGER,
-  cash TEXT, csid INTEGER, csname TEXT, opcsid TEXT, accitemno TEXT, Tel TEXT, isdel TEXT
+  cash TEXT, csid INTEGER, csname TEXT, opcsid TEXT, accitemno TEXT, Tel TEXT, isdel TEXT,
+  sealno TEXT, truckno TEXT, carryno TEXT, updatedate TEXT DEFAULT (datetime('now', 'localtime'))
 );
 CREATE TABLE Grd_Accexpense_D (
   AccBill_DID INTEGER PRIMARY KEY,

@@ -72,7 +72,7 @@ namespace GalteZo.Financia.Tests
             Assert.Equal("PASS", logic.isAuditing(mid));
             logic.Approve(mid, "NEW");
             Assert.Equal("PASS", logic.isAuditing(mid));
-            Assert.True(Lists(logic.ExpenseRetrieveList(" where 1=1"), "Accbill_MID", mid));
+            Assert.True(Lists(logic.ExpenseRetrieveList(""), "Accbill_MID", mid));
         }
 
         [Fact]

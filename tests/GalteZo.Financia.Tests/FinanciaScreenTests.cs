@@ -72,7 +72,7 @@ namespace GalteZo.Financia.Tests
                 Assert.Equal(BaseOp.Account.Rows.Cast<DataRow>().Select(r => r["baname"]), selfbank.Items.Cast<object>());
                 selfbank.Text = selfbank.Items[0].ToString();
                 Click(qry, "Btn_Qry_Click");
-                Assert.Contains("A.eName Like '%" + BaseOp.Account.Rows[0]["baname"] + "%'", Field<string>(qry, "StrWhere"));
+                Assert.Contains("acce.selfbank Like '%" + BaseOp.Account.Rows[0]["baname"] + "%'", Field<string>(qry, "StrWhere"));
             }
         }
 
