@@ -85,7 +85,7 @@ namespace GalteZo.Financia.UI
             {
                 if (Instance.ShowDialog() == DialogResult.OK)
                 {
-                    BeginWork(Instance.StrWhere);
+                    BeginWork(" and isdel=0" + Instance.StrWhere);
                 }
             }
         }
@@ -156,14 +156,14 @@ namespace GalteZo.Financia.UI
         /// <param name="e"></param>
         private void Btn_NotCommit_Click(object sender, EventArgs e)
         {
-            string strWhere = "isdel=0 and collectregid not in(select collectregid from rec_m_customerdetail)";
+            string strWhere = " and isdel=0 and collectregid not in(select collectregid from rec_m_customerdetail)";
             BeginWork(strWhere);
         }
 
         private void Rabtn_Month_Click(object sender, EventArgs e)
         {
             ActiveControl = MainList;
-            string strWhere = "isdel=0 and attention= '" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("D") + "'";
+            string strWhere = " and isdel=0 and accountdate >= '" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("D") + "'";
             this.BeginWork(strWhere);
         }
         private void Btn_Out_Click(object sender, EventArgs e)
@@ -230,7 +230,7 @@ namespace GalteZo.Financia.UI
             if (BaseOp.IsNum(Arg_key))
             {
                 Arg_key = Arg_key.Replace("'", "''");
-                strWhere.Append("(csname like '%" + Arg_key);//单位名称
+                strWhere.Append(" and (csname like '%" + Arg_key);//单位名称
                 strWhere.Append("%' or billno like '%" + Arg_key);//收款单编码
                 strWhere.Append("%' or docnum like '%" + Arg_key);
                 strWhere.Append("%') and isdel=0");
@@ -238,7 +238,7 @@ namespace GalteZo.Financia.UI
             else
             {
                 string StrText = TxtSearch.Text.Replace("'", "''");
-                strWhere.Append("(csname like '%" + StrText);//单位名称
+                strWhere.Append(" and (csname like '%" + StrText);//单位名称
                 strWhere.Append("%' or username like '%" + StrText); //制单人
                 strWhere.Append("%') and isdel=0");
 

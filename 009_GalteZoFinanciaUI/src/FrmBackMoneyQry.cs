@@ -80,7 +80,7 @@ namespace GalteZo.Financia.UI
             // unchanged.
             DataRow[] dr = BaseOp.SelectCs("");
             if (dr != null)
-                csname.Text = dr[0]["customcheckcustomname"].ToString();
+                csname.Text = dr[0]["csname"].ToString();
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace GalteZo.Financia.UI
 
             if (csname.Text != "")
             {
-                sb.Append(" and customcheckcustomname like '%" + SqlEscape(csname.Text) + "%' ");
+                sb.Append(" and csname like '%" + SqlEscape(csname.Text) + "%' ");
             }
             if (Collecttype.Text != "")
             {
@@ -125,7 +125,7 @@ namespace GalteZo.Financia.UI
             {
                 // Only a leading % is added, so this matches contact names ending in the text,
                 // while billno and csname match anywhere.
-                sb.Append(" and customcheckcontractperson like '%" + SqlEscape(cslinker.Text) + "' ");
+                sb.Append(" and cslinker like '%" + SqlEscape(cslinker.Text) + "' ");
             }
             if (accountno.Text != "")
             {

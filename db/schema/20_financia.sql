@@ -365,7 +365,8 @@ CREATE TABLE F_Inv_Account (
   Inv_AccountID INTEGER PRIMARY KEY, Inv_MID INTEGER, subjectcode TEXT, amt DECIMAL(18,2)
 );
 
--- 回款 (OparateBackMoney, FrmBackMoneyList, FrmBackMoney).
+-- 回款 (OparateBackMoney, FrmBackMoneyList, FrmBackMoney); billno .. account: the names the list's search, its
+-- query and the editor give a receipt's number, contact and account.
 CREATE TABLE collectreg (
   collectregid INTEGER PRIMARY KEY, receiptid INTEGER, unitid INTEGER, unitcode TEXT, unitname TEXT,
   areaid INTEGER, areacode TEXT, areaname TEXT, shopid INTEGER, shopcode TEXT, shopname TEXT,
@@ -374,8 +375,12 @@ CREATE TABLE collectreg (
   orderstate INTEGER, money DECIMAL(18,2), paidmoney DECIMAL(18,2), returnbackmoney DECIMAL(18,2), confirmmoney DECIMAL(18,2),
   postil TEXT, collectuser INTEGER, collectusercode TEXT, collectusername TEXT, collectdept TEXT,
   collectdeptcode INTEGER, collectdeptname TEXT, isprovideforcashflow INTEGER, auditstate INTEGER,
-  billstate INTEGER, auditrecordid INTEGER, auditstateinfo TEXT, isdel INTEGER DEFAULT 0
+  billstate INTEGER, auditrecordid INTEGER, auditstateinfo TEXT, isdel INTEGER DEFAULT 0,
+  billno TEXT, docnum TEXT, cslinker TEXT, accountno TEXT, account TEXT
 );
+-- 收款明细: the receipts with money collected (the list's 未收款 shows those without); the receipt print.
+CREATE VIEW rec_m_customerdetail AS SELECT collectregid, paidmoney FROM collectreg WHERE ifnull(paidmoney, 0) <> 0;
+CREATE VIEW CsPayment AS SELECT collectregid AS BackMoneyID, * FROM collectreg;
 CREATE TABLE pos_poscashpayment (id INTEGER PRIMARY KEY, billid INTEGER, money DECIMAL(18,2));
 
 -- 费用单 (a bill's fee documents and their lines: FrmShowTabFee, FrmBillEdit; OparateFee.Financia.cs).
