@@ -136,7 +136,7 @@ private string CreateWhere(string arg_where)
 		
 public DataTable RetrieveList(string Arg_where)
 		{
-			StringBuilder strSqlStatement = new StringBuilder("SELECT ac.collectregid,ac.collectregid as BackMoneyID,ac.receiptid,ac.unitid ,ac.unitcode,ac.unitname,ac.areaid ,ac.areacode,ac.areaname ,ac.shopid,ac.shopcode,ac.shopname,ac.customerid as csid,ac.customercode,ac.customername as csname " +
+			StringBuilder strSqlStatement = new StringBuilder("SELECT ac.collectregid,ac.collectregid as BackMoneyID,ac.billno,ac.receiptid,ac.unitid ,ac.unitcode,ac.unitname,ac.areaid ,ac.areacode,ac.areaname ,ac.shopid,ac.shopcode,ac.shopname,ac.customerid as csid,ac.customercode,ac.customername as csname " +
 				                                               ",ac.orderdate as accountdate,ac.moneytypeid,ac.moneytypeno,ac.moneytypename as collecttype, ac.accountid,ac.accountcode,ac.accountname as currency,ac.orderstate,ac.money as rmbamt,ac.paidmoney ,isnull(ac.returnbackmoney,0) as returnbackmoney,ac.postil as remark,ac.collectuser,ac.collectusercode, ac.collectusername as username " +
                                                                ",ac.collectdept as dept,ac.collectdeptcode , ac.collectdeptname ,ac.isprovideforcashflow ,ac.auditstate as Auditing,ac.billstate,ac.auditrecordid ,ac.auditstateinfo FROM collectreg ac WHERE 1=1 ");
             strSqlStatement.Append(this.CreateWhere(Arg_where));
@@ -189,7 +189,7 @@ public DataSet RetrieveRow(long Arg_BackMoneyID)
 public int DelBill(long Arg_CollectRegID)
 		{	
 			int ret;
-			StringBuilder strDelete = new StringBuilder("update collectreg set billstate=9 where collectregid =");          
+			StringBuilder strDelete = new StringBuilder("update collectreg set billstate=9,isdel=1 where collectregid =");          
 			strDelete.Append(Arg_CollectRegID);
 
 
@@ -298,7 +298,7 @@ public int Approve(long arg_ID,string arg_approve)
                 return 0;
             }
 
-            string strSql = "UPDATE collectreg SET returnbackmoney = {0} WHERE collectregid = @collectregid";
+            string strSql = "UPDATE collectreg SET returnbackmoney = 0 WHERE collectregid = {0}";
             strSql = string.Format(strSql, arg_id);
             return GalteZo.Common.Client.BaseOp.ExcStr(strSql);
         }
