@@ -254,7 +254,7 @@ namespace GalteZo.Financia.UI
         {
             if (e.KeyCode == Keys.Enter && this.TxtSearch.Text.Trim() != "")
             {
-                string M_SearchAbout = "and (accbillno '" + this.TxtSearch.Text.Replace("'", "''") + "')";
+                string M_SearchAbout = "and (accbillno like '%" + this.TxtSearch.Text.Replace("'", "''") + "%')";
                 BeginWork(M_SearchAbout);
                 TxtSearch.SelectAll();
             }
