@@ -102,14 +102,15 @@ namespace GalteZo.Financia.Tests
         }
 
         /// <summary>
-        /// A customer the pick (FrmFindAllcs) offers: stored as the customer screens store it (client); b_cs, which the
-        /// pick reads, is still a table of its own here, so the customer goes into it too while it is one.
+        /// A customer the pick (FrmFindAllcs) offers: stored with the columns OparateClient.InsertCs gives a new customer
+        /// (client); b_cs, which the pick reads, is still a table of its own here, so the customer goes into it too while
+        /// it is one.
         /// </summary>
         static void Customer(string csname)
         {
             long csid = BaseOp.GetTableId("client");
-            DataTable client = BaseOp.GetDt("select csid, orgid, csno, csname, fullname, cstype, isUse, isdel from client where 1=2");
-            client.Rows.Add(csid, BaseOp.Orgid, "K" + csid, csname, csname + "有限公司", "1", "1", 0);
+            DataTable client = BaseOp.GetDt("select csid, orgid, csno, csname, fullname, cstype, isUse, isdel, Auditing, creater from client where 1=2");
+            client.Rows.Add(csid, BaseOp.Orgid, "K" + csid, csname, csname + "有限公司", "1", "1", 0, "草", BaseOp.Username);
             new CallCommonService().SaveTables(new[] { client }, new[] { "client" }, new[] { "csid" });
             if (BaseOp.GetValue("select type from sqlite_master where name = 'b_cs'") == "table")
                 BaseOp.ExcStr("insert into b_cs (csid, orgid, CsNo, CsName, FullName, isuse, cstype, opecode) values (" + csid + ", 1, 'K" + csid + "', '" + csname + "', '" + csname + "有限公司', '1', '1', 0)");
@@ -142,9 +143,10 @@ namespace GalteZo.Financia.Tests
 
                 // The query dialog, its customer chosen through its pick button (the pick's Load stops at its category
                 // tree, a hidden filter, which the program's ThreadException handler reports; the pick stays open).
-                ThreadExceptionEventHandler shown = (s, e) => { };
-                Application.ThreadException += shown;
+                ThreadExceptionEventHandler reported = (s, e) => { };
+                Application.ThreadException += reported;
                 bool picking = false;
+                string picked = null;
                 try
                 {
                     Drive<FrmBackMoneyQry>(() => Click(list, "Btn_Qry_Click"), dlg =>
@@ -167,7 +169,7 @@ namespace GalteZo.Financia.Tests
                             Click(pick, "MainList_DoubleClick");
                             return true;
                         });
-                        Assert.Equal(customer, Field<Control>(dlg, "csname").Text);
+                        picked = Field<Control>(dlg, "csname").Text;
                         Field<Control>(dlg, "cslinker").Text = customer + "联络员";
                         Field<Control>(dlg, "account").Text = customer;
                         Field<Control>(dlg, "accountno").Text = BaseOp.Account.Rows[0]["accountno"].ToString();
@@ -175,7 +177,8 @@ namespace GalteZo.Financia.Tests
                         return true;
                     });
                 }
-                finally { Application.ThreadException -= shown; }
+                finally { Application.ThreadException -= reported; }
+                Assert.Equal(customer, picked);
                 Assert.Equal(new[] { unpaid, paid }.OrderBy(x => x), Shown(list, "BackMoneyID").OrderBy(x => x));
             }
         }
