@@ -102,9 +102,8 @@ namespace GalteZo.Financia.Tests
         }
 
         /// <summary>
-        /// A customer the pick (FrmFindAllcs) offers: stored with the columns OparateClient.InsertCs gives a new customer
-        /// (client); b_cs, which the pick reads, is still a table of its own here, so the customer goes into it too while
-        /// it is one.
+        /// A customer the pick (FrmFindAllcs, over b_cs: the customers of client) offers: stored with the columns
+        /// OparateClient.InsertCs gives a new customer.
         /// </summary>
         static void Customer(string csname)
         {
@@ -112,8 +111,6 @@ namespace GalteZo.Financia.Tests
             DataTable client = BaseOp.GetDt("select csid, orgid, csno, csname, fullname, cstype, isUse, isdel, Auditing, creater from client where 1=2");
             client.Rows.Add(csid, BaseOp.Orgid, "K" + csid, csname, csname + "有限公司", "1", "1", 0, "草", BaseOp.Username);
             new CallCommonService().SaveTables(new[] { client }, new[] { "client" }, new[] { "csid" });
-            if (BaseOp.GetValue("select type from sqlite_master where name = 'b_cs'") == "table")
-                BaseOp.ExcStr("insert into b_cs (csid, orgid, CsNo, CsName, FullName, isuse, cstype, opecode) values (" + csid + ", 1, 'K" + csid + "', '" + csname + "', '" + csname + "有限公司', '1', '1', 0)");
         }
 
         [Fact]
