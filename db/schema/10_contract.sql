@@ -13,6 +13,10 @@ create table contractdetailplace (id bigint not null primary key, contractid big
 create table in_stock (id bigint not null primary key, contractid bigint, qty decimal(18,4));
 create table wms_contract (contractid bigint not null primary key, contractno nvarchar(50), sealno nvarchar(50), orgid bigint,
 	isAuditing nvarchar(20), isPrePay nvarchar(20), isoutwhs int);
+-- One approval state per contract: the one approve and dispatch read and set (wms_contract.isAuditing through
+-- OparateContract.isBillAudit/SetAuditing) is the one the lists show as 审核 (biocontract.billaudit).
+create trigger wms_contract_isAuditing after update of isAuditing on wms_contract
+begin update biocontract set billaudit = new.isAuditing where contractid = new.contractid; end;
 create table wms_contractTrack (trackid bigint not null primary key, contractid bigint);
 create table wms_inContract (inContractid bigint not null primary key, vagzettelno nvarchar(50), carriageno nvarchar(50), orgid bigint);
 create table Contract (ContractID bigint not null primary key, ContractNo nvarchar(50), SealNo nvarchar(50), approve int, flag int,
