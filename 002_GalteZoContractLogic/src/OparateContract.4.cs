@@ -540,6 +540,8 @@ namespace GalteZo.Contract.Logic
                 "biocontract.buyerid," +
                 "biocontract.isaudit," +
                 "biocontract.billaudit BillStatus," +
+                // the hidden columns the buttons read: ContractID, and Result (blank until the row's approve or back marks it)
+                "biocontract.contractid ContractID,'' Result,biocontract.contractno,biocontract.refno,biocontract.jobtype," +
                 "biocontract.reqtscode,  "+
                 "to_date(biocontract.canceldate,'yyyy-mm-dd') as canceldateshow,   "+
                 "biocontract.hddate,   "+
@@ -547,7 +549,9 @@ namespace GalteZo.Contract.Logic
                 "biocontract.ischangequotation,"+
 				"biocontract.changeman," +
 				"case biocontract.gomain when 'M' then '有效订单' when 'G' then '归档订单' else '已删除' end gomainstr " +
-				"FROM biocontract LEFT join baseorg ON biocontract.port = baseorg.name  WHERE  cscode in (SELECT cscode	FROM V_useracl WHERE userid ="+GalteZo.Common.Client.BaseOp.Userid.ToString()+")";
+				"FROM biocontract LEFT join baseorg ON biocontract.port = baseorg.name  WHERE  cscode in (SELECT cscode	FROM V_useracl WHERE userid ="+GalteZo.Common.Client.BaseOp.Userid.ToString()+")"+
+				// the screen's conditions name the contract c and its port d
+				(Arg_where.Trim() == "" ? "" : " and biocontract.id in (select c.id from biocontract c left join baseorg d on c.port = d.name where " + Arg_where + ")");
 
 			DataTable mytable = Common.Client.BaseOp.GetDt(strSql);
 
