@@ -1064,7 +1064,7 @@ namespace GalteZo.Contract.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string sqlWhere = "CreateTime >= " + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + " ";
+            string sqlWhere = "CreateTime >= '" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' ";
             this.BeginWork(sqlWhere);
         }
 
