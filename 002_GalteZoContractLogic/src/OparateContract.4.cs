@@ -279,12 +279,7 @@ namespace GalteZo.Contract.Logic
 
 			string strSql="";
 
-			// The list screens hand their filter over as " where ..." (or empty); it joins the
-			// fixed conditions below as one bracketed condition.
-			Arg_where = (Arg_where ?? "").Trim();
-			if (Arg_where.StartsWith("where", StringComparison.OrdinalIgnoreCase))
-				Arg_where = Arg_where.Substring(5);
-			Arg_where = " (" + (Arg_where.Trim() == "" ? "1=1" : Arg_where) + ") ";
+			Arg_where = QryWhere(Arg_where);
 
 			strSql =" SELECT  * " +
 				",case coalesce(releaseman,0) when 0 then '未启用' else '已启用' end as isrelease"+
@@ -295,6 +290,20 @@ namespace GalteZo.Contract.Logic
 				" order by biocontract.id desc";
 
 			return Common.Client.BaseOp.GetDt(strSql);
+		}
+
+		/// <summary>
+		/// A list's filter (" where ...", a bare condition or empty) or the query dialog's (FrmInContractQry:
+		/// " and a.x ...", the contract named a, 作废 as zuofei, which is isdel) as one condition on biocontract.
+		/// </summary>
+		private static string QryWhere(string Arg_where)
+		{
+			string w = (Arg_where ?? "").Trim();
+			if (w.StartsWith("where", StringComparison.OrdinalIgnoreCase))
+				w = w.Substring(5);
+			if (w.Trim() != "" && !w.Trim().StartsWith("and ", StringComparison.OrdinalIgnoreCase))
+				w = " and " + w;
+			return " biocontract.id in (select a.id from (select *, isdel as zuofei from biocontract) a where 1=1 " + w + ") ";
 		}
 
 		/// <summary>
@@ -423,7 +432,7 @@ namespace GalteZo.Contract.Logic
                 "biocontract.ischangequotation,"+
 				"case biocontract.gomain when 'M' then '有效订单' when 'G' then '归档订单' else '已删除' end gomainstr " +
 				" FROM biocontract where "+
-				Arg_where + " order by biocontract.id desc";
+				QryWhere(Arg_where) + " order by biocontract.id desc";
 
 			return Common.Client.BaseOp.GetDt(strSql);
 
