@@ -1,0 +1,256 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Contract.Tests
+{
+    /// <summary>
+    /// 003's contract lists as a user works them: approve and dispatch from the in-list, the out-list's totals,
+    /// the audit and tip lists' columns and filters, and the query dialog on the in, out and invalid lists.
+    /// </summary>
+    [Collection("server")]
+    public class ContractListTests
+    {
+        const string UI = "GalteZo.Contract.UI";
+
+        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+        static string Now(int days) { return DateTime.Now.AddDays(days).ToString("yyyy-MM-dd HH:mm:ss"); }
+
+        /// <summary>A contract as AddHeadRow fills it (with the given columns) in biocontract, its state in wms_contract; returns its id.</summary>
+        static long NewContract(string jobtype, string contractno, string createtime, string state, params object[] more)
+        {
+            DataTable t = BaseOp.GetDt("select * from biocontract where 1=0");
+            DataRow row = new GalteZo.Contract.Logic.OparateContract().AddHeadRow(t, jobtype);
+            row["contractid"] = row["id"];
+            row["contractno"] = contractno;
+            row["createtime"] = createtime;
+            for (int i = 0; i < more.Length; i += 2) row[(string)more[i]] = more[i + 1];
+            DataColumn[] set = t.Columns.Cast<DataColumn>().Where(c => row[c] != DBNull.Value).ToArray();
+            Insert("biocontract", set.Select(c => c.ColumnName).ToArray(), set.Select(c => row[c]).ToArray());
+            Insert("wms_contract", new[] { "contractid", "contractno", "orgid", "isAuditing" }, new object[] { row["id"], contractno, 1, state });
+            return Convert.ToInt64(row["id"]);
+        }
+
+        static void Insert(string table, string[] names, object[] values)
+        {
+            new CallCommonService().ReturnDataTable("insert into " + table + " (" + string.Join(",", names) + ") values (@"
+                + string.Join(",@", names) + ")", names.Select(n => "@" + n).ToArray(), values);
+        }
+
+        /// <summary>Runs the message loop until the list's grid is bound to a table other than before.</summary>
+        static DataGridView Wait(Form form, object before)
+        {
+            DataGridView list = Field<DataGridView>(form, "MainList");
+            Pump(() => list.DataSource != null && list.DataSource != before);
+            Assert.NotSame(before, list.DataSource);
+            return list;
+        }
+
+        /// <summary>The grid's row of the contract number, made the current row.</summary>
+        static DataGridViewRow Pick(DataGridView list, string contractno)
+        {
+            DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().Single(r => contractno.Equals(r.Cells["contractno"].Value));
+            list.CurrentCell = row.Cells["contractno"];
+            return row;
+        }
+
+        static string[] Numbers(DataGridView list)
+        {
+            return list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["contractno"].Value)).ToArray();
+        }
+
+        /// <summary>No wait window of the list is left open.</summary>
+        static void NoWaitWindow(Form list) { Assert.DoesNotContain(Application.OpenForms.OfType<FrmMessage>(), f => f.Owner == list); }
+
+        [Fact]
+        public void InList_ApprovedContractIsApprovedAfterARefreshAndIsDispatched()
+        {
+            string no = Unique("SH");
+            long id = NewContract("FrmInContractList", no, Now(0), "未审核", "billaudit", "未审核", "sumcost", 300m);
+            Insert("contractdetail", new[] { "id", "contractid", "pdno", "qty", "prc", "amount" }, new object[] { BaseOp.GetTableId("contractdetail"), id, "P-1", 3m, 100m, 300m });
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmInContractList"))
+            {
+                DataGridView list = Wait(frm, null);
+                Pick(list, no);
+                Click(frm, "Btn_Approve_Click");
+
+                Click(frm, "Rbt_Now_Click");
+                list = Wait(frm, list.DataSource);
+                DataGridViewRow row = Pick(list, no);
+                Assert.Equal("已审核", row.Cells["billaudit"].FormattedValue);
+                Assert.Equal("已审核", row.Cells["auditing"].FormattedValue);
+                Assert.Empty(answers.Messages);
+
+                Click(frm, "Btn_Approve_Click");
+                Assert.Equal("该账单已审核或已完成不能进行此操作!", answers.Messages.Single());
+                Click(frm, "Btn_Split_Click");
+                Assert.Single(answers.Messages);
+                Form job = frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob");
+                job.Close();
+            }
+        }
+
+        [Fact]
+        public void OutList_ShowsItsTotalsRowAndClosesTheWaitWindow()
+        {
+            NewContract("出口", Unique("OUT"), Now(0), "待派工", "sumfeeqty", 10m, "sumnetweight", 80m, "sumgrossweight", 90m, "sumvol", 2m, "sumcost", 500m, "bssumcost", 450m);
+            NewContract("出口", Unique("OUT"), Now(0), "待派工", "sumfeeqty", 5m, "sumnetweight", 40m, "sumgrossweight", 45m, "sumvol", 1m, "sumcost", 250m, "bssumcost", 200m);
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmOutContractList"))
+            {
+                DataGridView list = Wait(frm, null);
+                NoWaitWindow(frm);
+                Assert.Empty(answers.Messages);
+                DataGridViewRow total = list.Rows[list.Rows.Count - 1];
+                Assert.Equal("合计：", total.Cells[0].Value);
+                DataGridViewRow[] rows = list.Rows.Cast<DataGridViewRow>().Take(list.Rows.Count - 1).ToArray();
+                foreach (string column in new[] { "sumfeeqty", "sumnetweight", "sumgrossweight", "sumvol", "Sumcost", "bssumcost" })
+                {
+                    decimal sum = rows.Sum(r => r.Cells[column].Value == DBNull.Value ? 0m : Convert.ToDecimal(r.Cells[column].Value));
+                    Assert.True(sum > 0, column);
+                    Assert.Equal(sum, Convert.ToDecimal(total.Cells[column].Value));
+                }
+            }
+        }
+
+        [Fact]
+        public void AuditList_OpensAndApprovesARowAndFiltersAMonthAndSearches()
+        {
+            string cscode = Unique("CS"), recent = Unique("AU"), old = Unique("AU");
+            Insert("useracl", new[] { "userid", "cscode" }, new object[] { BaseOp.Userid, cscode });
+            long id = NewContract("I", recent, Now(0), "N", "cscode", cscode, "contractdate", Now(-3).Substring(0, 10), "billaudit", "N");
+            NewContract("I", old, Now(-60), "N", "cscode", cscode, "contractdate", Now(-60).Substring(0, 10));
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmContractAuditList"))
+            {
+                DataGridView list = Wait(frm, null);
+                NoWaitWindow(frm);
+                Pick(list, old);
+                Pick(list, recent);
+
+                // Modify asks for the administrator's password, then opens the contract
+                Drive<GalteZo.Contract.UI.FrmAdmin>(() => Click(frm, "Btn_Modify_Click"), dlg =>
+                {
+                    Field<TextBox>(dlg, "pwd").Text = "admin";
+                    Click(dlg, "Btn_Ok_Click");
+                    return true;
+                });
+                using (Form contract = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
+                    Assert.Equal(recent, Field<Control>(contract, "contractno").Text);
+
+                Click(frm, "Btn_Approve_Click");
+                Assert.Equal("P", new GalteZo.Contract.Logic.OparateContract().isBillAudit(id));
+                Click(frm, "Btn_Refurbish_Click");
+                list = Wait(frm, list.DataSource);
+                Assert.Equal("P", Pick(list, recent).Cells["BillStatus"].FormattedValue);
+
+                Click(frm, "Rbt_Three_Click");
+                list = Wait(frm, list.DataSource);
+                Assert.Contains(recent, Numbers(list));
+                Assert.DoesNotContain(old, Numbers(list));
+
+                Control search = Field<Control>(frm, "TxtSearch");
+                search.Text = old;
+                Call(frm, "TxtSearch_KeyDown", search, new KeyEventArgs(Keys.Return));
+                list = Wait(frm, list.DataSource);
+                Assert.Equal(new[] { old }, Numbers(list).Where(n => n != "").ToArray());
+                NoWaitWindow(frm);
+                Assert.Empty(answers.Messages);
+            }
+        }
+
+        [Fact]
+        public void TipList_ShowsContractNumbersAndDatesAndFiltersAMonth()
+        {
+            string recent = Unique("TP"), old = Unique("TP"), created = Now(-2);
+            NewContract("InAndOut", recent, created, "未审核", "contractdate", "2026-11-28");
+            NewContract("InAndOut", old, Now(-60), "未审核");
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmContractTipList"))
+            {
+                DataGridView list = Wait(frm, null);
+                DataGridViewRow row = Pick(list, recent);
+                Assert.Equal("2026-11-28", row.Cells["contractdate"].FormattedValue);
+                Assert.Equal(created, row.Cells["createtime"].FormattedValue);
+                Pick(list, old);
+
+                Click(frm, "Rbt_Three_Click");
+                list = Wait(frm, list.DataSource);
+                Assert.DoesNotContain(old, Numbers(list));
+                Assert.Empty(answers.Messages);
+            }
+        }
+
+        [Theory]
+        [InlineData("FrmInContractList", "FrmInContractList", 0, false)]
+        [InlineData("FrmOutContractList", "出口", 0, false)]
+        [InlineData("FrmContractInvalidList", "FrmInContractList", 1, true)]
+        public void ListsFilterByCustomerThroughTheQueryDialog(string screen, string jobtype, int isdel, bool voided)
+        {
+            string customer = Unique("客户");
+            NewContract(jobtype, Unique("QR"), Now(0), "待派工", "csname", customer, "isdel", isdel);
+            NewContract(jobtype, Unique("QR"), Now(0), "待派工", "csname", Unique("客户"), "isdel", isdel);
+
+            // the dialog's Load stops at BaseOp.CodeView (a hidden-string filter); its exception goes to the handler
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, screen))
+            {
+                DataGridView list = Wait(frm, null);
+                Drive<GalteZo.Contract.UI.FrmInContractQry>(() => Click(frm, "Btn_Qry_Click"), dlg =>
+                {
+                    Field<Control>(dlg, "csname").Text = customer;
+                    Field<CheckBox>(dlg, "isZf").Checked = voided;
+                    Click(dlg, "Btn_OK_Click");
+                    return true;
+                });
+                // the rows the list shows (the invalid list's column names are hidden strings: read through its table)
+                DataRow[] shown = ((DataTable)Wait(frm, list.DataSource).DataSource).Rows.Cast<DataRow>().Where(r => r["csname"] != DBNull.Value).ToArray();
+                Assert.Equal(new[] { customer }, shown.Select(r => r["csname"]).ToArray());
+                NoWaitWindow(frm);
+            }
+        }
+
+        /// <summary>Answers each message box (FrmMsg) the code opens, keeping its text, and keeps exceptions of event handlers.</summary>
+        sealed class Answers : IDisposable
+        {
+            public readonly List<string> Messages = new List<string>();
+            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+
+            public Answers()
+            {
+                timer.Tick += Tick;
+                timer.Start();
+                Application.ThreadException += Failed;
+            }
+
+            void Failed(object sender, ThreadExceptionEventArgs e) { Messages.Add(e.Exception.ToString()); }
+
+            void Tick(object sender, EventArgs e)
+            {
+                foreach (FrmMsg f in Application.OpenForms.OfType<FrmMsg>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
+                {
+                    Messages.Add(Field<Label>(f, "Lbl_Show").Text);
+                    f.DialogResult = DialogResult.OK;
+                }
+            }
+
+            public void Dispose()
+            {
+                Application.ThreadException -= Failed;
+                timer.Dispose();
+            }
+        }
+    }
+}
