@@ -340,12 +340,7 @@ namespace MyControls
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
                 dgvr.Cells[0].Value = "合计：";
-                string[] ArrArg = arg_colname.Split(';', ',', '|');
-                // Entries are separated by semicolons, commas or bars (callers use all three). Empty
-                // entries are skipped, so "a;;b;" sums only a and b.
-                foreach (string ColName in ArrArg)
-                    if (ColName != "")
-                        drw[ColName] = dt.Compute("sum(" + ColName + ")", "");
+                SumInto(drw, arg_colname);
                 // AcceptChanges marks the total row as Unchanged, so code that looks for Added
                 // rows does not pick it up.
                 drw.AcceptChanges();
@@ -366,10 +361,7 @@ namespace MyControls
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = System.Drawing.Color.WhiteSmoke;
                 dgvr.Cells[arg_colindex].Value = "合计：";
-                string[] ArrArg = arg_colname.Split(';', ',', '|');
-                foreach (string ColName in ArrArg)
-                    if (ColName != "")
-                        drw[ColName] = dt.Compute("sum(" + ColName + ")", "");
+                SumInto(drw, arg_colname);
             }
         }
 
@@ -387,10 +379,7 @@ namespace MyControls
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
                 dgvr.Cells[0].Value = "合计：";
-                string[] ArrArg = arg_colname.Split(';', ',', '|');
-                foreach (string ColName in ArrArg)
-                    if (ColName != "")
-                        drw[ColName] = dt.Compute("sum(" + ColName + ")", "");
+                SumInto(drw, arg_colname);
             }
         }
 
@@ -415,6 +404,25 @@ namespace MyControls
                 if (dt.Columns.Contains(ColName) && IsNumber(dt.Columns[ColName].DataType))
                     cols.Add(ColName);
             ShowSum(string.Join(";", cols.ToArray()), arg_colindex);
+        }
+
+        /// <summary>
+        /// Entries are separated by semicolons, commas or bars (callers use all three). An entry is a
+        /// column of the bound table or a grid column's header text (its DataPropertyName is summed);
+        /// only number columns are summed, so an empty entry, a text column or a name of no column adds nothing.
+        /// </summary>
+        private void SumInto(DataRow drw, string arg_colname)
+        {
+            DataTable dt = drw.Table;
+            foreach (string ArgName in arg_colname.Split(';', ',', '|'))
+            {
+                string ColName = ArgName;
+                foreach (DataGridViewColumn column in this.Columns)
+                    if (!dt.Columns.Contains(ColName) && ArgName != "" && column.HeaderText == ArgName)
+                        ColName = column.DataPropertyName;
+                if (dt.Columns.Contains(ColName) && IsNumber(dt.Columns[ColName].DataType))
+                    drw[ColName] = dt.Compute("sum(" + ColName + ")", "");
+            }
         }
 
         private static bool IsNumber(Type t)
