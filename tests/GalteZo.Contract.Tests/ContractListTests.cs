@@ -148,6 +148,7 @@ namespace GalteZo.Contract.Tests
                 });
                 using (Form contract = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
                     Assert.Equal(recent, Field<Control>(contract, "contractno").Text);
+                answers.Messages.Clear(); // the contract form's Load stops at BaseOp.CodeView (a hidden-string filter)
 
                 Click(frm, "Btn_Approve_Click");
                 Assert.Equal("P", new GalteZo.Contract.Logic.OparateContract().isBillAudit(id));
