@@ -279,12 +279,7 @@ namespace GalteZo.Contract.Logic
 
 			string strSql="";
 
-			// The list screens hand their filter over as " where ..." (or empty); it joins the
-			// fixed conditions below as one bracketed condition.
-			Arg_where = (Arg_where ?? "").Trim();
-			if (Arg_where.StartsWith("where", StringComparison.OrdinalIgnoreCase))
-				Arg_where = Arg_where.Substring(5);
-			Arg_where = " (" + (Arg_where.Trim() == "" ? "1=1" : Arg_where) + ") ";
+			Arg_where = QryWhere(Arg_where);
 
 			strSql =" SELECT  * " +
 				",case coalesce(releaseman,0) when 0 then '未启用' else '已启用' end as isrelease"+
@@ -295,6 +290,20 @@ namespace GalteZo.Contract.Logic
 				" order by biocontract.id desc";
 
 			return Common.Client.BaseOp.GetDt(strSql);
+		}
+
+		/// <summary>
+		/// A list's filter (" where ...", a bare condition or empty) or the query dialog's (FrmInContractQry:
+		/// " and a.x ...", the contract named a, 作废 as zuofei, which is isdel) as one condition on biocontract.
+		/// </summary>
+		private static string QryWhere(string Arg_where)
+		{
+			string w = (Arg_where ?? "").Trim();
+			if (w.StartsWith("where", StringComparison.OrdinalIgnoreCase))
+				w = w.Substring(5);
+			if (w.Trim() != "" && !w.Trim().StartsWith("and ", StringComparison.OrdinalIgnoreCase))
+				w = " and " + w;
+			return " biocontract.id in (select a.id from (select *, isdel as zuofei from biocontract) a where 1=1 " + w + ") ";
 		}
 
 		/// <summary>
@@ -423,7 +432,7 @@ namespace GalteZo.Contract.Logic
                 "biocontract.ischangequotation,"+
 				"case biocontract.gomain when 'M' then '有效订单' when 'G' then '归档订单' else '已删除' end gomainstr " +
 				" FROM biocontract where "+
-				Arg_where + " order by biocontract.id desc";
+				QryWhere(Arg_where) + " order by biocontract.id desc";
 
 			return Common.Client.BaseOp.GetDt(strSql);
 
@@ -540,6 +549,8 @@ namespace GalteZo.Contract.Logic
                 "biocontract.buyerid," +
                 "biocontract.isaudit," +
                 "biocontract.billaudit BillStatus," +
+                // the hidden columns the buttons read: ContractID, and Result (blank until the row's approve or back marks it)
+                "biocontract.contractid ContractID,'' Result,biocontract.contractno,biocontract.refno,biocontract.jobtype," +
                 "biocontract.reqtscode,  "+
                 "to_date(biocontract.canceldate,'yyyy-mm-dd') as canceldateshow,   "+
                 "biocontract.hddate,   "+
@@ -547,7 +558,9 @@ namespace GalteZo.Contract.Logic
                 "biocontract.ischangequotation,"+
 				"biocontract.changeman," +
 				"case biocontract.gomain when 'M' then '有效订单' when 'G' then '归档订单' else '已删除' end gomainstr " +
-				"FROM biocontract LEFT join baseorg ON biocontract.port = baseorg.name  WHERE  cscode in (SELECT cscode	FROM V_useracl WHERE userid ="+GalteZo.Common.Client.BaseOp.Userid.ToString()+")";
+				"FROM biocontract LEFT join baseorg ON biocontract.port = baseorg.name  WHERE  cscode in (SELECT cscode	FROM V_useracl WHERE userid ="+GalteZo.Common.Client.BaseOp.Userid.ToString()+")"+
+				// the screen's conditions name the contract c and its port d
+				(Arg_where.Trim() == "" ? "" : " and biocontract.id in (select c.id from biocontract c left join baseorg d on c.port = d.name where " + Arg_where + ")");
 
 			DataTable mytable = Common.Client.BaseOp.GetDt(strSql);
 
@@ -586,6 +599,7 @@ namespace GalteZo.Contract.Logic
 
 				"biocontract.jobtype," +
 				"biocontract.billaudit," +
+				"biocontract.contractno,biocontract.contractdate,biocontract.createtime," +
 				"biocontract.statuscode," +
 				"to_char(biocontract.statuscode) as statuscodetxt," +//状态码
 				"biocontract.statusstr," +
@@ -645,6 +659,7 @@ namespace GalteZo.Contract.Logic
 				 "to_date(biocontract.expirydate,'yyyy-mm-dd') as expirydateshow," +
 				"case biocontract.gomain when 'M' then '有效订单' when 'G' then '归档订单' else '已删除' end gomainstr " +
 				"FROM biocontract WHERE  biocontract.billmanid =" + GalteZo.Common.Client.BaseOp.Userid.ToString() +
+				(Arg_where.Trim() == "" ? "" : " and (" + Arg_where + ")") +
 				" order by biocontract.id desc";
 
 			return Common.Client.BaseOp.GetDt(strSql);
