@@ -4,6 +4,7 @@ using GalteZo.Common.Client;
 using GalteZo.Contract.Logic;
 using GalteZo.GetDeclarekey;
 using GalteZo.Order.Logic;
+using static GalteZo.Contract.Tests.Contracts;
 using Xunit;
 
 namespace GalteZo.Contract.Tests
@@ -27,22 +28,6 @@ namespace GalteZo.Contract.Tests
             Insert(row, "biocontract");
             return Convert.ToInt64(row["id"]);
         }
-
-        static void Insert(DataRow row, string table)
-        {
-            var names = new System.Collections.Generic.List<string>();
-            var values = new System.Collections.Generic.List<object>();
-            foreach (DataColumn dc in row.Table.Columns)
-            {
-                if (row[dc] == DBNull.Value) continue;
-                names.Add("@" + dc.ColumnName);
-                values.Add(row[dc]);
-            }
-            new CallCommonService().ReturnDataTable("insert into " + table + " (" + string.Join(",", names).Replace("@", "") + ") values ("
-                + string.Join(",", names) + ")", names.ToArray(), values.ToArray());
-        }
-
-        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
         [Fact]
         public void ListsContractsOfOneJobTypeWithTheScreensWhereClause()

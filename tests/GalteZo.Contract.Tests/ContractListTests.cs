@@ -1,10 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using static GalteZo.Contract.Tests.Contracts;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
@@ -18,40 +17,6 @@ namespace GalteZo.Contract.Tests
     public class ContractListTests
     {
         const string UI = "GalteZo.Contract.UI";
-
-        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
-
-        static string Now(int days) { return DateTime.Now.AddDays(days).ToString("yyyy-MM-dd HH:mm:ss"); }
-
-        /// <summary>A contract as AddHeadRow fills it (with the given columns) in biocontract, its state in wms_contract; returns its id.</summary>
-        static long NewContract(string jobtype, string contractno, string createtime, string state, params object[] more)
-        {
-            DataTable t = BaseOp.GetDt("select * from biocontract where 1=0");
-            DataRow row = new GalteZo.Contract.Logic.OparateContract().AddHeadRow(t, jobtype);
-            row["contractid"] = row["id"];
-            row["contractno"] = contractno;
-            row["createtime"] = createtime;
-            for (int i = 0; i < more.Length; i += 2) row[(string)more[i]] = more[i + 1];
-            DataColumn[] set = t.Columns.Cast<DataColumn>().Where(c => row[c] != DBNull.Value).ToArray();
-            Insert("biocontract", set.Select(c => c.ColumnName).ToArray(), set.Select(c => row[c]).ToArray());
-            Insert("wms_contract", new[] { "contractid", "contractno", "orgid", "isAuditing" }, new object[] { row["id"], contractno, 1, state });
-            return Convert.ToInt64(row["id"]);
-        }
-
-        static void Insert(string table, string[] names, object[] values)
-        {
-            new CallCommonService().ReturnDataTable("insert into " + table + " (" + string.Join(",", names) + ") values (@"
-                + string.Join(",@", names) + ")", names.Select(n => "@" + n).ToArray(), values);
-        }
-
-        /// <summary>Runs the message loop until the list's grid is bound to a table other than before.</summary>
-        static DataGridView Wait(Form form, object before)
-        {
-            DataGridView list = Field<DataGridView>(form, "MainList");
-            Pump(() => list.DataSource != null && list.DataSource != before);
-            Assert.NotSame(before, list.DataSource);
-            return list;
-        }
 
         /// <summary>The grid's row of the contract number, made the current row.</summary>
         static DataGridViewRow Pick(DataGridView list, string contractno)
@@ -74,7 +39,7 @@ namespace GalteZo.Contract.Tests
         {
             string no = Unique("SH");
             long id = NewContract("FrmInContractList", no, Now(0), "未审核", "billaudit", "未审核", "sumcost", 300m);
-            Insert("contractdetail", new[] { "id", "contractid", "pdno", "qty", "prc", "amount" }, new object[] { BaseOp.GetTableId("contractdetail"), id, "P-1", 3m, 100m, 300m });
+            Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-1", "qty", 3m, "prc", 100m, "amount", 300m);
 
             using (Answers answers = new Answers())
             using (Form frm = Open(UI, "FrmInContractList"))
@@ -127,7 +92,7 @@ namespace GalteZo.Contract.Tests
         public void AuditList_OpensAndApprovesARowAndFiltersAMonthAndSearches()
         {
             string cscode = Unique("CS"), recent = Unique("AU"), old = Unique("AU");
-            Insert("useracl", new[] { "userid", "cscode" }, new object[] { BaseOp.Userid, cscode });
+            Insert("useracl", "userid", BaseOp.Userid, "cscode", cscode);
             long id = NewContract("I", recent, Now(0), "N", "cscode", cscode, "contractdate", Now(-3).Substring(0, 10), "billaudit", "N");
             NewContract("I", old, Now(-60), "N", "cscode", cscode, "contractdate", Now(-60).Substring(0, 10));
 
@@ -220,37 +185,6 @@ namespace GalteZo.Contract.Tests
                 DataRow[] shown = ((DataTable)Wait(frm, list.DataSource).DataSource).Rows.Cast<DataRow>().Where(r => r["csname"] != DBNull.Value).ToArray();
                 Assert.Equal(new[] { customer }, shown.Select(r => r["csname"]).ToArray());
                 NoWaitWindow(frm);
-            }
-        }
-
-        /// <summary>Answers each message box (FrmMsg) the code opens, keeping its text, and keeps exceptions of event handlers.</summary>
-        sealed class Answers : IDisposable
-        {
-            public readonly List<string> Messages = new List<string>();
-            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-
-            public Answers()
-            {
-                timer.Tick += Tick;
-                timer.Start();
-                Application.ThreadException += Failed;
-            }
-
-            void Failed(object sender, ThreadExceptionEventArgs e) { Messages.Add(e.Exception.ToString()); }
-
-            void Tick(object sender, EventArgs e)
-            {
-                foreach (FrmMsg f in Application.OpenForms.OfType<FrmMsg>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
-                {
-                    Messages.Add(Field<Label>(f, "Lbl_Show").Text);
-                    f.DialogResult = DialogResult.OK;
-                }
-            }
-
-            public void Dispose()
-            {
-                Application.ThreadException -= Failed;
-                timer.Dispose();
             }
         }
     }

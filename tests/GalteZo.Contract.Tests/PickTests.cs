@@ -1,12 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Diagnostics;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using static GalteZo.Contract.Tests.Contracts;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
@@ -23,32 +22,16 @@ namespace GalteZo.Contract.Tests
         {
             string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
             string cs = "华东贸易" + suffix, no = "XP" + suffix;
-            // a contract of the list's job type as AddHeadRow fills it, with its state row, and products of its customer and of another
-            DataTable head = BaseOp.GetDt("select * from biocontract where 1=0");
-            DataRow row = new GalteZo.Contract.Logic.OparateContract().AddHeadRow(head, "FrmInContractList");
-            row["contractid"] = row["id"];
-            row["contractno"] = no;
-            row["csname"] = cs;
-            row["createtime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            DataColumn[] set = head.Columns.Cast<DataColumn>().Where(c => row[c] != DBNull.Value).ToArray();
-            Insert("insert into biocontract (" + string.Join(",", set.Select(c => c.ColumnName)) + ") values (" + string.Join(",", set.Select(c => "@" + c.ColumnName)) + ")",
-                set.Select(c => "@" + c.ColumnName).ToArray(), set.Select(c => row[c]).ToArray());
-            Insert("insert into wms_contract (contractid, contractno, orgid, isAuditing) values (@id, @no, 1, '待派工')", new[] { "@id", "@no" }, new object[] { row["id"], no });
-            string[] columns = { "@id", "@cs", "@no", "@name", "@prc" };
-            const string product = "insert into pdinfo (pdid, orgid, csname, pdno, pdname, prc) values (@id, 1, @cs, @no, @name, @prc)";
-            Insert(product, columns, new object[] { BaseOp.GetTableId("pdinfo"), cs, "A-" + suffix, "机油", 12.5m });
-            Insert(product, columns, new object[] { BaseOp.GetTableId("pdinfo"), cs, "B-" + suffix, "轮胎", 300m });
-            Insert(product, columns, new object[] { BaseOp.GetTableId("pdinfo"), "西岸物流" + suffix, "C-" + suffix, "机油", 11m });
+            // a contract of the list's job type, and products of its customer and of another
+            NewContract("FrmInContractList", no, Now(0), "待派工", "csname", cs);
+            Insert("pdinfo", "pdid", BaseOp.GetTableId("pdinfo"), "orgid", 1, "csname", cs, "pdno", "A-" + suffix, "pdname", "机油", "prc", 12.5m);
+            Insert("pdinfo", "pdid", BaseOp.GetTableId("pdinfo"), "orgid", 1, "csname", cs, "pdno", "B-" + suffix, "pdname", "轮胎", "prc", 300m);
+            Insert("pdinfo", "pdid", BaseOp.GetTableId("pdinfo"), "orgid", 1, "csname", "西岸物流" + suffix, "pdno", "C-" + suffix, "pdname", "机油", "prc", 11m);
 
             using (Form list = Open(UI, "FrmInContractList"))
             {
                 DataGridView grid = Field<DataGridView>(list, "MainList");
-                Stopwatch sw = Stopwatch.StartNew();
-                while (grid.Rows.Cast<DataGridViewRow>().All(r => !no.Equals(r.Cells["contractno"].Value)) && sw.ElapsedMilliseconds < 30000)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
+                Pump(() => grid.Rows.Cast<DataGridViewRow>().Any(r => no.Equals(r.Cells["contractno"].Value)));
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => no.Equals(r.Cells["contractno"].Value)).Cells["contractno"];
                 // As in the program (Program.Main), an exception in a handler goes to the UI thread's exception handler and the window
                 // stays open: the contract screen's Load stops at its drop-downs (BaseOp.CodeView, a hidden filter).
@@ -91,11 +74,5 @@ namespace GalteZo.Contract.Tests
                 }
             }
         }
-
-        static void Insert(string sql, string[] names, object[] values)
-        {
-            new CallCommonService().ReturnDataTable(sql, names, values);
-        }
-
     }
 }

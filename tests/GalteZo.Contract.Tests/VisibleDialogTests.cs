@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using static GalteZo.Contract.Tests.Contracts;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
@@ -17,43 +18,31 @@ namespace GalteZo.Contract.Tests
     [Collection("server")]
     public class VisibleDialogTests
     {
-        static void Insert(string table, string columns, params object[] values)
-        {
-            string[] names = values.Select((v, i) => "@p" + i).ToArray();
-            new CallCommonService().ReturnDataTable("insert into " + table + " (" + columns + ") values (" + string.Join(",", names) + ")", names, values);
-        }
-
         /// <summary>An approved contract of the in-contract list, as AddHeadRow fills it, with two lines; returns its id.</summary>
-        static long NewContract(string no)
+        static long ApprovedContract(string no)
         {
-            DataTable head = BaseOp.GetDt("select * from biocontract where 1=0");
-            DataRow row = new GalteZo.Contract.Logic.OparateContract().AddHeadRow(head, "FrmInContractList");
-            long id = Convert.ToInt64(row["id"]);
-            row["contractid"] = id;
-            row["contractno"] = no;
-            row["csname"] = "华东贸易";
-            row["sumcost"] = 300m;
-            row["createtime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            DataColumn[] set = head.Columns.Cast<DataColumn>().Where(c => row[c] != DBNull.Value).ToArray();
-            Insert("biocontract", string.Join(",", set.Select(c => c.ColumnName)), set.Select(c => row[c]).ToArray());
-            Insert("wms_contract", "contractid, contractno, orgid, isAuditing", id, no, 1, "已审核");
-            Insert("contractdetail", "id, contractid, pdno, qty, prc, amount", BaseOp.GetTableId("contractdetail"), id, "P-1", 2m, 100m, 200m);
-            Insert("contractdetail", "id, contractid, pdno, qty, prc, amount", BaseOp.GetTableId("contractdetail"), id, "P-2", 1m, 100m, 100m);
+            long id = NewContract("FrmInContractList", no, Now(0), "已审核", "csname", "华东贸易", "sumcost", 300m);
+            Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-1", "qty", 2m, "prc", 100m, "amount", 200m);
+            Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-2", "qty", 1m, "prc", 100m, "amount", 100m);
             return id;
         }
 
         [Fact]
         public void InContractList_DispatchesAJobOnTheShownJobScreen()
         {
-            string no = "VJ" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            long id = NewContract(no);
+            string no = Unique("VJ");
+            long id = ApprovedContract(no);
 
             using (Form list = Open("GalteZo.Contract.UI", "FrmInContractList"))
             {
                 DataGridView contracts = Field<DataGridView>(list, "MainList");
                 Pump(() => contracts.Rows.Cast<DataGridViewRow>().Any(r => no.Equals(r.Cells["contractno"].Value)));
                 contracts.CurrentCell = contracts.Rows.Cast<DataGridViewRow>().Single(r => no.Equals(r.Cells["contractno"].Value)).Cells["contractno"];
-                Click(list, "Btn_Split_Click");
+                using (Answers answers = new Answers())
+                {
+                    Click(list, "Btn_Split_Click");
+                    Assert.Empty(answers.Messages);
+                }
                 using (Form job = list.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob"))
                 {
                     DataGridView lines = Field<DataGridView>(job, "MainList");
@@ -74,8 +63,10 @@ namespace GalteZo.Contract.Tests
                     Assert.Equal("派工单已生成:" + saved["jobno"], said);
                     Assert.Equal(saved["jobno"], Field<TextBox>(job, "jobno").Text);
                     Assert.Equal(no, saved["contractno"]);
-                    Assert.Equal(new[] { "P-1", "P-2" }, BaseOp.GetDt("select pdno from jobdetail where jobid=" + saved["jobid"] + " order by pdno")
-                        .Rows.Cast<DataRow>().Select(r => r["pdno"]));
+                    Assert.Equal("华东贸易", saved["csname"]);
+                    DataRow[] stored = BaseOp.GetDt("select * from jobdetail where jobid=" + saved["jobid"] + " order by pdno").Rows.Cast<DataRow>().ToArray();
+                    Assert.Equal(new[] { "P-1", "P-2" }, stored.Select(r => r["pdno"]));
+                    Assert.Equal(3m, stored.Sum(r => Convert.ToDecimal(r["qty"])));
 
                     ((Button)SeenAt(job, close)).PerformClick();
                     Assert.False(job.Visible);
@@ -97,7 +88,7 @@ namespace GalteZo.Contract.Tests
             yield return dialog("GalteZo.Job.UI.FrmOpStatusDetail", new object[] { "在场", 1L }, new[] { "GridList", "Btn_Close" });
             yield return dialog("GalteZo.Job.UI.FrmCompleteDate", new object[] { 1L, "在场", "在场", null }, new[] { "completedate", "Btn_Ok", "Btn_Close" });
             // the contract screen as the list's Btn_Modify opens it: its tool bar over its pages
-            yield return new object[] { "GalteZo.Contract.UI.FrmInContract", (Func<object[]>)(() => new object[] { NewContract("VC" + Guid.NewGuid().ToString("N").Substring(0, 8)), new DataTable() }),
+            yield return new object[] { "GalteZo.Contract.UI.FrmInContract", (Func<object[]>)(() => new object[] { ApprovedContract(Unique("VC")), new DataTable() }),
                 new[] { "Btn_Save", "PdShowList" } };
         }
 
