@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Threading;
@@ -150,22 +149,7 @@ namespace GalteZo.Financia.Tests
                     {
                         if (picking) return false;
                         picking = true;
-                        bool asked = false;
-                        Drive<FrmFindAllcs>(() => Click(dlg, "Btn_FindCsno_Click"), pick =>
-                        {
-                            DataGridView grid = Field<DataGridView>(pick, "MainList");
-                            if (!asked)
-                            {
-                                Field<Control>(pick, "txt_csname").Text = customer;
-                                Click(pick, "Btn_Qry_Click");
-                                asked = true;
-                                return false;
-                            }
-                            if (Field<BackgroundWorker>(pick, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
-                            grid.CurrentCell = grid.Rows[0].Cells["csname"];
-                            Click(pick, "MainList_DoubleClick");
-                            return true;
-                        });
+                        Pick<FrmFindAllcs>(() => Click(dlg, "Btn_FindCsno_Click"), "txt_csname", customer, "csname");
                         picked = Field<Control>(dlg, "csname").Text;
                         Field<Control>(dlg, "cslinker").Text = customer + "联络员";
                         Field<Control>(dlg, "account").Text = customer;

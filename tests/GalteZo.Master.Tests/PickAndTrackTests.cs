@@ -110,23 +110,8 @@ namespace GalteZo.Master.Tests
 			}
 
 			DataRow[] rows = null;
-			bool asked = false;
 			// As the expense, fee-adjust and receipts queries pick a customer (BaseOp.SelectCs): the name typed, the query, a double-click.
-			Drive<FrmFindAllcs>(() => rows = BaseOp.SelectCs(""), dlg =>
-			{
-				DataGridView grid = Field<DataGridView>(dlg, "MainList");
-				if (!asked)
-				{
-					Field<Control>(dlg, "txt_csname").Text = name;
-					Click(dlg, "Btn_Qry_Click");
-					asked = true;
-					return false;
-				}
-				if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
-				grid.CurrentCell = grid.Rows[0].Cells["csname"];
-				Click(dlg, "MainList_DoubleClick");
-				return true;
-			});
+			Pick<FrmFindAllcs>(() => rows = BaseOp.SelectCs(""), "txt_csname", name, "csname");
 			Assert.Equal(name, Assert.Single(rows)["CsName"]);
 		}
 
@@ -146,22 +131,7 @@ namespace GalteZo.Master.Tests
 					Field<TabControl>(cs, "MyTab").SelectedIndex = 3;
 					Click(cs, "Btn_New_Click");
 					DataGridView lines = Field<DataGridView>(cs, "CsSupply");
-					bool asked = false;
-					Drive<FrmFindExternalsupplier>(() => Call(cs, "CsSupply_CellClick", lines, new DataGridViewCellEventArgs(lines.Columns["Btn_SelectCs"].Index, 0)), dlg =>
-					{
-						DataGridView grid = Field<DataGridView>(dlg, "MainList");
-						if (!asked)
-						{
-							Field<Control>(dlg, "txt_csname").Text = supplier;
-							Click(dlg, "Btn_Qry_Click");
-							asked = true;
-							return false;
-						}
-						if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
-						grid.CurrentCell = grid.Rows[0].Cells["csname"];
-						Click(dlg, "MainList_DoubleClick");
-						return true;
-					});
+					Pick<FrmFindExternalsupplier>(() => Call(cs, "CsSupply_CellClick", lines, new DataGridViewCellEventArgs(lines.Columns["Btn_SelectCs"].Index, 0)), "txt_csname", supplier, "csname");
 
 					Assert.Equal(supplier, lines["Supplyname", 0].FormattedValue);
 					Assert.Equal("C" + sid, lines["Supplyno", 0].FormattedValue);

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -99,6 +100,30 @@ namespace GalteZo.Tests.Shared
 				p = next.PointToClient(hit.PointToScreen(p));
 			}
 			return hit;
+		}
+
+		/// <summary>
+		/// Drives pick dialog T, which open shows: text typed into its box, its query (Btn_Qry_Click), and, once its
+		/// worker has ended with rows, the first row's cell of column made current and double-clicked.
+		/// </summary>
+		public static void Pick<T>(Action open, string box, string text, string column) where T : Form
+		{
+			bool asked = false;
+			Drive<T>(open, dlg =>
+			{
+				DataGridView grid = Field<DataGridView>(dlg, "MainList");
+				if (!asked)
+				{
+					Field<Control>(dlg, box).Text = text;
+					Click(dlg, "Btn_Qry_Click");
+					asked = true;
+					return false;
+				}
+				if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+				grid.CurrentCell = grid.Rows[0].Cells[column];
+				Click(dlg, "MainList_DoubleClick");
+				return true;
+			});
 		}
 	}
 }
