@@ -1,9 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
@@ -16,76 +12,8 @@ namespace GalteZo.Master.Tests
     /// What the master lists show: the picking strategy's chosen rules, the come-unit search, the customer audit
     /// list's send-back state and contact. Screens opened as the main window opens them, driven through their handlers.
     /// </summary>
-    [Collection("server")]
-    public class MasterListTests : IDisposable
+    public partial class MasterScreenTests
     {
-        const string UI = "GalteZo.Master.UI";
-        readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
-        readonly List<Exception> reported = new List<Exception>();
-
-        public MasterListTests()
-        {
-            // As under Application.Run: workers report back on the UI thread, handler exceptions go to ThreadException.
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            Application.ThreadException += Reported;
-            answer.Tick += delegate
-            {
-                foreach (FrmMsg msg in Application.OpenForms.OfType<FrmMsg>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
-                {
-                    msg.DialogResult = ((Button)msg.AcceptButton).DialogResult;
-                }
-            };
-            answer.Start();
-        }
-
-        void Reported(object sender, ThreadExceptionEventArgs e)
-        {
-            reported.Add(e.Exception);
-        }
-
-        public void Dispose()
-        {
-            Application.ThreadException -= Reported;
-            answer.Dispose();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                f.Dispose();
-            }
-        }
-
-        /// <summary>Waits until the list's query has ended (no wait window left) and gives the grid.</summary>
-        static DataGridView Listed(Form form)
-        {
-            BackgroundWorker work = Field<BackgroundWorker>(form, "MyWork");
-            Pump(() => !work.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
-            return Field<DataGridView>(form, "MainList");
-        }
-
-        /// <summary>The grid row of key = id, made the current row as a click on it does.</summary>
-        static DataGridViewRow Select(DataGridView grid, string key, object id)
-        {
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[key].Value.ToString() == id.ToString());
-            grid.CurrentCell = row.Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
-            return row;
-        }
-
-        static void Insert(string table, string key, params object[] pairs)
-        {
-            DataTable t = BaseOp.GetDt("select * from " + table + " where 1 = 0");
-            DataRow row = t.NewRow();
-            for (int i = 0; i < pairs.Length; i += 2)
-            {
-                row[(string)pairs[i]] = pairs[i + 1];
-            }
-            t.Rows.Add(row);
-            new CallCommonService().SaveTables(new[] { t }, new[] { table }, new[] { key });
-        }
-
-        static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
         [Fact]
         public void PickingStrategy_ListsTheChosenRulesByName_AndRefusesOneChosenAgain()
         {

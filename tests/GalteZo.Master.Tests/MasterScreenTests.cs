@@ -20,7 +20,7 @@ namespace GalteZo.Master.Tests
     /// default button (是 / 确定); forms left open are closed at the end.
     /// </summary>
     [Collection("server")]
-    public class MasterScreenTests : IDisposable
+    public partial class MasterScreenTests : IDisposable
     {
         const string UI = "GalteZo.Master.UI";
         readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -58,19 +58,20 @@ namespace GalteZo.Master.Tests
             }
         }
 
-        /// <summary>Waits until the screen's background query has ended and its grid shows the result.</summary>
-        static DataTable Listed(Form form)
+        /// <summary>Waits until the screen's background query has ended (no wait window left) and gives its grid.</summary>
+        static DataGridView Listed(Form form)
         {
             BackgroundWorker work = Field<BackgroundWorker>(form, "MyWork");
             Pump(() => !work.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
-            return (DataTable)Field<DataGridView>(form, "MainList").DataSource;
+            return Field<DataGridView>(form, "MainList");
         }
 
-        /// <summary>Makes the grid row holding key = id the current row, as a click on it does.</summary>
-        static void Select(DataGridView grid, string key, object id)
+        /// <summary>Makes the grid row holding key = id the current row, as a click on it does, and gives it.</summary>
+        static DataGridViewRow Select(DataGridView grid, string key, object id)
         {
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[key].Value.ToString() == id.ToString());
             grid.CurrentCell = row.Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
+            return row;
         }
 
         /// <summary>Stores one row in a table through the server (the test's own input).</summary>
@@ -107,7 +108,7 @@ namespace GalteZo.Master.Tests
             }
             using (Form audit = Open(UI, "FrmCsAuditList"))
             {
-                DataRow row = MasterJobTests.Find(Listed(audit), "csid", csid);
+                DataRow row = MasterJobTests.Find((DataTable)Listed(audit).DataSource, "csid", csid);
                 Assert.Equal("终", row["Auditing"]);
                 Assert.Equal("N", row["isUse"]);
             }
@@ -143,7 +144,7 @@ namespace GalteZo.Master.Tests
             Insert("ComeUnit", "ComeunitID", "ComeunitID", id, "name", name, "Csaccountno", "6222-01", "isUse", "启用");
             using (Form list = Open(UI, "FrmComeUnitList"))
             {
-                DataRow row = MasterJobTests.Find(Listed(list), "ComeunitID", id);
+                DataRow row = MasterJobTests.Find((DataTable)Listed(list).DataSource, "ComeunitID", id);
                 Assert.Equal(name, row["name"]);
                 Assert.Equal("6222-01", row["Csaccountno"]);
             }
@@ -161,7 +162,7 @@ namespace GalteZo.Master.Tests
                 Listed(list);
                 Field<Control>(list, "TxtSearch").Text = pdno;
                 Click(list, "TxtSearch_KeyDown", new KeyEventArgs(Keys.Return));
-                DataTable found = Listed(list);
+                DataTable found = (DataTable)Listed(list).DataSource;
                 Assert.Equal(pdid, Convert.ToInt64(found.Rows.Cast<DataRow>().Single()["pdid"]));
             }
         }

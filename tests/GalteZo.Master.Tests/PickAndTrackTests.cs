@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
@@ -16,50 +14,8 @@ namespace GalteZo.Master.Tests
 	/// The approval track of the customer audit list, and the customer and supplier picks, as a user meets them:
 	/// screens opened as the main window opens them and driven through their own handlers.
 	/// </summary>
-	[Collection("server")]
-	public class PickAndTrackTests : IDisposable
+	public partial class MasterScreenTests
 	{
-		const string UI = "GalteZo.Master.UI";
-		/// <summary>Exceptions of event handlers, which the program's Application.ThreadException handler reports.</summary>
-		readonly List<Exception> reported = new List<Exception>();
-
-		public PickAndTrackTests()
-		{
-			// As under Application.Run: workers report back on the UI thread; a handler's exception is reported.
-			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-			Application.ThreadException += Reported;
-		}
-
-		void Reported(object sender, ThreadExceptionEventArgs e)
-		{
-			reported.Add(e.Exception);
-		}
-
-		public void Dispose()
-		{
-			Application.ThreadException -= Reported;
-			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-			{
-				f.Dispose();
-			}
-		}
-
-		static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-		}
-
-		/// <summary>Waits until the list's query has ended, then makes the row of csid the current row, as a click does.</summary>
-		static DataGridView SelectListed(Form list, long csid)
-		{
-			BackgroundWorker work = Field<BackgroundWorker>(list, "MyWork");
-			Pump(() => !work.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
-			DataGridView grid = Field<DataGridView>(list, "MainList");
-			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["csid"].Value.ToString() == csid.ToString());
-			grid.CurrentCell = row.Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
-			return grid;
-		}
-
 		[Fact]
 		public void Track_OfAnAuditedCustomer_ShowsTheApprovalStep()
 		{
@@ -69,7 +25,7 @@ namespace GalteZo.Master.Tests
 				+ csid + ", '客户', 0, 0, '系统管理员', '1', '2026-01-05 09:00:00', '2026-01-05 09:00:00')");
 			using (Form list = Open(UI, "FrmCsAuditList"))
 			{
-				SelectListed(list, csid);
+				Select(Listed(list), "csid", csid);
 				Click(list, "Btn_Cash_Click");
 				Click(list, "Btn_Track_Click");
 				using (FrmApproveStatus track = Application.OpenForms.OfType<FrmApproveStatus>().Single())
@@ -97,7 +53,7 @@ namespace GalteZo.Master.Tests
 			{
 				Field<Control>(list, "TxtSearch").Text = source;
 				Click(list, "TxtSearch_KeyDown", new KeyEventArgs(Keys.Return));
-				SelectListed(list, csid);
+				Select(Listed(list), "csid", csid);
 				Click(list, "Btn_Copy_Click");
 				// FrmCs's Load stops at its pick lists (BaseOp.CodeView: a hidden filter); the window stays open.
 				using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
@@ -123,7 +79,7 @@ namespace GalteZo.Master.Tests
 			long csid = MasterJobTests.NewCustomer(new OparateClient(), Unique("客户"));
 			using (Form list = Open(UI, "FrmCsAuditList"))
 			{
-				SelectListed(list, csid);
+				Select(Listed(list), "csid", csid);
 				Click(list, "Btn_Modify_Click");
 				using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
 				{
