@@ -18,7 +18,7 @@ namespace GalteZo.Setting.Tests
     /// filter, BaseOp.CodeView) are kept in errors instead of opening Mono's error dialog.
     /// </summary>
     [Collection("server")]
-    public class SettingScreenTests : IDisposable
+    public partial class SettingScreenTests : IDisposable
     {
         const string UI = "GalteZo.Setting.UI";
         readonly List<Exception> errors = new List<Exception>();

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
@@ -14,51 +12,16 @@ namespace GalteZo.Setting.Tests
     /// The XML setting lists (edit, search box) and the employee lists (toolbar 查询, search box),
     /// opened as the main window opens them and driven through their own handlers.
     /// </summary>
-    [Collection("server")]
-    public class XmlAndEmployeeListTests : IDisposable
+    public partial class SettingScreenTests
     {
-        const string UI = "GalteZo.Setting.UI";
-        readonly List<Exception> errors = new List<Exception>();
-
-        public XmlAndEmployeeListTests()
+        /// <summary>The grid once Listed; then runs start (nothing: the Load's query) and waits for the list's background query; no wait window left.</summary>
+        static DataGridView Queried(Form frm, Action start = null)
         {
-            Application.ThreadException += Failed;
-            GetBaseData.SysCode();
-            GetBaseData.GetDeptInfo();
-        }
-
-        void Failed(object sender, System.Threading.ThreadExceptionEventArgs e)
-        {
-            errors.Add(e.Exception);
-        }
-
-        public void Dispose()
-        {
-            Application.ThreadException -= Failed;
-        }
-
-        /// <summary>Stores one row (key column, value, column, value ...) through the parameterised save.</summary>
-        static void Insert(string table, params object[] pairs)
-        {
-            DataTable t = new DataTable();
-            for (int i = 0; i < pairs.Length; i += 2)
-            {
-                t.Columns.Add((string)pairs[i], pairs[i + 1].GetType());
-            }
-            t.Rows.Add(Enumerable.Range(0, pairs.Length / 2).Select(i => pairs[2 * i + 1]).ToArray());
-            new CallCommonService().SaveTables(new[] { t }, new[] { table }, new[] { (string)pairs[0] });
-        }
-
-        /// <summary>Runs start (nothing: the Load's query) and waits for the list's background query; the grid after it.</summary>
-        static DataGridView Listed(Form frm, Action start = null)
-        {
-            DataGridView list = Field<DataGridView>(frm, "MainList");
-            BackgroundWorker work = Field<BackgroundWorker>(frm, "MyWork");
-            Pump(() => !work.IsBusy && list.DataSource != null);
+            DataGridView list = Listed(frm);
             if (start != null)
             {
                 start();
-                Pump(() => !work.IsBusy);
+                Pump(() => !Field<BackgroundWorker>(frm, "MyWork").IsBusy);
             }
             Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             return list;
@@ -86,7 +49,7 @@ namespace GalteZo.Setting.Tests
             Insert(table, "OprID", id, "CopCode", "E" + id, "CopName", "编辑报关行" + id, "isdel", "");
             using (Form frm = Open(UI, screen))
             {
-                DataGridView list = Listed(frm);
+                DataGridView list = Queried(frm);
                 list.CurrentCell = list["CopCode", list.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["CopCode"].Value == "E" + id).Index];
                 Click(frm, "Btn_Modify_Click");
                 using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == editor))
@@ -109,10 +72,10 @@ namespace GalteZo.Setting.Tests
             Insert(table, "OprID", id + 1000, "CopCode", "T" + id, "CopName", "其他报关行", "isdel", "");
             using (Form frm = Open(UI, screen))
             {
-                DataGridView list = Listed(frm, () => Search(frm, "S" + id));
+                DataGridView list = Queried(frm, () => Search(frm, "S" + id));
                 Assert.Equal(new[] { "S" + id }, Shown(list, "CopCode"));
 
-                list = Listed(frm, () => Search(frm, ""));
+                list = Queried(frm, () => Search(frm, ""));
                 Assert.Equal(BaseOp.GetValue("select count(*) from " + table).Trim(), list.Rows.Count.ToString());
                 Assert.Contains("T" + id, Shown(list, "CopCode"));
             }
@@ -137,7 +100,7 @@ namespace GalteZo.Setting.Tests
             using (Form frm = Open(UI, screen))
             {
                 string prefix = day + "_";
-                DataGridView list = Listed(frm, () => Drive<FrmBase>(() => Click(frm, "Btn_Qry_ButtonClick"), dlg =>
+                DataGridView list = Queried(frm, () => Drive<FrmBase>(() => Click(frm, "Btn_Qry_ButtonClick"), dlg =>
                 {
                     if (dlg.GetType().Name != dialog) return false;
                     Field<Control>(dlg, prefix + "bg").Text = "2031-05-01";
@@ -162,7 +125,7 @@ namespace GalteZo.Setting.Tests
             Insert(table, key, id + 1000, column, "L" + id, "EmpID", 1L, "RecStatus", "N", "isdel", "");
             using (Form frm = Open(UI, screen))
             {
-                DataGridView list = Listed(frm, () => Search(frm, "K" + id));
+                DataGridView list = Queried(frm, () => Search(frm, "K" + id));
                 Assert.Equal(new[] { id.ToString() }, Shown(list, listKey));
             }
         }
