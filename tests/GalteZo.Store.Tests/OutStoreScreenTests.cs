@@ -50,19 +50,7 @@ namespace GalteZo.Store.Tests
             StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-01-01");
             // S4919: the status on which OparateInStore books an order's stock
             long outid = Picked(pdno, 4, "S4919");
-            string billno = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0]["billno"].ToString();
-            using (Form list = Open(UI, "FrmOutOrderList"))
-            {
-                Query(list, " where billno='" + billno + "'");
-                Click(list, "Btn_Modify_Click");
-                using (Form order = list.OwnedForms.Single())
-                {
-                    order.Controls.Find("memo", true)[0].Text = "改到明天";
-                    order.ValidateChildren();
-                    Click(order, "Btn_Save_Click");
-                    order.Close();
-                }
-            }
+            SaveMemo(outid, "改到明天", 1);
             Assert.Equal("改到明天", new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0]["memo"].ToString());
             Assert.Equal(10.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
         }
@@ -108,6 +96,27 @@ namespace GalteZo.Store.Tests
             set.Tables[0].Rows[0]["billstatus"] = arg_status;
             Assert.True(logic.SaveData(set) > 0);
             return id;
+        }
+
+        /// <summary>The order found in FrmOutOrderList by its billno, opened with 修改, the memo typed and saved (saves times), closed.</summary>
+        static void SaveMemo(long arg_outid, string arg_memo, int arg_saves)
+        {
+            string billno = new OparateOutStore().RetrieveRow(arg_outid).Tables[0].Rows[0]["billno"].ToString();
+            using (Form list = Open(UI, "FrmOutOrderList"))
+            {
+                Query(list, " where billno='" + billno + "'");
+                Click(list, "Btn_Modify_Click");
+                using (Form order = list.OwnedForms.Single())
+                {
+                    order.Controls.Find("memo", true)[0].Text = arg_memo;
+                    order.ValidateChildren();
+                    for (int i = 0; i < arg_saves; i++)
+                    {
+                        Click(order, "Btn_Save_Click");
+                    }
+                    order.Close();
+                }
+            }
         }
 
         /// <summary>What an OK answer of the list's query dialog does: the background query, its rows once shown.</summary>

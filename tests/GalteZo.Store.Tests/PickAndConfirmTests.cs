@@ -115,20 +115,7 @@ namespace GalteZo.Store.Tests
         public void OutOrder_SavedTwice_ClosesWithoutAQuestion()
         {
             long outid = StoreTestData.SaveOrder(false, StoreTestData.NewPdno(), 3);
-            string billno = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0]["billno"].ToString();
-            using (Form list = Open(UI, "FrmOutOrderList"))
-            {
-                Query(list, " where billno='" + billno + "'");
-                Click(list, "Btn_Modify_Click");
-                using (Form order = list.OwnedForms.Single())
-                {
-                    order.Controls.Find("memo", true)[0].Text = "两次保存";
-                    order.ValidateChildren();
-                    Click(order, "Btn_Save_Click");
-                    Click(order, "Btn_Save_Click");
-                    order.Close();
-                }
-            }
+            SaveMemo(outid, "两次保存", 2);
             Assert.Empty(messages);
             Assert.Equal("两次保存", new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0]["memo"].ToString());
         }
