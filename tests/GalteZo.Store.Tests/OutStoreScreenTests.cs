@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -55,8 +56,9 @@ namespace GalteZo.Store.Tests
             Assert.Equal(10.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
         }
 
+        /// <summary>The confirm keeps the work date, delivery person and driver typed in and takes the stock; the confirm list's 一个月内 lists the order confirmed today.</summary>
         [Fact]
-        public void OutAffirmList_Confirm_StoresTheWorkDateAndTakesTheStock()
+        public void OutAffirmList_Confirm_StoresWhatIsTypedAndTakesTheStock_AndIsListedWithinAMonth()
         {
             string pdno = StoreTestData.NewPdno();
             StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-01-02");
@@ -65,23 +67,32 @@ namespace GalteZo.Store.Tests
             using (Form list = Open(UI, "FrmOutAffirmList"))
             {
                 DataGridView grid = Field<DataGridView>(list, "MainList");
-                Pump(() => grid.DataSource != null);
+                BackgroundWorker work = Field<BackgroundWorker>(list, "MyWork");
+                Pump(() => grid.DataSource != null && !work.IsBusy);
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["refid"].Value) == outid.ToString()).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 Click(list, "Btn_Modify_Click");
                 using (Form affirm = list.OwnedForms.Single())
                 {
                     Field<Control>(affirm, "safer").Text = "张三";
+                    Field<Control>(affirm, "driver").Text = "王五";
                     Field<DateTimePicker>(affirm, "workdate").Value = workday;
                     affirm.ValidateChildren();
                     // after the save, ShareData's key filter is a hidden string (a known limit) and throws
                     Record.Exception(() => Click(affirm, "Btn_Save_Click"));
                     affirm.Close();
                 }
+                // 一个月内
+                Click(list, "Rbt_Three_Click");
+                Pump(() => !work.IsBusy);
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["refid"].Value) == outid.ToString());
+                Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
             Assert.Contains("是否确认出库", messages);
             DataRow stored = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0];
             Assert.Equal("APP", stored["outstatus"].ToString());
             Assert.Equal(workday, DateTime.Parse(stored["workdate"].ToString()));
+            Assert.Equal("张三", stored["safer"].ToString());
+            Assert.Equal("王五", stored["driver"].ToString());
             Assert.Equal(BaseOp.Username, stored["retriever"].ToString());
             Assert.Equal(6.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
         }

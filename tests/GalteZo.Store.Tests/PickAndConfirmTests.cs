@@ -10,7 +10,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's pick (FrmPickingList -> FrmPicking -> FrmSelectStorage), out-store confirm and order screens, each job from the start.</summary>
+    /// <summary>019's pick (FrmPickingList -> FrmPicking -> FrmSelectStorage) and order screens, each job from the start.</summary>
     public partial class OutStoreScreenTests
     {
         /// <summary>An approved order's line picked from the stock row found by its maker's code (厂商代码) in the stock dialog, and the pick saved.</summary>
@@ -73,41 +73,6 @@ namespace GalteZo.Store.Tests
             Assert.Equal(stockid, Convert.ToInt64(line["trackid"]));
             Assert.Equal("B-02-03", line["whsareano"]);
             Assert.Equal(4.0, Convert.ToDouble(line["opqty"]));
-        }
-
-        /// <summary>The confirm keeps the delivery person and driver typed in, and the confirm list's 一个月内 lists the order confirmed today.</summary>
-        [Fact]
-        public void OutAffirm_KeepsDeliveryPersonAndDriver_AndIsListedWithinAMonth()
-        {
-            string pdno = StoreTestData.NewPdno();
-            StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-03-01");
-            long outid = Picked(pdno, 4, "Invoice");
-            using (Form list = Open(UI, "FrmOutAffirmList"))
-            {
-                DataGridView grid = Field<DataGridView>(list, "MainList");
-                BackgroundWorker work = Field<BackgroundWorker>(list, "MyWork");
-                Pump(() => grid.DataSource != null && !work.IsBusy);
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["refid"].Value) == outid.ToString()).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                Click(list, "Btn_Modify_Click");
-                using (Form affirm = list.OwnedForms.Single())
-                {
-                    Field<Control>(affirm, "safer").Text = "李四";
-                    Field<Control>(affirm, "driver").Text = "王五";
-                    affirm.ValidateChildren();
-                    // after the save, ShareData's key filter is a hidden string (a known limit) and throws
-                    Record.Exception(() => Click(affirm, "Btn_Save_Click"));
-                    affirm.Close();
-                }
-                // 一个月内
-                Click(list, "Rbt_Three_Click");
-                Pump(() => !work.IsBusy);
-                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["refid"].Value) == outid.ToString());
-                Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
-            }
-            DataRow stored = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0];
-            Assert.Equal("APP", stored["outstatus"].ToString());
-            Assert.Equal("李四", stored["safer"].ToString());
-            Assert.Equal("王五", stored["driver"].ToString());
         }
 
         /// <summary>An order saved, saved again unchanged, then closed: no failure and no question.</summary>
