@@ -19,12 +19,14 @@ namespace GalteZo.Report.Tests
     {
         const string UI = "GalteZo.Report.UI", Dialogs = "GalteZo.Financia.UI";
 
-        static string[] Col(DataTable t, string name, bool total = true)
+        /// <summary>A column's values in the rows above the totals row.</summary>
+        internal static string[] Col(DataTable t, string name)
         {
-            return t.Rows.Cast<DataRow>().Take(t.Rows.Count - (total ? 1 : 0)).Select(r => Convert.ToString(r[name])).ToArray();
+            return t.Rows.Cast<DataRow>().Take(t.Rows.Count - 1).Select(r => Convert.ToString(r[name])).ToArray();
         }
 
-        static double Total(DataTable t, string name)
+        /// <summary>A column's value in the totals row.</summary>
+        internal static double Total(DataTable t, string name)
         {
             return Convert.ToDouble(t.Rows[t.Rows.Count - 1][name]);
         }

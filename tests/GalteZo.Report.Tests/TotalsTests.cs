@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using static GalteZo.Tests.Shared.Screens;
+using static GalteZo.Report.Tests.ReportQueryTests;
 using Xunit;
 
 namespace GalteZo.Report.Tests
@@ -64,16 +65,6 @@ namespace GalteZo.Report.Tests
             var grid = Field<DataGridView>(f, "MainList");
             Assert.Equal("合计：", grid.Rows[grid.Rows.Count - 1].Cells[0].Value);
             return (DataTable)grid.DataSource;
-        }
-
-        static string[] Col(DataTable t, string name)
-        {
-            return t.Rows.Cast<DataRow>().Take(t.Rows.Count - 1).Select(r => Convert.ToString(r[name])).ToArray();
-        }
-
-        static double Total(DataTable t, string name)
-        {
-            return Convert.ToDouble(t.Rows[t.Rows.Count - 1][name]);
         }
 
         [Theory]
