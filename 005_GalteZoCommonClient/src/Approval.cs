@@ -27,7 +27,7 @@ namespace GalteZo.Common.Client
         [MethodImpl(MethodImplOptions.NoInlining)]
 public static string AuditBill(string arg_Billtype, long arg_TableID, string arg_amt,string arg_Auditing)
         {
-            // The result is "state/name". An empty state means approval finished, "1" means it was
+            // The result is "state;name". An empty state means approval finished, "1" means it was
             // forwarded, and text starting with 错误 means failure.
             string ret ="";
             string USERNAME = "";
@@ -37,7 +37,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
             string ResultName = "";
             // An active row (status=1) for this document names the approver acting now. If there
             // is none, the current user acts as the approver.
-            sql = string.Format("select * from platform.gs_approved_bills where ID_gs_approved_bills={0} and BILLTYPE='{1}' and status=1 "
+            sql = string.Format("select * from platform.gs_approved_bills where MASTERID={0} and BILLTYPE='{1}' and status=1 "
                 , arg_TableID
                 , SqlText(arg_Billtype));
             DataTable tmp_dt = BaseOp.GetDt(sql);
@@ -67,7 +67,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
             // before anything is written.
             if (arg_amt == null || !decimal.TryParse(arg_amt.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out amount))
             {
-                return "错误：单据审批未成功" + "/" + ResultName;
+                return "错误：单据审批未成功" + ";" + ResultName;
             }
             // The amount is formatted back in the invariant culture so the SQL always gets "." as
             // its decimal point.
@@ -99,7 +99,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
                 if (IsExistInfo > 0)
                 {
                     ret = "错误：单据审批未成功";
-                    return ret + "/" + ResultName;
+                    return ret + ";" + ResultName;
                 }
 
                 //审批界面
@@ -135,7 +135,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
 
 
                         //修改审核表
-                        sql = "Update [platform].[gs_approved_bills] Set STATUS={0},USERID={1},USERNAME='{2}',REMARK='{3}',UPDATEDATE=getdate() where ID_gs_approved_bills={4} and BILLTYPE='{5}' and APPROVER={6}";
+                        sql = "Update [platform].[gs_approved_bills] Set STATUS={0},USERID={1},USERNAME='{2}',REMARK='{3}',UPDATEDATE=getdate() where MASTERID={4} and BILLTYPE='{5}' and APPROVER={6}";
                         sql = string.Format(sql, auditsult, BaseOp.Userid, SqlText(BaseOp.Username), SqlText(remark), arg_TableID, SqlText(arg_Billtype), AuditID);
                         // The update and the new history row are joined into one SQL batch and
                         // sent in a single ExcStr call. The new row is addressed to the next
@@ -174,7 +174,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
                 }
             }
 
-            return ret + "/" + ResultName;
+            return ret + ";" + ResultName;
         }
 
         /// <summary>
@@ -186,15 +186,15 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
         [MethodImpl(MethodImplOptions.NoInlining)]
 public static string BackBill(string arg_Billtype, long arg_TableID)
         {
-            // The return value has the same "state/name" form as in AuditBill. If no row is found,
-            // the result is an error; if the dialog step is skipped, it is "/".
+            // The return value has the same "state;name" form as in AuditBill. If no row is found,
+            // the result is an error; if the dialog step is skipped, it is ";".
             string ret = "";
             string USERNAME = "";
             string remark = "";
             string AuditID = "";
             // Statuses 0, 9, 2, 3 and 6 are excluded, so only an active step can be sent back. The
             // newest row by UPDATEDATE is taken.
-            string sql = "select * from [platform].[gs_approved_bills] where ID_gs_approved_bills=" + arg_TableID + " and BILLTYPE='" + SqlText(arg_Billtype) + "' and STATUS<>0 and STATUS<>9 and STATUS<>2 and STATUS<>3 and STATUS<>6 order by UPDATEDATE desc";
+            string sql = "select * from [platform].[gs_approved_bills] where MASTERID=" + arg_TableID + " and BILLTYPE='" + SqlText(arg_Billtype) + "' and STATUS<>0 and STATUS<>9 and STATUS<>2 and STATUS<>3 and STATUS<>6 order by UPDATEDATE desc";
             DataTable tmp_dt2 = BaseOp.GetDt(sql);
             if (tmp_dt2.Rows.Count > 0)
             {
@@ -202,12 +202,12 @@ public static string BackBill(string arg_Billtype, long arg_TableID)
             }
             else
             {
-                return "错误：您不能反审核该单据";
+                return "错误：您不能反审核该单据;";
 
             }
             // The same query is run again. This time the row's AgentID and Agenter give the person
             // the document returns to.
-            sql = "select * from [platform].[gs_approved_bills] where ID_gs_approved_bills={0} and BILLTYPE='{1}' and STATUS<>0 and STATUS<>9 and STATUS<>2 and STATUS<>3 and STATUS<>6 order by UPDATEDATE desc";
+            sql = "select * from [platform].[gs_approved_bills] where MASTERID={0} and BILLTYPE='{1}' and STATUS<>0 and STATUS<>9 and STATUS<>2 and STATUS<>3 and STATUS<>6 order by UPDATEDATE desc";
             sql = string.Format(sql, arg_TableID, SqlText(arg_Billtype));
 
 
@@ -230,7 +230,7 @@ public static string BackBill(string arg_Billtype, long arg_TableID)
                         USERNAME = Agenter;
                         remark = frmMsgBox.strRemark;
                         //修改表头的状态 和 添加一行新数据
-                        sql = "Update [platform].[gs_approved_bills] Set STATUS=2,USERID={0},REMARK='{1}',UPDATEDATE=getdate() where ID_gs_approved_bills={2} and BILLTYPE='{3}' and APPROVER={4}";
+                        sql = "Update [platform].[gs_approved_bills] Set STATUS=2,USERID={0},REMARK='{1}',UPDATEDATE=getdate() where MASTERID={2} and BILLTYPE='{3}' and APPROVER={4}";
                         sql = string.Format(sql, BaseOp.Userid, SqlText(remark), arg_TableID, SqlText(arg_Billtype), AuditID);
                         sql += AddRow(arg_TableID.ToString(), arg_Billtype, nextApproverID, AgentID, nextApprover, USERNAME, "2", 0,"" ,"");
                         int b_result = BaseOp.ExcStr(sql);
@@ -261,7 +261,7 @@ public static string BackBill(string arg_Billtype, long arg_TableID)
                 }
             }
 
-            return ret + "/" + USERNAME;
+            return ret + ";" + USERNAME;
         }
 
         /// <summary>
