@@ -51,7 +51,7 @@ namespace GalteZo.Store.Logic
             return set;
         }
 
-        /// <summary>保存表头和明细; the lines get their order's key.</summary>
+        /// <summary>保存表头和明细; the lines get their order's key, and a line without its goods' id the id of its goods (pdinfo by pdno).</summary>
         internal static int Save(DataSet arg_set)
         {
             long id = Convert.ToInt64(arg_set.Tables[0].Rows[0]["storeid"]);
@@ -68,6 +68,14 @@ namespace GalteZo.Store.Logic
                 if (row["storedetailid"] == DBNull.Value)
                 {
                     row["storedetailid"] = BaseOp.GetTableId("wms_storedetail");
+                }
+                if (row["pdid"] == DBNull.Value)
+                {
+                    DataTable pd = StoreSql.Dt("select pdid from pdinfo where orgid=@orgid and pdno=@pdno and ifnull(isdel,0)=0", "@orgid", BaseOp.Orgid, "@pdno", row["pdno"].ToString());
+                    if (pd.Rows.Count > 0)
+                    {
+                        row["pdid"] = pd.Rows[0][0];
+                    }
                 }
             }
             int result = StoreSql.Save(new DataTable[] { arg_set.Tables[0], arg_set.Tables[1] },

@@ -21,7 +21,6 @@ namespace GalteZo.Store.Tests
             long pdid = BaseOp.GetTableId("pdinfo");
             StoreTestData.Exec("insert into pdinfo (pdid, orgid, pdno, pdname, cspdno, pdtype) values (@p0, 1, @p1, '货品', @p2, '电子')", pdid, pdno, cspdno);
             long inid = StoreTestData.SaveOrder(true, pdno, 10);
-            StoreTestData.Exec("update wms_storedetail set pdid = @p0 where storeid = @p1", pdid, inid);
             long stockid = StoreTestData.Shelve(inid, "B-02-03");
             StoreTestData.Shelve(StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 5), "B-02-04");
             long outid = StoreTestData.SaveOrder(false, pdno, 4);
