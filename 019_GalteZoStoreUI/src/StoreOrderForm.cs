@@ -73,6 +73,7 @@ namespace GalteZo.Store.UI
                     copy["qty"] = 0;
                     copy["opqty"] = 0;
                     copy["placeno"] = DBNull.Value;
+                    copy["whsareano"] = DBNull.Value;
                     set.Tables[1].Rows.Add(copy);
                 }
             }
