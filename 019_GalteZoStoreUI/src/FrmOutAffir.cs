@@ -249,6 +249,7 @@ namespace GalteZo.Store.UI
                 // Pending edits in the bound controls must reach the row before SaveData reads the
                 // DataSet.
                 MyBinding.EndCurrentEdit();
+                this.BindingContext[MySet.Tables[1]].EndCurrentEdit();
                 // A result above zero counts as success. Only then is the bill submitted and the
                 // form locked.
                 if (Logic.SaveData(MySet) > 0)
