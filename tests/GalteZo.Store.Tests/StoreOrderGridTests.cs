@@ -36,14 +36,14 @@ namespace GalteZo.Store.Tests
         }
 
         /// <summary>
-        /// A goods line as a user types it: a click in the grid's new row under 货品代码, the code typed,
+        /// A goods line as a user types it: a click in the grid's new row (or in row arg_row) under 货品代码, the code typed,
         /// Tab to 通知数量, the quantity typed, then the click on 保存 takes the focus.
         /// </summary>
-        static void TypeLine(Form arg_order, string arg_pdno, string arg_qty)
+        static void TypeLine(Form arg_order, string arg_pdno, string arg_qty, int arg_row = -1)
         {
             DataGridView grid = Field<DataGridView>(arg_order, "MainList");
             grid.Focus();
-            grid.CurrentCell = grid["pdno", grid.NewRowIndex];
+            grid.CurrentCell = grid["pdno", arg_row < 0 ? grid.NewRowIndex : arg_row];
             grid.BeginEdit(true);
             grid.EditingControl.Text = arg_pdno;
             grid.CurrentCell = grid["informqty", grid.CurrentCell.RowIndex];
