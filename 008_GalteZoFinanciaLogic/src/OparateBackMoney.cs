@@ -233,14 +233,9 @@ public string isAuditing(long arg_ID)
 		
 public int Approve(long arg_ID,string arg_approve)
 		{
-			if (!IsNumber(arg_approve))
-			{
-				return 0;
-			}
-
-			StringBuilder strSql = new StringBuilder("UPDATE collectreg set AuditState = ");
+			StringBuilder strSql = new StringBuilder("UPDATE collectreg set AuditState = '");
 			strSql.Append(arg_approve);
-			strSql.Append(" where collectregid=");
+			strSql.Append("' where collectregid=");
 			strSql.Append(arg_ID);	
                 
 			return GalteZo.Common.Client.BaseOp.ExcStr(strSql.ToString());

@@ -283,12 +283,12 @@ namespace GalteZo.Financia.UI
                     string amount = MainList["rmbamt", i].Value.ToString();
 
                     string[] str = Approval.AuditBill("CsPayment", checkID, amount, state).Split(new char[] { ';' });
-                    if (str[0] == "false")
+                    if (str[0].StartsWith("错误"))
                     {
                         return;
                     }
                     string auditstate = "待审";
-                    if (str[0] == "退回")
+                    if (str[0] == "")
                     {
                         auditstate = "审核";
                     }

@@ -854,9 +854,9 @@ namespace GalteZo.Financia.UI
                 string tString = GalteZo.Common.Client.Approval.AuditBill(GalteZo.Common.Client.BaseClass.单据头.付_现金凭证单, this.Accbill_MID, zp_string, Status);
                 string[] zp1;
                 zp1 = tString.Split(';');
-                // A first field of "-2" aborts. "2" maps to status "04" and requires a bank; any
-                // other result maps to "05".
-                if (zp1[0] == "-2")
+                // A refused or cancelled approval (错误...) aborts. A final one ("") maps to status
+                // "04" and requires a bank; one passed on maps to "05".
+                if (zp1[0].StartsWith("错误"))
                 {
                     return;
                 }
@@ -864,7 +864,7 @@ namespace GalteZo.Financia.UI
                 {
                     string zp_status = "05";
 
-                    if (zp1[0] == "2")
+                    if (zp1[0] == "")
                     {
                         zp_status = "04";
                         string zp_Selfbank = this.selfbank.Text;
@@ -919,17 +919,17 @@ namespace GalteZo.Financia.UI
                     string tString = GalteZo.Common.Client.Approval.AuditBill(GalteZo.Common.Client.BaseClass.单据头.付_现金凭证单, this.Accbill_MID, zp_string, Status);
                     string[] zp1;
                     zp1 = tString.Split(';');
-                    if (zp1[0] == "-2")
+                    if (zp1[0].StartsWith("错误"))
                     {
                         return;
                     }
                     else
                     {
-                        // A result of "2" gives "01"; every other outcome is recorded in PayTable
+                        // A final approval ("") gives "01"; one passed on is recorded in PayTable
                         // as "02", although Approve itself received "05" in that case.
                         string zp_status = "05";
 
-                        if (zp1[0] == "2")
+                        if (zp1[0] == "")
                         {
                             zp_status = "01";
                             string zp_Selfbank = this.selfbank.Text;

@@ -309,12 +309,12 @@ namespace GalteZo.Financia.UI
                     string accNO = this.MainList["selectamt", row].Value.ToString();
                     string result = Approval.AuditBill("asconsume", mid, accNO, status);
                     string[] Arrystr = result.Split(';');
-                    if (Arrystr[0] == "EXIT")
+                    if (Arrystr[0].StartsWith("错误"))
                     {
                         return;
                     }
                     string newstatus = "2";
-                    if (Arrystr[0] == "APP")
+                    if (Arrystr[0] == "")
                     {
                         newstatus = "1";
                     }

@@ -207,15 +207,15 @@ namespace GalteZo.Financia.UI
                 if (state != "已作废")
                 {
                     string res = Approval.AuditBill("开票审核", id, "1", state);
-                    // The reply is split on ';' and only the first field is examined. "none" stops
-                    // the action without changing anything.
+                    // The reply is split on ';' and only the first field is examined. A refused or
+                    // cancelled approval (错误...) stops the action without changing anything.
                     string[] result = res.Split(';');
-                    if (result[0] == "none")
+                    if (result[0].StartsWith("错误"))
                     {
                         return;
                     }
                     string newstate = "在编";
-                    if (result[0] == "commite")
+                    if (result[0] == "")
                     {
                         newstate = "已作废";
                     }
@@ -262,12 +262,12 @@ namespace GalteZo.Financia.UI
                     {
                         string res = Approval.BackBill("开票审核", id);
                         string[] result = res.Split(';');
-                        if (result[0] == "none")
+                        if (result[0].StartsWith("错误"))
                         {
                             return;
                         }
                         string newstate = "已作废";
-                        if (result[0] == "commite")
+                        if (result[0] == "")
                         {
                             newstate = "已审批";
                         }

@@ -349,12 +349,12 @@ namespace GalteZo.Financia.UI
                     {
                         string returnres = Approval.AuditBill("发票管理", id, invamtValue, auditing);
                         string[] arr = returnres.Split(';');
-                        if (arr[0] == "未通过")
+                        if (arr[0].StartsWith("错误"))
                         {
                             return;
                         }
                         string parmVal = "已审";
-                        if (arr[0] == "部分通过")
+                        if (arr[0] == "1")
                         {
                             parmVal = "复核";
                         }

@@ -144,12 +144,12 @@ namespace GalteZo.Master.UI
                 {
                     string tret = Approval.AuditBill(this.Billtype, cid, "0", Auditing);
                     string[] s = tret.Split(';');
-                    if (s[0] == "N")
+                    if (s[0].StartsWith("错误"))
                     { return; }
                     string flag = "终";
-                    if (s[0] == "Y")
+                    if (s[0] == "1")
                     {
-                        flag = "";//清空审核状态
+                        flag = "核";
                     }
                     if (Logic.OpAuditing(cid, flag) > 0)
                     {
@@ -191,7 +191,7 @@ namespace GalteZo.Master.UI
                     {
                         string tret = Approval.BackBill(Billtype, cid);
                         string[] s = tret.Split(';');
-                        if (s[0] == "N")
+                        if (s[0].StartsWith("错误"))
                         { return; }
 
                         string flag = "审";

@@ -188,12 +188,12 @@ namespace GalteZo.Master.UI
                                 return;
                             }
                             string Auto = "2";
-                            string str = Approval.AuditBill("pdinfo", long.Parse(pdid), "0", beAuting);
-                            if (str == "0")
+                            string str = Approval.AuditBill("pdinfo", long.Parse(pdid), "0", beAuting).Split(';')[0];
+                            if (str.StartsWith("错误"))
                             {
                                 continue;
                             }
-                            else if (str == "1")
+                            else if (str == "")
                             {
                                 Auto = "1";
                             }
@@ -242,14 +242,14 @@ namespace GalteZo.Master.UI
                     {
                         string ret = Approval.BackBill("pdinfo", id);
                         string[] str = ret.Split(';');
-                        if (str[0] == "0")
+                        if (str[0].StartsWith("错误"))
                         {
                             return;
                         }
                         else
                         {
                             string Auto = "1";
-                            if (str[0] == "1")
+                            if (str[0] == "")
                             {
                                 Auto = "3";
                             }

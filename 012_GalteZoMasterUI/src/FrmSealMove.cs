@@ -147,14 +147,14 @@ namespace GalteZo.Master.UI
                     if (state == Statedefine.WSH || state == Statedefine.SH)
                     {
                         string result = Approval.AuditBill("印章移交", ID, "0", state);
-                        // The first part of the result decides the outcome: "0" leaves the state
-                        // unchanged, "1" means final approval (SS), and anything else means
+                        // The first part of the result decides the outcome: 错误... leaves the state
+                        // unchanged, "" means final approval (SS), and "1" (passed on) means
                         // approval is in progress (SH).
                         string[] parts = result.Split(';');
-                        if (parts[0] == "0")
+                        if (parts[0].StartsWith("错误"))
                             return;
                         string newState = Statedefine.SH;
-                        if (parts[0] == "1")
+                        if (parts[0] == "")
                             newState = Statedefine.SS;
                         if (Approve(ID, newState) > 0)
                         {
