@@ -374,7 +374,7 @@ CREATE TABLE collectreg (
   moneytypeno TEXT, moneytypename TEXT, accountid INTEGER, accountcode TEXT, accountname TEXT,
   orderstate INTEGER, money DECIMAL(18,2), paidmoney DECIMAL(18,2), returnbackmoney DECIMAL(18,2), confirmmoney DECIMAL(18,2),
   postil TEXT, collectuser INTEGER, collectusercode TEXT, collectusername TEXT, collectdept TEXT,
-  collectdeptcode INTEGER, collectdeptname TEXT, isprovideforcashflow INTEGER, auditstate INTEGER,
+  collectdeptcode INTEGER, collectdeptname TEXT, isprovideforcashflow INTEGER, auditstate TEXT,
   billstate INTEGER, auditrecordid INTEGER, auditstateinfo TEXT, isdel INTEGER DEFAULT 0,
   billno TEXT, docnum TEXT, cslinker TEXT, accountno TEXT, account TEXT
 );

@@ -17,7 +17,7 @@ namespace GalteZo.Financia.Tests
     /// stand-in's database; what the grid shows after each (the bills and one totals row).
     /// </summary>
     [Collection("server")]
-    public class FinanceListTests
+    public partial class FinanceListTests
     {
         const string UI = "GalteZo.Financia.UI";
 
