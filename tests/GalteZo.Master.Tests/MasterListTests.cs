@@ -47,23 +47,26 @@ namespace GalteZo.Master.Tests
         }
 
         [Fact]
-        public void CsAuditList_FinalCustomerSentBack_IsListedAsAuditedAndRefusedAgain()
+        public void CsAuditList_SendBackCancelledInTheDialog_StoresNothing_AndOneSentBackIsRefusedAgain()
         {
             OparateClient logic = new OparateClient();
             long csid = MasterJobTests.NewCustomer(logic, Unique("东方"));
-            logic.OpAuditing(csid, "终");
-            using (Form audit = Open(UI, "FrmCsAuditList"))
+            logic.OpAuditing(csid, "核");
+            using (FrmBaseList audit = (FrmBaseList)Open(UI, "FrmCsAuditList"))
             {
+                // The approval step that waits for the user (the admin, user 0), sent by 张三 (user 7).
+                BaseOp.ExcStr("insert into gs_approved_bills (MASTERID, BILLTYPE, AUDITID, APPROVER, STATUS, AGENTID, AGENTER) values (" + csid + ", '" + audit.Billtype + "', 0, 0, '1', 7, '张三')");
+                Select(Listed(audit), "csid", csid);
+                Drive<FrmMsgBox>(() => Click(audit, "Btn_Fdx_Click"), box => { Click(box, "Btn_No_Click"); return true; });
+                Click(audit, "Btn_Qry_Click");
+                Assert.Equal("核", Select(Listed(audit), "csid", csid).Cells["Auditing"].Value);
+                Assert.Equal("1", BaseOp.GetValue("select STATUS from gs_approved_bills where MASTERID = " + csid));
+
+                // Refused: a customer sent back (审) is not sent back again; nothing is stored (it would write its user into updater again).
+                BaseOp.ExcStr("update client set Auditing = '审', updater = 'test' where csid = " + csid);
+                Click(audit, "Btn_Qry_Click");
                 Select(Listed(audit), "csid", csid);
                 Click(audit, "Btn_Fdx_Click");
-                Assert.Equal("审", Select(Listed(audit), "csid", csid).Cells["Auditing"].Value);
-
-                Click(audit, "Btn_Qry_Click");
-                Assert.Equal("审", Select(Listed(audit), "csid", csid).Cells["Auditing"].Value);
-                // Refused: the send-back stores nothing (it would write its user into updater again).
-                BaseOp.ExcStr("update client set updater = 'test' where csid = " + csid);
-                Click(audit, "Btn_Fdx_Click");
-                Assert.Equal("审", Select(Listed(audit), "csid", csid).Cells["Auditing"].Value);
                 Assert.Equal("test", BaseOp.GetValue("select updater from client where csid = " + csid));
             }
         }
