@@ -80,7 +80,7 @@ namespace GalteZo.Financia.Logic
             }
             if (GetBaseData.UserCs.Rows.Count > 0)
             {
-                sqlwhere = sqlwhere + " and a.UserId = " + BaseOp.Userid.ToString() + " ";
+                sqlwhere = sqlwhere + " and acce.UserId = " + BaseOp.Userid.ToString() + " ";
             }
             #endregion
             return arg_where + sqlwhere;

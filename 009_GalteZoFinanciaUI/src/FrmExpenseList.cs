@@ -285,7 +285,7 @@ namespace GalteZo.Financia.UI
         {
             if (e.KeyCode == Keys.Enter && this.TxtSearch.Text.Trim() != "")
             {
-                string srcItems = string.Format(" and (ac.accbillno like '%{0}%' or dept.deptname like '%{0}%' or cs.csname like '%{0}%' or emp.cnname like '%{0}%' or br.bankname like '%{0}%')", this.TxtSearch.Text.Replace("'", "''"));
+                string srcItems = string.Format(" and (acce.accbillno like '%{0}%' or acce.dept like '%{0}%' or acce.csname like '%{0}%' or acce.payee like '%{0}%' or acce.selfbank like '%{0}%')", this.TxtSearch.Text.Replace("'", "''"));
                 BeginWork(srcItems);
                 this.TxtSearch.SelectAll();
             }

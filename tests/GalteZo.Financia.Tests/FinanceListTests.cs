@@ -31,7 +31,7 @@ namespace GalteZo.Financia.Tests
         }
 
         /// <summary>The ids in the key column of the rows the grid shows, once the query is done; checks the one totals row last and the wait window gone.</summary>
-        static string[] Shown(Form list, string key)
+        internal static string[] Shown(Form list, string key)
         {
             FinanciaScreenTests.Listed(list);
             Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
@@ -41,19 +41,21 @@ namespace GalteZo.Financia.Tests
             return rows.Take(rows.Length - 1).Select(r => Convert.ToString(r.Cells[key].Value)).ToArray();
         }
 
-        static void Listed(string[] shown, string[] listed, string[] unlisted)
+        internal static void Listed(string[] shown, string[] listed, string[] unlisted)
         {
             Assert.Empty(listed.Except(shown));
             Assert.Empty(unlisted.Intersect(shown));
         }
 
-        static string ExpenseBill(string csname, int daysAgo)
+        /// <summary>An expense bill of a customer, stored daysAgo, with the further columns given as name, value pairs; returns its id.</summary>
+        internal static string ExpenseBill(string csname, int daysAgo, params object[] more)
         {
             DataSet set = new OparateExpense().InsertRow("exp");
             DataRow row = set.Tables[0].Rows[0];
             row["csname"] = csname;
             row["accdate"] = DateTime.Now.AddDays(-daysAgo).ToString("yyyy-MM-dd");
             if (daysAgo > 0) row["updatedate"] = DateTime.Now.AddDays(-daysAgo).ToString("yyyy-MM-dd HH:mm:ss");
+            for (int i = 0; i < more.Length; i += 2) row[(string)more[i]] = more[i + 1];
             FinanciaJobTests.Store(set, new[] { "Grd_Accexpense_M" }, new[] { "Accbill_MID" });
             return row["Accbill_MID"].ToString();
         }
