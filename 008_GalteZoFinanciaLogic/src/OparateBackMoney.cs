@@ -138,7 +138,7 @@ public DataTable RetrieveList(string Arg_where)
 		{
 			StringBuilder strSqlStatement = new StringBuilder("SELECT ac.collectregid,ac.collectregid as BackMoneyID,ac.billno,ac.receiptid,ac.unitid ,ac.unitcode,ac.unitname,ac.areaid ,ac.areacode,ac.areaname ,ac.shopid,ac.shopcode,ac.shopname,ac.customerid as csid,ac.customercode,ac.customername as csname " +
 				                                               ",ac.orderdate as accountdate,ac.moneytypeid,ac.moneytypeno,ac.moneytypename as collecttype, ac.accountid,ac.accountcode,ac.accountname as currency,ac.orderstate,ac.money as rmbamt,ac.paidmoney ,isnull(ac.returnbackmoney,0) as returnbackmoney,ac.postil as remark,ac.collectuser,ac.collectusercode, ac.collectusername as username " +
-                                                               ",ac.collectdept as dept,ac.collectdeptcode , ac.collectdeptname ,ac.isprovideforcashflow ,ac.auditstate as Auditing,ac.billstate,ac.auditrecordid ,ac.auditstateinfo FROM collectreg ac WHERE 1=1 ");
+                                                               ",ac.collectdept as dept,ac.collectdeptcode , ac.collectdeptname ,ac.isprovideforcashflow ,ac.auditstate as Auditing,ac.billstate,ac.auditrecordid ,ac.auditstateinfo ,ac.cslinker ,ac.accountno as bank ,ac.account FROM collectreg ac WHERE 1=1 ");
             strSqlStatement.Append(this.CreateWhere(Arg_where));
 
 

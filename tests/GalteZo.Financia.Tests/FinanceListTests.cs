@@ -173,13 +173,15 @@ namespace GalteZo.Financia.Tests
         }
 
         [Fact]
-        public void ReceiptList_PrintsTheChosenReceipt()
+        public void ReceiptList_ShowsTheContactAndAccount_AndPrintsTheChosenReceipt()
         {
             string id = Receipt("回款打印客户", 1, 0m);
             using (Form list = Open(UI, "FrmBackMoneyList"))
             {
                 Shown(list, "BackMoneyID");
                 Choose(list, id);
+                DataGridViewRow shown = Field<DataGridView>(list, "MainList").CurrentRow;
+                Assert.Equal(new[] { "回款打印客户联络员", BaseOp.Account.Rows[0]["accountno"], "账号回款打印客户" }, new[] { "cslinker", "bank", "account" }.Select(c => shown.Cells[c].Value));
                 Click(list, "Btn_Print_Click");
                 using (FrmPrint print = Application.OpenForms.OfType<FrmPrint>().Single())
                 {
