@@ -142,7 +142,7 @@ namespace GalteZo.Common.Client
             //是谁登录客户，查询客户
             if (GetBaseData.UserCs.Rows.Count > 0)
             {
-                where =" and m.csid="+BaseOp.Userid.ToString() +"";
+                where ="m.csid="+BaseOp.Userid.ToString() +" AND ";
             }
             Mytable = BaseOp.GetDt("exec CP_GET_CUSINFO " + BaseOp.Orgid.ToString() + ",'" + (where + e.Argument.ToString()).Replace("'", "''") + "','all'");
 
