@@ -256,14 +256,14 @@ namespace GalteZo.Contract.UI
         private void Btn_OneDayJob_Click(object sender, EventArgs e)
         {
             string str = BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
-            this.BeginWork("CreateTime >= " + str + " 00:00:00 and CreateTime <= " + str + " 23:59:59 ");
+            this.BeginWork("CreateTime >= '" + str + " 00:00:00' and CreateTime <= '" + str + " 23:59:59' ");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Btn_OneDayStore_Click(object sender, EventArgs e)
         {
             string str = BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
-            this.BeginWork("CreateTime >= " + str + " 00:00:00 and CreateTime <= " + str + " 23:59:59 ");
+            this.BeginWork("CreateTime >= '" + str + " 00:00:00' and CreateTime <= '" + str + " 23:59:59' ");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
