@@ -659,7 +659,7 @@ namespace GalteZo.Contract.Logic
 				 "to_date(biocontract.expirydate,'yyyy-mm-dd') as expirydateshow," +
 				"case biocontract.gomain when 'M' then '有效订单' when 'G' then '归档订单' else '已删除' end gomainstr " +
 				"FROM biocontract WHERE  biocontract.billmanid =" + GalteZo.Common.Client.BaseOp.Userid.ToString() +
-				(Arg_where.Trim() == "" ? "" : " and (" + Arg_where + ")") +
+				" and " + QryWhere(Arg_where) +
 				" order by biocontract.id desc";
 
 			return Common.Client.BaseOp.GetDt(strSql);
