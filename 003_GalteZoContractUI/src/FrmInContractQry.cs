@@ -43,10 +43,10 @@ namespace GalteZo.Contract.UI
         private void Btn_OK_Click(object sender, EventArgs e)
         {
             if (auditing.Text.Length > 0)
-                StrWhere += " and a.datastate='" + auditing.Text.Replace("'", "''") + "%'";
+                StrWhere += " and a.billaudit like '" + auditing.Text.Replace("'", "''") + "%'";
 
             if (scottare.Text.Length > 0)
-                StrWhere += " and a.scottare='" + scottare.Text.Replace("'", "''") + "%'";
+                StrWhere += " and a.scottare like '" + scottare.Text.Replace("'", "''") + "%'";
 
             if (refno.Text.Length > 0) { StrWhere = StrWhere + " and a.refno like '%" + refno.Text.Replace("'", "''") + "%'"; }
             
