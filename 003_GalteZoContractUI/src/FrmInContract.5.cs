@@ -97,13 +97,13 @@ namespace GalteZo.Contract.UI
 			MainPanel.Enabled = true;
 			PalPd.Enabled = true;
 			ActiveControl = this.contractno;
-			// The header is rebuilt from a fresh row, so the copy gets its own FID while the
+			// The header is rebuilt from a fresh row, so the copy gets its own id while the
 			// existing detail and plan rows are kept.
 			MySet.Tables[0].Rows.Clear();
 			Logic.AddHeadRow(MySet.Tables[0], Jobtype);
 			// Read after AddHeadRow, because every copied line below must point its MFID at this
 			// new header id.
-			long mfid = long.Parse(MySet.Tables[0].Rows[0]["FID"].ToString());
+			long mfid = long.Parse(MySet.Tables[0].Rows[0]["id"].ToString());
 			DataBinds();
 			// Each line is marked added and given a new id, with FID and FENTRYID equal, so saving
 			// inserts it instead of moving the source contract's line; ROWLOCK is set to 0.
