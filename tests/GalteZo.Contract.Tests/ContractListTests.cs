@@ -18,22 +18,6 @@ namespace GalteZo.Contract.Tests
     {
         const string UI = "GalteZo.Contract.UI";
 
-        /// <summary>The grid's row of the contract number, made the current row.</summary>
-        static DataGridViewRow Pick(DataGridView list, string contractno)
-        {
-            DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().Single(r => contractno.Equals(r.Cells["contractno"].Value));
-            list.CurrentCell = row.Cells["contractno"];
-            return row;
-        }
-
-        static string[] Numbers(DataGridView list)
-        {
-            return list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["contractno"].Value)).ToArray();
-        }
-
-        /// <summary>No wait window of the list is left open.</summary>
-        static void NoWaitWindow(Form list) { Assert.DoesNotContain(Application.OpenForms.OfType<FrmMessage>(), f => f.Owner == list); }
-
         [Fact]
         public void InList_ApprovedContractIsApprovedAfterARefreshAndIsDispatched()
         {

@@ -49,6 +49,22 @@ namespace GalteZo.Contract.Tests
             return Convert.ToInt64(row["id"]);
         }
 
+        /// <summary>The grid's row of the contract number, made the current row.</summary>
+        public static DataGridViewRow Pick(DataGridView list, string contractno)
+        {
+            DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().Single(r => contractno.Equals(r.Cells["contractno"].Value));
+            list.CurrentCell = row.Cells["contractno"];
+            return row;
+        }
+
+        public static string[] Numbers(DataGridView list)
+        {
+            return list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["contractno"].Value)).ToArray();
+        }
+
+        /// <summary>No wait window of the list is left open.</summary>
+        public static void NoWaitWindow(Form list) { Assert.DoesNotContain(Application.OpenForms.OfType<FrmMessage>(), f => f.Owner == list); }
+
         /// <summary>Runs the message loop until the list's grid is bound to a table other than before (at most 30 s).</summary>
         public static DataGridView Wait(Form form, object before)
         {
