@@ -20,7 +20,8 @@ create table contractdetail (id bigint not null primary key, contractid bigint, 
 	storeqty decimal(18,4), selec int default 1, itemno nvarchar(50),
 	-- the columns FrmInContract's copy of a contract's lines sets (CopyData, CopyDetail)
 	dsfid bigint, jobid bigint, issync nvarchar(10), FID bigint, FENTRYID bigint, MFID bigint, ROWLOCK int);
-create table contractclause (id bigint not null primary key, contractid bigint, clausefiexd int, orderplace int, clause nvarchar(500));
+create table contractclause (id bigint not null primary key, contractid bigint, clausefiexd int, orderplace int, clause nvarchar(500),
+	jobid bigint, issync nvarchar(10), FID bigint, MFID bigint, ROWLOCK int);
 create table contractfile (id bigint not null primary key, contractid bigint, filename nvarchar(200), filedate nvarchar(20));
 create table contractdetailplace (id bigint not null primary key, contractid bigint, place nvarchar(100));
 create table in_stock (id bigint not null primary key, contractid bigint, qty decimal(18,4));

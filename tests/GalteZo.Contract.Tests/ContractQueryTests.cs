@@ -117,6 +117,7 @@ namespace GalteZo.Contract.Tests
             string no = Unique("CP"), customer = Unique("客户");
             long id = NewContract("InAndOut", no, Now(0), "未审核", "csname", customer);
             Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-COPY", "qty", 2m, "amount", 50m);
+            Insert("contractclause", "id", BaseOp.GetTableId("contractclause"), "contractid", id, "clause", "C-COPY");
 
             // the copy's Load stops at BaseOp.CodeView (a hidden-string filter): Answers keeps its exception
             using (Answers answers = new Answers())
