@@ -42,12 +42,12 @@ namespace GalteZo.StandInServer
 			return s.Length >= 6 && (char.IsDigit(s[0])) && DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d);
 		}
 
-		/// <summary>A date written in another form than the held 'yyyy-MM-dd ...' (the client's culture or the invariant one).</summary>
+		/// <summary>A date as text in any form (the client's culture or the invariant one; 'yyyy-MM-dd' with or without the time).</summary>
 		internal static bool TryDateText(string s, out DateTime d)
 		{
 			d = default(DateTime);
-			return !Regex.IsMatch(s, @"^\s*\d{4}-") && (DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d)
-				|| DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d));
+			return DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d)
+				|| DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d);
 		}
 
 		static DateTime Date(object o)

@@ -4,7 +4,7 @@
 //   N'..'                       -> '..'
 //   KF100.dbo.T, dbo.T, [dbo].T -> T   (so platform.T, [platform].T)
 //   schema.table.column         -> table.column
-//   col < 'Saturday, 01 March 2025' (<=, >, >=; a date not in 'yyyy-MM-dd' form)
+//   col < 'Saturday, 01 March 2025' (<=, >, >=; a date in any form, '2025-03-01' too)
 //                               -> col < tsql_datetext(col, '...')   (as a date when col holds dates)
 //   col between convert(datetime, x) and ... (<, <=, >, >= likewise)
 //                               -> tsql_datetext(convert(datetime, x), col) between ...   (col's local date text as a date)
@@ -240,8 +240,8 @@ namespace GalteZo.StandInServer
 		}
 
 		/// <summary>
-		/// col &lt; 'text' (&lt;=, &gt;, &gt;=) where the text is a date in another form than the held
-		/// 'yyyy-MM-dd' (a date box's long or local text): SQL Server compares it as a date when col
+		/// col &lt; 'text' (&lt;=, &gt;, &gt;=) where the text is a date (a date box's long or local text, or
+		/// 'yyyy-MM-dd' against a col holding the time too): SQL Server compares it as a date when col
 		/// holds dates, so the text becomes tsql_datetext(col, 'text') (see SqlFunctions). Likewise
 		/// col between convert(datetime, ...) (or &lt; ... convert(datetime, ...)), where col holds a date
 		/// box's local text: col becomes tsql_datetext(convert(datetime, ...), col).
