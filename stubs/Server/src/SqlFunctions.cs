@@ -150,8 +150,24 @@ namespace GalteZo.StandInServer
 			}
 		}
 
+		/// <summary>
+		/// The functions below are Fn: what one throws is handed to SQLite as its query's error, which that
+		/// query answers; an exception unwinding through SQLite's step would leave the connection locked.
+		/// </summary>
+		abstract class Guard : SqliteFunction
+		{
+			public sealed override object Invoke(object[] a) { try { return Run(a); } catch (Exception e) { return e; } }
+			protected abstract object Run(object[] a);
+		}
+
+		abstract class Fn : Guard
+		{
+			public new abstract object Invoke(object[] a);
+			protected override object Run(object[] a) { return Invoke(a); }
+		}
+
 		[SqliteFunction(Name = "getdate", Arguments = 0, FuncType = FunctionType.Scalar)]
-		class GetDate : SqliteFunction
+		class GetDate : Fn
 		{ public override object Invoke(object[] a) { return DateTime.Now.ToString(DateFormat, CultureInfo.InvariantCulture); } }
 
 		/// <summary>Oracle's sysdate(), as some finance screens send it.</summary>
@@ -159,7 +175,7 @@ namespace GalteZo.StandInServer
 		class SysDate : GetDate { }
 
 		[SqliteFunction(Name = "tsql_convert", Arguments = -1, FuncType = FunctionType.Scalar)]
-		class TsqlConvert : SqliteFunction
+		class TsqlConvert : Fn
 		{
 			public override object Invoke(object[] a)
 			{
@@ -170,7 +186,7 @@ namespace GalteZo.StandInServer
 
 		/// <summary>tsql_datetext(col, 'text') of TSql: the text as a date in the form col holds, when col holds a date (else the text as it is).</summary>
 		[SqliteFunction(Name = "tsql_datetext", Arguments = 2, FuncType = FunctionType.Scalar)]
-		class DateText : SqliteFunction
+		class DateText : Fn
 		{
 			public override object Invoke(object[] a)
 			{
@@ -182,27 +198,27 @@ namespace GalteZo.StandInServer
 		}
 
 		[SqliteFunction(Name = "len", Arguments = 1, FuncType = FunctionType.Scalar)]
-		class Len : SqliteFunction
+		class Len : Fn
 		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Text(a[0]).TrimEnd(' ').Length; } }
 
 		[SqliteFunction(Name = "year", Arguments = 1, FuncType = FunctionType.Scalar)]
-		class Year : SqliteFunction
+		class Year : Fn
 		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Year; } }
 
 		[SqliteFunction(Name = "month", Arguments = 1, FuncType = FunctionType.Scalar)]
-		class Month : SqliteFunction
+		class Month : Fn
 		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Month; } }
 
 		[SqliteFunction(Name = "day", Arguments = 1, FuncType = FunctionType.Scalar)]
-		class Day : SqliteFunction
+		class Day : Fn
 		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Day; } }
 
 		[SqliteFunction(Name = "space", Arguments = 1, FuncType = FunctionType.Scalar)]
-		class Space : SqliteFunction
+		class Space : Fn
 		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : new string(' ', (int)Number(a[0])); } }
 
 		[SqliteFunction(Name = "str", Arguments = -1, FuncType = FunctionType.Scalar)]
-		class Str : SqliteFunction
+		class Str : Fn
 		{
 			public override object Invoke(object[] a)
 			{
@@ -215,11 +231,11 @@ namespace GalteZo.StandInServer
 
 		/// <summary>x regexp 'pattern' (SQLite calls regexp(pattern, x)): whether x holds a match of the pattern.</summary>
 		[SqliteFunction(Name = "regexp", Arguments = 2, FuncType = FunctionType.Scalar)]
-		class RegExp : SqliteFunction
+		class RegExp : Fn
 		{ public override object Invoke(object[] a) { return Null(a[0]) || Null(a[1]) ? (object)DBNull.Value : Regex.IsMatch(Text(a[1]), Text(a[0])) ? 1L : 0L; } }
 
 		[SqliteFunction(Name = "concat", Arguments = -1, FuncType = FunctionType.Scalar)]
-		class Concat : SqliteFunction
+		class Concat : Fn
 		{
 			public override object Invoke(object[] a)
 			{
@@ -231,7 +247,7 @@ namespace GalteZo.StandInServer
 
 		/// <summary>Oracle's to_date(text, mask): the date as text in DateFormat.</summary>
 		[SqliteFunction(Name = "to_date", Arguments = 2, FuncType = FunctionType.Scalar)]
-		class ToDate : SqliteFunction
+		class ToDate : Fn
 		{
 			public override object Invoke(object[] a)
 			{
@@ -251,7 +267,7 @@ namespace GalteZo.StandInServer
 
 		/// <summary>Oracle's to_char(value[, mask]): a date as text in the mask, or the value as text.</summary>
 		[SqliteFunction(Name = "to_char", Arguments = -1, FuncType = FunctionType.Scalar)]
-		class ToChar : SqliteFunction
+		class ToChar : Fn
 		{
 			public override object Invoke(object[] a)
 			{
@@ -262,7 +278,7 @@ namespace GalteZo.StandInServer
 
 		/// <summary>MySQL's date_format(date, mask) that the approval track sends: %Y, %m, %d, %H, %i, %s ... as in MySQL.</summary>
 		[SqliteFunction(Name = "date_format", Arguments = 2, FuncType = FunctionType.Scalar)]
-		class DateFormatText : SqliteFunction
+		class DateFormatText : Fn
 		{
 			static readonly string[] Parts = { "Y", "yyyy", "y", "yy", "m", "MM", "c", "%M", "d", "dd", "e", "%d", "H", "HH", "k", "%H", "h", "hh", "I", "hh", "l", "%h", "i", "mm", "s", "ss", "S", "ss", "p", "tt", "M", "MMMM", "b", "MMM", "W", "dddd", "a", "ddd" };
 
@@ -279,7 +295,7 @@ namespace GalteZo.StandInServer
 		}
 
 		[SqliteFunction(Name = "datediff", Arguments = 3, FuncType = FunctionType.Scalar)]
-		class DateDiff : SqliteFunction
+		class DateDiff : Fn
 		{
 			public override object Invoke(object[] a)
 			{
@@ -295,7 +311,7 @@ namespace GalteZo.StandInServer
 		}
 
 		[SqliteFunction(Name = "dateadd", Arguments = 3, FuncType = FunctionType.Scalar)]
-		class DateAdd : SqliteFunction
+		class DateAdd : Fn
 		{
 			public override object Invoke(object[] a)
 			{
@@ -310,7 +326,7 @@ namespace GalteZo.StandInServer
 		}
 
 		[SqliteFunction(Name = "datepart", Arguments = 2, FuncType = FunctionType.Scalar)]
-		class DatePart : SqliteFunction
+		class DatePart : Fn
 		{
 			public override object Invoke(object[] a)
 			{
