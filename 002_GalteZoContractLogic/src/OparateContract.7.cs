@@ -336,7 +336,7 @@ namespace GalteZo.Contract.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int Approve(long arg_ContractID, string arg_approve)
         {
-            string sqlstr = "UPDATE PL_Pdsubmit SET BELICHECK = '" + (arg_approve ?? "").Replace("'", "''") + "',APPROVEDATE = getdate() WHERE PDSUBMITID = " + arg_ContractID.ToString();
+            string sqlstr = "UPDATE biocontract SET billaudit = '" + (arg_approve ?? "").Replace("'", "''") + "' WHERE contractid = " + arg_ContractID.ToString();
             if (arg_approve == "是")
             {
                 sqlstr = sqlstr + "; UPDATE PL_Csset SET CSSTATUS = '车辆已请', ISPASS = 1  WHERE CSSetID  = " + arg_ContractID.ToString() + "";

@@ -11,11 +11,8 @@ namespace GalteZo.Contract.Logic
         public int Submit(long arg_ContractID, string arg_approve)
         {
             string sql = "";
-            // The auditdate filter means only audited contracts are updated. For an unaudited
-            // contract the call returns 0 and nothing changes. The receive time is kept to the
-            // minute.
-            sql = "update Contract set approve =" + SqlNumber(arg_approve) + ", receivedate='"
-                + DateTime.Now.ToString("yyyy-MM-dd HH:mm") + "', flag=1, receiveid=" + BaseOp.Userid.ToString() + " where (auditdate is not null) and ContractID=" + arg_ContractID.ToString();
+            // The approval state the lists show as 审核 (and isBillAudit reads), as the screen gives it.
+            sql = "update biocontract set billaudit=N'" + EscapeSql(arg_approve) + "' where contractid=" + arg_ContractID.ToString();
 
             return BaseOp.ExcStr(sql);
         }
@@ -150,8 +147,7 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public int DelApprove(long arg_ContracDelID, string arg_approve)
         {
-            // As with Submit, the row must already carry an auditdate, otherwise 0 rows are
-            // affected.
+            // The row must already carry an auditdate, otherwise 0 rows are affected.
             string arg_sql = "update Contracdel set approve=" + SqlNumber(arg_approve) + " where (auditdate is not   null) "
                             + " and contracdelid=" + arg_ContracDelID.ToString();
             return BaseOp.ExcStr(arg_sql);

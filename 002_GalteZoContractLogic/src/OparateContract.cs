@@ -83,7 +83,7 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public string isBillAudit(long arg_Contractid)
         {
-            string temp = BaseOp.GetValue("select top 1 isAuditing from wms_contract where contractid=" + arg_Contractid.ToString() + "");
+            string temp = BaseOp.GetValue("select top 1 billaudit from biocontract where contractid=" + arg_Contractid.ToString() + "");
             return temp;
         }
         /// <summary>
@@ -118,7 +118,7 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public int SetAuditing(string arg_Contractid, string arg_isAuditing)
         {
-            // The state is text (the screens pass 审核, 已完成 ...) and isBillAudit/isAuditing read
+            // The dispatch state is text (the screens pass 审核, 已完成 ...) and isAuditing reads
             // it back as text; a non-numeric id throws instead of running the update.
             string ss = "update wms_contract set isAuditing=N'" + EscapeSql(arg_isAuditing) + "' where contractid=" + ToSqlInteger(arg_Contractid) + " ";
 

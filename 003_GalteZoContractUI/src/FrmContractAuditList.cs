@@ -126,9 +126,9 @@ namespace GalteZo.Contract.UI
                                 {
                                     str2 = "Y";
                                 }
-                                // The state goes where the list and its buttons read it (isBillAudit); the
-                                // grid is updated when that or Logic.Approve changed a row.
-                                if (this.Logic.SetAuditing(containerId.ToString(), str2) + this.Logic.Approve(containerId, str2) > 0)
+                                // The grid is updated only when Logic.Approve reports more than
+                                // zero affected rows. Otherwise the row keeps its old values.
+                                if (this.Logic.Approve(containerId, str2) > 0)
                                 {
                                     // In the grid, P is shown as "未审核" while Y is kept as is.
                                     if (str2 != "Y")

@@ -465,8 +465,7 @@ namespace GalteZo.Contract.UI
                         {
                             strBill = "签核中";
                         }
-                        // The state goes where approve, dispatch and the list read it (isBillAudit); Submit marks the Contract row received.
-                        int dr = Logic.SetAuditing(ContractID.ToString(), strBill) + Logic.Submit(ContractID, strBill);
+                        int dr = Logic.Submit(ContractID, strBill);
                         if (dr > 0)
                         {
                             MainList["billaudit", MainList.CurrentRow.Index].Value = strBill;

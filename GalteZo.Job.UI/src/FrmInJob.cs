@@ -88,6 +88,8 @@ namespace GalteZo.Job.UI
                 {
                     Insert(dr, "jobdetail");
                 }
+                // the contract's dispatch state (派工状态), which its 终止 asks for
+                new GalteZo.Contract.Logic.OparateContract().SetAuditing(jobrow["contractid"].ToString(), "已发送");
             }
             catch (Exception ex)
             {

@@ -12,15 +12,13 @@ namespace GalteZo.Contract.Tests
 	public class ApprovalTests
 	{
 		[Fact]
-		public void Approve_EndsTheContractsApprovalStepAndMarksItReceived()
+		public void Approve_EndsTheContractsApprovalStepAndStoresItsState()
 		{
 			using (FrmBaseList list = (FrmBaseList)Open("GalteZo.Contract.UI", "FrmInContractList"))
 			{
 				long id = BaseOp.GetTableId("biocontract");
 				string no = "'HT" + id + "'";
-				BaseOp.ExcStr("insert into biocontract (id, contractid, isedit, jobtype, contractno, createtime) values (" + id + ", " + id + ", 0, '" + list.Billtype + "', " + no + ", '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "')");
-				BaseOp.ExcStr("insert into wms_contract (contractid, contractno, isAuditing) values (" + id + ", " + no + ", '未审核')");
-				BaseOp.ExcStr("insert into Contract (ContractID, ContractNo, auditdate) values (" + id + ", " + no + ", '2026-01-05')");
+				BaseOp.ExcStr("insert into biocontract (id, contractid, isedit, jobtype, contractno, createtime, billaudit) values (" + id + ", " + id + ", 0, '" + list.Billtype + "', " + no + ", '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "', '未审核')");
 				// The approval step that waits for the user (the admin, user 0).
 				BaseOp.ExcStr("insert into gs_approved_bills (MASTERID, BILLTYPE, AUDITID, APPROVER, STATUS) values (" + id + ", '" + list.Billtype + "', 0, 0, '1')");
 
@@ -35,7 +33,7 @@ namespace GalteZo.Contract.Tests
 				Assert.Equal("已审核", grid.CurrentRow.Cells["billaudit"].Value);
 				Assert.Equal("9", BaseOp.GetValue("select STATUS from gs_approved_bills where MASTERID = " + id));
 				Assert.Equal("系统管理员", BaseOp.GetValue("select USERNAME from gs_approved_bills where MASTERID = " + id));
-				Assert.Equal("1", BaseOp.GetValue("select flag from Contract where ContractID = " + id));
+				Assert.Equal("已审核", BaseOp.GetValue("select billaudit from biocontract where contractid = " + id));
 			}
 		}
 	}

@@ -74,23 +74,17 @@ namespace GalteZo.Contract.Tests
             BaseOp.ExcStr("insert into wms_contract (contractid, contractno, orgid) values (" + id + ", 'A-1', 1)");
             Assert.Equal("", Logic.isAuditing(id));
 
-            Logic.SetAuditing(id.ToString(), "审核");
-            Assert.Equal("审核", Logic.isBillAudit(id));
             Logic.SetAuditing(id.ToString(), "已完成");
             Assert.Equal("已完成", Logic.isAuditing(id));
             Assert.Throws<FormatException>(() => Logic.SetAuditing("A-1", "审核"));
 
-            // Submit only reaches a contract that carries an audit date.
-            BaseOp.ExcStr("insert into Contract (ContractID, auditdate) values (" + id + ", '2024-05-01')");
-            BaseOp.ExcStr("insert into Contract (ContractID) values (" + (id + 100000) + ")");
-            Logic.Submit(id, "1");
-            Logic.Submit(id + 100000, "1");
-            Assert.Equal("1", BaseOp.GetValue("select approve from Contract where ContractID=" + id));
-            Assert.Equal("1", BaseOp.GetValue("select flag from Contract where ContractID=" + id));
-            Assert.Equal("", BaseOp.GetValue("select approve from Contract where ContractID=" + (id + 100000)));
-            // A non-numeric approval is stored as NULL.
-            Logic.Submit(id, "yes");
-            Assert.Equal("", BaseOp.GetValue("select approve from Contract where ContractID=" + id));
+            // Submit and Approve store the approval state where the lists show it (billaudit) and isBillAudit reads it;
+            // the dispatch state stays.
+            Assert.Equal(1, Logic.Submit(id, "签核中"));
+            Assert.Equal("签核中", Logic.isBillAudit(id));
+            Assert.Equal(1, Logic.Approve(id, "未通过"));
+            Assert.Equal("未通过", BaseOp.GetValue("select billaudit from biocontract where contractid=" + id));
+            Assert.Equal("已完成", Logic.isAuditing(id));
         }
 
         [Fact]

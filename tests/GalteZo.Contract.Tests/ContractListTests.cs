@@ -38,7 +38,7 @@ namespace GalteZo.Contract.Tests
         public void InList_ApprovedContractIsApprovedAfterARefreshAndIsDispatched()
         {
             string no = Unique("SH");
-            long id = NewContract("FrmInContractList", no, Now(0), "未审核", "billaudit", "未审核", "sumcost", 300m);
+            long id = NewContract("FrmInContractList", no, Now(0), "待派工", "billaudit", "未审核", "sumcost", 300m);
             Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-1", "qty", 3m, "prc", 100m, "amount", 300m);
 
             using (Answers answers = new Answers())
@@ -52,7 +52,7 @@ namespace GalteZo.Contract.Tests
                 list = Wait(frm, list.DataSource);
                 DataGridViewRow row = Pick(list, no);
                 Assert.Equal("已审核", row.Cells["billaudit"].FormattedValue);
-                Assert.Equal("已审核", row.Cells["auditing"].FormattedValue);
+                Assert.Equal("待派工", row.Cells["auditing"].FormattedValue);
                 Assert.Empty(answers.Messages);
 
                 Click(frm, "Btn_Approve_Click");
