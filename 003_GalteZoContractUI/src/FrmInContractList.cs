@@ -456,12 +456,12 @@ namespace GalteZo.Contract.UI
                     {
                         string strApp = Approval.AuditBill(Billtype, ContractID, "0", billaudit);
                         string[] strArray = strApp.Split(new char[] { ';' });
-                        if (strArray[0] == "error")
+                        if (strArray[0].StartsWith("错误"))
                         {
                             return;
                         }
                         string strBill = "已审核";
-                        if (strArray[0] == "2")
+                        if (strArray[0] == "1")
                         {
                             strBill = "签核中";
                         }
@@ -503,12 +503,12 @@ namespace GalteZo.Contract.UI
                     {
                         string strApp = Approval.BackBill(Billtype, ContractID);
                         string[] strArray = strApp.Split(new char[] { ';' });
-                        if (strArray[0] == "error")
+                        if (strArray[0].StartsWith("错误"))
                         {
                             return;
                         }
                         string strBill = "签核中";
-                        if (strArray[0] == "1")
+                        if (strArray[0] == "")
                         {
                             strBill = "未通过";
                         }

@@ -500,10 +500,10 @@ namespace GalteZo.Contract.UI
                     {
                         string strAudit = Approval.AuditBill("合同申请", conid, "0", isBillAudit);
                         string[] temp = strAudit.Split(';');
-                        if (temp[0] == "FALSE")
+                        if (temp[0].StartsWith("错误"))
                             return;
                         string Status = "收回待复核";
-                        if (temp[0] == "NEXT")
+                        if (temp[0] == "")
                             Status = "己审";
 
                         if (Logic.Submit(conid, Status) > 0)
@@ -546,10 +546,10 @@ namespace GalteZo.Contract.UI
                     {
                         string strAudit = Approval.BackBill("合同申请", conid);
                         string[] temp = strAudit.Split(';');
-                        if (temp[0] == "FALSE")
+                        if (temp[0].StartsWith("错误"))
                             return;
                         string Status = "支付反馈";
-                        if (temp[0] == "NEXT")
+                        if (temp[0] == "")
                             Status = "驳回";
                         if (temp[0] == "LACKING")
                             Status = "未审";
