@@ -103,9 +103,9 @@ namespace GalteZo.Common.Client
             {
                 this.ActiveControl = Remark;
                 //读取单据审批表	
-                string sql = "SELECT a.auditer,a.approvetime,b.auditname auditsult,a.isAgent,auditmemo,customsid FROM T_BH_Attr_BillAudit a,t_bh_sys_billauditresult b WHERE a.auditsult *= b.auditresult AND  a.ParentID='" + SqlText(ParentID) + "' AND a.billtype='" + SqlText(Billtype) + "' ORDER BY id desc";
-                // Steps are listed newest first (id desc). *= is an outer join, so a step with no
-                // matching result name still appears, with an empty 备注 cell.
+                string sql = "SELECT a.auditer,a.approvetime,b.auditname auditsult,a.isAgent,auditmemo,customsid FROM T_BH_Attr_BillAudit a left join t_bh_sys_billauditresult b on a.auditsult = b.auditresult WHERE a.ParentID='" + SqlText(ParentID) + "' AND a.billtype='" + SqlText(Billtype) + "' ORDER BY id desc";
+                // Steps are listed newest first (id desc). The left join keeps a step with no
+                // matching result name, with an empty 备注 cell.
                 DataTable dt = BaseOp.GetDt(sql);
                 MainList.DataSource = dt;
             }

@@ -68,6 +68,11 @@ create table gs_approved_bills (ID_gs_approved_bills integer primary key, MASTER
 create view approvestatus_sys as select MASTERID as TableID, BILLTYPE as Billtype, ifnull(USERNAME, AUDITER) as auditer,
 	UPDATEDATE as approvetime, case STATUS when '9' then '通过' when '6' then '通过' when '2' then '退回' when '1' then '待审' else STATUS end
 	as auditsult, null as isAgent, CREDATE as Ctime, REMARK as auditmemo from gs_approved_bills;
+-- 流转记录 (005 FrmMsgBox): a bill's approval rows (ParentID = MASTERID) and the names of their results (STATUS as above).
+create view T_BH_Attr_BillAudit as select ID_gs_approved_bills as id, MASTERID as ParentID, BILLTYPE as billtype,
+	ifnull(USERNAME, AUDITER) as auditer, UPDATEDATE as approvetime, STATUS as auditsult, null as isAgent, REMARK as auditmemo,
+	null as customsid from gs_approved_bills;
+create view t_bh_sys_billauditresult (auditresult, auditname) as values ('9', '通过'), ('6', '通过'), ('2', '退回'), ('1', '待审');
 
 -- Change history of a document (005 FrmModifyHistory: MAINID = the document's id, Bigtype = its kind, rowno = the revision) --
 create table t_modify_history (id integer primary key, MAINID nvarchar(50), Bigtype nvarchar(50), rowno int, smalltype nvarchar(50),
