@@ -44,7 +44,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
             if (tmp_dt.Rows.Count > 0)
             {
                 AuditID = tmp_dt.Rows[0]["AUDITID"].ToString();
-                USERNAME = tmp_dt.Rows[0]["AUDITNAME"].ToString();
+                USERNAME = tmp_dt.Rows[0]["AUDITER"].ToString();
             }
             else
             {
@@ -81,7 +81,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
                 ResultName = BaseOp.Username;
                 // Placeholders are out of order: {2} is the table ID, {3} the bill type and {4}
                 // the approver. STATUS=9 marks the document finished.
-                sql = "Update [platform].[gs_approved_bills] Set STATUS=9,USERID={0},USERNAME='{1}',UPDATEDATE=getdate() where BILLTYPE='{3}' and MASTERID={2} and APPROVER={4}";
+                sql = "Update [platform].[gs_approved_bills] Set STATUS=9,USERID={0},USERNAME='{1}',UPDATEDATE=getdate() where BILLTYPE='{3}' and MASTERID={2} and AUDITID={4}";
                 sql = string.Format(sql, BaseOp.Userid, SqlText(BaseOp.Username), arg_TableID, SqlText(arg_Billtype), AuditID);
                 BaseOp.ExcStr(sql); 
             }
@@ -93,7 +93,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
                 string AgentID = dt.Rows[0]["AgentID"].ToString();
                 string Agenter = dt.Rows[0]["Agenter"].ToString();
                 //判断单据是否已提交申请
-                sql = "select count(1) from [platform].[gs_approved_bills] where BILLTYPE='{1}' and  MASTERID={0} and APPROVER={2} and STATUS=0 ";
+                sql = "select count(1) from [platform].[gs_approved_bills] where BILLTYPE='{1}' and  MASTERID={0} and AUDITID={2} and STATUS=0 ";
                 sql = string.Format(sql, arg_TableID, SqlText(arg_Billtype), AuditNext);
                 int IsExistInfo = int.Parse(BaseOp.GetValue(sql));
                 if (IsExistInfo > 0)
@@ -135,7 +135,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
 
 
                         //修改审核表
-                        sql = "Update [platform].[gs_approved_bills] Set STATUS={0},USERID={1},USERNAME='{2}',REMARK='{3}',UPDATEDATE=getdate() where MASTERID={4} and BILLTYPE='{5}' and APPROVER={6}";
+                        sql = "Update [platform].[gs_approved_bills] Set STATUS={0},USERID={1},USERNAME='{2}',REMARK='{3}',UPDATEDATE=getdate() where MASTERID={4} and BILLTYPE='{5}' and AUDITID={6}";
                         sql = string.Format(sql, auditsult, BaseOp.Userid, SqlText(BaseOp.Username), SqlText(remark), arg_TableID, SqlText(arg_Billtype), AuditID);
                         // The update and the new history row are joined into one SQL batch and
                         // sent in a single ExcStr call. The new row is addressed to the next
@@ -230,7 +230,7 @@ public static string BackBill(string arg_Billtype, long arg_TableID)
                         USERNAME = Agenter;
                         remark = frmMsgBox.strRemark;
                         //修改表头的状态 和 添加一行新数据
-                        sql = "Update [platform].[gs_approved_bills] Set STATUS=2,USERID={0},REMARK='{1}',UPDATEDATE=getdate() where MASTERID={2} and BILLTYPE='{3}' and APPROVER={4}";
+                        sql = "Update [platform].[gs_approved_bills] Set STATUS=2,USERID={0},REMARK='{1}',UPDATEDATE=getdate() where MASTERID={2} and BILLTYPE='{3}' and AUDITID={4}";
                         sql = string.Format(sql, BaseOp.Userid, SqlText(remark), arg_TableID, SqlText(arg_Billtype), AuditID);
                         sql += AddRow(arg_TableID.ToString(), arg_Billtype, nextApproverID, AgentID, nextApprover, USERNAME, "2", 0,"" ,"");
                         int b_result = BaseOp.ExcStr(sql);
