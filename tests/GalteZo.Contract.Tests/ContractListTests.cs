@@ -19,7 +19,7 @@ namespace GalteZo.Contract.Tests
         const string UI = "GalteZo.Contract.UI";
 
         /// <summary>The grid's row of the contract number, made the current row.</summary>
-        static DataGridViewRow Pick(DataGridView list, string contractno)
+        internal static DataGridViewRow Pick(DataGridView list, string contractno)
         {
             DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().Single(r => contractno.Equals(r.Cells["contractno"].Value));
             list.CurrentCell = row.Cells["contractno"];
@@ -35,7 +35,7 @@ namespace GalteZo.Contract.Tests
         static void NoWaitWindow(Form list) { Assert.DoesNotContain(Application.OpenForms.OfType<FrmMessage>(), f => f.Owner == list); }
 
         [Fact]
-        public void InList_ApprovedContractIsApprovedAfterARefreshAndIsDispatched()
+        public void InList_ApprovedContractIsApprovedAfterARefreshIsDispatchedAndTerminated()
         {
             string no = Unique("SH");
             long id = NewContract("FrmInContractList", no, Now(0), "待派工", "billaudit", "未审核", "sumcost", 300m);
@@ -59,8 +59,20 @@ namespace GalteZo.Contract.Tests
                 Assert.Equal("该账单已审核或已完成不能进行此操作!", answers.Messages.Single());
                 Click(frm, "Btn_Split_Click");
                 Assert.Single(answers.Messages);
-                Form job = frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob");
-                job.Close();
+                using (Form job = frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob"))
+                    Click(job, "Btn_Save_Click");
+                Click(frm, "Rbt_Now_Click");
+                list = Wait(frm, list.DataSource);
+                Assert.Equal("已发送", Pick(list, no).Cells["auditing"].FormattedValue);
+
+                // 终止: the dispatch state 已完成, then dispatch is refused
+                answers.Messages.Clear();
+                answers.Reply = DialogResult.Yes;
+                Click(frm, "Btn_Stop_Click");
+                Click(frm, "Rbt_Now_Click");
+                Assert.Equal("已完成", Pick(Wait(frm, list.DataSource), no).Cells["auditing"].FormattedValue);
+                Click(frm, "Btn_Split_Click");
+                Assert.Equal(new[] { "是否确定终止合同?", "合同已终止不能派工!" }, answers.Messages);
             }
         }
 

@@ -67,6 +67,8 @@ namespace GalteZo.Contract.Tests
     sealed class Answers : IDisposable
     {
         public readonly List<string> Messages = new List<string>();
+        /// <summary>The answer given to each box (OK; Yes for a question the test says yes to).</summary>
+        public DialogResult Reply = DialogResult.OK;
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
         public Answers()
@@ -83,7 +85,7 @@ namespace GalteZo.Contract.Tests
             foreach (FrmMsg f in Application.OpenForms.OfType<FrmMsg>().Where(f => f.Visible && f.DialogResult == DialogResult.None).ToList())
             {
                 Messages.Add(Field<Label>(f, "Lbl_Show").Text);
-                f.DialogResult = DialogResult.OK;
+                f.DialogResult = Reply;
             }
         }
 

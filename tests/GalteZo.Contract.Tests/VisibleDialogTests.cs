@@ -21,7 +21,7 @@ namespace GalteZo.Contract.Tests
         /// <summary>An approved contract of the in-contract list, as AddHeadRow fills it, with two lines; returns its id.</summary>
         static long ApprovedContract(string no)
         {
-            long id = NewContract("FrmInContractList", no, Now(0), "已审核", "csname", "华东贸易", "sumcost", 300m);
+            long id = NewContract("FrmInContractList", no, Now(0), "待派工", "billaudit", "已审核", "csname", "华东贸易", "sumcost", 300m);
             Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-1", "qty", 2m, "prc", 100m, "amount", 200m);
             Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-2", "qty", 1m, "prc", 100m, "amount", 100m);
             return id;
