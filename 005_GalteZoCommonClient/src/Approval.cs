@@ -44,7 +44,7 @@ public static string AuditBill(string arg_Billtype, long arg_TableID, string arg
             if (tmp_dt.Rows.Count > 0)
             {
                 AuditID = tmp_dt.Rows[0]["AUDITID"].ToString();
-                USERNAME = tmp_dt.Rows[0]["AUDITER"].ToString();
+                USERNAME = tmp_dt.Rows[0]["AUDITNAME"].ToString();
             }
             else
             {
