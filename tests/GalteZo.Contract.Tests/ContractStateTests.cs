@@ -81,19 +81,21 @@ namespace GalteZo.Contract.Tests
             }
         }
 
-        [Fact]
-        public void InList_RefusedSendBackOfAnApprovedContractStoresNothing()
+        [Theory]
+        [InlineData("FrmInContractList", "FrmInContractList", "已审核")]
+        [InlineData("FrmOutContractList", "出口", "收回待复核")]
+        public void RefusedSendBackStoresNothing(string screen, string jobtype, string state)
         {
             string no = Unique("SB");
-            NewContract("FrmInContractList", no, Now(0), "待派工", "billaudit", "已审核");
+            NewContract(jobtype, no, Now(0), "待派工", "billaudit", state);
 
             using (Answers answers = new Answers())
-            using (Form frm = Open(UI, "FrmInContractList"))
+            using (Form frm = Open(UI, screen))
             {
                 ContractListTests.Pick(Wait(frm, null), no);
                 // no step waits for the admin: Approval refuses (错误：您不能反审核该单据)
                 Click(frm, "Btn_Fdx_Click");
-                Assert.Equal("已审核", Refreshed(frm, no).Cells["billaudit"].FormattedValue);
+                Assert.Equal(state, Refreshed(frm, no).Cells["billaudit"].FormattedValue);
                 Assert.Empty(answers.Messages);
             }
         }
