@@ -456,17 +456,16 @@ namespace GalteZo.Contract.UI
                     {
                         string strApp = Approval.AuditBill(Billtype, ContractID, "0", billaudit);
                         string[] strArray = strApp.Split(new char[] { ';' });
-                        if (strArray[0] == "error")
+                        if (strArray[0].StartsWith("错误"))
                         {
                             return;
                         }
                         string strBill = "已审核";
-                        if (strArray[0] == "2")
+                        if (strArray[0] == "1")
                         {
                             strBill = "签核中";
                         }
-                        // The state goes where approve, dispatch and the list read it (isBillAudit); Submit marks the Contract row received.
-                        int dr = Logic.SetAuditing(ContractID.ToString(), strBill) + Logic.Submit(ContractID, strBill);
+                        int dr = Logic.Submit(ContractID, strBill);
                         if (dr > 0)
                         {
                             MainList["billaudit", MainList.CurrentRow.Index].Value = strBill;
@@ -504,12 +503,12 @@ namespace GalteZo.Contract.UI
                     {
                         string strApp = Approval.BackBill(Billtype, ContractID);
                         string[] strArray = strApp.Split(new char[] { ';' });
-                        if (strArray[0] == "error")
+                        if (strArray[0].StartsWith("错误"))
                         {
                             return;
                         }
                         string strBill = "签核中";
-                        if (strArray[0] == "1")
+                        if (strArray[0] == "")
                         {
                             strBill = "未通过";
                         }

@@ -19,10 +19,10 @@ namespace GalteZo.Contract.Tests
         const string UI = "GalteZo.Contract.UI";
 
         [Fact]
-        public void InList_ApprovedContractIsApprovedAfterARefreshAndIsDispatched()
+        public void InList_ApprovedContractIsApprovedAfterARefreshIsDispatchedAndTerminated()
         {
             string no = Unique("SH");
-            long id = NewContract("FrmInContractList", no, Now(0), "未审核", "billaudit", "未审核", "sumcost", 300m);
+            long id = NewContract("FrmInContractList", no, Now(0), "待派工", "billaudit", "未审核", "sumcost", 300m);
             Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-1", "qty", 3m, "prc", 100m, "amount", 300m);
 
             using (Answers answers = new Answers())
@@ -36,15 +36,27 @@ namespace GalteZo.Contract.Tests
                 list = Wait(frm, list.DataSource);
                 DataGridViewRow row = Pick(list, no);
                 Assert.Equal("已审核", row.Cells["billaudit"].FormattedValue);
-                Assert.Equal("已审核", row.Cells["auditing"].FormattedValue);
+                Assert.Equal("待派工", row.Cells["auditing"].FormattedValue);
                 Assert.Empty(answers.Messages);
 
                 Click(frm, "Btn_Approve_Click");
                 Assert.Equal("该账单已审核或已完成不能进行此操作!", answers.Messages.Single());
                 Click(frm, "Btn_Split_Click");
                 Assert.Single(answers.Messages);
-                Form job = frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob");
-                job.Close();
+                using (Form job = frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob"))
+                    Click(job, "Btn_Save_Click");
+                Click(frm, "Rbt_Now_Click");
+                list = Wait(frm, list.DataSource);
+                Assert.Equal("已发送", Pick(list, no).Cells["auditing"].FormattedValue);
+
+                // 终止: the dispatch state 已完成, then dispatch is refused
+                answers.Messages.Clear();
+                answers.Reply = DialogResult.Yes;
+                Click(frm, "Btn_Stop_Click");
+                Click(frm, "Rbt_Now_Click");
+                Assert.Equal("已完成", Pick(Wait(frm, list.DataSource), no).Cells["auditing"].FormattedValue);
+                Click(frm, "Btn_Split_Click");
+                Assert.Equal(new[] { "是否确定终止合同?", "合同已终止不能派工!" }, answers.Messages);
             }
         }
 
