@@ -116,19 +116,19 @@ namespace GalteZo.Contract.UI
                         if (s != "Y")
                         {
                             // The workflow reply is ';'-separated and only the first field is
-                            // used. "No" means nothing changes, "True" leads to status Y, and any
-                            // other value leads to P.
+                            // used. 错误... (refused or cancelled) means nothing changes, "" (final
+                            // approval) leads to status Y, and "1" (passed on) leads to P.
                             string[] strArray = Approval.AuditBill("SP-sfhen9m", containerId, "0", s).Split(new char[] { ';' });
-                            if (strArray[0] != "No")
+                            if (!strArray[0].StartsWith("错误"))
                             {
                                 string str2 = "P";
-                                if (strArray[0] == "True")
+                                if (strArray[0] == "")
                                 {
                                     str2 = "Y";
                                 }
                                 // The state goes where the list and its buttons read it (isBillAudit); the
-                                // grid is updated when that or Logic.Approve changed a row.
-                                if (this.Logic.SetAuditing(containerId.ToString(), str2) + this.Logic.Approve(containerId, str2) > 0)
+                                // grid is updated when Logic.Approve changed a row.
+                                if (this.Logic.Approve(containerId, str2) > 0)
                                 {
                                     // In the grid, P is shown as "未审核" while Y is kept as is.
                                     if (str2 != "Y")
@@ -185,20 +185,18 @@ namespace GalteZo.Contract.UI
                         }
                         else if ((s != "Y") && (s != "R"))
                         {
-                            // Same reply format as AuditBill. "True" leads to R, any other value
-                            // except "No" leads to N.
+                            // Same reply format as AuditBill. "" (sent back) leads to R; 错误...
+                            // (refused or cancelled) changes nothing.
                             string[] strArray = Approval.BackBill("SP-sfhen9m", containerId).Split(new char[] { ';' });
-                            if (strArray[0] != "No")
+                            if (!strArray[0].StartsWith("错误"))
                             {
                                 string str2 = "N";
-                                if (strArray[0] == "True")
+                                if (strArray[0] == "")
                                 {
                                     str2 = "R";
                                 }
                                 if (this.Logic.Approve(containerId, str2) > 0)
                                 {
-                                    // The grid cell shows "R" even when N was stored. Only the
-                                    // server status read on the next refresh reflects N.
                                     this.MainList["BillStatus", this.MainList.CurrentRow.Index].Value = "R";
                                     this.MainList["Result", this.MainList.CurrentRow.Index].Value = "未审核";
                                 }

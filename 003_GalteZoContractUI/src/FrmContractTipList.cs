@@ -122,10 +122,10 @@ namespace GalteZo.Contract.UI
                         if ((billStatus == "未审核") || (billStatus == "退回修改"))
                         {
                             string[] strings2 = GalteZo.Common.Client.Approval.AuditBill("契约委托单审核", num, "0", billStatus).Split(new char[] { ';' });
-                            if (strings2[0] != "CANCEL")
+                            if (!strings2[0].StartsWith("错误"))
                             {
-                                string s = "退回修改";
-                                if (strings2[0] == "ERROR")
+                                string s = "未审核";
+                                if (strings2[0] == "")
                                 {
                                     s = "已审核";
                                 }
@@ -164,7 +164,7 @@ namespace GalteZo.Contract.UI
                     if ((billStatus != "未审核") && (billStatus != "退回修改"))
                     {
                         string[] strings2 = GalteZo.Common.Client.Approval.BackBill("契约委托单审核", num).Split(new char[] { ';' });
-                        if (strings2[0] != "CANCEL")
+                        if (strings2[0] == "")
                         {
                             string s = "退回修改";
                             if (strings2[0] == "ERROR")
