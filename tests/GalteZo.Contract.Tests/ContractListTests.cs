@@ -19,7 +19,7 @@ namespace GalteZo.Contract.Tests
         const string UI = "GalteZo.Contract.UI";
 
         /// <summary>The grid's row of the contract number, made the current row.</summary>
-        static DataGridViewRow Pick(DataGridView list, string contractno)
+        internal static DataGridViewRow Pick(DataGridView list, string contractno)
         {
             DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().Single(r => contractno.Equals(r.Cells["contractno"].Value));
             list.CurrentCell = row.Cells["contractno"];

@@ -1,0 +1,85 @@
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using static GalteZo.Contract.Tests.Contracts;
+using static GalteZo.Contract.Tests.ContractListTests;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Contract.Tests
+{
+    /// <summary>
+    /// The tip and audit lists' approve and send-back buttons (003) through 005 Approval: with no next approver
+    /// configured an approval is final (no dialog); a send-back asks in FrmMsgBox. Each state is read after a refresh.
+    /// </summary>
+    [Collection("server")]
+    public class ContractApproveListTests
+    {
+        const string UI = "GalteZo.Contract.UI";
+
+        /// <summary>An approval step of the bill waiting (STATUS 1) for the user; a send-back returns it to 张三.</summary>
+        static void Waiting(long id, string billtype)
+        {
+            Insert("gs_approved_bills", "MASTERID", id, "BILLTYPE", billtype, "AUDITID", BaseOp.Userid, "APPROVER", BaseOp.Userid,
+                "STATUS", "1", "AGENTID", 5, "AGENTER", "张三", "UPDATEDATE", Now(0));
+        }
+
+        /// <summary>The list's send-back button, answered with 确定 in FrmMsgBox; then the list refreshed.</summary>
+        static DataGridView SendBackAndRefresh(Form frm, DataGridView list)
+        {
+            Drive<FrmMsgBox>(() => Click(frm, "Btn_Back_Click"), dlg => { Click(dlg, "Btn_Yes_Click"); return true; });
+            Click(frm, "Btn_Refurbish_Click");
+            return Wait(frm, list.DataSource);
+        }
+
+        [Fact]
+        public void TipList_ApprovedContractShows已审核AndSentBack退回修改AfterARefresh()
+        {
+            string no = Unique("TP");
+            long id = NewContract("InAndOut", no, Now(0), "未审核", "billaudit", "未审核");
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmContractTipList"))
+            {
+                DataGridView list = Wait(frm, null);
+                Pick(list, no);
+                Click(frm, "Btn_Approve_Click");
+                Click(frm, "Btn_Refurbish_Click");
+                list = Wait(frm, list.DataSource);
+                Assert.Equal("已审核", Pick(list, no).Cells["billaudit"].Value);
+
+                Waiting(id, "契约委托单审核");
+                list = SendBackAndRefresh(frm, list);
+                Assert.Equal("退回修改", Pick(list, no).Cells["billaudit"].Value);
+                Assert.Empty(answers.Messages);
+            }
+        }
+
+        [Fact]
+        public void AuditList_ApprovedContractShowsYAndIsDispatchedAndASentBackOneShowsR()
+        {
+            string cscode = Unique("CS"), approved = Unique("AU"), back = Unique("AU");
+            Insert("useracl", "userid", BaseOp.Userid, "cscode", cscode);
+            long id = NewContract("I", approved, Now(0), "待派工", "cscode", cscode, "billaudit", "N");
+            Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-1", "qty", 3m, "prc", 100m, "amount", 300m);
+            Waiting(NewContract("I", back, Now(0), "待派工", "cscode", cscode, "billaudit", "P"), "SP-sfhen9m");
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmContractAuditList"))
+            {
+                DataGridView list = Wait(frm, null);
+                Pick(list, approved);
+                Click(frm, "Btn_Approve_Click");
+                Pick(list, back);
+                list = SendBackAndRefresh(frm, list);
+                Assert.Equal("R", Pick(list, back).Cells["BillStatus"].Value);
+                Assert.Equal("Y", Pick(list, approved).Cells["BillStatus"].Value);
+                // the dispatch state stays as it was, and the audit list's 转录入 takes the approved contract
+                Assert.Equal("待派工", new GalteZo.Contract.Logic.OparateContract().isAuditing(id));
+                Click(frm, "Btn_Split_Click");
+                frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob").Close();
+                Assert.Empty(answers.Messages);
+            }
+        }
+    }
+}
