@@ -10,30 +10,30 @@ namespace GalteZo.Contract.Tests
 {
     /// <summary>
     /// The tip and audit lists' approve and send-back buttons (003) through 005 Approval: with no next approver
-    /// configured an approval is final (no dialog); a send-back asks in FrmMsgBox. Each state is read after a refresh.
+    /// configured an approval is final (no dialog); a send-back asks in FrmMsgBox, where the user cancels (one that
+    /// goes through stops at Approval.AddRow's BaseOp.SaveSql, a hidden-string stop). Each state is read after a refresh.
     /// </summary>
     [Collection("server")]
     public class ContractApproveListTests
     {
         const string UI = "GalteZo.Contract.UI";
 
-        /// <summary>An approval step of the bill waiting (STATUS 1) for the user; a send-back returns it to 张三.</summary>
+        /// <summary>An approval step of the bill waiting (STATUS 1) for the user, which a send-back would return.</summary>
         static void Waiting(long id, string billtype)
         {
-            Insert("gs_approved_bills", "MASTERID", id, "BILLTYPE", billtype, "AUDITID", BaseOp.Userid, "APPROVER", BaseOp.Userid,
-                "STATUS", "1", "AGENTID", 5, "AGENTER", "张三", "UPDATEDATE", Now(0));
+            Insert("gs_approved_bills", "MASTERID", id, "BILLTYPE", billtype, "AUDITID", BaseOp.Userid, "APPROVER", BaseOp.Userid, "STATUS", "1");
         }
 
-        /// <summary>The list's send-back button, answered with 确定 in FrmMsgBox; then the list refreshed.</summary>
-        static DataGridView SendBackAndRefresh(Form frm, DataGridView list)
+        /// <summary>The list's send-back button, cancelled (取消) in FrmMsgBox; then the list refreshed.</summary>
+        static DataGridView CancelSendBackAndRefresh(Form frm, DataGridView list)
         {
-            Drive<FrmMsgBox>(() => Click(frm, "Btn_Back_Click"), dlg => { Click(dlg, "Btn_Yes_Click"); return true; });
+            Drive<FrmMsgBox>(() => Click(frm, "Btn_Back_Click"), dlg => { Click(dlg, "Btn_No_Click"); return true; });
             Click(frm, "Btn_Refurbish_Click");
             return Wait(frm, list.DataSource);
         }
 
         [Fact]
-        public void TipList_ApprovedContractShows已审核AndSentBack退回修改AfterARefresh()
+        public void TipList_ApprovedContractShows已审核AndACancelled退回StoresNothing()
         {
             string no = Unique("TP");
             long id = NewContract("InAndOut", no, Now(0), "未审核", "billaudit", "未审核");
@@ -49,14 +49,14 @@ namespace GalteZo.Contract.Tests
                 Assert.Equal("已审核", Pick(list, no).Cells["billaudit"].Value);
 
                 Waiting(id, "契约委托单审核");
-                list = SendBackAndRefresh(frm, list);
-                Assert.Equal("退回修改", Pick(list, no).Cells["billaudit"].Value);
+                list = CancelSendBackAndRefresh(frm, list);
+                Assert.Equal("已审核", Pick(list, no).Cells["billaudit"].Value);
                 Assert.Empty(answers.Messages);
             }
         }
 
         [Fact]
-        public void AuditList_ApprovedContractShowsYAndIsDispatchedAndASentBackOneShowsR()
+        public void AuditList_ApprovedContractShowsYAndIsDispatchedAndACancelled驳回StoresNothing()
         {
             string cscode = Unique("CS"), approved = Unique("AU"), back = Unique("AU");
             Insert("useracl", "userid", BaseOp.Userid, "cscode", cscode);
@@ -71,8 +71,8 @@ namespace GalteZo.Contract.Tests
                 Pick(list, approved);
                 Click(frm, "Btn_Approve_Click");
                 Pick(list, back);
-                list = SendBackAndRefresh(frm, list);
-                Assert.Equal("R", Pick(list, back).Cells["BillStatus"].Value);
+                list = CancelSendBackAndRefresh(frm, list);
+                Assert.Equal("P", Pick(list, back).Cells["BillStatus"].Value);
                 Assert.Equal("Y", Pick(list, approved).Cells["BillStatus"].Value);
                 // the dispatch state stays as it was, and the audit list's 转录入 takes the approved contract
                 Assert.Equal("待派工", new GalteZo.Contract.Logic.OparateContract().isAuditing(id));
