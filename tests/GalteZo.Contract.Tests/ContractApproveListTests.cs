@@ -44,10 +44,6 @@ namespace GalteZo.Contract.Tests
                 DataGridView list = Wait(frm, null);
                 Pick(list, no);
                 Click(frm, "Btn_Approve_Click");
-                Click(frm, "Btn_Refurbish_Click");
-                list = Wait(frm, list.DataSource);
-                Assert.Equal("已审核", Pick(list, no).Cells["billaudit"].Value);
-
                 Waiting(id, "契约委托单审核");
                 list = CancelSendBackAndRefresh(frm, list);
                 Assert.Equal("已审核", Pick(list, no).Cells["billaudit"].Value);

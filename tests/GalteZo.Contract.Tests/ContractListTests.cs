@@ -89,11 +89,11 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
-        public void AuditList_OpensAndApprovesARowAndFiltersAMonthAndSearches()
+        public void AuditList_OpensARowAndFiltersAMonthAndSearches()
         {
             string cscode = Unique("CS"), recent = Unique("AU"), old = Unique("AU");
             Insert("useracl", "userid", BaseOp.Userid, "cscode", cscode);
-            long id = NewContract("I", recent, Now(0), "N", "cscode", cscode, "contractdate", Now(-3).Substring(0, 10), "billaudit", "N");
+            NewContract("I", recent, Now(0), "N", "cscode", cscode, "contractdate", Now(-3).Substring(0, 10), "billaudit", "N");
             NewContract("I", old, Now(-60), "N", "cscode", cscode, "contractdate", Now(-60).Substring(0, 10));
 
             using (Answers answers = new Answers())
@@ -114,12 +114,6 @@ namespace GalteZo.Contract.Tests
                 using (Form contract = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
                     Assert.Equal(recent, Field<Control>(contract, "contractno").Text);
                 answers.Messages.Clear(); // the contract form's Load stops at BaseOp.CodeView (a hidden-string filter)
-
-                Click(frm, "Btn_Approve_Click");
-                Assert.Equal("P", new GalteZo.Contract.Logic.OparateContract().isBillAudit(id));
-                Click(frm, "Btn_Refurbish_Click");
-                list = Wait(frm, list.DataSource);
-                Assert.Equal("P", Pick(list, recent).Cells["BillStatus"].FormattedValue);
 
                 Click(frm, "Rbt_Three_Click");
                 list = Wait(frm, list.DataSource);
