@@ -82,8 +82,8 @@ namespace GalteZo.Setting.Tests
         }
 
         /// <summary>
-        /// Three rows: A in the date range with the name, B with the name outside the range, C in the range
-        /// with another name; 查询 by the range and the name shows A only.
+        /// Three rows: A on the queried day with the name (a datetime at 00:00 for moves), B with the name
+        /// outside it, C with another name; 查询 from that day to that day with the name shows A only.
         /// </summary>
         [Theory]
         [InlineData("FrmEmpMoveList", "FrmEmpMoveQry", "MovMaster", "MovID", "Moveday", "EmpMoveID")]
@@ -96,15 +96,15 @@ namespace GalteZo.Setting.Tests
             Func<int, object> date = d => table == "MovMaster" ? (object)new DateTime(2031, 5, d) : "2031-05-" + d.ToString("00");
             Insert(table, key, id, "UserName", "钱七" + id, day, date(10), "EmpID", 1L, "RecStatus", "N", "isdel", "");
             Insert(table, key, id + 1000, "UserName", "钱七" + id, day, date(25), "EmpID", 1L, "RecStatus", "N", "isdel", "");
-            Insert(table, key, id + 2000, "UserName", "孙八" + id, day, date(12), "EmpID", 1L, "RecStatus", "N", "isdel", "");
+            Insert(table, key, id + 2000, "UserName", "孙八" + id, day, date(10), "EmpID", 1L, "RecStatus", "N", "isdel", "");
             using (Form frm = Open(UI, screen))
             {
                 string prefix = day + "_";
                 DataGridView list = Queried(frm, () => Drive<FrmBase>(() => Click(frm, "Btn_Qry_ButtonClick"), dlg =>
                 {
                     if (dlg.GetType().Name != dialog) return false;
-                    Field<Control>(dlg, prefix + "bg").Text = "2031-05-01";
-                    Field<Control>(dlg, prefix + "ed").Text = "2031-05-20";
+                    Field<Control>(dlg, prefix + "bg").Text = "2031-05-10";
+                    Field<Control>(dlg, prefix + "ed").Text = "2031-05-10";
                     Field<Control>(dlg, "UserName").Text = "钱七" + id;
                     Click(dlg, "Btn_Qry_Click");
                     return true;
@@ -125,6 +125,8 @@ namespace GalteZo.Setting.Tests
             Insert(table, key, id + 1000, column, "L" + id, "EmpID", 1L, "RecStatus", "N", "isdel", "");
             using (Form frm = Open(UI, screen))
             {
+                // "(" is no regular expression: its search fails, and the next one is still answered
+                Queried(frm, () => Search(frm, "("));
                 DataGridView list = Queried(frm, () => Search(frm, "K" + id));
                 Assert.Equal(new[] { id.ToString() }, Shown(list, listKey));
             }
