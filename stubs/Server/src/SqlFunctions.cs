@@ -154,21 +154,15 @@ namespace GalteZo.StandInServer
 		/// The functions below are Fn: what one throws is handed to SQLite as its query's error, which that
 		/// query answers; an exception unwinding through SQLite's step would leave the connection locked.
 		/// </summary>
-		abstract class Guard : SqliteFunction
+		abstract class Fn : SqliteFunction
 		{
 			public sealed override object Invoke(object[] a) { try { return Run(a); } catch (Exception e) { return e; } }
 			protected abstract object Run(object[] a);
 		}
 
-		abstract class Fn : Guard
-		{
-			public new abstract object Invoke(object[] a);
-			protected override object Run(object[] a) { return Invoke(a); }
-		}
-
 		[SqliteFunction(Name = "getdate", Arguments = 0, FuncType = FunctionType.Scalar)]
 		class GetDate : Fn
-		{ public override object Invoke(object[] a) { return DateTime.Now.ToString(DateFormat, CultureInfo.InvariantCulture); } }
+		{ protected override object Run(object[] a) { return DateTime.Now.ToString(DateFormat, CultureInfo.InvariantCulture); } }
 
 		/// <summary>Oracle's sysdate(), as some finance screens send it.</summary>
 		[SqliteFunction(Name = "sysdate", Arguments = 0, FuncType = FunctionType.Scalar)]
@@ -177,7 +171,7 @@ namespace GalteZo.StandInServer
 		[SqliteFunction(Name = "tsql_convert", Arguments = -1, FuncType = FunctionType.Scalar)]
 		class TsqlConvert : Fn
 		{
-			public override object Invoke(object[] a)
+			protected override object Run(object[] a)
 			{
 				int? style = a.Length > 2 && !Null(a[2]) ? (int?)Convert.ToInt32(a[2], CultureInfo.InvariantCulture) : null;
 				return ConvertTo(a[0].ToString(), a[1], style);
@@ -188,7 +182,7 @@ namespace GalteZo.StandInServer
 		[SqliteFunction(Name = "tsql_datetext", Arguments = 2, FuncType = FunctionType.Scalar)]
 		class DateText : Fn
 		{
-			public override object Invoke(object[] a)
+			protected override object Run(object[] a)
 			{
 				string held = a[0] as string, text = a[1] as string;
 				DateTime d;
@@ -199,28 +193,28 @@ namespace GalteZo.StandInServer
 
 		[SqliteFunction(Name = "len", Arguments = 1, FuncType = FunctionType.Scalar)]
 		class Len : Fn
-		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Text(a[0]).TrimEnd(' ').Length; } }
+		{ protected override object Run(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Text(a[0]).TrimEnd(' ').Length; } }
 
 		[SqliteFunction(Name = "year", Arguments = 1, FuncType = FunctionType.Scalar)]
 		class Year : Fn
-		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Year; } }
+		{ protected override object Run(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Year; } }
 
 		[SqliteFunction(Name = "month", Arguments = 1, FuncType = FunctionType.Scalar)]
 		class Month : Fn
-		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Month; } }
+		{ protected override object Run(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Month; } }
 
 		[SqliteFunction(Name = "day", Arguments = 1, FuncType = FunctionType.Scalar)]
 		class Day : Fn
-		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Day; } }
+		{ protected override object Run(object[] a) { return Null(a[0]) ? (object)DBNull.Value : (long)Date(a[0]).Day; } }
 
 		[SqliteFunction(Name = "space", Arguments = 1, FuncType = FunctionType.Scalar)]
 		class Space : Fn
-		{ public override object Invoke(object[] a) { return Null(a[0]) ? (object)DBNull.Value : new string(' ', (int)Number(a[0])); } }
+		{ protected override object Run(object[] a) { return Null(a[0]) ? (object)DBNull.Value : new string(' ', (int)Number(a[0])); } }
 
 		[SqliteFunction(Name = "str", Arguments = -1, FuncType = FunctionType.Scalar)]
 		class Str : Fn
 		{
-			public override object Invoke(object[] a)
+			protected override object Run(object[] a)
 			{
 				if (Null(a[0])) return DBNull.Value;
 				int length = a.Length > 1 ? (int)Number(a[1]) : 10, dec = a.Length > 2 ? (int)Number(a[2]) : 0;
@@ -232,12 +226,12 @@ namespace GalteZo.StandInServer
 		/// <summary>x regexp 'pattern' (SQLite calls regexp(pattern, x)): whether x holds a match of the pattern.</summary>
 		[SqliteFunction(Name = "regexp", Arguments = 2, FuncType = FunctionType.Scalar)]
 		class RegExp : Fn
-		{ public override object Invoke(object[] a) { return Null(a[0]) || Null(a[1]) ? (object)DBNull.Value : Regex.IsMatch(Text(a[1]), Text(a[0])) ? 1L : 0L; } }
+		{ protected override object Run(object[] a) { return Null(a[0]) || Null(a[1]) ? (object)DBNull.Value : Regex.IsMatch(Text(a[1]), Text(a[0])) ? 1L : 0L; } }
 
 		[SqliteFunction(Name = "concat", Arguments = -1, FuncType = FunctionType.Scalar)]
 		class Concat : Fn
 		{
-			public override object Invoke(object[] a)
+			protected override object Run(object[] a)
 			{
 				var sb = new StringBuilder();
 				foreach (var o in a) if (!Null(o)) sb.Append(Text(o));
@@ -249,7 +243,7 @@ namespace GalteZo.StandInServer
 		[SqliteFunction(Name = "to_date", Arguments = 2, FuncType = FunctionType.Scalar)]
 		class ToDate : Fn
 		{
-			public override object Invoke(object[] a)
+			protected override object Run(object[] a)
 			{
 				if (Null(a[0])) return DBNull.Value;
 				string mask = Mask(a[1]);
@@ -269,7 +263,7 @@ namespace GalteZo.StandInServer
 		[SqliteFunction(Name = "to_char", Arguments = -1, FuncType = FunctionType.Scalar)]
 		class ToChar : Fn
 		{
-			public override object Invoke(object[] a)
+			protected override object Run(object[] a)
 			{
 				if (Null(a[0])) return DBNull.Value;
 				return a.Length < 2 ? Text(a[0]) : Date(a[0]).ToString(ToDate.Mask(a[1]), CultureInfo.InvariantCulture);
@@ -282,7 +276,7 @@ namespace GalteZo.StandInServer
 		{
 			static readonly string[] Parts = { "Y", "yyyy", "y", "yy", "m", "MM", "c", "%M", "d", "dd", "e", "%d", "H", "HH", "k", "%H", "h", "hh", "I", "hh", "l", "%h", "i", "mm", "s", "ss", "S", "ss", "p", "tt", "M", "MMMM", "b", "MMM", "W", "dddd", "a", "ddd" };
 
-			public override object Invoke(object[] a)
+			protected override object Run(object[] a)
 			{
 				if (Null(a[0])) return DBNull.Value;
 				DateTime d = Date(a[0]);
@@ -297,7 +291,7 @@ namespace GalteZo.StandInServer
 		[SqliteFunction(Name = "datediff", Arguments = 3, FuncType = FunctionType.Scalar)]
 		class DateDiff : Fn
 		{
-			public override object Invoke(object[] a)
+			protected override object Run(object[] a)
 			{
 				if (Null(a[1]) || Null(a[2])) return DBNull.Value;
 				DateTime x = Date(a[1]), y = Date(a[2]);
@@ -313,7 +307,7 @@ namespace GalteZo.StandInServer
 		[SqliteFunction(Name = "dateadd", Arguments = 3, FuncType = FunctionType.Scalar)]
 		class DateAdd : Fn
 		{
-			public override object Invoke(object[] a)
+			protected override object Run(object[] a)
 			{
 				if (Null(a[1]) || Null(a[2])) return DBNull.Value;
 				double n = Number(a[1]);
@@ -328,7 +322,7 @@ namespace GalteZo.StandInServer
 		[SqliteFunction(Name = "datepart", Arguments = 2, FuncType = FunctionType.Scalar)]
 		class DatePart : Fn
 		{
-			public override object Invoke(object[] a)
+			protected override object Run(object[] a)
 			{
 				if (Null(a[1])) return DBNull.Value;
 				DateTime d = Date(a[1]);
