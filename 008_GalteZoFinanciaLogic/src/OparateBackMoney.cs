@@ -234,7 +234,7 @@ public string isAuditing(long arg_ID)
 public int Approve(long arg_ID,string arg_approve)
 		{
 			StringBuilder strSql = new StringBuilder("UPDATE collectreg set AuditState = '");
-			strSql.Append(arg_approve);
+			strSql.Append(arg_approve.Replace("'", "''"));
 			strSql.Append("' where collectregid=");
 			strSql.Append(arg_ID);	
                 
