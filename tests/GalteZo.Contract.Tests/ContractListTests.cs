@@ -32,9 +32,7 @@ namespace GalteZo.Contract.Tests
                 Pick(list, no);
                 Click(frm, "Btn_Approve_Click");
 
-                Click(frm, "Rbt_Now_Click");
-                list = Wait(frm, list.DataSource);
-                DataGridViewRow row = Pick(list, no);
+                DataGridViewRow row = Refreshed(frm, no);
                 Assert.Equal("已审核", row.Cells["billaudit"].FormattedValue);
                 Assert.Equal("待派工", row.Cells["auditing"].FormattedValue);
                 Assert.Empty(answers.Messages);
@@ -45,16 +43,13 @@ namespace GalteZo.Contract.Tests
                 Assert.Single(answers.Messages);
                 using (Form job = frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob"))
                     Click(job, "Btn_Save_Click");
-                Click(frm, "Rbt_Now_Click");
-                list = Wait(frm, list.DataSource);
-                Assert.Equal("已发送", Pick(list, no).Cells["auditing"].FormattedValue);
+                Assert.Equal("已发送", Refreshed(frm, no).Cells["auditing"].FormattedValue);
 
                 // 终止: the dispatch state 已完成, then dispatch is refused
                 answers.Messages.Clear();
                 answers.Reply = DialogResult.Yes;
                 Click(frm, "Btn_Stop_Click");
-                Click(frm, "Rbt_Now_Click");
-                Assert.Equal("已完成", Pick(Wait(frm, list.DataSource), no).Cells["auditing"].FormattedValue);
+                Assert.Equal("已完成", Refreshed(frm, no).Cells["auditing"].FormattedValue);
                 Click(frm, "Btn_Split_Click");
                 Assert.Equal(new[] { "是否确定终止合同?", "合同已终止不能派工!" }, answers.Messages);
             }

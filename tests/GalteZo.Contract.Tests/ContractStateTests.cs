@@ -18,13 +18,6 @@ namespace GalteZo.Contract.Tests
     {
         const string UI = "GalteZo.Contract.UI";
 
-        /// <summary>The list refreshed (当天数据) and the contract's row in it, made current.</summary>
-        static DataGridViewRow Refreshed(Form frm, string contractno)
-        {
-            Click(frm, "Rbt_Now_Click");
-            return Pick(Wait(frm, Field<DataGridView>(frm, "MainList").DataSource), contractno);
-        }
-
         [Fact]
         public void InList_ApproveCancelledInFrmMsgBoxStoresNothing_TheDialogListsTheBillsSteps()
         {

@@ -49,6 +49,13 @@ namespace GalteZo.Contract.Tests
             return Convert.ToInt64(row["id"]);
         }
 
+        /// <summary>The list refreshed (当天数据) and the contract's row in it, made current.</summary>
+        public static DataGridViewRow Refreshed(Form frm, string contractno)
+        {
+            Click(frm, "Rbt_Now_Click");
+            return Pick(Wait(frm, Field<DataGridView>(frm, "MainList").DataSource), contractno);
+        }
+
         /// <summary>The grid's row of the contract number, made the current row.</summary>
         public static DataGridViewRow Pick(DataGridView list, string contractno)
         {

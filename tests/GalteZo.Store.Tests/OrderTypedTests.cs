@@ -33,10 +33,7 @@ namespace GalteZo.Store.Tests
                 Click(list, "Btn_New_Click");
                 using (Form order = list.OwnedForms.Last())
                 {
-                    order.Controls.Find("csname", true)[0].Text = "示例客户";
-                    order.Controls.Find("orderno", true)[0].Text = orderno;
-                    order.ValidateChildren();
-                    Field<ComboBox>(order, "whsname").SelectedIndex = 0;
+                    TypeHead(order, orderno);
                     TypeLine(order, pdnos[0], "3");
                     // Mono's grid shows a blank first row once a line is typed into its new row: the second line goes there
                     TypeLine(order, pdnos[1], "5", 0);

@@ -21,10 +21,7 @@ namespace GalteZo.Store.Tests
                 Click(list, "Btn_New_Click");
                 using (Form order = list.OwnedForms.Single())
                 {
-                    order.Controls.Find("csname", true)[0].Text = "示例客户";
-                    order.Controls.Find("orderno", true)[0].Text = orderno;
-                    order.ValidateChildren();
-                    Field<ComboBox>(order, "whsname").SelectedIndex = 0;
+                    TypeHead(order, orderno);
                     TypeLine(order, StoreTestData.NewPdno(), arg_qty.ToString());
                     Click(order, "Btn_Save_Click");
                     order.Close();
@@ -33,6 +30,15 @@ namespace GalteZo.Store.Tests
                 Assert.StartsWith(arg_prefix, shown["billno"].ToString());
                 Assert.Equal(arg_qty, System.Convert.ToDouble(shown["suminformqty"]));
             }
+        }
+
+        /// <summary>The order's head as a user fills it: customer, order number, the first warehouse.</summary>
+        static void TypeHead(Form arg_order, string arg_orderno)
+        {
+            arg_order.Controls.Find("csname", true)[0].Text = "示例客户";
+            arg_order.Controls.Find("orderno", true)[0].Text = arg_orderno;
+            arg_order.ValidateChildren();
+            Field<ComboBox>(arg_order, "whsname").SelectedIndex = 0;
         }
 
         /// <summary>
