@@ -88,8 +88,8 @@ namespace GalteZo.Job.UI
                 {
                     Insert(dr, "jobdetail");
                 }
-                // the contract's dispatch state (派工状态), which its 终止 asks for
-                new GalteZo.Contract.Logic.OparateContract().SetAuditing(jobrow["contractid"].ToString(), "已发送");
+                // the dispatch state (派工状态) that the in list's 终止 asks for; its Billtype is the job type it hands over
+                if (Jobtype == "FrmInContractList") new GalteZo.Contract.Logic.OparateContract().SetAuditing(jobrow["contractid"].ToString(), "已发送");
             }
             catch (Exception ex)
             {

@@ -94,7 +94,7 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
-        public void OutList_ApprovedContractIsSplitAndLockedAfterARefresh()
+        public void OutList_ApprovedContractIsSplitWithTheJobSavedAndLockedAfterARefresh()
         {
             string no = Unique("OC");
             long id = NewContract("出口", no, Now(0), "未审", "billaudit", "未审", "sumcost", 300m);
@@ -110,14 +110,15 @@ namespace GalteZo.Contract.Tests
                 Assert.Equal("未审", row.Cells["auditing"].FormattedValue);
 
                 Click(frm, "Btn_Split_Click");
-                frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob").Close();
-                Assert.Empty(answers.Messages);
+                using (Form job = frm.OwnedForms.Single(f => f.GetType().FullName == "GalteZo.Job.UI.FrmInJob"))
+                    Click(job, "Btn_Save_Click");
+                Assert.StartsWith("派工单已生成:", answers.Messages.Single());
 
                 answers.Reply = DialogResult.Yes;
                 Click(frm, "Btn_Stop_Click");
                 Assert.Equal("审核", Refreshed(frm, no).Cells["auditing"].FormattedValue);
                 Click(frm, "Btn_Split_Click");
-                Assert.Equal(new[] { "确定要锁定当前选择的行吗？", "该合同审核已锁定，禁止拆分！" }, answers.Messages);
+                Assert.Equal(new[] { "确定要锁定当前选择的行吗？", "该合同审核已锁定，禁止拆分！" }, answers.Messages.Skip(1));
             }
         }
     }
