@@ -344,12 +344,13 @@ CREATE TABLE subject_col (
   subject_colid INTEGER PRIMARY KEY, typename TEXT, subjectcode TEXT, subjectname TEXT
 );
 
--- 发票 (OparateInv, FrmMainInvoiceList, FrmInvoiceAuditList, FrmInvo).
+-- 发票 (OparateInv, FrmMainInvoiceList, FrmInvoiceAuditList, FrmInvo). One state: Status, which OparateInv.Approve writes;
+-- Auditing (the main list's grid) and state (the audit list's grid, OparateInv.isAuditing) read it.
 CREATE TABLE F_Inv_M (
   Inv_MID INTEGER PRIMARY KEY, ParentID INTEGER, F_VersionID INTEGER, D_Date TEXT, Inv_Orgid INTEGER,
   AcceptUserId INTEGER, AcceptUserName TEXT, DateBatchNo TEXT, BillAge INTEGER, CheckAge INTEGER, AddTime TEXT,
   Status TEXT, deptid INTEGER, Dept TEXT, Inv_No TEXT, Inv_time TEXT, departid INTEGER,
-  Auditing TEXT, state TEXT, billno TEXT, billdate TEXT, invtype TEXT, feetype TEXT, Collecttype TEXT, buyer TEXT,
+  Auditing TEXT AS (Status), state TEXT AS (Status), billno TEXT, billdate TEXT, invtype TEXT, feetype TEXT, Collecttype TEXT, buyer TEXT,
   inv_date TEXT, invamt DECIMAL(18,2), bank TEXT, payee TEXT, becominver TEXT, Auditer TEXT, invno TEXT,
   invdate TEXT, noteno TEXT, Result TEXT
 );
