@@ -95,6 +95,8 @@ create view b_cs as select csid, orgid, csno as CsNo, csname as CsName, fullname
 	null as OptimeLF, null as bycs, null as depnumber, null as depsect, null as CSTypeID, null as SecNo, null as SecNo1
 	from client c where ifnull(isdel, 0) = 0;
 create view sys_userinfo as select userid, username as name, usercode as loginname from users;
+-- b_up_userandcs: the customers a user may see (useracl), which the pick marks in its byuser column.
+create view b_up_userandcs as select userid, cscode as csno from useracl;
 create table a_code (Cno bigint primary key, CTypeID bigint, MyCode nvarchar(50), MyName nvarchar(100), Orgid bigint, Orders int);
 create table B_DepartMent (depnumber nvarchar(20) primary key, depname nvarchar(50));
 create table B_DepPart (PartNo nvarchar(20) primary key, PartName nvarchar(50));
