@@ -379,7 +379,7 @@ namespace GalteZo.Financia.Logic
             }
             else
             {
-                sb.Append("/*ad7e1a2ef8a2e3f775f39296f8b50ef4|OparateExpense|Approve*/ update Grd_Accexpense_M set Accbill_Audit = '");
+                sb.Append("/*ad7e1a2ef8a2e3f775f39296f8b50ef4|OparateExpense|Approve*/ update Grd_Accexpense_M set Auditing = '");
                 sb.Append((arg_approve ?? "").Replace("'", "''"));
                 sb.Append("'");
                 sb.Append(" where Accbill_MID=");
@@ -395,7 +395,7 @@ namespace GalteZo.Financia.Logic
         /// <returns></returns>
         public string isAuditing(Int64 Arg_Accbill_MID)
         {
-            StringBuilder sb = new StringBuilder(@"/*ad7e1a2ef8a2e3f775f39296f8b50ef4|OparateExpense|isAuditing*/   select Accbill_Audit from Grd_Accexpense_M where Accbill_MID=");
+            StringBuilder sb = new StringBuilder(@"/*ad7e1a2ef8a2e3f775f39296f8b50ef4|OparateExpense|isAuditing*/   select Auditing from Grd_Accexpense_M where Accbill_MID=");
             sb.Append(Arg_Accbill_MID);
             return BaseOp.GetValue(sb.ToString());
         }

@@ -65,13 +65,15 @@ namespace GalteZo.Financia.Tests
             Assert.Equal("99.75", set.Tables[0].Rows[0]["Accbill_Ftot"].ToString());
             Store(set, new[] { "Grd_Accexpense_M" }, new[] { "Accbill_MID" });
 
-            Assert.Equal("NEW", logic.isAuditing(mid));
+            // the NEW/ING/PASS steps keep Accbill_Audit; the screens' state (Auditing) is isAuditing's (ExpenseApprovalTests)
+            Func<string> audit = () => BaseOp.GetValue("select Accbill_Audit from Grd_Accexpense_M where Accbill_MID = " + mid);
+            Assert.Equal("NEW", audit());
             logic.Approve(mid, "ING");
-            Assert.Equal("NEW", logic.isAuditing(mid));
+            Assert.Equal("NEW", audit());
             logic.Approve(mid, "PASS");
-            Assert.Equal("PASS", logic.isAuditing(mid));
+            Assert.Equal("PASS", audit());
             logic.Approve(mid, "NEW");
-            Assert.Equal("PASS", logic.isAuditing(mid));
+            Assert.Equal("PASS", audit());
             Assert.True(Lists(logic.ExpenseRetrieveList(""), "Accbill_MID", mid));
         }
 
