@@ -6,7 +6,7 @@ namespace GalteZo.Master.Logic
 {
     /// <summary>
     /// 商品资料 pdinfo: 列表、审核、导入后的保存。
-    /// 审核状态 Auditing: 0 草稿, 1 不需审核流程, 2 审核中, 3 审核通过。
+    /// 审核状态 Auditing (FrmPdAuditList 所存): 0 草稿, 1 审核通过 (终审), 2 审核中, 3 退审。
     /// </summary>
     public class OparatePd
     {
@@ -30,11 +30,11 @@ namespace GalteZo.Master.Logic
         {
             DataTable dt = MasterSql.Table("select * from pdinfo where orgid = @orgid and ifnull(isdel, 0) = 0" + Where(arg_where) + " order by pdid",
                 "@orgid", BaseOp.Orgid);
-            dt.Columns.Add("selec", typeof(bool)).DefaultValue = false;
+            dt.Columns.Add("selec", typeof(int)).DefaultValue = 0;
             dt.Columns.Add("Result", typeof(string));
             foreach (DataRow row in dt.Rows)
             {
-                row["selec"] = false;
+                row["selec"] = 0;
             }
             dt.AcceptChanges();
             return dt;
@@ -52,7 +52,7 @@ namespace GalteZo.Master.Logic
         /// </summary>
         public bool PdTisp(string arg_pdname)
         {
-            int n = MasterSql.Count("select count(*) from pdinfo where orgid = @orgid and pdname = @name and Auditing = '3' and ifnull(isdel, 0) = 0",
+            int n = MasterSql.Count("select count(*) from pdinfo where orgid = @orgid and pdname = @name and Auditing = '1' and ifnull(isdel, 0) = 0",
                 "@orgid", BaseOp.Orgid, "@name", arg_pdname);
             if (n > 0)
             {

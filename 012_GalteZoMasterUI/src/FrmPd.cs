@@ -10,7 +10,7 @@ namespace GalteZo.Master.UI
 {
     /// <summary>
     /// 商品资料 (FrmPdAuditList "修改"): one product's fields, saved through OparatePd and passed
-    /// back to the list. An approved product (Auditing 3) is shown read only.
+    /// back to the list. An approved product (Auditing 1, as FrmPdAuditList stores a final approval) is shown read only.
     /// </summary>
     public class FrmPd : FrmAutoSizeBase
     {
@@ -30,7 +30,7 @@ namespace GalteZo.Master.UI
             this.Text = "商品资料";
             this.ClientSize = new Size(620, 40 + (Fields.Length + 1) / 2 * 30 + 40);
             DataTable pd = MySet.Tables[0];
-            bool locked = pd.Rows.Count == 0 || pd.Rows[0]["Auditing"].ToString() == "3";
+            bool locked = pd.Rows.Count == 0 || pd.Rows[0]["Auditing"].ToString() == "1";
             int i = 0;
             foreach (string field in Fields)
             {

@@ -31,7 +31,7 @@ create table csagent (csagentid integer primary key, csid bigint, cs_id bigint, 
 	issys nvarchar(10), isdel int default 0);
 
 -- 商品 (OparatePd; FrmPdAuditList, FrmPd, FrmInputPd, FrmPdDida/ExcelToData, FrmPdImport).
--- Auditing: 0 draft, 1 no approval flow, 2 in audit, 3 approved. The import columns are the ones ExcelToData fills.
+-- Auditing (as FrmPdAuditList stores it): 0 draft, 1 approved (final), 2 in audit, 3 sent back. The import columns are the ones ExcelToData fills.
 create table pdinfo (pdid bigint not null primary key, orgid bigint, csid bigint, csname nvarchar(100), pdno nvarchar(50),
 	pdname nvarchar(200), pdename nvarchar(200), brand nvarchar(100), cspdno nvarchar(50), pdtype nvarchar(50), ciqno nvarchar(50),
 	spec nvarchar(500), packtype nvarchar(50), lawpacktype nvarchar(50), packtype2 nvarchar(50), pdpacktype nvarchar(50),

@@ -1,0 +1,67 @@
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Master.Tests
+{
+    /// <summary>The product audit list (FrmPdAuditList): rows ticked and approved, and what an approved product does after.</summary>
+    public partial class MasterScreenTests
+    {
+        /// <summary>A product of the test's own, not yet approved; gives its pdid.</summary>
+        static long NewProduct(string pdname)
+        {
+            long pdid = BaseOp.GetTableId("pdinfo");
+            Insert("pdinfo", "pdid", "pdid", pdid, "orgid", BaseOp.Orgid, "pdno", Unique("PN-"), "pdname", pdname, "Auditing", "0", "isdel", 0);
+            return pdid;
+        }
+
+        /// <summary>
+        /// Ticks the row's check box: the cell, made current as a click makes it, commits its column's TrueValue ("1"), as the
+        /// check-box cell does under .NET (Mono's cell parses a tick into the bound column's own type instead).
+        /// </summary>
+        static void TickAndApprove(Form list, long pdid)
+        {
+            DataGridView grid = Listed(list);
+            grid.CurrentCell = Select(grid, "pdid", pdid).Cells["selec"];
+            grid.CurrentCell.Value = ((DataGridViewCheckBoxColumn)grid.Columns["selec"]).TrueValue;
+            Click(list, "Btn_Cash_Click");
+            Click(list, "Btn_Qry_Click");
+        }
+
+        [Fact]
+        public void PdAuditList_ApprovesTheOneTickedRowOfTwo()
+        {
+            long ticked = NewProduct(Unique("轴承")), other = NewProduct(Unique("齿轮"));
+            using (Form list = Open(UI, "FrmPdAuditList"))
+            {
+                TickAndApprove(list, ticked);
+                Assert.Equal("1", Select(Listed(list), "pdid", ticked).Cells["Auditing"].Value);
+                Assert.Equal("0", Select(Listed(list), "pdid", other).Cells["Auditing"].Value);
+            }
+        }
+
+        [Fact]
+        public void PdAuditList_ApprovedProduct_OpensLockedInFrmPd_AndASameNamedOneIsRefused()
+        {
+            string name = Unique("轴承");
+            long approved = NewProduct(name), twin = NewProduct(name);
+            using (Form list = Open(UI, "FrmPdAuditList"))
+            {
+                TickAndApprove(list, approved);
+                Select(Listed(list), "pdid", approved);
+                Click(list, "Btn_Modify_Click");
+                using (Form pd = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmPd"))
+                {
+                    Assert.True(((TextBoxBase)pd.Controls.Find("pdname", true).Single()).ReadOnly);
+                    Assert.False(Field<Control>(pd, "Btn_Save").Enabled);
+                }
+
+                TickAndApprove(list, twin);
+                Assert.Equal("0", Select(Listed(list), "pdid", twin).Cells["Auditing"].Value);
+                Assert.Equal("0", BaseOp.GetValue("select Auditing from pdinfo where pdid = " + twin));
+            }
+        }
+    }
+}
