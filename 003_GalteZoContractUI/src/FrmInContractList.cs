@@ -349,7 +349,7 @@ namespace GalteZo.Contract.UI
                 if (MainList.Rows.Count > 0)
                 {
                     long ContractID = long.Parse(MainList["contractid", MainList.CurrentRow.Index].Value.ToString());
-                    FrmInContract frm = new FrmInContract(ContractID, Mytable, ("CopyAll"));
+                    FrmInContract frm = new FrmInContract(ContractID, Mytable, ("全量"));
                     frm.Owner = this;
                     frm.Show();
                 }
@@ -365,7 +365,7 @@ namespace GalteZo.Contract.UI
                 {
                     long ContractID = long.Parse(MainList["contractid", MainList.CurrentRow.Index].Value.ToString());
 
-                    FrmInContract frm = new FrmInContract(ContractID, Mytable, ("copyHead"));
+                    FrmInContract frm = new FrmInContract(ContractID, Mytable, ("合同头"));
                     frm.Owner = this;
                     frm.Show();
                 }
@@ -381,7 +381,7 @@ namespace GalteZo.Contract.UI
                 {
                     long ContractID = long.Parse(MainList["contractid", MainList.CurrentRow.Index].Value.ToString());
 
-                    FrmInContract frm = new FrmInContract(ContractID, Mytable, ("CopyBody"));
+                    FrmInContract frm = new FrmInContract(ContractID, Mytable, ("合同表体"));
                     frm.Owner = this;
                     frm.Show();
                 }

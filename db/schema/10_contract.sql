@@ -14,13 +14,17 @@ create table biocontract (id bigint not null primary key, contractid bigint, ise
 	CREATOR nvarchar(50), DEPT nvarchar(100), USERID bigint, B_BIZORGID nvarchar(20), B_GROUP nvarchar(20), B_ORG nvarchar(20),
 	B_BIZORG nvarchar(20), DAT_CREATE nvarchar(20), DAT_UPDATE nvarchar(20), BIGCURAMOUNT decimal(18,2), UPLOADSTATUS int, ISPDSTK int,
 	ISSENDED int, ISSHIPPED int, ISGEN_IL int, DEALSTATE nvarchar(20), VERIFYDATE nvarchar(20), RECEIVEDATE nvarchar(20),
-	AUDITDATE nvarchar(20), AUDITOR nvarchar(50), AUDIT_DAT nvarchar(20));
+	AUDITDATE nvarchar(20), AUDITOR nvarchar(50), AUDIT_DAT nvarchar(20),
+	-- the columns FrmInContract's save sets (Btn_Save_Click)
+	isModify int, translamt decimal(18,2));
 create table contractdetail (id bigint not null primary key, contractid bigint, sortno int, pdno nvarchar(50), pdname nvarchar(200),
 	cspdno nvarchar(50), cspdname nvarchar(200), ciqno nvarchar(50), spec nvarchar(200), pdtype nvarchar(50), iscommtax nvarchar(10),
 	unit nvarchar(20), qty decimal(18,4), prc decimal(18,4), amount decimal(18,2), country nvarchar(50), stillqty decimal(18,4),
 	storeqty decimal(18,4), selec int default 1, itemno nvarchar(50),
 	-- the columns FrmInContract's copy of a contract's lines sets (CopyData, CopyDetail)
-	dsfid bigint, jobid bigint, issync nvarchar(10), FID bigint, FENTRYID bigint, MFID bigint, ROWLOCK int);
+	dsfid bigint, jobid bigint, issync nvarchar(10), FID bigint, FENTRYID bigint, MFID bigint, ROWLOCK int,
+	-- the columns FrmInContract's save checks the line numbers on (CheckSortno)
+	barcode nvarchar(50), itemmodel nvarchar(200), itemname nvarchar(200), manufacturerBarcode nvarchar(50));
 create table contractclause (id bigint not null primary key, contractid bigint, clausefiexd int, orderplace int, clause nvarchar(500),
 	jobid bigint, issync nvarchar(10), FID bigint, MFID bigint, ROWLOCK int);
 create table contractfile (id bigint not null primary key, contractid bigint, filename nvarchar(200), filedate nvarchar(20));

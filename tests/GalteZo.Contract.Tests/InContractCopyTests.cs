@@ -1,0 +1,78 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using static GalteZo.Contract.Tests.Contracts;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Contract.Tests
+{
+    /// <summary>The in-list's copy menu (复制全部, 复制表头, 复制表身) and the save of a contract opened from it (修改).</summary>
+    [Collection("server")]
+    public class InContractCopyTests
+    {
+        const string UI = "GalteZo.Contract.UI";
+
+        [Theory]
+        [InlineData("Btn_CopyData_Click")]
+        [InlineData("Btn_CopyHead_Click")]
+        [InlineData("Btn_CopyDetail_Click")]
+        public void InList_CopyMenuOpensANewContractFromTheChosenOne(string item)
+        {
+            string no = Unique("IC"), customer = Unique("客户");
+            long id = NewContract("FrmInContractList", no, Now(0), "待派工", "csname", customer);
+            Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-COPY", "qty", 2m, "amount", 50m);
+
+            // the copy's Load stops at BaseOp.CodeView (a hidden-string filter): Answers keeps its exception
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmInContractList"))
+            {
+                Refreshed(frm, no);
+                Click(frm, item);
+                using (Form copy = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
+                {
+                    Assert.Equal(DataRowState.Added, Field<DataSet>(copy, "MySet").Tables[0].Rows[0].RowState);
+                    Assert.Equal(item == "Btn_CopyDetail_Click" ? "" : customer, Field<Control>(copy, "csname").Text);
+                    Assert.Equal(item == "Btn_CopyHead_Click" ? new string[0] : new[] { "P-COPY" },
+                        Field<DataGridView>(copy, "MainList").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).ToArray());
+                }
+            }
+        }
+
+        /// <summary>
+        /// 修改 on the in-list, the boxes the save asks for typed, 保存: the save sets isModify and translamt and runs on through
+        /// Logic.SaveData, where BaseOp.SaveSql builds no statement from its hidden pieces (the known stop): nothing is stored,
+        /// no box shows, and BaseOp.ShareData, the line after SaveData, puts the form's row into the list (its filter is hidden too).
+        /// </summary>
+        [Fact]
+        public void InList_EditedContractsSaveRunsToTheSaveSqlStop()
+        {
+            string no = Unique("IE");
+            NewContract("FrmInContractList", no, Now(0), "待派工", "csname", Unique("客户"), "storetype", "一般贸易", "isbranch", "否",
+                "scottare", "美国", "billcur", "USD", "sumcost", 1000m);
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmInContractList"))
+            {
+                int shown = Refreshed(frm, no).DataGridView.Rows.Count;
+                Click(frm, "Btn_Modify_Click");
+                using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
+                {
+                    Field<Control>(edit, "tradeunitno").Text = "3100";
+                    Field<Control>(edit, "payment").Text = "一般征税";
+                    Field<Control>(edit, "exchange").Text = "6.5";
+                    Click(edit, "Btn_Save_Click");
+                    DataRow head = Field<DataSet>(edit, "MySet").Tables[0].Rows[0];
+                    Assert.Equal(1, Convert.ToInt32(head["isModify"]));
+                    Assert.Equal(6500m, Convert.ToDecimal(head["translamt"]));
+                }
+                Assert.Equal(shown + 1, Field<DataGridView>(frm, "MainList").Rows.Count);
+                Assert.Equal("", BaseOp.GetValue("select translamt from biocontract where contractno='" + no + "'"));
+                // the one box: the edit form's Load stops at BaseOp.CodeView (a hidden-string filter)
+                Assert.All(answers.Messages, m => Assert.Contains("FrmInContract.IniDw", m));
+            }
+        }
+    }
+}
