@@ -198,7 +198,7 @@ namespace GalteZo.Contract.UI
                 if (this.MainList.Rows.Count > 0)
                 {
                     long orderid = long.Parse(this.MainList["ContractID", this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmInContract contract3 = new FrmInContract(orderid, this.Mytable, "InAndOut");
+                    FrmInContract contract3 = new FrmInContract(orderid, this.Mytable, "全量");
                     contract3.Owner = this;
                     contract3.Show();
                 }
@@ -216,7 +216,7 @@ namespace GalteZo.Contract.UI
                 if (this.MainList.Rows.Count > 0)
                 {
                     long orderid = long.Parse(this.MainList["ContractID", this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmInContract contract3 = new FrmInContract(orderid, this.Mytable, "OnlyDetail");
+                    FrmInContract contract3 = new FrmInContract(orderid, this.Mytable, "合同表体");
                     contract3.Owner = this;
                     contract3.Show();
                 }
@@ -234,7 +234,7 @@ namespace GalteZo.Contract.UI
                 if (this.MainList.Rows.Count > 0)
                 {
                     long orderid = long.Parse(this.MainList["ContractID", this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmInContract contract3 = new FrmInContract(orderid, this.Mytable, "OnlyHead");
+                    FrmInContract contract3 = new FrmInContract(orderid, this.Mytable, "合同头");
                     contract3.Owner = this;
                     contract3.Show();
                 }

@@ -388,7 +388,7 @@ namespace GalteZo.Contract.UI
                 if (MainList.Rows.Count > 0)
                 {
                     long dector = long.Parse(MainList["ContractID", MainList.CurrentRow.Index].Value.ToString());
-                    FrmInContract FrmInContract = new FrmInContract(dector, Mytable, "ALL");
+                    FrmInContract FrmInContract = new FrmInContract(dector, Mytable, "全量");
                     FrmInContract.Owner = this;
                     FrmInContract.Show();
                 }
@@ -405,7 +405,7 @@ namespace GalteZo.Contract.UI
                 if (MainList.Rows.Count > 0)
                 {
                     long dector = long.Parse(MainList["ContractID", MainList.CurrentRow.Index].Value.ToString());
-                    FrmInContract FrmInContract = new FrmInContract(dector, Mytable, "H");
+                    FrmInContract FrmInContract = new FrmInContract(dector, Mytable, "合同头");
                     FrmInContract.Owner = this;
                     FrmInContract.Show();
                 }
@@ -423,7 +423,7 @@ namespace GalteZo.Contract.UI
                 if (MainList.Rows.Count > 0)
                 {
                     long dector = long.Parse(MainList["ContractID", MainList.CurrentRow.Index].Value.ToString());
-                    FrmInContract FrmInContract = new FrmInContract(dector, Mytable, "D");
+                    FrmInContract FrmInContract = new FrmInContract(dector, Mytable, "合同表体");
                     FrmInContract.Owner = this;
                     FrmInContract.Show();
                 }

@@ -9,25 +9,31 @@ using Xunit;
 
 namespace GalteZo.Contract.Tests
 {
-    /// <summary>The in-list's copy menu (复制全部, 复制表头, 复制表身) and the save of a contract opened from it (修改).</summary>
+    /// <summary>The contract lists' copy menus (复制全部, 复制表头, 复制表身) and the save of a contract opened from it (修改).</summary>
     [Collection("server")]
     public class InContractCopyTests
     {
         const string UI = "GalteZo.Contract.UI";
 
         [Theory]
-        [InlineData("Btn_CopyData_Click")]
-        [InlineData("Btn_CopyHead_Click")]
-        [InlineData("Btn_CopyDetail_Click")]
-        public void InList_CopyMenuOpensANewContractFromTheChosenOne(string item)
+        [InlineData("FrmInContractList", "FrmInContractList", "Btn_CopyData_Click")]
+        [InlineData("FrmInContractList", "FrmInContractList", "Btn_CopyHead_Click")]
+        [InlineData("FrmInContractList", "FrmInContractList", "Btn_CopyDetail_Click")]
+        [InlineData("FrmOutContractList", "出口", "Btn_CopyData_Click")]
+        [InlineData("FrmOutContractList", "出口", "Btn_CopyHead_Click")]
+        [InlineData("FrmOutContractList", "出口", "Btn_CopyDetail_Click")]
+        [InlineData("FrmContractTipList", "InAndOut", "Btn_CopyData_Click")]
+        [InlineData("FrmContractTipList", "InAndOut", "Btn_CopyHead_Click")]
+        [InlineData("FrmContractTipList", "InAndOut", "Btn_CopyDetail_Click")]
+        public void List_CopyMenuOpensANewContractFromTheChosenOne(string list, string jobtype, string item)
         {
             string no = Unique("IC"), customer = Unique("客户");
-            long id = NewContract("FrmInContractList", no, Now(0), "待派工", "csname", customer);
+            long id = NewContract(jobtype, no, Now(0), "待派工", "csname", customer);
             Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "pdno", "P-COPY", "qty", 2m, "amount", 50m);
 
             // the copy's Load stops at BaseOp.CodeView (a hidden-string filter): Answers keeps its exception
             using (Answers answers = new Answers())
-            using (Form frm = Open(UI, "FrmInContractList"))
+            using (Form frm = Open(UI, list))
             {
                 Refreshed(frm, no);
                 Click(frm, item);
