@@ -103,6 +103,37 @@ namespace GalteZo.Report.Tests
             }
         }
 
+        /// <summary>
+        /// The list's own 查询: its dialog, shown, given a declaration range, then the rows the grid shows. The
+        /// dialogs compare with to_date(...) of the day: the first day's shipment (9001, two receipts) is in,
+        /// and the last day's (9002, declared on the 31st, one open fee).
+        /// </summary>
+        [Theory]
+        [InlineData("FrmStatArrivepay", "FrmStatArriveQry", "Btn_Qry_Click", "2025-03-01", "2025-03-01", "9001,9001")]
+        [InlineData("FrmStatArrivepay", "FrmStatArriveQry", "Btn_Qry_Click", "2025-03-01", "2025-03-31", "9001,9001,9002")]
+        [InlineData("FrmStatRevFee", "FrmStatRevFeeQry", "Btn_Find_Click", "2025-03-01", "2025-03-01", "9001")]
+        [InlineData("FrmStatRevFee", "FrmStatRevFeeQry", "Btn_Find_Click", "2025-03-01", "2025-03-31", "9001,9002")]
+        public void DateRange_FromTheListsQueryButton_ListsItsFirstAndLastDay(string list, string dialog, string button, string from, string to, string shipments)
+        {
+            using (new TwoReceipts())
+            using (Form f = Open(UI, list))
+            {
+                BaseOp.ExcStr("insert into rpt_store (storeid, csname, contractno, declarationdate) values (9002, '测试月末公司', 'HT9002', '2025-03-31');"
+                    + " insert into rpt_fee (feeid, storeid, feetype, jsdw, feename, currency, amt, feerate, bsamt, feedate) values (9002, 9002, 'rev', '测试月末公司', '运费', 'CNY', 300, 1, 300, '2025-03-31')");
+                Drive<FrmBase>(() => Click(f, "Btn_Qry_Click"), dlg =>
+                {
+                    if (dlg.GetType().Name != dialog) return false;
+                    Field<Control>(dlg, "declarationdate_bg").Text = from;
+                    Field<Control>(dlg, "declarationdate_ed").Text = to;
+                    Click(dlg, button);
+                    return true;
+                });
+                Pump(() => !Field<BackgroundWorker>(f, "MyWork").IsBusy && Field<DataGridView>(f, "MainList").DataSource != null);
+                Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
+                Assert.Equal(shipments, string.Join(",", Col((DataTable)Field<DataGridView>(f, "MainList").DataSource, "storeid")));
+            }
+        }
+
         [Fact]
         public void Prepayment_DateRange_ListsTheBillsPaidInIt()
         {

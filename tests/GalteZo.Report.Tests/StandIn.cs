@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
+using GalteZo.Common.Client;
 using GalteZo.Tests.Shared;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
@@ -12,7 +13,13 @@ namespace GalteZo.Report.Tests
     /// <summary>The stand-in server (tests/Shared/StandInFixture.cs) for the whole run.</summary>
     public sealed class StandIn : StandInFixture
     {
-        public StandIn() : base("report-tests") { }
+        /// <summary>With the code, currency and fee name tables the login loads (the query dialogs' Load reads them).</summary>
+        public StandIn() : base("report-tests")
+        {
+            GetBaseData.SysCode();
+            GetBaseData.GetCur();
+            GetBaseData.GetFeeName();
+        }
     }
 
     [CollectionDefinition("server")]

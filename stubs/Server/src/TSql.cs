@@ -243,16 +243,16 @@ namespace GalteZo.StandInServer
 		/// col &lt; 'text' (&lt;=, &gt;, &gt;=) where the text is a date (a date box's long or local text, or
 		/// 'yyyy-MM-dd' against a col holding the time too): SQL Server compares it as a date when col
 		/// holds dates, so the text becomes tsql_datetext(col, 'text') (see SqlFunctions). Likewise
-		/// col between convert(datetime, ...) (or &lt; ... convert(datetime, ...)), where col holds a date
-		/// box's local text: col becomes tsql_datetext(convert(datetime, ...), col).
+		/// col between convert(datetime, ...) or Oracle's to_date(...) (or &lt; ... either), where col holds a date
+		/// box's local text or a day without its time: col becomes tsql_datetext(convert(datetime, ...), col).
 		/// </summary>
 		static void DateTexts(List<Tok> s)
 		{
 			DateTime d;
 			for (int i = 2; i < s.Count; i++)
 			{
-				if ((s[i - 1].Is("between") || s[i - 1].Kind == K.Sym && new[] { "<", "<=", ">", ">=" }.Contains(s[i - 1].Text)) && s[i].Is("convert")
-					&& i + 2 < s.Count && s[i + 1].Kind == K.LP && s[i + 2].Is("datetime") && Close(s, i + 1) < s.Count && s[i - 2].Kind == K.Word && !s[i - 2].Is("end") && !s[i - 2].Is("not"))
+				if ((s[i - 1].Is("between") || s[i - 1].Kind == K.Sym && new[] { "<", "<=", ">", ">=" }.Contains(s[i - 1].Text)) && i + 2 < s.Count
+					&& s[i + 1].Kind == K.LP && (s[i].Is("convert") && s[i + 2].Is("datetime") || s[i].Is("to_date")) && Close(s, i + 1) < s.Count && s[i - 2].Kind == K.Word && !s[i - 2].Is("end") && !s[i - 2].Is("not"))
 				{
 					int c = i - 2;
 					while (c >= 2 && s[c - 1].Kind == K.Dot && s[c - 2].Kind == K.Word) c -= 2;
