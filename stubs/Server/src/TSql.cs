@@ -6,7 +6,7 @@
 //   schema.table.column         -> table.column
 //   col < 'Saturday, 01 March 2025' (<=, >, >=; a date in any form, '2025-03-01' too)
 //                               -> col < tsql_datetext(col, '...')   (as a date when col holds dates)
-//   col between convert(datetime, x) and ... (<, <=, >, >= likewise)
+//   col between convert(datetime, x) or to_date(x, mask) and ... (<, <=, >, >= likewise)
 //                               -> tsql_datetext(convert(datetime, x), col) between ...   (col's local date text as a date)
 //   with(nolock), (nolock) ...  -> removed (table hints)
 //   select [distinct] top N ... -> select [distinct] ... limit N   (at the end of that select)
@@ -316,7 +316,7 @@ namespace GalteZo.StandInServer
 		static int Arguments(List<Tok> s, int lp)
 		{
 			int depth = 0, count = 1;
-			for (int i = lp; i < Close(s, lp); i++)
+			for (int i = lp, end = Close(s, lp); i < end; i++)
 			{
 				if (s[i].Kind == K.LP) depth++;
 				else if (s[i].Kind == K.RP) depth--;
