@@ -2,7 +2,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using static GalteZo.Contract.Tests.Contracts;
-using static GalteZo.Contract.Tests.ContractListTests;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 

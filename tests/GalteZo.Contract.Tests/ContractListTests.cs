@@ -115,7 +115,7 @@ namespace GalteZo.Contract.Tests
                 search.Text = old;
                 Call(frm, "TxtSearch_KeyDown", search, new KeyEventArgs(Keys.Return));
                 list = Wait(frm, list.DataSource);
-                Assert.Equal(new[] { old }, Numbers(list).Where(n => n != "").ToArray());
+                Assert.Equal(new[] { old }, Numbers(list));
                 NoWaitWindow(frm);
                 Assert.Empty(answers.Messages);
             }

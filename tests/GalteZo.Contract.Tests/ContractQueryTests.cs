@@ -66,7 +66,7 @@ namespace GalteZo.Contract.Tests
             using (Form frm = Open(UI, "FrmContractTipList"))
             {
                 Wait(frm, null);
-                Assert.Equal(new[] { no }, Numbers(Query(frm, "csname", customer)).Where(n => n != "").ToArray());
+                Assert.Equal(new[] { no }, Numbers(Query(frm, "csname", customer)));
                 NoWaitWindow(frm);
             }
         }
@@ -102,8 +102,8 @@ namespace GalteZo.Contract.Tests
             using (Form frm = Open(UI, "FrmInContractList"))
             {
                 Wait(frm, null);
-                Assert.Equal(new[] { approved }, Numbers(Query(frm, "auditing", "已审核", "csname", customer)).Where(n => n != "").ToArray());
-                Assert.Equal(new[] { pending }, Numbers(Query(frm, "scottare", port)).Where(n => n != "").ToArray());
+                Assert.Equal(new[] { approved }, Numbers(Query(frm, "auditing", "已审核", "csname", customer)));
+                Assert.Equal(new[] { pending }, Numbers(Query(frm, "scottare", port)));
                 NoWaitWindow(frm);
             }
         }

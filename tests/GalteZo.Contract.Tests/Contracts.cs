@@ -64,9 +64,10 @@ namespace GalteZo.Contract.Tests
             return row;
         }
 
+        /// <summary>The contract numbers the grid shows (a totals row, which has none, left out).</summary>
         public static string[] Numbers(DataGridView list)
         {
-            return list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["contractno"].Value)).ToArray();
+            return list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["contractno"].Value)).Where(n => n != "").ToArray();
         }
 
         /// <summary>No wait window of the list is left open.</summary>

@@ -30,9 +30,7 @@ namespace GalteZo.Contract.Tests
 
             using (Form list = Open(UI, "FrmInContractList"))
             {
-                DataGridView grid = Field<DataGridView>(list, "MainList");
-                Pump(() => grid.Rows.Cast<DataGridViewRow>().Any(r => no.Equals(r.Cells["contractno"].Value)));
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => no.Equals(r.Cells["contractno"].Value)).Cells["contractno"];
+                Pick(Wait(list, null), no);
                 // As in the program (Program.Main), an exception in a handler goes to the UI thread's exception handler and the window
                 // stays open: the contract screen's Load stops at its drop-downs (BaseOp.CodeView, a hidden filter).
                 ThreadExceptionEventHandler kept = (s, e) => { };

@@ -35,9 +35,7 @@ namespace GalteZo.Contract.Tests
 
             using (Form list = Open("GalteZo.Contract.UI", "FrmInContractList"))
             {
-                DataGridView contracts = Field<DataGridView>(list, "MainList");
-                Pump(() => contracts.Rows.Cast<DataGridViewRow>().Any(r => no.Equals(r.Cells["contractno"].Value)));
-                contracts.CurrentCell = contracts.Rows.Cast<DataGridViewRow>().Single(r => no.Equals(r.Cells["contractno"].Value)).Cells["contractno"];
+                Pick(Wait(list, null), no);
                 using (Answers answers = new Answers())
                 {
                     Click(list, "Btn_Split_Click");
