@@ -35,7 +35,7 @@ namespace GalteZo.Store.Tests
         public void PickingTakesNoMoreThanTheStockCanGive_AndSkipsUsedUpStock()
         {
             string pdno = StoreTestData.NewPdno();
-            long stockid = StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-01-01");
+            StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-01-01");
             OparateOutStore logic = new OparateOutStore();
 
             long first = StoreTestData.SaveOrder(false, pdno, 15);
