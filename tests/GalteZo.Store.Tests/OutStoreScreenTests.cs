@@ -134,8 +134,11 @@ namespace GalteZo.Store.Tests
         static IEnumerable<DataRow> Query(Form arg_list, string arg_where)
         {
             DataGridView grid = Field<DataGridView>(arg_list, "MainList");
+            // BeginWork does nothing while the list's first load runs: wait for it, then for the query
+            BackgroundWorker work = Field<BackgroundWorker>(arg_list, "MyWork");
+            Pump(() => !work.IsBusy);
             Call(arg_list, "BeginWork", arg_where);
-            Pump(() => grid.DataSource != null);
+            Pump(() => !work.IsBusy && grid.DataSource != null);
             return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => r["storeid"] != DBNull.Value);
         }
 
