@@ -43,6 +43,39 @@ namespace GalteZo.Common.Client.Tests
 			return t;
 		}
 
+		/// <summary>A customer (a client row of organisation 1, in use) with its number and name.</summary>
+		static void Client(object csid, string no, string name)
+		{
+			BaseOp.ExcStr("insert into client (csid, orgid, csno, csname, fullname, isUse, cstype, creater) values (" + csid + ", 1, '" + no + "', '" + name + "', '" + name + "有限公司', '1', '1', '系统管理员')");
+		}
+
+		/// <summary>
+		/// Runs pick as in the program (Program.Main): an exception in a handler goes to the UI thread's exception handler and
+		/// the dialog stays open (the customer and supplier picks' Load stops at their trees: BaseOp.CodeView, a hidden filter).
+		/// </summary>
+		static void Reported(Action pick)
+		{
+			System.Threading.ThreadExceptionEventHandler shown = (s, e) => { };
+			Application.ThreadException += shown;
+			try { pick(); }
+			finally { Application.ThreadException -= shown; }
+		}
+
+		/// <summary>Runs pick (Reported) for a user with customer limits: a row in useracl for cscode, removed after.</summary>
+		static void Limited(string cscode, Action pick)
+		{
+			string[] names = { "@userid", "@cscode" };
+			object[] values = { BaseOp.Userid, cscode };
+			new CallCommonService().ReturnDataTable("insert into useracl (userid, cscode) values (@userid, @cscode)", names, values);
+			GetBaseData.UserQryRole();
+			try { Reported(pick); }
+			finally
+			{
+				new CallCommonService().ReturnDataTable("delete from useracl where userid = @userid and cscode = @cscode", names, values);
+				GetBaseData.UserCs = new DataTable();
+			}
+		}
+
 		/// <summary>Double-clicks a row of the dialog's grid (MainList), as the user picks one.</summary>
 		static bool DoubleClick(Form dlg, int row)
 		{
@@ -80,35 +113,12 @@ namespace GalteZo.Common.Client.Tests
 		{
 			long csid = BaseOp.GetTableId("client");
 			string no = "K" + csid;
-			BaseOp.ExcStr("insert into client (csid, orgid, csno, csname, fullname, isUse, cstype, creater) values (" + csid + ", 1, '" + no + "', '远东货运', '远东货运有限公司', '1', '1', '系统管理员')");
-			BaseOp.ExcStr("insert into client (csid, orgid, csno, csname, fullname, isUse, cstype, creater) values (" + BaseOp.GetTableId("client") + ", 1, 'X" + csid + "', '西岸物流', '西岸物流有限公司', '1', '1', '系统管理员')");
+			Client(csid, no, "远东货运");
+			Client(BaseOp.GetTableId("client"), "X" + csid, "西岸物流");
 
 			DataRow[] rows = null;
-			bool asked = false;
 			// As the finance queries pick a customer (BaseOp.SelectCs("")): the number typed, the query, a double-click.
-			// As in the program (Program.Main), an exception in a handler goes to the UI thread's exception handler and the
-			// dialog stays open: FrmFindAllcs's Load stops at its category tree (BaseOp.CodeView, a hidden filter).
-			System.Threading.ThreadExceptionEventHandler shown = (s, e) => { };
-			Application.ThreadException += shown;
-			try
-			{
-				Drive<FrmFindAllcs>(() => rows = BaseOp.SelectCs(""), dlg =>
-				{
-					DataGridView grid = Field<DataGridView>(dlg, "MainList");
-					if (!asked)
-					{
-						Field<Control>(dlg, "txt_csno").Text = no;
-						Call(dlg, "Btn_Qry_Click", null, EventArgs.Empty);
-						asked = true;
-						return false;
-					}
-					if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
-					grid.CurrentCell = grid.Rows[0].Cells["csname"];
-					Call(dlg, "MainList_DoubleClick", null, EventArgs.Empty);
-					return true;
-				});
-			}
-			finally { Application.ThreadException -= shown; }
+			Reported(() => Pick<FrmFindAllcs>(() => rows = BaseOp.SelectCs(""), "txt_csno", no, "csname"));
 
 			Assert.Equal("远东货运", Assert.Single(rows)["CsName"]);
 		}

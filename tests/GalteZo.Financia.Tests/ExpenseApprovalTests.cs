@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
@@ -18,10 +17,7 @@ namespace GalteZo.Financia.Tests
         static DataGridViewRow ExpenseRow(Form list, string id)
         {
             Shown(list, "accbill_MID");
-            DataGridView grid = Field<DataGridView>(list, "MainList");
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["accbill_MID"].Value) == id);
-            grid.CurrentCell = row.Cells["accbillno"];
-            return row;
+            return Choose(list, "accbill_MID", id, "accbillno");
         }
 
         [Fact]

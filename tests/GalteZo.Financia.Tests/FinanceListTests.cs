@@ -41,6 +41,23 @@ namespace GalteZo.Financia.Tests
             return rows.Take(rows.Length - 1).Select(r => Convert.ToString(r.Cells[key].Value)).ToArray();
         }
 
+        /// <summary>Makes the grid row holding id in the key column the current row, as a click on its cell of column does; gives it.</summary>
+        static DataGridViewRow Choose(Form list, string key, string id, string column)
+        {
+            DataGridView grid = Field<DataGridView>(list, "MainList");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[key].Value) == id);
+            grid.CurrentCell = row.Cells[column];
+            return row;
+        }
+
+        /// <summary>Types text into the list's search box and presses Enter.</summary>
+        internal static void Search(Form list, string text)
+        {
+            Control search = Field<Control>(list, "TxtSearch");
+            search.Text = text;
+            Call(list, "TxtSearch_KeyDown", search, new KeyEventArgs(Keys.Enter));
+        }
+
         internal static void Listed(string[] shown, string[] listed, string[] unlisted)
         {
             Assert.Empty(listed.Except(shown));
@@ -126,12 +143,9 @@ namespace GalteZo.Financia.Tests
             using (Form list = Open(UI, "FrmBackMoneyList"))
             {
                 Shown(list, "BackMoneyID");
-                Control search = Field<Control>(list, "TxtSearch");
-                search.Text = customer;
-                Call(list, "TxtSearch_KeyDown", search, new KeyEventArgs(Keys.Enter));
+                Search(list, customer);
                 Assert.Equal(new[] { unpaid, paid }.OrderBy(x => x), Shown(list, "BackMoneyID").OrderBy(x => x));
-                search.Text = stamp + "7";
-                Call(list, "TxtSearch_KeyDown", search, new KeyEventArgs(Keys.Enter));
+                Search(list, stamp + "7");
                 Listed(Shown(list, "BackMoneyID"), new[] { other }, new[] { unpaid, paid, deleted });
 
                 Click(list, "Btn_NotCommit_Click");
@@ -166,12 +180,6 @@ namespace GalteZo.Financia.Tests
             }
         }
 
-        static void Choose(Form list, string id)
-        {
-            DataGridView grid = Field<DataGridView>(list, "MainList");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["BackMoneyID"].Value) == id).Cells["csname"];
-        }
-
         [Fact]
         public void ReceiptList_ShowsTheContactAndAccount_AndPrintsTheChosenReceipt()
         {
@@ -179,8 +187,7 @@ namespace GalteZo.Financia.Tests
             using (Form list = Open(UI, "FrmBackMoneyList"))
             {
                 Shown(list, "BackMoneyID");
-                Choose(list, id);
-                DataGridViewRow shown = Field<DataGridView>(list, "MainList").CurrentRow;
+                DataGridViewRow shown = Choose(list, "BackMoneyID", id, "csname");
                 Assert.Equal(new[] { "回款打印客户联络员", BaseOp.Account.Rows[0]["accountno"], "账号回款打印客户" }, new[] { "cslinker", "bank", "account" }.Select(c => shown.Cells[c].Value));
                 Click(list, "Btn_Print_Click");
                 using (FrmPrint print = Application.OpenForms.OfType<FrmPrint>().Single())
@@ -201,7 +208,7 @@ namespace GalteZo.Financia.Tests
             using (Form list = Open(UI, "FrmBackMoneyList"))
             {
                 Shown(list, "BackMoneyID");
-                Choose(list, id);
+                Choose(list, "BackMoneyID", id, "csname");
                 Drive<FrmMsg>(() => Click(list, "Btn_Del_Click"), msg => { msg.DialogResult = DialogResult.Yes; return true; });
                 // the refresh: the list as it opens
                 Click(list, "FrmQuotationList_Load");
@@ -229,9 +236,7 @@ namespace GalteZo.Financia.Tests
             using (Form list = Open(UI, "FrmFeeAdjustList"))
             {
                 Shown(list, "accbill_MID");
-                Control search = Field<Control>(list, "TxtSearch");
-                search.Text = numbers[1];
-                Call(list, "TxtSearch_KeyDown", search, new KeyEventArgs(Keys.Enter));
+                Search(list, numbers[1]);
                 Assert.Equal(new[] { ids[1] }, Shown(list, "accbill_MID"));
             }
         }

@@ -21,13 +21,6 @@ namespace GalteZo.Financia.Tests
             GetBaseData.BillReport();
         }
 
-        static void Search(Form list, string text)
-        {
-            Control search = Field<Control>(list, "TxtSearch");
-            search.Text = text;
-            Call(list, "TxtSearch_KeyDown", search, new KeyEventArgs(Keys.Enter));
-        }
-
         [Fact]
         public void ExpenseList_SearchBox_ListsTheBillOfANumberAndTheBillsOfACustomer()
         {
@@ -38,9 +31,9 @@ namespace GalteZo.Financia.Tests
             using (Form list = Open(UI, "FrmExpenseList"))
             {
                 FinanceListTests.Shown(list, "accbill_MID");
-                Search(list, "BX" + stamp);
+                FinanceListTests.Search(list, "BX" + stamp);
                 Assert.Equal(new[] { numbered }, FinanceListTests.Shown(list, "accbill_MID"));
-                Search(list, customer);
+                FinanceListTests.Search(list, customer);
                 Assert.Equal(new[] { other, numbered }, FinanceListTests.Shown(list, "accbill_MID"));
             }
         }

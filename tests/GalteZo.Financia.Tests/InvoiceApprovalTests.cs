@@ -32,9 +32,7 @@ namespace GalteZo.Financia.Tests
         {
             FinanciaScreenTests.Listed(list);
             Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
-            DataGridView grid = Field<DataGridView>(list, "MainList");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["Inv_Mid"].Value) == id).Cells["billno"];
-            return Convert.ToString(grid.CurrentRow.Cells[column].Value);
+            return Convert.ToString(Choose(list, "Inv_Mid", id, "billno").Cells[column].Value);
         }
 
         [Fact]
@@ -64,9 +62,7 @@ namespace GalteZo.Financia.Tests
                 Click(list, "Btn_Cash_Click");
                 string shown = InvoiceState(list, id, "state");
                 Assert.NotEqual("在编", shown);
-                Control search = Field<Control>(list, "TxtSearch");
-                search.Text = "KP" + id;
-                Call(list, "TxtSearch_KeyDown", search, new KeyEventArgs(Keys.Enter));
+                Search(list, "KP" + id);
                 Assert.Equal(shown, InvoiceState(list, id, "state"));
                 Assert.Equal(shown, new OparateInv().isAuditing(long.Parse(id)));
             }

@@ -15,8 +15,7 @@ namespace GalteZo.Financia.Tests
         static string State(Form list, string id)
         {
             Shown(list, "BackMoneyID");
-            Choose(list, id);
-            return Field<DataGridView>(list, "MainList").CurrentRow.Cells["Auditing"].Value.ToString();
+            return Choose(list, "BackMoneyID", id, "csname").Cells["Auditing"].Value.ToString();
         }
 
         [Fact]

@@ -50,7 +50,7 @@ namespace GalteZo.Setting.Tests
             using (Form frm = Open(UI, screen))
             {
                 DataGridView list = Queried(frm);
-                list.CurrentCell = list["CopCode", list.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["CopCode"].Value == "E" + id).Index];
+                list.CurrentCell = list["CopCode", RowOf(list, "CopCode", "E" + id)];
                 Click(frm, "Btn_Modify_Click");
                 using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == editor))
                 {
