@@ -25,6 +25,7 @@ namespace GalteZo.Master.Tests
             {
                 DataGridView choices = Field<DataGridView>(frm, "MainList");
                 DataGridView chosen = Field<DataGridView>(frm, "GridList");
+                Assert.Equal(8, choices.Rows.Count);
                 choices.CurrentCell = choices.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["DgvTextshow"].Value.ToString() == "有效期 正序").Cells["DgvTextshow"];
                 Click(frm, "Btn_Add_Click");
                 Assert.Equal(new[] { "批次号 倒序", "有效期 正序" }, chosen.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["TextShow"].FormattedValue.ToString()).ToArray());
