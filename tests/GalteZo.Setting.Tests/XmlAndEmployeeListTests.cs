@@ -21,7 +21,8 @@ namespace GalteZo.Setting.Tests
             if (start != null)
             {
                 start();
-                Pump(() => !Field<BackgroundWorker>(frm, "MyWork").IsBusy);
+                // the query's completion binds its rows and then closes the wait window
+                Pump(() => !Field<BackgroundWorker>(frm, "MyWork").IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
             }
             Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             return list;

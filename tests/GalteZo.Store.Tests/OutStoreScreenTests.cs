@@ -134,11 +134,12 @@ namespace GalteZo.Store.Tests
         static IEnumerable<DataRow> Query(Form arg_list, string arg_where)
         {
             DataGridView grid = Field<DataGridView>(arg_list, "MainList");
-            // BeginWork does nothing while the list's first load runs: wait for it, then for the query
+            // BeginWork does nothing while the list's first load runs: wait for it, then for the query's
+            // completion, which binds its rows and then closes the wait window
             BackgroundWorker work = Field<BackgroundWorker>(arg_list, "MyWork");
             Pump(() => !work.IsBusy);
             Call(arg_list, "BeginWork", arg_where);
-            Pump(() => !work.IsBusy && grid.DataSource != null);
+            Pump(() => !work.IsBusy && grid.DataSource != null && !Application.OpenForms.OfType<FrmMessage>().Any());
             return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => r["storeid"] != DBNull.Value);
         }
 
