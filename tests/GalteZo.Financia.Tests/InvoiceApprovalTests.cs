@@ -22,6 +22,7 @@ namespace GalteZo.Financia.Tests
             DataRow row = set.Tables[0].Rows[0];
             row["Status"] = status;
             row["billno"] = "KP" + row["Inv_MID"];
+            row["invno"] = "FP" + row["Inv_MID"];
             row["invamt"] = 100m;
             FinanciaJobTests.Store(set, new[] { "F_Inv_M" }, new[] { "Inv_MID" });
             return row["Inv_MID"].ToString();
@@ -50,6 +51,26 @@ namespace GalteZo.Financia.Tests
                 Assert.Equal("已审", InvoiceState(list, approved, "Auditing"));
                 Assert.Equal("退审", InvoiceState(list, sentBack, "Auditing"));
             }
+        }
+
+        [Fact]
+        public void MainInvoiceList_SearchBox_ListsTheInvoiceOfTheNumberTyped()
+        {
+            string typed = Invoice("未审"), other = Invoice("未审");
+            using (Form list = Open(UI, "FrmMainInvoiceList"))
+            {
+                Assert.Contains(other, InvoiceIds(list));
+                Search(list, "FP" + typed);
+                Assert.Equal(new[] { typed }, InvoiceIds(list));
+            }
+        }
+
+        /// <summary>The ids of the invoices the grid shows once the list's query is done and its wait window closed.</summary>
+        static string[] InvoiceIds(Form list)
+        {
+            FinanciaScreenTests.Listed(list);
+            Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
+            return Field<DataGridView>(list, "MainList").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Inv_Mid"].Value)).ToArray();
         }
 
         [Fact]
