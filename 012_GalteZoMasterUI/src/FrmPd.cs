@@ -47,7 +47,7 @@ namespace GalteZo.Master.UI
                 box.Location = new Point(95 + (i % 2) * 300, 20 + (i / 2) * 30);
                 box.Size = new Size(200, 21);
                 box.ReadOnly = locked;
-                box.DataBindings.Add("Text", pd, field, false);
+                box.DataBindings.Add("Text", pd, field, false).Parse += (s, e) => e.Value = "".Equals(e.Value) ? DBNull.Value : e.Value;
                 this.PanrentPanel.Controls.Add(label);
                 this.PanrentPanel.Controls.Add(box);
                 i++;

@@ -63,5 +63,28 @@ namespace GalteZo.Master.Tests
                 Assert.Equal("0", BaseOp.GetValue("select Auditing from pdinfo where pdid = " + twin));
             }
         }
+
+        [Fact]
+        public void PdAuditList_ProductWithoutNumbers_SavesAnEditInFrmPd_WhichThenCloses()
+        {
+            long pdid = NewProduct(Unique("轴承"));
+            string name = Unique("齿轮");
+            using (Form list = Open(UI, "FrmPdAuditList"))
+            {
+                Select(Listed(list), "pdid", pdid);
+                Click(list, "Btn_Modify_Click");
+                Form pd = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmPd");
+                // As a user does: through the empty 单价 box into 品名, typed there, then 保存.
+                pd.Controls.Find("prc", true).Single().Focus();
+                pd.Controls.Find("pdname", true).Single().Focus();
+                pd.ActiveControl.Text = name;
+                Field<Control>(pd, "Btn_Save").Focus();
+                Click(pd, "Btn_Save_Click");
+                pd.Close();
+                Assert.True(pd.IsDisposed);
+            }
+            System.Data.DataRow row = BaseOp.GetDt("select pdname, prc, unitvol from pdinfo where pdid = " + pdid).Rows[0];
+            Assert.Equal(new object[] { name, System.DBNull.Value, System.DBNull.Value }, row.ItemArray);
+        }
     }
 }
