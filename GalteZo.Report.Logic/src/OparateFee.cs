@@ -211,7 +211,7 @@ namespace GalteZo.Report.Logic
 
         /// <summary>
         /// 应收（arg_feetype 为 Rev，FrmStatRevFee）或应付（其它，FrmStatPayFee 给空串）费用统计：每票每条费用一行，
-        /// 带已收付与未收付。条件用别名 A（出运）与 B（费用），BsDate 为费用日期。
+        /// 带已收付与未收付。条件用别名 A（该条费用的出运，cname 为费用的结算单位 jsdw：排在 s.* 之前，同名列 SQLite 取前者）与 B（费用），BsDate 为费用日期。
         /// </summary>
         public DataTable StatRevFee(string arg_feetype, string arg_where)
         {
@@ -219,11 +219,11 @@ namespace GalteZo.Report.Logic
             string sql = "select A.storeid, A.csname, A.tradeunit, A.billno, A.scottare, A.carryno, A.contractno, A.invoiceno, A.billcur, " +
                 "A.Sumcost, A.port, A.declarationdate, A.declaredate, A.consignee, B.feename, B.jsdw, B.currency, B.amt, B.feerate, B.bsamt, " +
                 "B.alpay, B.bsalpay, B.stillamt, B.bsstillamt " +
-                "from (select s.*, s.storetype as stortype, (select min(feedate) from rpt_fee x where x.storeid = s.storeid) as feedate " +
-                "from rpt_store s) A " +
+                "from (select f.jsdw as cname, f.feeid as afeeid, s.*, s.storetype as stortype, " +
+                "(select min(feedate) from rpt_fee x where x.storeid = s.storeid) as feedate from rpt_fee f join rpt_store s on s.storeid = f.storeid) A " +
                 "join (select p.feeid, p.storeid as feestoreid, p.feename, p.jsdw, p.currency, p.amt, p.feerate, p.bsamt, p.alpay, p.bsalpay, " +
                 "p.stillamt, p.bsstillamt, p.rptdate, p.feedate as BsDate from " + FeePaid + " p where p.feetype = @p0) B " +
-                "on B.feestoreid = A.storeid " +
+                "on B.feeid = A.afeeid " +
                 "where 1=1" + Where(arg_where) + " order by A.storeid, B.feeid";
             return FeeSet(sql, side).Tables[0];
         }

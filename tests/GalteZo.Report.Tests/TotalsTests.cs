@@ -105,6 +105,28 @@ namespace GalteZo.Report.Tests
             }
         }
 
+        /// <summary>The 结算单位 box of FrmStatPayFee's own 查询 dialog: that unit's fees only, also on a shipment with another unit's fee.</summary>
+        [Fact]
+        public void PayFee_QueryBySettlementUnit_ListsThatUnitsFeesOnly()
+        {
+            using (new Rows())
+            using (Form f = Open(UI, "FrmStatPayFee"))
+            {
+                BaseOp.ExcStr("insert into rpt_fee (feeid, storeid, feetype, jsdw, feename, currency, amt, feerate, bsamt, feedate) values (9106, 9101, 'pay', '合计测试报关行', '报关费', 'CNY', 200, 1, 200, '2026-02-11')");
+                Drive<GalteZo.Financia.UI.FrmStatRevFeeQry>(() => Click(f, "Btn_Qry_Click"), q =>
+                {
+                    Field<Control>(q, "jsdw").Text = "合计测试报关行";
+                    Field<Control>(q, "declarationdate_bg").Text = "2026-02-01";
+                    Field<Control>(q, "declarationdate_ed").Text = "2026-02-28";
+                    Click(q, "Btn_Find_Click");
+                    return true;
+                });
+                DataTable t = Shown(f);
+                Assert.Equal(new[] { "合计测试报关行", "合计测试报关行" }, Col(t, "jsdw"));
+                Assert.Equal(new[] { "200", "400" }, Col(t, "amt"));
+            }
+        }
+
         [Fact]
         public void OpenReceipts_CounterFee_CountsEachReceiptOnce()
         {
