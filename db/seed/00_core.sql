@@ -15,5 +15,6 @@ insert into standin_procedure (name, params, body) values ('p_sel_orgwhsst_by_co
 	'exec(''select * from v_orgwhsst where orgid = '' + @orgid + '' and '' + @cond + '' order by indate, storageid'')');
 -- 往来单位查询 (FrmFindExternalsupplier): the partners of the organisation that meet the condition the dialog writes
 -- (c.csname like '..' AND ...: each part ends with AND); the third argument ('all') is not read here.
+-- m: the users whose customer limits (useracl) hold the partner, m.csid the user (a limited user's condition: m.csid = its id).
 insert into standin_procedure (name, params, body) values ('CP_GET_CUSINFO', '@orgid,@cond,@type',
-	'exec(''select c.* from v_cusinfo c join v_cusinfo w on w.csid = c.csid join v_cusinfo m on m.csid = c.csid where c.orgid = '' + @orgid + '' and '' + @cond + '' 1 = 1 order by c.csno'')');
+	'exec(''select distinct c.* from v_cusinfo c join v_cusinfo w on w.csid = c.csid left join (select userid as csid, cscode from useracl) m on m.cscode = c.csno where c.orgid = '' + @orgid + '' and '' + @cond + '' 1 = 1 order by c.csno'')');

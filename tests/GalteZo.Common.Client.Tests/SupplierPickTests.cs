@@ -11,20 +11,20 @@ namespace GalteZo.Common.Client.Tests
 	public partial class SharedDialogTests
 	{
 		[Fact]
-		public void FindExternalsupplier_ForAUserWithCustomerLimits_PicksTheUsersPartnerByName()
+		public void FindExternalsupplier_ForAUserWithCustomerLimits_PicksAPartnerItsLimitsAllow()
 		{
-			// The partner whose id is the user's (the dialog's limit: m.csid = the user id), and another of that name.
-			string name = "限定往来" + DateTime.Now.Ticks;
-			Client(BaseOp.Userid, "L1", name);
-			Client(BaseOp.GetTableId("client"), "L2", name + "乙");
+			// Two partners of the name; the user's limit (useracl) holds the first.
+			string name = "限定往来" + DateTime.Now.Ticks, no = "L" + DateTime.Now.Ticks;
+			Client(BaseOp.GetTableId("client"), no, name);
+			Client(BaseOp.GetTableId("client"), no + "B", name + "乙");
 			// As FrmCs's supplier lines open it: the name typed, the query, a double-click (its Load stops at its customer-type tree).
-			Limited("CS" + DateTime.Now.Ticks, () =>
+			Limited(no, () =>
 			{
 				using (FrmFindExternalsupplier dlg = new FrmFindExternalsupplier("false"))
 				{
 					Pick<FrmFindExternalsupplier>(() => dlg.ShowDialog(), "txt_csname", name, "csname");
 					Assert.Equal(new object[] { name }, Field<DataGridView>(dlg, "MainList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["csname"].Value));
-					Assert.Equal(name, Assert.Single(dlg.SelectRow)["客户名称"]);
+					Assert.Equal(no, Assert.Single(dlg.SelectRow)["编号"]);
 				}
 			});
 		}
