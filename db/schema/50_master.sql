@@ -2,7 +2,7 @@
 -- address books, six-digit codes and seals. Loaded after 00_core.sql.
 
 -- 客户 (OparateClient; FrmCs, FrmExternalsupplier, FrmCsAuditList, FrmExternalsupplierList, FrmTaxpayer).
--- Auditing: 草 draft / 审 in audit / 核 checked / 终 final; isUse: the stop flag the lists set.
+-- Auditing: 草 draft / 审 in audit / 核 checked / 终 final; isUse: the stop flag the lists set; ifcs / ifpv: bit, the ticks of the partner picks (Mono draws only true/false).
 create table client (csid bigint not null primary key, orgid bigint, csno nvarchar(50), csname nvarchar(100), fullname nvarchar(200),
 	shortname nvarchar(100), cstype nvarchar(50), UnitType nvarchar(50), cslevel nvarchar(50), ValidDate datetime, currency nvarchar(20),
 	taxpayer nvarchar(50), taxno nvarchar(50), Tradeno nvarchar(50), CiqCode nvarchar(50), Tcsbank nvarchar(100), TcsAccountno nvarchar(50),
@@ -11,7 +11,7 @@ create table client (csid bigint not null primary key, orgid bigint, csno nvarch
 	fax nvarchar(50), address nvarchar(200), Website nvarchar(100), web nvarchar(100), postcode nvarchar(20), country nvarchar(50),
 	paycode nvarchar(50), CounterFeetype nvarchar(50), financelinkman nvarchar(50), financetel nvarchar(50), financefax nvarchar(50),
 	belongcs nvarchar(100), iscompeted nvarchar(20), memo nvarchar(500), remark nvarchar(500), Auditing nvarchar(10), isUse nvarchar(10),
-	ifcs int default 0, ifpv int default 0, warranted nvarchar(10), isdel int default 0, creater nvarchar(50), createtime nvarchar(30),
+	ifcs bit default 0, ifpv bit default 0, warranted nvarchar(10), isdel int default 0, creater nvarchar(50), createtime nvarchar(30),
 	updater nvarchar(50), updatetime nvarchar(30), modifyman nvarchar(50), modifytime nvarchar(30));
 -- 客户联系人 / 银行 / 币种 / 供应商 / 代理人 (MySet.Tables[1..5] of the customer forms).
 create table cslink (LinkmasterID integer primary key, csid bigint, linkman nvarchar(50), LINKER nvarchar(50), duty nvarchar(50),

@@ -26,5 +26,27 @@ namespace GalteZo.Common.Client.Tests
 			Assert.Equal(no, rows[0]["CsNo"]);
 			Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
 		}
+
+		[Fact]
+		public void FindAllcs_ShowsACustomersTicks()
+		{
+			long csid = BaseOp.GetTableId("client");
+			Client(csid, "T" + csid, "勾选客户");
+			BaseOp.ExcStr("update client set ifcs = 1 where csid = " + csid);
+			object[] ticks = null;
+			bool asked = false;
+			// As the finance queries open it (BaseOp.SelectCs("")): the number typed, the query, its row's 客戶 and 供應商 ticks read.
+			Reported(() => Drive<FrmFindAllcs>(() => BaseOp.SelectCs(""), dlg =>
+			{
+				DataGridView grid = Field<DataGridView>(dlg, "MainList");
+				if (!asked) { Field<Control>(dlg, "txt_csno").Text = "T" + csid; Click(dlg, "Btn_Qry_Click"); return !(asked = true); }
+				if (Field<System.ComponentModel.BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+				ticks = new[] { grid.Rows[0].Cells["ifcs"].FormattedValue, grid.Rows[0].Cells["ifpv"].FormattedValue };
+				dlg.Close();
+				return true;
+			}));
+
+			Assert.Equal(new object[] { true, false }, ticks);
+		}
 	}
 }
