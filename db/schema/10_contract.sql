@@ -16,7 +16,7 @@ create table biocontract (id bigint not null primary key, contractid bigint, ise
 	ISSENDED int, ISSHIPPED int, ISGEN_IL int, DEALSTATE nvarchar(20), VERIFYDATE nvarchar(20), RECEIVEDATE nvarchar(20),
 	AUDITDATE nvarchar(20), AUDITOR nvarchar(50), AUDIT_DAT nvarchar(20),
 	-- the columns FrmInContract's save sets (Btn_Save_Click)
-	isModify int, translamt decimal(18,2));
+	isModify int, translamt decimal(18,2), cspdname nvarchar(200));
 create table contractdetail (id bigint not null primary key, contractid bigint, sortno int, pdno nvarchar(50), pdname nvarchar(200),
 	cspdno nvarchar(50), cspdname nvarchar(200), ciqno nvarchar(50), spec nvarchar(200), pdtype nvarchar(50), iscommtax nvarchar(10),
 	unit nvarchar(20), qty decimal(18,4), prc decimal(18,4), amount decimal(18,2), country nvarchar(50), stillqty decimal(18,4),
@@ -24,7 +24,9 @@ create table contractdetail (id bigint not null primary key, contractid bigint, 
 	-- the columns FrmInContract's copy of a contract's lines sets (CopyData, CopyDetail)
 	dsfid bigint, jobid bigint, issync nvarchar(10), FID bigint, FENTRYID bigint, MFID bigint, ROWLOCK int,
 	-- the columns FrmInContract's save checks the line numbers on (CheckSortno)
-	barcode nvarchar(50), itemmodel nvarchar(200), itemname nvarchar(200), manufacturerBarcode nvarchar(50));
+	barcode nvarchar(50), itemmodel nvarchar(200), itemname nvarchar(200), manufacturerBarcode nvarchar(50),
+	-- the line's 产品编码 state the lines tab colours its rows by (MainList_CellFormatting)
+	CONTRACTCODE nvarchar(50));
 create table contractclause (id bigint not null primary key, contractid bigint, clausefiexd int, orderplace int, clause nvarchar(500),
 	jobid bigint, issync nvarchar(10), FID bigint, MFID bigint, ROWLOCK int);
 create table contractfile (id bigint not null primary key, contractid bigint, filename nvarchar(200), filedate nvarchar(20));
