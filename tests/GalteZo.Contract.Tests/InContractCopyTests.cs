@@ -48,7 +48,8 @@ namespace GalteZo.Contract.Tests
         }
 
         /// <summary>
-        /// 修改 on the in-list, the boxes the save asks for typed, 保存: the save sets isModify and translamt and runs on through
+        /// 修改 on the in-list of a contract with two lines: the lines tab draws them (CellFormatting reads CONTRACTCODE).
+        /// The boxes the save asks for typed, 保存: the save sets isModify, translamt and the header's cspdname and runs on through
         /// Logic.SaveData, where BaseOp.SaveSql builds no statement from its hidden pieces (the known stop): nothing is stored,
         /// no box shows, and BaseOp.ShareData, the line after SaveData, puts the form's row into the list (its filter is hidden too).
         /// </summary>
@@ -58,6 +59,10 @@ namespace GalteZo.Contract.Tests
             string no = Unique("IE");
             NewContract("FrmInContractList", no, Now(0), "待派工", "csname", Unique("客户"), "storetype", "一般贸易", "isbranch", "否",
                 "scottare", "美国", "billcur", "USD", "sumcost", 1000m);
+            long id = Convert.ToInt64(BaseOp.GetValue("select id from biocontract where contractno='" + no + "'"));
+            foreach (int n in new[] { 1, 2 })
+                Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "sortno", n, "pdno", "P" + n, "pdname", "品" + n,
+                    "cspdno", "C" + n, "cspdname", "客品" + n, "ciqno", "Q" + n, "pdtype", "料件" + n, "iscommtax", "是");
 
             using (Answers answers = new Answers())
             using (Form frm = Open(UI, "FrmInContractList"))
@@ -66,6 +71,10 @@ namespace GalteZo.Contract.Tests
                 Click(frm, "Btn_Modify_Click");
                 using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
                 {
+                    DataGridView lines = Field<DataGridView>(edit, "MainList");
+                    Field<TabControl>(edit, "MainTab").SelectTab(1);
+                    using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(lines.Width, lines.Height)) lines.DrawToBitmap(shot, lines.ClientRectangle);
+                    Assert.Equal(new[] { "P1", "P2" }, lines.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].FormattedValue)).ToArray());
                     Field<Control>(edit, "tradeunitno").Text = "3100";
                     Field<Control>(edit, "payment").Text = "一般征税";
                     Field<Control>(edit, "exchange").Text = "6.5";
@@ -73,6 +82,7 @@ namespace GalteZo.Contract.Tests
                     DataRow head = Field<DataSet>(edit, "MySet").Tables[0].Rows[0];
                     Assert.Equal(1, Convert.ToInt32(head["isModify"]));
                     Assert.Equal(6500m, Convert.ToDecimal(head["translamt"]));
+                    Assert.Equal("料件1", head["cspdname"]);
                 }
                 Assert.Equal(shown + 1, Field<DataGridView>(frm, "MainList").Rows.Count);
                 Assert.Equal("", BaseOp.GetValue("select translamt from biocontract where contractno='" + no + "'"));
