@@ -57,9 +57,8 @@ namespace GalteZo.Contract.Tests
         public void InList_EditedContractsSaveRunsToTheSaveSqlStop()
         {
             string no = Unique("IE");
-            NewContract("FrmInContractList", no, Now(0), "待派工", "csname", Unique("客户"), "storetype", "一般贸易", "isbranch", "否",
+            long id = NewContract("FrmInContractList", no, Now(0), "待派工", "csname", Unique("客户"), "storetype", "一般贸易", "isbranch", "否",
                 "scottare", "美国", "billcur", "USD", "sumcost", 1000m);
-            long id = Convert.ToInt64(BaseOp.GetValue("select id from biocontract where contractno='" + no + "'"));
             foreach (int n in new[] { 1, 2 })
                 Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "sortno", n, "pdno", "P" + n, "pdname", "品" + n,
                     "cspdno", "C" + n, "cspdname", "客品" + n, "ciqno", "Q" + n, "pdtype", "料件" + n, "iscommtax", "是");
