@@ -25,8 +25,8 @@ create table contractdetail (id bigint not null primary key, contractid bigint, 
 	dsfid bigint, jobid bigint, issync nvarchar(10), FID bigint, FENTRYID bigint, MFID bigint, ROWLOCK int,
 	-- the columns FrmInContract's save checks the line numbers on (CheckSortno)
 	barcode nvarchar(50), itemmodel nvarchar(200), itemname nvarchar(200), manufacturerBarcode nvarchar(50),
-	-- the line's 产品编码 state the lines tab colours its rows by (MainList_CellFormatting)
-	CONTRACTCODE nvarchar(50));
+	-- the line's 产品编码 state the lines tab colours its rows by (MainList_CellFormatting), and the tab's other columns
+	CONTRACTCODE nvarchar(50), sortno2 int, MONEYTYPE nvarchar(20), MTIMECLASSID bigint, DestinationCountry nvarchar(50));
 create table contractclause (id bigint not null primary key, contractid bigint, clausefiexd int, orderplace int, clause nvarchar(500),
 	jobid bigint, issync nvarchar(10), FID bigint, MFID bigint, ROWLOCK int);
 create table contractfile (id bigint not null primary key, contractid bigint, filename nvarchar(200), filedate nvarchar(20));
