@@ -61,10 +61,10 @@ namespace GalteZo.Store.Logic
             return StoreSql.Dt(StoreSql.Wrap(Lines, "t", arg_where) + " order by informdate, billno", "@billtype", arg_type == "ciOrder" ? "IN" : "OUT");
         }
 
-        /// <summary>上架明细: the lines of shelved in-store orders.</summary>
+        /// <summary>上架明细: the lines of shelved in-store orders, in the order the where text names, else by oparano.</summary>
         public DataTable InStorageDetailStat(string arg_where)
         {
-            return StoreSql.Dt(StoreSql.Wrap(Lines + " and s.billstatus='S4919'", "t", arg_where) + " order by oparano", "@billtype", "IN");
+            return StoreSql.Dt(StoreSql.Wrap(Lines + " and s.billstatus='S4919'", "t", arg_where) + ((arg_where ?? "").ToLower().Contains("order by") ? "" : " order by oparano"), "@billtype", "IN");
         }
 
         /// <summary>The stock operations of one kind (@optype).</summary>

@@ -1,0 +1,75 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Store.Logic;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Store.Tests
+{
+    /// <summary>019's shelving (FrmInShelvesList -> FrmInShelves) and its statistics (FrmInShelvesStat).</summary>
+    public partial class OutStoreScreenTests
+    {
+        /// <summary>An order shelved in FrmInShelves, opened from the list's 上架, keeps the 上架单号 the save drew; the list shows it.</summary>
+        [Fact]
+        public void InShelves_Saved_StoresItsNumber_WhichTheListShows()
+        {
+            // the warehouses the login reads (FrmLogin), against which the bin is checked
+            GetBaseData.Getwhs();
+            long id = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 5);
+            string billno = new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billno"].ToString();
+            using (Form list = Open(UI, "FrmInShelvesList"))
+            {
+                Query(list, " where billno='" + billno + "'");
+                Click(list, "Btn_Modify_Click");
+                using (Form shelf = list.OwnedForms.Single())
+                {
+                    Field<Control>(shelf, "oparater").Text = "张三";
+                    shelf.ValidateChildren();
+                    DataGridView lines = Field<DataGridView>(shelf, "MainList");
+                    // the bin typed into the line's 库位 cell, then the click on 保存 takes the focus
+                    lines.Focus();
+                    lines.CurrentCell = lines["Dgvplaceno", 0];
+                    lines.BeginEdit(true);
+                    lines.EditingControl.Text = "A-01-01";
+                    Field<Control>(shelf, "Btn_Save").Focus();
+                    // after the save, ShareData's key filter is a hidden string (a known limit) and throws
+                    Record.Exception(() => Click(shelf, "Btn_Save_Click"));
+                    shelf.Close();
+                }
+                DataRow saved = new OparateInStore().RetrieveRow(id).Tables[0].Rows[0];
+                Assert.Equal("S4919", saved["billstatus"]);
+                string stored = saved["oparano"].ToString();
+                Assert.NotEqual("", stored);
+                Query(list, " where billno='" + billno + "'");
+                Assert.Equal(stored, Field<DataGridView>(list, "MainList")["oparano", 0].Value);
+            }
+        }
+
+        /// <summary>The statistics' 今天 lists the line of an order received today and leaves out one received three days ago.</summary>
+        [Fact]
+        public void InShelvesStat_Today_ListsTodaysLineOnly()
+        {
+            string today = StoreTestData.NewPdno(), older = StoreTestData.NewPdno();
+            long todayid = StoreTestData.SaveOrder(true, today, 2), olderid = StoreTestData.SaveOrder(true, older, 3);
+            StoreTestData.Shelve(todayid, "A-01-01");
+            StoreTestData.Shelve(olderid, "A-01-01");
+            StoreTestData.Exec("update wms_store set indate=@p0 where storeid=@p1; update wms_store set indate=@p2 where storeid=@p3",
+                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), todayid, DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd"), olderid);
+            using (Form stat = Open(UI, "FrmInShelvesStat"))
+            {
+                DataGridView grid = Field<DataGridView>(stat, "MainList");
+                BackgroundWorker work = Field<BackgroundWorker>(stat, "MyWork");
+                Click(stat, "Rbt_Now_Click");
+                Pump(() => !work.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
+                string[] shown = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).ToArray();
+                Assert.Contains(today, shown);
+                Assert.DoesNotContain(older, shown);
+                Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
+            }
+        }
+    }
+}
