@@ -187,7 +187,7 @@ namespace GalteZo.Store.UI
             // same number.
             if (this.oparano.Text == "")
             {
-                this.oparano.Text = BaseOp.GetBillNo("S5820");
+                this.MySet.Tables[0].Rows[0]["oparano"] = BaseOp.GetBillNo("S5820");
             }
             if (BaseOp.Msg("确定提交保存？", 2) == DialogResult.Yes)
             {
