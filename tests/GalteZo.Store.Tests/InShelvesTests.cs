@@ -49,6 +49,35 @@ namespace GalteZo.Store.Tests
             }
         }
 
+        /// <summary>The list opens on the receipts waiting to be shelved (not one shelved, S4919); 一个月内 leaves out one received two months ago.</summary>
+        [Fact]
+        public void InShelvesList_Opens_OnWaitingReceipts_AndMonthLeavesOutOlder()
+        {
+            long waiting = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 2), older = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 2),
+                shelved = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 2);
+            StoreTestData.Shelve(shelved, "A-01-01");
+            StoreTestData.Exec("update wms_store set indate=@p0 where storeid in (@p1, @p2); update wms_store set indate=@p3 where storeid=@p4",
+                DateTime.Today.ToString("yyyy-MM-dd"), waiting, shelved, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"), older);
+            using (Form list = Open(UI, "FrmInShelvesList"))
+            {
+                DataGridView grid = Field<DataGridView>(list, "MainList");
+                BackgroundWorker work = Field<BackgroundWorker>(list, "MyWork");
+                Func<string[]> shown = () =>
+                {
+                    Pump(() => !work.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
+                    return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["refid"].Value)).ToArray();
+                };
+                string[] opened = shown();
+                Assert.Contains(waiting.ToString(), opened);
+                Assert.Contains(older.ToString(), opened);
+                Assert.DoesNotContain(shelved.ToString(), opened);
+                Click(list, "Rbt_Three_Click");
+                string[] month = shown();
+                Assert.Contains(waiting.ToString(), month);
+                Assert.DoesNotContain(older.ToString(), month);
+            }
+        }
+
         /// <summary>The statistics' 今天 lists the line of an order received today and leaves out one received three days ago.</summary>
         [Fact]
         public void InShelvesStat_Today_ListsTodaysLineOnly()
