@@ -221,7 +221,7 @@ namespace GalteZo.Report.Logic
                 "B.alpay, B.bsalpay, B.stillamt, B.bsstillamt " +
                 "from (select f.jsdw as cname, f.feeid as afeeid, s.*, s.storetype as stortype, " +
                 "(select min(feedate) from rpt_fee x where x.storeid = s.storeid) as feedate from rpt_fee f join rpt_store s on s.storeid = f.storeid) A " +
-                "join (select p.feeid, p.storeid as feestoreid, p.feename, p.jsdw, p.currency, p.amt, p.feerate, p.bsamt, p.alpay, p.bsalpay, " +
+                "join (select p.feeid, p.feename, p.jsdw, p.currency, p.amt, p.feerate, p.bsamt, p.alpay, p.bsalpay, " +
                 "p.stillamt, p.bsstillamt, p.rptdate, p.feedate as BsDate from " + FeePaid + " p where p.feetype = @p0) B " +
                 "on B.feeid = A.afeeid " +
                 "where 1=1" + Where(arg_where) + " order by A.storeid, B.feeid";
