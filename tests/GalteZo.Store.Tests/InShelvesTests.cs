@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -60,13 +59,7 @@ namespace GalteZo.Store.Tests
                 DateTime.Today.ToString("yyyy-MM-dd"), waiting, shelved, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"), older);
             using (Form list = Open(UI, "FrmInShelvesList"))
             {
-                DataGridView grid = Field<DataGridView>(list, "MainList");
-                BackgroundWorker work = Field<BackgroundWorker>(list, "MyWork");
-                Func<string[]> shown = () =>
-                {
-                    Pump(() => !work.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
-                    return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["refid"].Value)).ToArray();
-                };
+                Func<string[]> shown = () => Listed(list).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["refid"].Value)).ToArray();
                 string[] opened = shown();
                 Assert.Contains(waiting.ToString(), opened);
                 Assert.Contains(older.ToString(), opened);
@@ -90,11 +83,8 @@ namespace GalteZo.Store.Tests
                 DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), todayid, DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd"), olderid);
             using (Form stat = Open(UI, "FrmInShelvesStat"))
             {
-                DataGridView grid = Field<DataGridView>(stat, "MainList");
-                BackgroundWorker work = Field<BackgroundWorker>(stat, "MyWork");
                 Click(stat, "Rbt_Now_Click");
-                Pump(() => !work.IsBusy && !Application.OpenForms.OfType<FrmMessage>().Any());
-                string[] shown = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).ToArray();
+                string[] shown = Listed(stat).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).ToArray();
                 Assert.Contains(today, shown);
                 Assert.DoesNotContain(older, shown);
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());

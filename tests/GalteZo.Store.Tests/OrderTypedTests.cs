@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -92,11 +91,9 @@ namespace GalteZo.Store.Tests
         /// <summary>A list refreshed (Rbt_Now_Click) and the one row that matches made current, as a user's click does.</summary>
         static DataGridViewRow Row(Form arg_list, Func<DataGridViewRow, bool> arg_match)
         {
-            DataGridView grid = Field<DataGridView>(arg_list, "MainList");
-            BackgroundWorker work = Field<BackgroundWorker>(arg_list, "MyWork");
-            Pump(() => !work.IsBusy);
+            Listed(arg_list);
             Click(arg_list, "Rbt_Now_Click");
-            Pump(() => !work.IsBusy);
+            DataGridView grid = Listed(arg_list);
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(arg_match);
             grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             return row;

@@ -133,14 +133,19 @@ namespace GalteZo.Store.Tests
         /// <summary>What an OK answer of the list's query dialog does: the background query, its rows once shown.</summary>
         static IEnumerable<DataRow> Query(Form arg_list, string arg_where)
         {
-            DataGridView grid = Field<DataGridView>(arg_list, "MainList");
-            // BeginWork does nothing while the list's first load runs: wait for it, then for the query's
-            // completion, which binds its rows and then closes the wait window
-            BackgroundWorker work = Field<BackgroundWorker>(arg_list, "MyWork");
-            Pump(() => !work.IsBusy);
+            // BeginWork does nothing while the list's first load runs: wait for it, then for the query's completion
+            Pump(() => !Field<BackgroundWorker>(arg_list, "MyWork").IsBusy);
             Call(arg_list, "BeginWork", arg_where);
+            return ((DataTable)Listed(arg_list).DataSource).Rows.Cast<DataRow>().Where(r => r["storeid"] != DBNull.Value);
+        }
+
+        /// <summary>The list's grid once its query is done: the worker ended, its completion bound the rows and then closed the wait window.</summary>
+        static DataGridView Listed(Form arg_list)
+        {
+            DataGridView grid = Field<DataGridView>(arg_list, "MainList");
+            BackgroundWorker work = Field<BackgroundWorker>(arg_list, "MyWork");
             Pump(() => !work.IsBusy && grid.DataSource != null && !Application.OpenForms.OfType<FrmMessage>().Any());
-            return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => r["storeid"] != DBNull.Value);
+            return grid;
         }
 
     }
