@@ -31,7 +31,7 @@ namespace GalteZo.Financia.Tests
         }
 
         /// <summary>The ids in the key column of the rows the grid shows, once the query is done; checks the one totals row last and the wait window gone.</summary>
-        internal static string[] Shown(Form list, string key)
+        static string[] Shown(Form list, string key)
         {
             FinanciaScreenTests.Listed(list);
             Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
@@ -51,21 +51,21 @@ namespace GalteZo.Financia.Tests
         }
 
         /// <summary>Types text into the list's search box and presses Enter.</summary>
-        internal static void Search(Form list, string text)
+        static void Search(Form list, string text)
         {
             Control search = Field<Control>(list, "TxtSearch");
             search.Text = text;
             Call(list, "TxtSearch_KeyDown", search, new KeyEventArgs(Keys.Enter));
         }
 
-        internal static void Listed(string[] shown, string[] listed, string[] unlisted)
+        static void Listed(string[] shown, string[] listed, string[] unlisted)
         {
             Assert.Empty(listed.Except(shown));
             Assert.Empty(unlisted.Intersect(shown));
         }
 
         /// <summary>An expense bill of a customer, stored daysAgo, with the further columns given as name, value pairs; returns its id.</summary>
-        internal static string ExpenseBill(string csname, int daysAgo, params object[] more)
+        static string ExpenseBill(string csname, int daysAgo, params object[] more)
         {
             DataSet set = new OparateExpense().InsertRow("exp");
             DataRow row = set.Tables[0].Rows[0];

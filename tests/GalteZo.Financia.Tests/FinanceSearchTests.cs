@@ -8,40 +8,31 @@ namespace GalteZo.Financia.Tests
 {
     /// <summary>
     /// The expense list's search box, and the list for a user with customer limits (rows in useracl), on bills
-    /// put into the stand-in's database; what the grid shows (FinanceListTests.Shown).
+    /// put into the stand-in's database; what the grid shows (Shown).
     /// </summary>
-    [Collection("server")]
-    public class FinanceSearchTests
+    public partial class FinanceListTests
     {
-        const string UI = "GalteZo.Financia.UI";
-
-        public FinanceSearchTests()
-        {
-            // what the list's print menu reads, as the login loads it
-            GetBaseData.BillReport();
-        }
-
         [Fact]
         public void ExpenseList_SearchBox_ListsTheBillOfANumberAndTheBillsOfACustomer()
         {
             string stamp = DateTime.Now.Ticks.ToString(), customer = "报销搜索客户" + stamp;
-            string numbered = FinanceListTests.ExpenseBill(customer, 40, "accbillno", "BX" + stamp), other = FinanceListTests.ExpenseBill(customer, 0);
-            FinanceListTests.ExpenseBill("报销其他客户", 0);
+            string numbered = ExpenseBill(customer, 40, "accbillno", "BX" + stamp), other = ExpenseBill(customer, 0);
+            ExpenseBill("报销其他客户", 0);
 
             using (Form list = Open(UI, "FrmExpenseList"))
             {
-                FinanceListTests.Shown(list, "accbill_MID");
-                FinanceListTests.Search(list, "BX" + stamp);
-                Assert.Equal(new[] { numbered }, FinanceListTests.Shown(list, "accbill_MID"));
-                FinanceListTests.Search(list, customer);
-                Assert.Equal(new[] { other, numbered }, FinanceListTests.Shown(list, "accbill_MID"));
+                Shown(list, "accbill_MID");
+                Search(list, "BX" + stamp);
+                Assert.Equal(new[] { numbered }, Shown(list, "accbill_MID"));
+                Search(list, customer);
+                Assert.Equal(new[] { other, numbered }, Shown(list, "accbill_MID"));
             }
         }
 
         [Fact]
         public void ExpenseList_ForAUserWithCustomerLimits_ListsThatUsersBills()
         {
-            string mine = FinanceListTests.ExpenseBill("报销限定客户", 0, "UserId", BaseOp.Userid), others = FinanceListTests.ExpenseBill("报销限定客户", 0, "UserId", BaseOp.Userid + 1);
+            string mine = ExpenseBill("报销限定客户", 0, "UserId", BaseOp.Userid), others = ExpenseBill("报销限定客户", 0, "UserId", BaseOp.Userid + 1);
             string[] names = { "@userid", "@cscode" };
             object[] values = { BaseOp.Userid, "CS" + DateTime.Now.Ticks };
             new CallCommonService().ReturnDataTable("insert into useracl (userid, cscode) values (@userid, @cscode)", names, values);
@@ -49,7 +40,7 @@ namespace GalteZo.Financia.Tests
             try
             {
                 using (Form list = Open(UI, "FrmExpenseList"))
-                    FinanceListTests.Listed(FinanceListTests.Shown(list, "accbill_MID"), new[] { mine }, new[] { others });
+                    Listed(Shown(list, "accbill_MID"), new[] { mine }, new[] { others });
             }
             finally
             {
