@@ -84,7 +84,7 @@ create table t_modify_history (id integer primary key, MAINID nvarchar(50), Bigt
 -- user who created the customer. The pick's columns that client doesn't keep are empty.
 create view b_cs as select csid, orgid, csno as CsNo, csname as CsName, fullname as FullName, linkman as LinkMan, tel as LinkTel,
 	mobile as LinkTel1, address as Addr, postcode as Zip, email as E_Mail, null as cssubtypes, null as Publicdn, cslevel as Lv,
-	null as SaleID, null as MyJF4ID, null as MyFK2ID, remark as Remark, Link, null as branch, null as salepart, csbank,
+	null as SaleID, null as MyJF4ID, null as MyFK2ID, remark as Remark, ifnull(linkman, Link) as Link, null as branch, null as salepart, csbank,
 	null as custnum, isUse as isuse, cstype, csAccountno as AccountNO, ifpv as PV, ifcs as IsCs, null as Isclass, null as ClaName1,
 	null as ClaName2, null as ClaName3, null as ClaName4, null as ClaName5, null as Class, shortname as CsSJM, null as DDLy,
 	null as ClaCsxm, null as ClaQtgs, null as ClaQtlx, null as ClaQtdh, null as ClaQtdzyx, null as ClaQtjypp, null as ClaQtdiqv,
