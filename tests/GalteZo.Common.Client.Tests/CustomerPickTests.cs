@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using GalteZo.Master.Logic;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
@@ -27,26 +28,54 @@ namespace GalteZo.Common.Client.Tests
 			Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
 		}
 
+		/// <summary>
+		/// The cells of the columns given in the first row the pick shows for a customer number, opened as the finance
+		/// queries open it (BaseOp.SelectCs("")): the number typed, the query, the row read, the pick closed.
+		/// </summary>
+		static object[] Shown(string no, params string[] columns)
+		{
+			object[] cells = null;
+			bool asked = false;
+			Reported(() => Drive<FrmFindAllcs>(() => BaseOp.SelectCs(""), dlg =>
+			{
+				DataGridView grid = Field<DataGridView>(dlg, "MainList");
+				if (!asked) { Field<Control>(dlg, "txt_csno").Text = no; Click(dlg, "Btn_Qry_Click"); return !(asked = true); }
+				if (Field<System.ComponentModel.BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+				cells = columns.Select(c => grid.Rows[0].Cells[c].FormattedValue).ToArray();
+				dlg.Close();
+				return true;
+			}));
+			return cells;
+		}
+
 		[Fact]
 		public void FindAllcs_ShowsACustomersTicks()
 		{
 			long csid = BaseOp.GetTableId("client");
 			Client(csid, "T" + csid, "勾选客户");
 			BaseOp.ExcStr("update client set ifcs = 1 where csid = " + csid);
-			object[] ticks = null;
-			bool asked = false;
-			// As the finance queries open it (BaseOp.SelectCs("")): the number typed, the query, its row's 客戶 and 供應商 ticks read.
-			Reported(() => Drive<FrmFindAllcs>(() => BaseOp.SelectCs(""), dlg =>
-			{
-				DataGridView grid = Field<DataGridView>(dlg, "MainList");
-				if (!asked) { Field<Control>(dlg, "txt_csno").Text = "T" + csid; Click(dlg, "Btn_Qry_Click"); return !(asked = true); }
-				if (Field<System.ComponentModel.BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
-				ticks = new[] { grid.Rows[0].Cells["ifcs"].FormattedValue, grid.Rows[0].Cells["ifpv"].FormattedValue };
-				dlg.Close();
-				return true;
-			}));
 
-			Assert.Equal(new object[] { true, false }, ticks);
+			// Its row's 客戶 and 供應商 ticks.
+			Assert.Equal(new object[] { true, false }, Shown("T" + csid, "ifcs", "ifpv"));
+		}
+
+		[Fact]
+		public void FindAllcs_ShowsTheContactOfACustomerSavedThroughTheCustomerScreen()
+		{
+			// A customer with its default contact line, saved as FrmCs's save does (the contact's name into linkman, OparateClient).
+			OparateClient logic = new OparateClient();
+			DataSet set = logic.InsertCs("客户");
+			DataRow head = set.Tables[0].Rows[0], link = set.Tables[1].NewRow();
+			head["csname"] = head["fullname"] = "联系人客户" + head["csid"];
+			head["csno"] = "L" + head["csid"];
+			link["csid"] = head["csid"];
+			head["linkman"] = link["LINKER"] = "赵六";
+			link["isdef"] = true;
+			set.Tables[1].Rows.Add(link);
+			Assert.Equal(2, logic.SaveData(set));
+
+			// Its row's 聯繫人.
+			Assert.Equal(new object[] { "赵六" }, Shown("L" + head["csid"], "Link"));
 		}
 	}
 }
