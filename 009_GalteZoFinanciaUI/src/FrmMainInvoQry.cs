@@ -28,7 +28,7 @@ namespace GalteZo.Financia.UI
             string w = "";
             if (bedate.Text != "") w += " and D_Date >= '" + SqlText(bedate.Text) + "'";
             if (eddate.Text != "") w += " and D_Date <= '" + SqlText(eddate.Text) + " 23:59:59'";
-            if (invno.Text.Trim() != "") w += " and Inv_No like '%" + SqlText(invno.Text) + "%'";
+            if (invno.Text.Trim() != "") w += " and invno like '%" + SqlText(invno.Text) + "%'";
             if (status.Text.Trim() != "") w += " and Status = '" + SqlText(status.Text) + "'";
             StrWhere = w + " ";
             return true;
