@@ -263,7 +263,7 @@ namespace GalteZo.Financia.UI
                 if (TxtSearch.Text.Trim() != "")
                 {
                     string keyword = TxtSearch.Text.Replace("'", "''");
-                    string strWhere = " and invno like '%" + keyword + "%' or buyer like '%" + keyword + "%' ";
+                    string strWhere = " and (invno like '%" + keyword + "%' or buyer like '%" + keyword + "%') ";
                     TxtSearch.SelectAll();
                     this.BeginWork(strWhere);
                 }

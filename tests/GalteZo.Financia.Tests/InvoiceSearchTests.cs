@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Financia.UI;
@@ -8,8 +9,8 @@ using Xunit;
 namespace GalteZo.Financia.Tests
 {
     /// <summary>
-    /// The invoice list's query dialog (FrmMainInvoQry), on invoices put into the stand-in's database; what the grid
-    /// shows (InvoiceIds).
+    /// The invoice list's query dialog (FrmMainInvoQry) and its search box for a user limited to their own invoices
+    /// (users.feerang 用户), on invoices put into the stand-in's database; what the grid shows (InvoiceIds).
     /// </summary>
     public partial class FinanceListTests
     {
@@ -29,6 +30,37 @@ namespace GalteZo.Financia.Tests
                     return true;
                 });
                 Listed(InvoiceIds(list), new[] { typed }, new[] { other });
+            }
+        }
+
+        [Fact]
+        public void MainInvoiceList_SearchBox_OfAUserLimitedToTheirOwnInvoices_ListsNoOtherUsersInvoice()
+        {
+            string others = Invoice("未审");
+            // A user whose finance range (users.feerang) is their own bills, logged in as the login does (its roles read).
+            long id = BaseOp.GetTableId("users");
+            new CallCommonService().ReturnDataTable("insert into users (userid, usercode, username, password, zjgsid, deptid, feerang, isuse) values (@id, @code, @code, @code, 1, 1, '用户', 'Y')",
+                new[] { "@id", "@code" }, new object[] { id, "inv" + id });
+            Assert.Equal(1, new CallCommonService().Login("inv" + id, "inv" + id));
+            GetBaseData.GetUserRole();
+            // The list's Load stops at BaseOp.ButtonRole for any user but admin (a hidden filter), which the program's
+            // ThreadException handler reports; the window stays open and its search box works.
+            ThreadExceptionEventHandler reported = (s, e) => { };
+            Application.ThreadException += reported;
+            try
+            {
+                string mine = Invoice("未审");
+                using (Form list = Open(UI, "FrmMainInvoiceList"))
+                {
+                    Search(list, "FP");
+                    Listed(InvoiceIds(list), new[] { mine }, new[] { others });
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= reported;
+                Assert.Equal(1, new CallCommonService().Login("admin", "admin"));
+                GetBaseData.GetUserRole();
             }
         }
     }
