@@ -28,7 +28,7 @@ namespace GalteZo.Master.UI
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
             DataRow[] rows = null;
-            using (FrmFindExternalsupplier frm = new FrmFindExternalsupplier("查找厂家", "外协厂家", "CsType", true))
+            using (FrmFindExternalsupplier frm = new FrmFindExternalsupplier("false"))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
                 {

@@ -93,3 +93,8 @@ create table w_PickingStrategy (psid bigint not null primary key, csid bigint, s
 -- 平台接口 (FrmPingTaiJk): one proxy login per organisation.
 create table t_Business_UserNetMsg (Orgid bigint not null primary key, NetUrl nvarchar(200), UserName nvarchar(50), UserPwd nvarchar(50),
 	State int default 0);
+-- 替换外协厂家 (FrmReplaceExternalsupplier.UpdateCs): the bills that carry a supplier, moved to the one that replaces it.
+create table soldorder (csname nvarchar(100));
+create table productiondept (csname nvarchar(100));
+create table versionorder (csname nvarchar(100));
+create table kc549_external (csname nvarchar(100), csno nvarchar(50), csid bigint);

@@ -20,6 +20,7 @@
 //   delete T where ...          -> delete from T where ...
 //   update a set a.x = e from T a join ... [where ...] -> update T set x = q.c0 from (select a.rowid as rid_,
 //                                  e as c0 from T a join ... [where ...]) as q where T.rowid = q.rid_
+//   update T set T.x = e ...    -> update T set x = e ...
 //   from f(args), join f(args)  -> from f, join f   (a table function: the view of its name in db/)
 //   order by name               -> order by t.name   (when the select list holds t.name: SQL Server's choice)
 //   statements one after another without ';' are split where a new insert/update/delete/
@@ -492,7 +493,16 @@ namespace GalteZo.StandInServer
 				else if (depth == 0 && s[j].Kind == K.Comma) items.Add(new List<Tok>());
 				else items[items.Count - 1].Add(s[j]);
 			}
-			if (from < 0) return;
+			// no from: update T set T.x = e -> set x = e (SQLite names a set column bare)
+			if (from < 0)
+			{
+				foreach (var item in items)
+				{
+					int eq = item.FindIndex(t => t.Kind == K.Sym && t.Text == "=");
+					if (eq > 1 && item[eq - 2].Kind == K.Dot) s.RemoveRange(s.IndexOf(item[eq - 3]), 2);
+				}
+				return;
+			}
 			// the target in the from clause: "T a", "T as a" or T itself; absent, SQLite's own update ... from stands
 			string alias = s[1].Text, table = null;
 			for (int j = from + 1; j < s.Count && table == null; j++)
