@@ -858,7 +858,7 @@ namespace GalteZo.Financia.UI
              DataRow[] rows = BaseOp.SelectCs("cname");
              if (rows != null)
              {
-                 this.csname.Text = rows[0]["cname"].ToString();
+                 this.csname.Text = rows[0]["CsName"].ToString();
              }
          }
          //选择对外公司
@@ -867,7 +867,7 @@ namespace GalteZo.Financia.UI
              DataRow[] rows = BaseOp.SelectCs("cname");
              if (rows != null)
              {
-                 this.cname.Text = rows[0]["cname"].ToString();
+                 this.cname.Text = rows[0]["CsName"].ToString();
              }
          }
 

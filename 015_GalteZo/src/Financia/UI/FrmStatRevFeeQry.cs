@@ -158,7 +158,7 @@ namespace GalteZo.Financia.UI
             if (rowArray != null)
             {
                 // Only the first returned row is used. Null leaves the text as it was.
-                jsdw.Text = rowArray[0]["NAME_C"].ToString();
+                jsdw.Text = rowArray[0]["CsName"].ToString();
             }
         }
 
@@ -167,7 +167,7 @@ namespace GalteZo.Financia.UI
             DataRow[] rowArray = BaseOp.SelectCs("Highway");
             if (rowArray != null)
             {
-                cname.Text = rowArray[0]["NAME_C"].ToString();
+                cname.Text = rowArray[0]["CsName"].ToString();
             }
         }
 
