@@ -2,10 +2,10 @@ using System.Data;
 
 namespace GalteZo.Common.Client
 {
-	// The finance screens' lookups (helper "Finance", issue 7): customers of tb_Fi_Partner.
+	// The finance screens' lookups (helper "Finance", issue 7): the partners of tb_Fi_Partner (a view of client, db/schema/20_financia.sql).
 	public static partial class SelectCs
 	{
-		/// <summary>往来单位 by its code, full name or short name; null when none.</summary>
+		/// <summary>往来单位 by its code or name; null when none.</summary>
 		static DataRow Partner(string arg_text)
 		{
 			DataTable t = new CallCommonService().ReturnDataTable(
@@ -20,7 +20,7 @@ namespace GalteZo.Common.Client
 			return Partner(arg_csname);
 		}
 
-		/// <summary>查询条件的客户 (FrmStatFeeProfitQry, FrmStatRevFeeQry): the row's 中文简称 replaces the typed text.</summary>
+		/// <summary>查询条件的客户 (FrmStatFeeProfitQry, FrmStatRevFeeQry): the row's 中文简称 (NAME_C) replaces the typed text.</summary>
 		public static DataRow ReturnCs(string arg_text)
 		{
 			return Partner(arg_text);

@@ -407,7 +407,7 @@ CREATE VIEW vi_Fi_FeeDetail AS
   FROM tb_Fi_FeeD d JOIN tb_Fi_FeeM m ON m.fee_mid = d.fee_mid
   WHERE ifnull(d.isdel, 'N') <> 'Y' AND ifnull(m.isdel, 'N') <> 'Y';
 
--- 往来单位 (SelectCs.ReturnUseCs / ReturnCs in 005 SelectCs.Financia.cs).
-CREATE TABLE tb_Fi_Partner (
-  partnerid INTEGER PRIMARY KEY, cscode TEXT, csname TEXT, shortname TEXT, cslinker TEXT, bankname TEXT, accountno TEXT, currency TEXT
-);
+-- 往来单位 (SelectCs.ReturnUseCs / ReturnCs in 005 SelectCs.Financia.cs): the partners FrmCs / OparateClient save (client,
+-- 50_master.sql) under the lookups' names; shortname and NAME_C are the partner's name (csname, FrmCs's 客户简称).
+CREATE VIEW tb_Fi_Partner AS SELECT csid AS partnerid, csno AS cscode, csname, csname AS shortname, csname AS NAME_C,
+  ifnull(linkman, Link) AS cslinker, Tcsbank AS bankname, TcsAccountno AS accountno, currency FROM client WHERE ifnull(isdel, 0) = 0;

@@ -16,9 +16,6 @@ insert into w_date (code, date_year) values ('2027', 2027);
 insert into w_date (code, date_year) values ('2028', 2028);
 -- 组织 (day-money reports are made per organisation)
 insert into T_Org (OrgID, OrgName, xzqh, OrgType, isHide) values (1, '示例物流', '000000', 10, 0);
--- 往来单位
-insert into tb_Fi_Partner (partnerid, cscode, csname, shortname, cslinker, bankname, accountno, currency)
-	values (1, 'C0001', '示例客户有限公司', '示例客户', '张三', '示例银行', '6200000000000001', 'RMB');
 -- 出运方式 (FrmStatFeeProfitQry: namecode 报关方式) and 仓库类型 (FrmStatRevFeeQry: typecode CABINET_TYPE)
 insert into syscode (codeid, typeid, typecode, namecode, codeno, codename, orderid, orgid) values (1601, 16, 'ship_type', '报关方式', 'HY', '海运', 1, 1);
 insert into syscode (codeid, typeid, typecode, namecode, codeno, codename, orderid, orgid) values (1602, 16, 'ship_type', '报关方式', 'KY', '空运', 2, 1);
