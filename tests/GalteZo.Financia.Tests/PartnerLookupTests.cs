@@ -1,0 +1,85 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Financia.UI;
+using GalteZo.Master.Logic;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Financia.Tests
+{
+    /// <summary>
+    /// The fee statistics' 查询 dialogs, as their reports' 查询 opens them, on a partner saved as FrmCs saves one: its name
+    /// typed and Enter, and the dialogs' partner picks (FrmFindAllcs: the name searched, its row ticked and 确定 by a double-click).
+    /// </summary>
+    public partial class FinanceListTests
+    {
+        /// <summary>A partner as FrmCs's 保存 stores it (OparateClient): its number, name and full name; gives its name.</summary>
+        static string Partner(string name)
+        {
+            OparateClient logic = new OparateClient();
+            DataSet set = logic.InsertCs("客户");
+            DataRow head = set.Tables[0].Rows[0];
+            head["csno"] = "P" + head["csid"];
+            head["csname"] = name += head["csid"];
+            head["fullname"] = name + "有限公司";
+            Assert.Equal(1, logic.SaveData(set));
+            return name;
+        }
+
+        /// <summary>Runs dialog T as the report's 查询 (Btn_Qry_Click) opens it; step drives it once (the picks inside it run their own loops); then it closes.</summary>
+        static void Query<T>(string report, Action<T> step) where T : Form
+        {
+            ThreadExceptionEventHandler reported = (s, e) => { };
+            // the pick's Load stops at its category tree (a hidden filter), which the program's ThreadException handler reports
+            Application.ThreadException += reported;
+            bool driven = false;
+            try
+            {
+                using (Form f = Open("GalteZo.Report.UI", report))
+                    Drive<T>(() => Click(f, "Btn_Qry_Click"), q =>
+                    {
+                        if (driven) return false;
+                        driven = true;
+                        step(q);
+                        q.Close();
+                        return true;
+                    });
+            }
+            finally { Application.ThreadException -= reported; }
+        }
+
+        static string Picked(Form q, string button, string box, string name)
+        {
+            Pick<FrmFindAllcs>(() => Click(q, button), "txt_csname", name, "csname");
+            return Field<Control>(q, box).Text;
+        }
+
+        [Fact]
+        public void StatQueries_FindAndPickAPartnerSavedThroughFrmCs()
+        {
+            string name = Partner("统计客户");
+            string[] seen = new string[5];
+            Query<FrmStatRevFeeQry>("FrmStatRevFee", q =>
+            {
+                Control jsdw = Field<Control>(q, "jsdw");
+                jsdw.Text = name;
+                Call(q, "csname_KeyDown", jsdw, new KeyEventArgs(Keys.Enter));
+                seen[0] = jsdw.Text;
+                jsdw.Text = "";
+                seen[1] = Picked(q, "myButton1_Click", "jsdw", name);
+                seen[2] = Picked(q, "Btn_SelectCs_Click", "cname", name);
+            });
+            Query<FrmStatFeeProfitQry>("FrmStatFeeProfit", q =>
+            {
+                seen[3] = Picked(q, "myButton1_Click", "csname", name);
+                seen[4] = Picked(q, "Btn_SelectCs_Click", "cname", name);
+            });
+            Assert.Equal(Enumerable.Repeat(name, 5), seen);
+            Assert.Empty(Application.OpenForms.OfType<FrmFindAllcs>());
+        }
+    }
+}
