@@ -12,10 +12,13 @@ namespace GalteZo.Store.Logic
         /// <summary>The orders of one kind (@billtype).</summary>
         const string Orders = "select a.*, a.informdate as dateflag, a.informdate as inputdate, a.orderno as refno, a.billno as workno from wms_store a where a.billtype=@billtype and ifnull(a.isdel,0)=0";
 
-        /// <summary>The lines of the orders of one kind (@billtype).</summary>
-        const string Lines = "select s.csname, s.csno, s.orderno, s.billno, s.oparano, s.informdate, s.indate, s.whsname, s.billstatus, d.pdno, d.pdname, ifnull(d.spec, d.pdspec) as spec, " +
-            "d.informqty, d.qty, d.opqty, d.packtype, d.packtqty, d.vol, d.grossweight, d.netweight, d.placeno, d.batchno, d.remark, s.storeid, s.orderno as savepriceform " +
-            "from wms_storedetail d join wms_store s on s.storeid=d.storeid where s.billtype=@billtype and ifnull(s.isdel,0)=0 and ifnull(d.isdel,0)=0";
+        /// <summary>
+        /// The lines of the orders of one kind (@billtype). The screens' where text follows it
+        /// (StoreSql.Where): their query dialog's conditions name the order A and the line B.
+        /// </summary>
+        const string Lines = "select A.csname, A.csno, A.orderno, A.billno, A.oparano, A.informdate, A.indate, A.whsname, A.billstatus, B.pdno, B.pdname, ifnull(B.spec, B.pdspec) as spec, " +
+            "B.informqty, B.qty, B.opqty, B.packtype, B.packtqty, B.vol, B.grossweight, B.netweight, B.placeno, B.batchno, B.remark, A.storeid, A.orderno as savepriceform " +
+            "from wms_storedetail B join wms_store A on A.storeid=B.storeid and A.billtype=@billtype and ifnull(A.isdel,0)=0 and ifnull(B.isdel,0)=0";
 
         static DataTable Sum(string arg_billtype, string arg_alias, string arg_where)
         {
@@ -58,13 +61,13 @@ namespace GalteZo.Store.Logic
         /// <summary>订单明细统计: "ciOrder" the in-store orders' lines, else the out-store ones'.</summary>
         public DataTable OrderDetailStat(string arg_type, string arg_where)
         {
-            return StoreSql.Dt(StoreSql.Wrap(Lines, "t", arg_where) + " order by informdate, billno", "@billtype", arg_type == "ciOrder" ? "IN" : "OUT");
+            return StoreSql.Dt(Lines + " " + StoreSql.Where(arg_where) + " order by informdate, billno", "@billtype", arg_type == "ciOrder" ? "IN" : "OUT");
         }
 
         /// <summary>上架明细: the lines of shelved in-store orders, in the order the where text names, else by oparano.</summary>
         public DataTable InStorageDetailStat(string arg_where)
         {
-            return StoreSql.Dt(StoreSql.Wrap(Lines + " and s.billstatus='S4919'", "t", arg_where) + ((arg_where ?? "").ToLower().Contains("order by") ? "" : " order by oparano"), "@billtype", "IN");
+            return StoreSql.Dt(Lines + " and A.billstatus='S4919' " + StoreSql.Where(arg_where) + ((arg_where ?? "").ToLower().Contains("order by") ? "" : " order by oparano"), "@billtype", "IN");
         }
 
         /// <summary>The stock operations of one kind (@optype).</summary>

@@ -54,6 +54,12 @@ namespace GalteZo.Store.Logic
         /// </summary>
         internal static string Wrap(string arg_select, string arg_alias, string arg_where)
         {
+            return "select * from (" + arg_select + ") " + arg_alias + " " + Where(arg_where);
+        }
+
+        /// <summary>The screens' " where ...", " and ..." or " order by ..." text as a where clause (and its order).</summary>
+        internal static string Where(string arg_where)
+        {
             string where = (arg_where ?? "").Trim();
             if (where.StartsWith("and ", StringComparison.OrdinalIgnoreCase))
             {
@@ -64,7 +70,7 @@ namespace GalteZo.Store.Logic
             {
                 where = "where " + where;
             }
-            return "select * from (" + arg_select + ") " + arg_alias + " " + where;
+            return where;
         }
 
         /// <summary>
