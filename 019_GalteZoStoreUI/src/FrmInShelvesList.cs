@@ -567,7 +567,7 @@ namespace GalteZo.Store.UI
             FirstDate = Now.ToString("yyyy-MM-dd");
 
 
-            string Where = "State=-1 AND IndDate>'" + FirstDate + "' AND IndDate<='" + FirstDate + "'";
+            string Where = "State=-1 AND IndDate>='" + FirstDate + "' AND IndDate<='" + FirstDate + " 23:59:59'";
             BeginWork(Where);
         }
 
@@ -580,7 +580,7 @@ namespace GalteZo.Store.UI
             FirstDate = Yestoday.ToString("yyyy-MM-dd");
 
 
-            string Where = "State=-1 AND IndDate>'" + FirstDate + "' AND IndDate<='" + FirstDate + "'";
+            string Where = "State=-1 AND IndDate>='" + FirstDate + "' AND IndDate<='" + FirstDate + " 23:59:59'";
             BeginWork(Where);
 
 
