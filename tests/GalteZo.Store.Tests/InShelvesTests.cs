@@ -48,15 +48,19 @@ namespace GalteZo.Store.Tests
             }
         }
 
-        /// <summary>The list opens on the receipts waiting to be shelved (not one shelved, S4919); 一个月内 leaves out one received two months ago.</summary>
+        /// <summary>
+        /// The list opens on the receipts waiting to be shelved (not one shelved, S4919); 一个月内 leaves out one received two
+        /// months ago; 今天 lists today's waiting one (received with a time) and leaves out yesterday's, which 昨天 lists.
+        /// </summary>
         [Fact]
-        public void InShelvesList_Opens_OnWaitingReceipts_AndMonthLeavesOutOlder()
+        public void InShelvesList_Opens_OnWaitingReceipts_AndMonthAndDaysLeaveOutOthers()
         {
             long waiting = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 2), older = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 2),
-                shelved = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 2);
+                shelved = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 2), yesterday = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 2);
             StoreTestData.Shelve(shelved, "A-01-01");
-            StoreTestData.Exec("update wms_store set indate=@p0 where storeid in (@p1, @p2); update wms_store set indate=@p3 where storeid=@p4",
-                DateTime.Today.ToString("yyyy-MM-dd"), waiting, shelved, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"), older);
+            StoreTestData.Exec("update wms_store set indate=@p0 where storeid in (@p1, @p2); update wms_store set indate=@p3 where storeid=@p4; update wms_store set indate=@p5 where storeid=@p6",
+                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), waiting, shelved, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"), older,
+                DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"), yesterday);
             using (Form list = Open(UI, "FrmInShelvesList"))
             {
                 Func<string[]> shown = () => Listed(list).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["refid"].Value)).ToArray();
@@ -68,25 +72,47 @@ namespace GalteZo.Store.Tests
                 string[] month = shown();
                 Assert.Contains(waiting.ToString(), month);
                 Assert.DoesNotContain(older.ToString(), month);
+                Click(list, "Bnt_today_Click");
+                string[] today = shown();
+                Assert.Contains(waiting.ToString(), today);
+                Assert.DoesNotContain(yesterday.ToString(), today);
+                Assert.DoesNotContain(shelved.ToString(), today);
+                Click(list, "Btn_Yestoday_Click");
+                string[] day = shown();
+                Assert.Contains(yesterday.ToString(), day);
+                Assert.DoesNotContain(waiting.ToString(), day);
             }
         }
 
-        /// <summary>The statistics' 今天 lists the line of an order received today and leaves out one received three days ago.</summary>
+        /// <summary>
+        /// The statistics' 今天 lists the line of an order received today and leaves out one received three days ago; 查询
+        /// with the older order's 订单号 lists that order's line only.
+        /// </summary>
         [Fact]
-        public void InShelvesStat_Today_ListsTodaysLineOnly()
+        public void InShelvesStat_TodayAndQuery_ListTheirLinesOnly()
         {
+            // the warehouses and the user's own ones the login reads (FrmLogin), which the query dialog lists
+            GetBaseData.Getwhs();
+            GetBaseData.UserQryRole();
             string today = StoreTestData.NewPdno(), older = StoreTestData.NewPdno();
             long todayid = StoreTestData.SaveOrder(true, today, 2), olderid = StoreTestData.SaveOrder(true, older, 3);
             StoreTestData.Shelve(todayid, "A-01-01");
             StoreTestData.Shelve(olderid, "A-01-01");
-            StoreTestData.Exec("update wms_store set indate=@p0 where storeid=@p1; update wms_store set indate=@p2 where storeid=@p3",
-                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), todayid, DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd"), olderid);
+            StoreTestData.Exec("update wms_store set indate=@p0 where storeid=@p1; update wms_store set indate=@p2, orderno=@p3 where storeid=@p4",
+                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), todayid, DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd"), "PO-" + older, olderid);
             using (Form stat = Open(UI, "FrmInShelvesStat"))
             {
+                Func<string[]> shown = () => Listed(stat).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).Where(p => p != "").ToArray();
                 Click(stat, "Rbt_Now_Click");
-                string[] shown = Listed(stat).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).ToArray();
-                Assert.Contains(today, shown);
-                Assert.DoesNotContain(older, shown);
+                Assert.Contains(today, shown());
+                Assert.DoesNotContain(older, shown());
+                Drive<GalteZo.Store.UI.FrmInDetaileQry>(() => Click(stat, "Btn_Qry_Click"), dlg =>
+                {
+                    Field<Control>(dlg, "orderno").Text = "PO-" + older;
+                    Click(dlg, "Btn_Find_Click");
+                    return true;
+                });
+                Assert.Equal(new[] { older }, shown());
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
         }
