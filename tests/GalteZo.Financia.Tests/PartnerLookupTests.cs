@@ -26,6 +26,9 @@ namespace GalteZo.Financia.Tests
             head["csno"] = "P" + head["csid"];
             head["csname"] = name += head["csid"];
             head["fullname"] = name + "有限公司";
+            head["linkman"] = "李四";
+            head["Tcsbank"] = "统计银行";
+            head["TcsAccountno"] = "6222" + head["csid"];
             Assert.Equal(1, logic.SaveData(set));
             return name;
         }
@@ -80,6 +83,17 @@ namespace GalteZo.Financia.Tests
             });
             Assert.Equal(Enumerable.Repeat(name, 5), seen);
             Assert.Empty(Application.OpenForms.OfType<FrmFindAllcs>());
+        }
+
+        [Fact]
+        public void ReceiptCustomer_TypedName_FindsThePartnersContactBankAndAccount()
+        {
+            // FrmBackMoney's 客户 box: Frm_ColumnChanged looks the typed name up (SelectCs.ReturnUseCs) and GetCsInfo copies
+            // these columns into the receipt; the editor itself stops in its constructor at a hidden filter (README).
+            string name = Partner("收款客户");
+            DataRow found = SelectCs.ReturnUseCs(name);
+            Assert.Equal(new object[] { name, "李四", "统计银行", "6222" + name.Substring(4) },
+                new[] { found["csname"], found["cslinker"], found["bankname"], found["accountno"] });
         }
     }
 }
