@@ -482,28 +482,20 @@ namespace GalteZo.Contract.UI
             DataRow[] mybillrows = BaseOp.SelectUseCs("0", "csname");
             if (mybillrows != null)
             {
-                // csno must parse as a long, otherwise this throws; the same number is used for
-                // both the customer and the trade unit.
-                long temp = long.Parse(mybillrows[0]["csno"].ToString());
+                // The same number is used for both the customer and the trade unit.
+                string temp = mybillrows[0]["csno"].ToString();
                 this.MySet.Tables[0].Rows[0]["csno"] = temp;
-                this.csname.Text =  mybillrows[0]["cust_full_name"].ToString ();
-                this.MySet.Tables[0].Rows[0]["searchcode"] = mybillrows[0]["searchcode"];
-                this.MySet.Tables[0].Rows[0]["consigneeno"] = mybillrows[0]["prcs_cust_routing"];
-                this.MySet.Tables[0].Rows[0]["consigneename"] = mybillrows[0]["consigneename"];
-                this.MySet.Tables[0].Rows[0]["opcsno"] = mybillrows[0]["opcsno"];
-                this.MySet.Tables[0].Rows[0]["cur"] = mybillrows[0]["prcs_cust_name"];
+                this.csname.Text =  mybillrows[0]["FullName"].ToString ();
+                this.MySet.Tables[0].Rows[0]["searchcode"] = mybillrows[0]["CsSJM"];
                 this.MySet.Tables[0].Rows[0]["tradeunitno"] = temp;
-                this.MySet.Tables[0].Rows[0]["tradeunit"] = mybillrows[0]["cust_full_name"].ToString();
-                this.MySet.Tables[0].Rows[0]["localopcsno"] = mybillrows[0]["searchcode"];
+                this.MySet.Tables[0].Rows[0]["tradeunit"] = mybillrows[0]["FullName"].ToString();
+                this.MySet.Tables[0].Rows[0]["localopcsno"] = mybillrows[0]["CsSJM"];
                 // For inbound contracts the trade unit text is overwritten with the customer's
-                // code and address, and the consignee address is filled from the customer's cities
-                // field.
+                // address.
                 if (this.Jobtype == "i")
                 {
-                    string temp1 = mybillrows[0]["adress"].ToString();
-                    this.tradeunitno.Text = mybillrows[0]["cccode"].ToString();
+                    string temp1 = mybillrows[0]["Addr"].ToString();
                     this.tradeunit.Text = temp1;
-                    this.MySet.Tables[0].Rows[0]["consigneeadd"] = mybillrows[0]["cities"]; ;
                 }
             }
         }

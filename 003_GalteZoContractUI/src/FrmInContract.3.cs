@@ -216,10 +216,10 @@ namespace GalteZo.Contract.UI
             {
                 // Only the first selected partner is used. A null result means the selection was
                 // cancelled and nothing changes.
-                this.tradeunit.Text = ds[0]["Name"].ToString();
-                this.tradeunitno.Text = ds[0]["PartnerNo"].ToString();
+                this.tradeunit.Text = ds[0]["CsName"].ToString();
+                this.tradeunitno.Text = ds[0]["CsNo"].ToString();
 
-                MySet.Tables[0].Rows[0]["TradeUnitID"] = ds[0]["PartnerID"];
+                MySet.Tables[0].Rows[0]["TradeUnitID"] = ds[0]["csid"];
 
 
                 this.ActiveControl = arrive;
@@ -232,10 +232,10 @@ namespace GalteZo.Contract.UI
             DataRow[] ds = GalteZo.Common.Client.BaseOp.SelectUseCs("Partner");
             if (ds != null)
             {
-                this.consignee.Text = ds[0]["Name"].ToString();
-                this.consigneeno.Text = ds[0]["PartnerNo"].ToString();
+                this.consignee.Text = ds[0]["CsName"].ToString();
+                this.consigneeno.Text = ds[0]["CsNo"].ToString();
 
-                MySet.Tables[0].Rows[0]["ConsigneeID"] = ds[0]["PartnerID"];
+                MySet.Tables[0].Rows[0]["ConsigneeID"] = ds[0]["csid"];
 
                 this.ActiveControl = consigner;
             }

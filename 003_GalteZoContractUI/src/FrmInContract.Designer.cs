@@ -147,17 +147,20 @@ namespace GalteZo.Contract.UI
         /// <summary>
         /// Binds every named text box and drop-down of the head and line panels to the column of
         /// the same name, when the table has one, and takes the two binding managers that the
-        /// other parts end edits and move positions on.
+        /// other parts end edits and move positions on. The head's text boxes write their text
+        /// into the row as it changes, so a handler that fills a box and then sets another head
+        /// column (which redraws every head box from the row) keeps the box's text; number boxes
+        /// and the line boxes write on leaving (moving between lines then leaves them unchanged).
         /// </summary>
         private void DataBinds()
         {
-            BindPanel(MainPanel, MySet.Tables[0]);
-            BindPanel(PalPd, MySet.Tables[1]);
+            BindPanel(MainPanel, MySet.Tables[0], true);
+            BindPanel(PalPd, MySet.Tables[1], false);
             MyMainBinding = this.BindingContext[MySet.Tables[0]];
             MyPdBinding = this.BindingContext[MySet.Tables[1]];
         }
 
-        private static void BindPanel(Control arg_panel, DataTable arg_table)
+        private static void BindPanel(Control arg_panel, DataTable arg_table, bool arg_onchange)
         {
             foreach (Control ctl in arg_panel.Controls)
             {
@@ -166,7 +169,8 @@ namespace GalteZo.Contract.UI
                     ctl.DataBindings.Clear();
                     if (arg_table.Columns.Contains(ctl.Name))
                     {
-                        ctl.DataBindings.Add(new Binding("Text", arg_table, ctl.Name));
+                        ctl.DataBindings.Add("Text", arg_table, ctl.Name, false, arg_onchange && arg_table.Columns[ctl.Name].DataType == typeof(string)
+                            ? DataSourceUpdateMode.OnPropertyChanged : DataSourceUpdateMode.OnValidation);
                     }
                 }
             }

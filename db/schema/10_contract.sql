@@ -16,7 +16,10 @@ create table biocontract (id bigint not null primary key, contractid bigint, ise
 	ISSENDED int, ISSHIPPED int, ISGEN_IL int, DEALSTATE nvarchar(20), VERIFYDATE nvarchar(20), RECEIVEDATE nvarchar(20),
 	AUDITDATE nvarchar(20), AUDITOR nvarchar(50), AUDIT_DAT nvarchar(20),
 	-- the columns FrmInContract's save sets (Btn_Save_Click)
-	isModify int, translamt decimal(18,2), cspdname nvarchar(200));
+	isModify int, translamt decimal(18,2), cspdname nvarchar(200),
+	-- the columns FrmInContract's partner picks set (Btn_FindCsno_Click, Btn_Jy_Click, Btn_Sh_Click)
+	csno nvarchar(50), searchcode nvarchar(50), tradeunitno nvarchar(50), localopcsno nvarchar(50), TradeUnitID bigint,
+	consigneeno nvarchar(50), ConsigneeID bigint);
 create table contractdetail (id bigint not null primary key, contractid bigint, sortno int, pdno nvarchar(50), pdname nvarchar(200),
 	cspdno nvarchar(50), cspdname nvarchar(200), ciqno nvarchar(50), spec nvarchar(200), pdtype nvarchar(50), iscommtax nvarchar(10),
 	unit nvarchar(20), qty decimal(18,4), prc decimal(18,4), amount decimal(18,2), country nvarchar(50), stillqty decimal(18,4),

@@ -1,0 +1,81 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using static GalteZo.Contract.Tests.Contracts;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Contract.Tests
+{
+    /// <summary>The contract screen's partner picks (FrmFindAllcs through BaseOp.SelectUseCs), on a contract opened by the in list's 修改.</summary>
+    [Collection("server")]
+    public class PartnerPickTests
+    {
+        const string UI = "GalteZo.Contract.UI";
+
+        /// <summary>
+        /// The customer (Btn_FindCsno), 经营单位 (Btn_Jy) and 收货单位 (Btn_Sh) picks, each: the test's partner searched by name,
+        /// ticked, 确定. The header's boxes show the partner, and 保存 runs on to the known SaveSql stop (客户名称 and
+        /// 经营单位编码, which it asks for, come from the picks; no box shows).
+        /// </summary>
+        [Fact]
+        public void InContract_PartnerPicksFillTheHeaderAndTheFormSaves()
+        {
+            string no = Unique("IP"), name = Unique("华东货代");
+            long csid = BaseOp.GetTableId("client");
+            // as FrmCs saves a partner (its number: the name's first letters and the csid in seven digits); cstype 3, customer
+            // and supplier, which the customer pick (SelectUseCs("0", "csname")) lists
+            Insert("client", "csid", csid, "orgid", BaseOp.Orgid, "cstype", "3", "Auditing", "草", "isdel", 0, "creater", BaseOp.Username,
+                "createtime", Now(0), "csname", name, "fullname", name + "有限公司", "csno", "HD" + csid.ToString("D7"));
+            NewContract("FrmInContractList", no, Now(0), "待派工", "storetype", "一般贸易", "isbranch", "否", "scottare", "美国", "billcur", "USD",
+                "sumcost", 1000m);
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmInContractList"))
+            {
+                Refreshed(frm, no);
+                Click(frm, "Btn_Modify_Click");
+                using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
+                {
+                    Ticked(() => Click(edit, "Btn_FindCsno_Click"), name);
+                    // 经营单位's last line moves on to 进境口岸, whose Enter (Combox_Enter) fills its list through BaseOp.CodeView
+                    // (a hidden-string filter): the known stop, after the boxes are filled
+                    Assert.IsType<NullReferenceException>(Record.Exception(() => Ticked(() => Click(edit, "Btn_Jy_Click"), name)));
+                    Ticked(() => Click(edit, "Btn_Sh_Click"), name);
+
+                    Assert.Equal(new[] { name + "有限公司", name, "HD" + csid.ToString("D7"), name, "HD" + csid.ToString("D7") },
+                        new[] { "csname", "tradeunit", "tradeunitno", "consignee", "consigneeno" }.Select(b => Field<Control>(edit, b).Text));
+                    Field<Control>(edit, "payment").Text = "一般征税";
+                    Click(edit, "Btn_Save_Click");
+                    Assert.Equal(1, Convert.ToInt32(Field<DataSet>(edit, "MySet").Tables[0].Rows[0]["isModify"]));
+                }
+                // the only boxes: the edit form's and each pick's Load stop at BaseOp.CodeView (a hidden-string filter)
+                Assert.All(answers.Messages, m => Assert.Matches("FrmInContract.IniDw|FrmFindAllcs.FrmSelectcs_Load", m));
+            }
+        }
+
+        /// <summary>Drives the pick that open shows: the name typed, its query, the partner's row ticked once listed, 确定.</summary>
+        static void Ticked(Action open, string name)
+        {
+            bool asked = false;
+            Drive<FrmFindAllcs>(open, dlg =>
+            {
+                DataGridView grid = Field<DataGridView>(dlg, "MainList");
+                if (!asked)
+                {
+                    Field<Control>(dlg, "txt_csname").Text = name;
+                    Click(dlg, "Btn_Qry_Click");
+                    return !(asked = true);
+                }
+                if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+                grid.CurrentCell = Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["selec"];
+                grid.CurrentCell.Value = 1;
+                Click(dlg, "Btn_Ok_Click");
+                return true;
+            });
+        }
+    }
+}
