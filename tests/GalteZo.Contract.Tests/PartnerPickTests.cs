@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -40,11 +39,11 @@ namespace GalteZo.Contract.Tests
                 Click(frm, "Btn_Modify_Click");
                 using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
                 {
-                    Ticked(() => Click(edit, "Btn_FindCsno_Click"), name);
+                    Tick<FrmFindAllcs>(() => Click(edit, "Btn_FindCsno_Click"), name);
                     // 经营单位's last line moves on to 进境口岸, whose Enter (Combox_Enter) fills its list through BaseOp.CodeView
                     // (a hidden-string filter): the known stop, after the boxes are filled
-                    Assert.IsType<NullReferenceException>(Record.Exception(() => Ticked(() => Click(edit, "Btn_Jy_Click"), name)));
-                    Ticked(() => Click(edit, "Btn_Sh_Click"), name);
+                    Assert.IsType<NullReferenceException>(Record.Exception(() => Tick<FrmFindAllcs>(() => Click(edit, "Btn_Jy_Click"), name)));
+                    Tick<FrmFindAllcs>(() => Click(edit, "Btn_Sh_Click"), name);
 
                     Assert.Equal(new[] { name + "有限公司", name, "HD" + csid.ToString("D7"), name, "HD" + csid.ToString("D7") },
                         new[] { "csname", "tradeunit", "tradeunitno", "consignee", "consigneeno" }.Select(b => Field<Control>(edit, b).Text));
@@ -55,27 +54,6 @@ namespace GalteZo.Contract.Tests
                 // the only boxes: the edit form's and each pick's Load stop at BaseOp.CodeView (a hidden-string filter)
                 Assert.All(answers.Messages, m => Assert.Matches("FrmInContract.IniDw|FrmFindAllcs.FrmSelectcs_Load", m));
             }
-        }
-
-        /// <summary>Drives the pick that open shows: the name typed, its query, the partner's row ticked once listed, 确定.</summary>
-        static void Ticked(Action open, string name)
-        {
-            bool asked = false;
-            Drive<FrmFindAllcs>(open, dlg =>
-            {
-                DataGridView grid = Field<DataGridView>(dlg, "MainList");
-                if (!asked)
-                {
-                    Field<Control>(dlg, "txt_csname").Text = name;
-                    Click(dlg, "Btn_Qry_Click");
-                    return !(asked = true);
-                }
-                if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
-                grid.CurrentCell = Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["selec"];
-                grid.CurrentCell.Value = 1;
-                Click(dlg, "Btn_Ok_Click");
-                return true;
-            });
         }
     }
 }

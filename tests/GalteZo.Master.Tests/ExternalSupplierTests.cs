@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,27 +15,6 @@ namespace GalteZo.Master.Tests
 	/// </summary>
 	public partial class MasterScreenTests
 	{
-		/// <summary>Drives pick T, which open shows: the name typed, its query, the first row ticked (as a click ticks it) and 确定.</summary>
-		static void Tick<T>(Action open, string name) where T : Form
-		{
-			bool asked = false;
-			Drive<T>(open, dlg =>
-			{
-				DataGridView grid = Field<DataGridView>(dlg, "MainList");
-				if (!asked)
-				{
-					Field<Control>(dlg, "txt_csname").Text = name;
-					Click(dlg, "Btn_Qry_Click");
-					return !(asked = true);
-				}
-				if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
-				grid.CurrentCell = grid.Rows[0].Cells["selec"];
-				grid.CurrentCell.Value = true;
-				Click(dlg, "Btn_Ok_Click");
-				return true;
-			});
-		}
-
 		/// <summary>Selects the partner on the supplier list (opened as the main window opens it), searched by name.</summary>
 		static Form SupplierList(string name, long csid)
 		{

@@ -125,5 +125,26 @@ namespace GalteZo.Tests.Shared
 				return true;
 			});
 		}
+
+		/// <summary>Drives pick dialog T, which open shows: the name typed, its query, the first row ticked (as a click ticks it) and 确定.</summary>
+		public static void Tick<T>(Action open, string name) where T : Form
+		{
+			bool asked = false;
+			Drive<T>(open, dlg =>
+			{
+				DataGridView grid = Field<DataGridView>(dlg, "MainList");
+				if (!asked)
+				{
+					Field<Control>(dlg, "txt_csname").Text = name;
+					Click(dlg, "Btn_Qry_Click");
+					return !(asked = true);
+				}
+				if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+				grid.CurrentCell = grid.Rows[0].Cells["selec"];
+				grid.CurrentCell.Value = true;
+				Click(dlg, "Btn_Ok_Click");
+				return true;
+			});
+		}
 	}
 }
