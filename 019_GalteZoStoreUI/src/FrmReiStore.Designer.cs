@@ -1038,6 +1038,7 @@ namespace GalteZo.Store.UI
             // 
             // Dgvbatchno
             // 
+            this.Dgvbatchno.DataPropertyName = "batchno";
             dataGridViewCellStyle36.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.Dgvbatchno.DefaultCellStyle = dataGridViewCellStyle36;
             this.Dgvbatchno.FillWeight = 70F;
@@ -1046,6 +1047,7 @@ namespace GalteZo.Store.UI
             // 
             // DgvProdudate
             // 
+            this.DgvProdudate.DataPropertyName = "produdate";
             dataGridViewCellStyle37.Format = "yyyy-MM-dd";
             this.DgvProdudate.DefaultCellStyle = dataGridViewCellStyle37;
             this.DgvProdudate.FillWeight = 68F;

@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Store.Logic;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Store.Tests
+{
+    /// <summary>019's receipt (FrmReiStoreList -> FrmReiStore) and the shelving of what it took in (FrmInShelvesList -> FrmInShelves).</summary>
+    public partial class OutStoreScreenTests
+    {
+        /// <summary>A line notified as 6 and received as 5 opens in FrmInShelves with 应数量 and 上架数量 5; the shelving stores opqty 5.</summary>
+        [Fact]
+        public void InShelves_ReceivedLine_ExpectsAndShelvesTheReceivedQuantity()
+        {
+            // the warehouses the login reads (FrmLogin), against which the bin is checked
+            GetBaseData.Getwhs();
+            long id = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 6);
+            string where = " where billno='" + new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billno"] + "'";
+            using (Form list = Open(UI, "FrmReiStoreList"))
+            {
+                Query(list, where);
+                Click(list, "Btn_Modify_Click");
+                using (Form receipt = list.OwnedForms.Single())
+                {
+                    Field<Control>(receipt, "safer").Text = "张三";
+                    Field<Control>(receipt, "retriever").Text = "李四";
+                    Field<Control>(receipt, "indate").Text = DateTime.Today.ToString("yyyy-MM-dd");
+                    receipt.ValidateChildren();
+                    TypeCell(receipt, "Dgvqty", "5");
+                    // after the save, ShareData's key filter is a hidden string (a known limit) and throws
+                    Record.Exception(() => Click(receipt, "Btn_Save_Click"));
+                    receipt.Close();
+                }
+            }
+            using (Form list = Open(UI, "FrmInShelvesList"))
+            {
+                Query(list, where);
+                Click(list, "Btn_Modify_Click");
+                using (Form shelf = list.OwnedForms.Single())
+                {
+                    DataGridView lines = Field<DataGridView>(shelf, "MainList");
+                    Assert.Equal(5.0, Convert.ToDouble(lines["Dgvqty", 0].Value));
+                    Assert.Equal(5.0, Convert.ToDouble(lines["Dgvopqty", 0].Value));
+                    Field<Control>(shelf, "oparater").Text = "张三";
+                    shelf.ValidateChildren();
+                    TypeCell(shelf, "Dgvplaceno", "A-01-01");
+                    Record.Exception(() => Click(shelf, "Btn_Save_Click"));
+                    shelf.Close();
+                }
+            }
+            Assert.Equal(5.0, Convert.ToDouble(new OparateInStore().RetrieveRow(id).Tables[1].Rows[0]["opqty"]));
+        }
+
+        /// <summary>The first line's cell of the column typed into, then the click on 保存 takes the focus.</summary>
+        static void TypeCell(Form arg_form, string arg_column, string arg_text)
+        {
+            DataGridView grid = Field<DataGridView>(arg_form, "MainList");
+            grid.Focus();
+            grid.CurrentCell = grid[arg_column, 0];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = arg_text;
+            Field<Control>(arg_form, "Btn_Save").Focus();
+        }
+    }
+}
