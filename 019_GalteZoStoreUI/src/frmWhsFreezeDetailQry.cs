@@ -479,10 +479,10 @@ namespace GalteZo.Store.UI
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
             DataRow[] drr = GalteZo.Common.Client.BaseOp.SelectCs("V");
-            // A null result means nothing was picked. Only the first selected row's Code is used.
+            // A null result means nothing was picked. Only the first selected row's CsNo is used.
             if (drr != null)
             {
-                this.csno.Text = drr[0]["Code"].ToString();
+                this.csno.Text = drr[0]["CsNo"].ToString();
             }
         }
 

@@ -1,0 +1,70 @@
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Master.Logic;
+using GalteZo.Store.UI;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Store.Tests
+{
+    /// <summary>019's freeze detail list (FrmWhsFreezeDetail) and its 查询 dialog.</summary>
+    [Collection("server")]
+    public class WhsFreezeQryTests
+    {
+        /// <summary>查询's 客户编码 find: the test's customer searched by name, ticked and 确定 fills the box with its code.</summary>
+        [Fact]
+        public void FreezeDetailQry_CustomerPick_FillsTheCustomerCode()
+        {
+            // the warehouses and the user's limits the login reads (FrmLogin), which the dialog's Load and the pick read
+            GetBaseData.Getwhs();
+            GetBaseData.UserQryRole();
+            // a customer as FrmCs saves it (OparateClient)
+            OparateClient logic = new OparateClient();
+            DataSet set = logic.InsertCs("客户");
+            DataRow cs = set.Tables[0].Rows[0];
+            string name = "冻结客户" + cs["csid"];
+            cs["csname"] = name;
+            cs["csno"] = "F" + cs["csid"];
+            Assert.True(logic.SaveData(set) > 0);
+            string shown = null;
+            bool opened = false, asked = false;
+            // as in the program, a handler's exception goes to the UI thread's handler (the pick's Load stops at its tree: BaseOp.CodeView, a hidden filter)
+            System.Threading.ThreadExceptionEventHandler reported = (s, e) => { };
+            Application.ThreadException += reported;
+            try
+            {
+                using (Form list = Open("GalteZo.Store.UI", "FrmWhsFreezeDetail"))
+                {
+                    Drive<FrmWhsFreezeDetailQry>(() => Click(list, "Btn_Qry_Click"), qry =>
+                    {
+                        // the outer tick comes again while the pick is open
+                        if (opened) return false;
+                        opened = true;
+                        Drive<FrmFindAllcs>(() => Click(qry, "Btn_FindCsno_Click"), pick =>
+                        {
+                            DataGridView grid = Field<DataGridView>(pick, "MainList");
+                            if (!asked) { Field<Control>(pick, "txt_csname").Text = name; Click(pick, "Btn_Qry_Click"); return !(asked = true); }
+                            if (Field<BackgroundWorker>(pick, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
+                            grid.CurrentCell = grid.Rows[0].Cells["selec"];
+                            grid.Rows[0].Cells["selec"].Value = 1;
+                            Click(pick, "Btn_Ok_Click");
+                            return true;
+                        });
+                        shown = Field<Control>(qry, "csno").Text;
+                        qry.Close();
+                        return true;
+                    });
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= reported;
+            }
+            Assert.Equal(cs["csno"], shown);
+            Assert.Empty(Application.OpenForms.OfType<FrmFindAllcs>());
+        }
+    }
+}
