@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
+using GalteZo.Tests.Shared;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
@@ -63,19 +64,10 @@ namespace GalteZo.Common.Client.Tests
 		public void FindAllcs_ShowsTheContactOfACustomerSavedThroughTheCustomerScreen()
 		{
 			// A customer with its default contact line, saved as FrmCs's save does (the contact's name into linkman, OparateClient).
-			OparateClient logic = new OparateClient();
-			DataSet set = logic.InsertCs("客户");
-			DataRow head = set.Tables[0].Rows[0], link = set.Tables[1].NewRow();
-			head["csname"] = head["fullname"] = "联系人客户" + head["csid"];
-			head["csno"] = "L" + head["csid"];
-			link["csid"] = head["csid"];
-			head["linkman"] = link["LINKER"] = "赵六";
-			link["isdef"] = true;
-			set.Tables[1].Rows.Add(link);
-			Assert.Equal(2, logic.SaveData(set));
+			DataRow cs = Partners.Save(new OparateClient(), "联系人客户", "赵六");
 
 			// Its row's 聯繫人.
-			Assert.Equal(new object[] { "赵六" }, Shown("L" + head["csid"], "Link"));
+			Assert.Equal(new object[] { "赵六" }, Shown(cs["csno"].ToString(), "Link"));
 		}
 	}
 }

@@ -3,6 +3,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
+using GalteZo.Master.Logic;
+using GalteZo.Tests.Shared;
 using static GalteZo.Contract.Tests.Contracts;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
@@ -24,11 +26,8 @@ namespace GalteZo.Contract.Tests
         public void InContract_PartnerPicksFillTheHeaderAndTheFormSaves()
         {
             string no = Unique("IP"), name = Unique("华东货代");
-            long csid = BaseOp.GetTableId("client");
-            // as FrmCs saves a partner (its number: the name's first letters and the csid in seven digits); cstype 3, customer
-            // and supplier, which the customer pick (SelectUseCs("0", "csname")) lists
-            Insert("client", "csid", csid, "orgid", BaseOp.Orgid, "cstype", "3", "Auditing", "草", "isdel", 0, "creater", BaseOp.Username,
-                "createtime", Now(0), "csname", name, "fullname", name + "有限公司", "csno", "HD" + csid.ToString("D7"));
+            // as FrmCs saves a partner; cstype 3, customer and supplier, which the customer pick (SelectUseCs("0", "csname")) lists
+            string csno = Partners.Save(new OparateClient(), name, "王五", "cstype", "3")["csno"].ToString();
             NewContract("FrmInContractList", no, Now(0), "待派工", "storetype", "一般贸易", "isbranch", "否", "scottare", "美国", "billcur", "USD",
                 "sumcost", 1000m);
 
@@ -45,7 +44,7 @@ namespace GalteZo.Contract.Tests
                     Assert.IsType<NullReferenceException>(Record.Exception(() => Tick<FrmFindAllcs>(() => Click(edit, "Btn_Jy_Click"), name)));
                     Tick<FrmFindAllcs>(() => Click(edit, "Btn_Sh_Click"), name);
 
-                    Assert.Equal(new[] { name + "有限公司", name, "HD" + csid.ToString("D7"), name, "HD" + csid.ToString("D7") },
+                    Assert.Equal(new[] { name + "有限公司", name, csno, name, csno },
                         new[] { "csname", "tradeunit", "tradeunitno", "consignee", "consigneeno" }.Select(b => Field<Control>(edit, b).Text));
                     Field<Control>(edit, "payment").Text = "一般征税";
                     Click(edit, "Btn_Save_Click");

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Financia.UI;
 using GalteZo.Master.Logic;
+using GalteZo.Tests.Shared;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
@@ -17,19 +18,10 @@ namespace GalteZo.Financia.Tests
     /// </summary>
     public partial class FinanceListTests
     {
-        /// <summary>A partner as FrmCs's 保存 stores it (OparateClient): its number, name and full name; gives its name.</summary>
+        /// <summary>A partner as FrmCs's 保存 stores it (OparateClient), its contact 李四, its bank and account (6222 + its name); gives its name.</summary>
         static string Partner(string name)
         {
-            OparateClient logic = new OparateClient();
-            DataSet set = logic.InsertCs("客户");
-            DataRow head = set.Tables[0].Rows[0];
-            head["csno"] = "P" + head["csid"];
-            head["csname"] = name += head["csid"];
-            head["fullname"] = name + "有限公司";
-            head["linkman"] = "李四";
-            head["Tcsbank"] = "统计银行";
-            head["TcsAccountno"] = "6222" + head["csid"];
-            Assert.Equal(1, logic.SaveData(set));
+            Partners.Save(new OparateClient(), name, "李四", "Tcsbank", "统计银行", "TcsAccountno", "6222" + name);
             return name;
         }
 
@@ -92,7 +84,7 @@ namespace GalteZo.Financia.Tests
             // these columns into the receipt; the editor itself stops in its constructor at a hidden filter (README).
             string name = Partner("收款客户");
             DataRow found = SelectCs.ReturnUseCs(name);
-            Assert.Equal(new object[] { name, "李四", "统计银行", "6222" + name.Substring(4) },
+            Assert.Equal(new object[] { name, "李四", "统计银行", "6222" + name },
                 new[] { found["csname"], found["cslinker"], found["bankname"], found["accountno"] });
         }
     }

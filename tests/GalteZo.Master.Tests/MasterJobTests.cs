@@ -8,6 +8,7 @@ using Aspose.Cells;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
 using GalteZo.Master.UI;
+using GalteZo.Tests.Shared;
 using Xunit;
 
 namespace GalteZo.Master.Tests
@@ -23,18 +24,7 @@ namespace GalteZo.Master.Tests
 
         internal static long NewCustomer(OparateClient logic, string csname)
         {
-            DataSet set = logic.InsertCs("客户");
-            DataRow head = set.Tables[0].Rows[0];
-            head["csname"] = csname;
-            head["fullname"] = csname + "有限公司";
-            head["csno"] = "C" + head["csid"];
-            DataRow link = set.Tables[1].NewRow();
-            link["csid"] = head["csid"];
-            link["LINKER"] = "王五";
-            link["isdef"] = true;
-            set.Tables[1].Rows.Add(link);
-            Assert.Equal(2, logic.SaveData(set));
-            return Convert.ToInt64(head["csid"]);
+            return Convert.ToInt64(Partners.Save(logic, csname, "王五")["csid"]);
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Master.Logic;
 using GalteZo.Store.UI;
+using GalteZo.Tests.Shared;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
@@ -22,13 +23,8 @@ namespace GalteZo.Store.Tests
             GetBaseData.Getwhs();
             GetBaseData.UserQryRole();
             // a customer as FrmCs saves it (OparateClient)
-            OparateClient logic = new OparateClient();
-            DataSet set = logic.InsertCs("客户");
-            DataRow cs = set.Tables[0].Rows[0];
-            string name = "冻结客户" + cs["csid"];
-            cs["csname"] = name;
-            cs["csno"] = "F" + cs["csid"];
-            Assert.True(logic.SaveData(set) > 0);
+            DataRow cs = Partners.Save(new OparateClient(), "冻结客户", "王五");
+            string name = cs["csname"].ToString();
             string shown = null;
             bool opened = false, asked = false;
             // as in the program, a handler's exception goes to the UI thread's handler (the pick's Load stops at its tree: BaseOp.CodeView, a hidden filter)
