@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -26,7 +25,7 @@ namespace GalteZo.Store.Tests
             DataRow cs = Partners.Save(new OparateClient(), "冻结客户", "王五");
             string name = cs["csname"].ToString();
             string shown = null;
-            bool opened = false, asked = false;
+            bool opened = false;
             // as in the program, a handler's exception goes to the UI thread's handler (the pick's Load stops at its tree: BaseOp.CodeView, a hidden filter)
             System.Threading.ThreadExceptionEventHandler reported = (s, e) => { };
             Application.ThreadException += reported;
@@ -39,16 +38,7 @@ namespace GalteZo.Store.Tests
                         // the outer tick comes again while the pick is open
                         if (opened) return false;
                         opened = true;
-                        Drive<FrmFindAllcs>(() => Click(qry, "Btn_FindCsno_Click"), pick =>
-                        {
-                            DataGridView grid = Field<DataGridView>(pick, "MainList");
-                            if (!asked) { Field<Control>(pick, "txt_csname").Text = name; Click(pick, "Btn_Qry_Click"); return !(asked = true); }
-                            if (Field<BackgroundWorker>(pick, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
-                            grid.CurrentCell = grid.Rows[0].Cells["selec"];
-                            grid.Rows[0].Cells["selec"].Value = 1;
-                            Click(pick, "Btn_Ok_Click");
-                            return true;
-                        });
+                        Tick<FrmFindAllcs>(() => Click(qry, "Btn_FindCsno_Click"), name);
                         shown = Field<Control>(qry, "csno").Text;
                         qry.Close();
                         return true;
