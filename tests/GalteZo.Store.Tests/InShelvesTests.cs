@@ -28,13 +28,8 @@ namespace GalteZo.Store.Tests
                 {
                     Field<Control>(shelf, "oparater").Text = "张三";
                     shelf.ValidateChildren();
-                    DataGridView lines = Field<DataGridView>(shelf, "MainList");
-                    // the bin typed into the line's 库位 cell, then the click on 保存 takes the focus
-                    lines.Focus();
-                    lines.CurrentCell = lines["Dgvplaceno", 0];
-                    lines.BeginEdit(true);
-                    lines.EditingControl.Text = "A-01-01";
-                    Field<Control>(shelf, "Btn_Save").Focus();
+                    // the bin typed into the line's 库位 cell
+                    TypeCell(shelf, "Dgvplaceno", "A-01-01");
                     // after the save, ShareData's key filter is a hidden string (a known limit) and throws
                     Record.Exception(() => Click(shelf, "Btn_Save_Click"));
                     shelf.Close();
