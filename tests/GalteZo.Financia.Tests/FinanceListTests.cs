@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Financia.Logic;
 using GalteZo.Financia.UI;
+using GalteZo.Master.Logic;
+using GalteZo.Tests.Shared;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
@@ -119,24 +121,13 @@ namespace GalteZo.Financia.Tests
             return row["collectregid"].ToString();
         }
 
-        /// <summary>
-        /// A customer the pick (FrmFindAllcs, over b_cs: the customers of client) offers: stored with the columns
-        /// OparateClient.InsertCs gives a new customer.
-        /// </summary>
-        static void Customer(string csname)
-        {
-            long csid = BaseOp.GetTableId("client");
-            DataTable client = BaseOp.GetDt("select csid, orgid, csno, csname, fullname, cstype, isUse, isdel, Auditing, creater from client where 1=2");
-            client.Rows.Add(csid, BaseOp.Orgid, "K" + csid, csname, csname + "有限公司", "1", "1", 0, "草", BaseOp.Username);
-            new CallCommonService().SaveTables(new[] { client }, new[] { "client" }, new[] { "csid" });
-        }
-
         [Fact]
         public void ReceiptList_SearchesByCustomerAndNumber_ListsUnpaidAndOneMonths_AndQueriesByThePickedCustomer()
         {
             string stamp = DateTime.Now.Ticks.ToString();
             string customer = "回款查询客户" + stamp;
-            Customer(customer);
+            // a customer the pick (FrmFindAllcs, over b_cs: the customers of client) offers
+            Partners.Save(new OparateClient(), customer, customer + "联络员");
             string unpaid = Receipt(customer, 2, 0m), paid = Receipt(customer, 10, 100m), deleted = Receipt(customer, 3, 0m, 1);
             string other = Receipt("回款其他客户" + stamp, 50, 0m, 0, stamp + "7");
 
