@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Financia.UI;
@@ -41,24 +40,24 @@ namespace GalteZo.Financia.Tests
             long id = BaseOp.GetTableId("users");
             new CallCommonService().ReturnDataTable("insert into users (userid, usercode, username, password, zjgsid, deptid, feerang, isuse) values (@id, @code, @code, @code, 1, 1, '用户', 'Y')",
                 new[] { "@id", "@code" }, new object[] { id, "inv" + id });
-            Assert.Equal(1, new CallCommonService().Login("inv" + id, "inv" + id));
-            GetBaseData.GetUserRole();
-            // The list's Load stops at BaseOp.ButtonRole for any user but admin (a hidden filter), which the program's
-            // ThreadException handler reports; the window stays open and its search box works.
-            ThreadExceptionEventHandler reported = (s, e) => { };
-            Application.ThreadException += reported;
             try
             {
+                Assert.Equal(1, new CallCommonService().Login("inv" + id, "inv" + id));
+                GetBaseData.GetUserRole();
                 string mine = Invoice("未审");
-                using (Form list = Open(UI, "FrmMainInvoiceList"))
+                // The list's Load stops at BaseOp.ButtonRole for any user but admin (a hidden filter), which is Reported;
+                // the window stays open and its search box works.
+                Reported(() =>
                 {
-                    Search(list, "FP");
-                    Listed(InvoiceIds(list), new[] { mine }, new[] { others });
-                }
+                    using (Form list = Open(UI, "FrmMainInvoiceList"))
+                    {
+                        Search(list, "FP");
+                        Listed(InvoiceIds(list), new[] { mine }, new[] { others });
+                    }
+                });
             }
             finally
             {
-                Application.ThreadException -= reported;
                 Assert.Equal(1, new CallCommonService().Login("admin", "admin"));
                 GetBaseData.GetUserRole();
             }

@@ -33,14 +33,23 @@ namespace GalteZo.Financia.Tests
             return name;
         }
 
-        /// <summary>Runs dialog T as the report's 查询 (Btn_Qry_Click) opens it; step drives it once (the picks inside it run their own loops); then it closes.</summary>
-        static void Query<T>(string report, Action<T> step) where T : Form
+        /// <summary>Runs act with an Application.ThreadException handler in place, as the program has one, which here lets a handler's exception pass; removed after.</summary>
+        static void Reported(Action act)
         {
             ThreadExceptionEventHandler reported = (s, e) => { };
-            // the pick's Load stops at its category tree (a hidden filter), which the program's ThreadException handler reports
             Application.ThreadException += reported;
+            try { act(); }
+            finally { Application.ThreadException -= reported; }
+        }
+
+        /// <summary>
+        /// Runs dialog T as the report's 查询 (Btn_Qry_Click) opens it; step drives it once (the outer tick comes again while
+        /// a pick inside it is open); then it closes. The pick's Load stops at its category tree (a hidden filter), which is Reported.
+        /// </summary>
+        static void Query<T>(string report, Action<T> step) where T : Form
+        {
             bool driven = false;
-            try
+            Reported(() =>
             {
                 using (Form f = Open("GalteZo.Report.UI", report))
                     Drive<T>(() => Click(f, "Btn_Qry_Click"), q =>
@@ -51,8 +60,7 @@ namespace GalteZo.Financia.Tests
                         q.Close();
                         return true;
                     });
-            }
-            finally { Application.ThreadException -= reported; }
+            });
         }
 
         static string Picked(Form q, string button, string box, string name)
