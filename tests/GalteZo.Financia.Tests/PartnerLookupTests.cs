@@ -13,7 +13,8 @@ namespace GalteZo.Financia.Tests
 {
     /// <summary>
     /// The fee statistics' 查询 dialogs, as their reports' 查询 opens them, on a partner saved as FrmCs saves one: its name
-    /// typed and Enter, and the dialogs' partner picks (FrmFindAllcs: the name searched, its row ticked and 确定 by a double-click).
+    /// typed and Enter, and the dialogs' partner picks (FrmFindAllcs: the name searched, its row picked by a double-click);
+    /// and the receipt's customer lookup.
     /// </summary>
     public partial class FinanceListTests
     {
@@ -70,26 +71,35 @@ namespace GalteZo.Financia.Tests
         }
 
         [Fact]
-        public void StatQueries_FindAndPickAPartnerSavedThroughFrmCs()
+        public void StatRevFeeQuery_SettlementUnitEnter_KeepsTheNameOfAPartnerSavedThroughFrmCs()
         {
-            string name = Partner("统计客户");
-            string[] seen = new string[5];
+            string name = Partner("统计客户"), seen = null;
             Query<FrmStatRevFeeQry>("FrmStatRevFee", q =>
             {
                 Control jsdw = Field<Control>(q, "jsdw");
                 jsdw.Text = name;
                 Call(q, "csname_KeyDown", jsdw, new KeyEventArgs(Keys.Enter));
-                seen[0] = jsdw.Text;
-                jsdw.Text = "";
-                seen[1] = Picked(q, "myButton1_Click", "jsdw", name);
-                seen[2] = Picked(q, "Btn_SelectCs_Click", "cname", name);
+                seen = jsdw.Text;
+            });
+            Assert.Equal(name, seen);
+        }
+
+        [Fact]
+        public void StatQueries_PartnerPicks_FillTheirBoxesWithThePickedPartnersName()
+        {
+            string name = Partner("统计客户");
+            string[] seen = new string[4];
+            Query<FrmStatRevFeeQry>("FrmStatRevFee", q =>
+            {
+                seen[0] = Picked(q, "myButton1_Click", "jsdw", name);
+                seen[1] = Picked(q, "Btn_SelectCs_Click", "cname", name);
             });
             Query<FrmStatFeeProfitQry>("FrmStatFeeProfit", q =>
             {
-                seen[3] = Picked(q, "myButton1_Click", "csname", name);
-                seen[4] = Picked(q, "Btn_SelectCs_Click", "cname", name);
+                seen[2] = Picked(q, "myButton1_Click", "csname", name);
+                seen[3] = Picked(q, "Btn_SelectCs_Click", "cname", name);
             });
-            Assert.Equal(Enumerable.Repeat(name, 5), seen);
+            Assert.Equal(Enumerable.Repeat(name, 4), seen);
             Assert.Empty(Application.OpenForms.OfType<FrmFindAllcs>());
         }
 
