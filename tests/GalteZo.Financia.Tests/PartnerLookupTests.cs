@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
@@ -46,10 +47,12 @@ namespace GalteZo.Financia.Tests
         /// <summary>
         /// Runs dialog T as the report's 查询 (Btn_Qry_Click) opens it; step drives it once (the outer tick comes again while
         /// a pick inside it is open); then it closes. The pick's Load stops at its category tree (a hidden filter), which is Reported.
+        /// What step throws is thrown once the dialog is closed: thrown out of its modal loop, it leaves the forms later tests show unshown.
         /// </summary>
         static void Query<T>(string report, Action<T> step) where T : Form
         {
             bool driven = false;
+            Exception failed = null;
             Reported(() =>
             {
                 using (Form f = Open("GalteZo.Report.UI", report))
@@ -57,11 +60,13 @@ namespace GalteZo.Financia.Tests
                     {
                         if (driven) return false;
                         driven = true;
-                        step(q);
+                        try { step(q); }
+                        catch (Exception e) { failed = e; }
                         q.Close();
                         return true;
                     });
             });
+            if (failed != null) ExceptionDispatchInfo.Capture(failed).Throw();
         }
 
         static string Picked(Form q, string button, string box, string name)
