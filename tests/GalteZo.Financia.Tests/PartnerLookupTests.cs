@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
@@ -14,7 +15,8 @@ namespace GalteZo.Financia.Tests
 {
     /// <summary>
     /// The fee statistics' 查询 dialogs, as their reports' 查询 opens them, on a partner saved as FrmCs saves one: its name
-    /// typed and Enter, and the dialogs' partner picks (FrmFindAllcs: the name searched, its row ticked and 确定 by a double-click).
+    /// typed and Enter, and the dialogs' partner picks (FrmFindAllcs: the name searched, its row picked by a double-click);
+    /// and the receipt's customer lookup.
     /// </summary>
     public partial class FinanceListTests
     {
@@ -25,26 +27,38 @@ namespace GalteZo.Financia.Tests
             return name;
         }
 
-        /// <summary>Runs dialog T as the report's 查询 (Btn_Qry_Click) opens it; step drives it once (the picks inside it run their own loops); then it closes.</summary>
-        static void Query<T>(string report, Action<T> step) where T : Form
+        /// <summary>Runs act with an Application.ThreadException handler in place, as the program has one, which here lets a handler's exception pass; removed after.</summary>
+        static void Reported(Action act)
         {
             ThreadExceptionEventHandler reported = (s, e) => { };
-            // the pick's Load stops at its category tree (a hidden filter), which the program's ThreadException handler reports
             Application.ThreadException += reported;
+            try { act(); }
+            finally { Application.ThreadException -= reported; }
+        }
+
+        /// <summary>
+        /// Runs dialog T as the report's 查询 (Btn_Qry_Click) opens it; step drives it once (the outer tick comes again while
+        /// a pick inside it is open); then it closes. The pick's Load stops at its category tree (a hidden filter), which is Reported.
+        /// What step throws is thrown once the dialog is closed: thrown out of its modal loop, it leaves the forms later tests show unshown.
+        /// </summary>
+        static void Query<T>(string report, Action<T> step) where T : Form
+        {
             bool driven = false;
-            try
+            Exception failed = null;
+            Reported(() =>
             {
                 using (Form f = Open("GalteZo.Report.UI", report))
                     Drive<T>(() => Click(f, "Btn_Qry_Click"), q =>
                     {
                         if (driven) return false;
                         driven = true;
-                        step(q);
+                        try { step(q); }
+                        catch (Exception e) { failed = e; }
                         q.Close();
                         return true;
                     });
-            }
-            finally { Application.ThreadException -= reported; }
+            });
+            if (failed != null) ExceptionDispatchInfo.Capture(failed).Throw();
         }
 
         static string Picked(Form q, string button, string box, string name)
@@ -54,26 +68,35 @@ namespace GalteZo.Financia.Tests
         }
 
         [Fact]
-        public void StatQueries_FindAndPickAPartnerSavedThroughFrmCs()
+        public void StatRevFeeQuery_SettlementUnitEnter_KeepsTheNameOfAPartnerSavedThroughFrmCs()
         {
-            string name = Partner("统计客户");
-            string[] seen = new string[5];
+            string name = Partner("统计客户"), seen = null;
             Query<FrmStatRevFeeQry>("FrmStatRevFee", q =>
             {
                 Control jsdw = Field<Control>(q, "jsdw");
                 jsdw.Text = name;
                 Call(q, "csname_KeyDown", jsdw, new KeyEventArgs(Keys.Enter));
-                seen[0] = jsdw.Text;
-                jsdw.Text = "";
-                seen[1] = Picked(q, "myButton1_Click", "jsdw", name);
-                seen[2] = Picked(q, "Btn_SelectCs_Click", "cname", name);
+                seen = jsdw.Text;
+            });
+            Assert.Equal(name, seen);
+        }
+
+        [Fact]
+        public void StatQueries_PartnerPicks_FillTheirBoxesWithThePickedPartnersName()
+        {
+            string name = Partner("统计客户");
+            string[] seen = new string[4];
+            Query<FrmStatRevFeeQry>("FrmStatRevFee", q =>
+            {
+                seen[0] = Picked(q, "myButton1_Click", "jsdw", name);
+                seen[1] = Picked(q, "Btn_SelectCs_Click", "cname", name);
             });
             Query<FrmStatFeeProfitQry>("FrmStatFeeProfit", q =>
             {
-                seen[3] = Picked(q, "myButton1_Click", "csname", name);
-                seen[4] = Picked(q, "Btn_SelectCs_Click", "cname", name);
+                seen[2] = Picked(q, "myButton1_Click", "csname", name);
+                seen[3] = Picked(q, "Btn_SelectCs_Click", "cname", name);
             });
-            Assert.Equal(Enumerable.Repeat(name, 5), seen);
+            Assert.Equal(Enumerable.Repeat(name, 4), seen);
             Assert.Empty(Application.OpenForms.OfType<FrmFindAllcs>());
         }
 
