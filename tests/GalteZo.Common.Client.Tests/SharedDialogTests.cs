@@ -49,18 +49,6 @@ namespace GalteZo.Common.Client.Tests
 			BaseOp.ExcStr("insert into client (csid, orgid, csno, csname, fullname, isUse, cstype, creater) values (" + csid + ", 1, '" + no + "', '" + name + "', '" + name + "有限公司', '1', '1', '系统管理员')");
 		}
 
-		/// <summary>
-		/// Runs pick as in the program (Program.Main): an exception in a handler goes to the UI thread's exception handler and
-		/// the dialog stays open (the customer and supplier picks' Load stops at their trees: BaseOp.CodeView, a hidden filter).
-		/// </summary>
-		static void Reported(Action pick)
-		{
-			System.Threading.ThreadExceptionEventHandler shown = (s, e) => { };
-			Application.ThreadException += shown;
-			try { pick(); }
-			finally { Application.ThreadException -= shown; }
-		}
-
 		/// <summary>Runs pick (Reported) for a user with customer limits: a row in useracl for cscode, removed after.</summary>
 		static void Limited(string cscode, Action pick)
 		{

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using static GalteZo.Contract.Tests.Contracts;
@@ -33,10 +32,7 @@ namespace GalteZo.Contract.Tests
                 Pick(Wait(list, null), no);
                 // As in the program (Program.Main), an exception in a handler goes to the UI thread's exception handler and the window
                 // stays open: the contract screen's Load stops at its drop-downs (BaseOp.CodeView, a hidden filter).
-                ThreadExceptionEventHandler kept = (s, e) => { };
-                Application.ThreadException += kept;
-                try { Call(list, "Btn_Modify_Click", null, EventArgs.Empty); }
-                finally { Application.ThreadException -= kept; }
+                Reported(() => Call(list, "Btn_Modify_Click", null, EventArgs.Empty));
                 using (Form contract = list.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
                 {
                     string[] listed = null;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using static GalteZo.Contract.Tests.Contracts;
@@ -96,9 +95,7 @@ namespace GalteZo.Contract.Tests
         {
             // As in the program (Program.Main), an exception in a handler goes to the UI thread's exception handler: the contract
             // screen's Load stops at its drop-downs (BaseOp.CodeView, a hidden filter), after its layout.
-            ThreadExceptionEventHandler kept = (s, e) => { };
-            Application.ThreadException += kept;
-            try
+            Reported(() =>
             {
                 using (Form dlg = Open(cls.Substring(0, cls.LastIndexOf('.')), cls.Substring(cls.LastIndexOf('.') + 1), args()))
                 {
@@ -108,8 +105,7 @@ namespace GalteZo.Contract.Tests
                         Assert.True(c == SeenAt(dlg, c), cls + "." + name + " is under " + SeenAt(dlg, c).Name);
                     }
                 }
-            }
-            finally { Application.ThreadException -= kept; }
+            });
         }
     }
 }

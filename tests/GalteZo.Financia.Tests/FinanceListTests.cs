@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Financia.Logic;
@@ -146,12 +145,9 @@ namespace GalteZo.Financia.Tests
 
                 // The query dialog, its customer chosen through its pick button (the pick's Load stops at its category
                 // tree, a hidden filter, which the program's ThreadException handler reports; the pick stays open).
-                ThreadExceptionEventHandler reported = (s, e) => { };
-                Application.ThreadException += reported;
                 bool picking = false;
                 string picked = null;
-                try
-                {
+                Reported(() =>
                     Drive<FrmBackMoneyQry>(() => Click(list, "Btn_Qry_Click"), dlg =>
                     {
                         if (picking) return false;
@@ -163,9 +159,7 @@ namespace GalteZo.Financia.Tests
                         Field<Control>(dlg, "accountno").Text = BaseOp.Account.Rows[0]["accountno"].ToString();
                         Click(dlg, "Btn_Qry_Click");
                         return true;
-                    });
-                }
-                finally { Application.ThreadException -= reported; }
+                    }));
                 Assert.Equal(customer, picked);
                 Assert.Equal(new[] { unpaid, paid }.OrderBy(x => x), Shown(list, "BackMoneyID").OrderBy(x => x));
             }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Financia.UI;
@@ -25,15 +24,6 @@ namespace GalteZo.Financia.Tests
         {
             Partners.Save(new OparateClient(), name, "李四", "Tcsbank", "统计银行", "TcsAccountno", "6222" + name);
             return name;
-        }
-
-        /// <summary>Runs act with an Application.ThreadException handler in place, as the program has one, which here lets a handler's exception pass; removed after.</summary>
-        static void Reported(Action act)
-        {
-            ThreadExceptionEventHandler reported = (s, e) => { };
-            Application.ThreadException += reported;
-            try { act(); }
-            finally { Application.ThreadException -= reported; }
         }
 
         /// <summary>
@@ -84,7 +74,7 @@ namespace GalteZo.Financia.Tests
         [Fact]
         public void StatQueries_PartnerPicks_FillTheirBoxesWithThePickedPartnersName()
         {
-            string name = Partner("统计客户");
+            string name = Partner("选取客户");
             string[] seen = new string[4];
             Query<FrmStatRevFeeQry>("FrmStatRevFee", q =>
             {

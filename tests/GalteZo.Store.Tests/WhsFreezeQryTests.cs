@@ -27,9 +27,7 @@ namespace GalteZo.Store.Tests
             string shown = null;
             bool opened = false;
             // as in the program, a handler's exception goes to the UI thread's handler (the pick's Load stops at its tree: BaseOp.CodeView, a hidden filter)
-            System.Threading.ThreadExceptionEventHandler reported = (s, e) => { };
-            Application.ThreadException += reported;
-            try
+            Reported(() =>
             {
                 using (Form list = Open("GalteZo.Store.UI", "FrmWhsFreezeDetail"))
                 {
@@ -44,11 +42,7 @@ namespace GalteZo.Store.Tests
                         return true;
                     });
                 }
-            }
-            finally
-            {
-                Application.ThreadException -= reported;
-            }
+            });
             Assert.Equal(cs["csno"], shown);
             Assert.Empty(Application.OpenForms.OfType<FrmFindAllcs>());
         }

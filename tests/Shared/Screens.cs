@@ -126,6 +126,18 @@ namespace GalteZo.Tests.Shared
 			});
 		}
 
+		/// <summary>
+		/// Runs act as in the program (Program.Main): an exception in a handler goes to the UI thread's exception handler and
+		/// the window stays open (as where a Load stops at a hidden filter, BaseOp.CodeView). The handler is removed after.
+		/// </summary>
+		public static void Reported(Action act)
+		{
+			ThreadExceptionEventHandler reported = (s, e) => { };
+			Application.ThreadException += reported;
+			try { act(); }
+			finally { Application.ThreadException -= reported; }
+		}
+
 		/// <summary>Drives pick dialog T, which open shows: the name typed, its query, the first row ticked (as a click ticks it) and 确定.</summary>
 		public static void Tick<T>(Action open, string name) where T : Form
 		{
