@@ -16,14 +16,18 @@ namespace GalteZo.Store.Logic
 
         /// <summary>
         /// 保存单据; each line's 应数量 (outqty, which FrmInShelves shelves) is its received
-        /// quantity (qty). A bill saved as shelved (billstatus S4919) is booked into the stock on its
+        /// quantity (qty), written only where it differs, so that untouched lines are not saved
+        /// again. A bill saved as shelved (billstatus S4919) is booked into the stock on its
         /// bins. Returns the number of statements run, -1 when the server refused them.
         /// </summary>
         public override int SaveData(DataSet arg_set)
         {
             foreach (DataRow row in arg_set.Tables[1].Select())
             {
-                row["outqty"] = row["qty"];
+                if (!row["outqty"].Equals(row["qty"]))
+                {
+                    row["outqty"] = row["qty"];
+                }
             }
             int result = StoreOrder.Save(arg_set);
             if (result > 0 && arg_set.Tables[0].Rows[0]["billstatus"].ToString() == "S4919")
