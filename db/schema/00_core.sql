@@ -123,9 +123,11 @@ create view v_orgwhsst as select 0 as selec, s.storageid, s.storageid as trackid
 -- 往来单位 (FrmFindExternalsupplier, procedure CP_GET_CUSINFO): the customers and suppliers of client (50_master.sql) under
 -- the names the dialog shows (selec, csno, csname, fullname, Link, cssubtypes, ifcs, ifpv), its picks read (_id, 编号,
 -- 客户名称) and its conditions name (c.csname, C.csnamesimple, c.cslinkman, C.CSTYPE, C.CSSUBTYPES, w.wscsno, m.csid).
-create view v_cusinfo as select 0 as selec, csid, csid as _id, orgid, csno, csno as 编号, csno as wscsno, csname, csname as 客户名称,
+-- selec comes from cusinfo_selec's one row (seed): bit, as the dialog writes it ("false", 1) and selects selec=1 (a constant has no declared type: Int64).
+create table cusinfo_selec (selec bit);
+create view v_cusinfo as select s.selec, csid, csid as _id, orgid, csno, csno as 编号, csno as wscsno, csname, csname as 客户名称,
 	shortname as csnamesimple, fullname, ifnull(linkman, Link) as Link, ifnull(linkman, Link) as cslinkman, cstype, cstype as cssubtypes,
-	ifcs, ifpv from client where ifnull(isdel, 0) = 0;
+	ifcs, ifpv from client, cusinfo_selec s where ifnull(isdel, 0) = 0;
 -- 附件 (FrmEnclosure): the files of a bill, kept by the file service under "<table>@<id>".
 create table attachfile (Enclosureid bigint not null primary key, Parent bigint, pTableName nvarchar(100), filesname nvarchar(200),
 	Filetype nvarchar(20), FileSize nvarchar(20), createtime nvarchar(30), memo nvarchar(200), creater nvarchar(50));

@@ -13,6 +13,8 @@ insert into base_warehouse (whid, whcode, whname, orgid) values (1, 'WH01', '一
 -- (whsname = '..' and pdno like '..' ...); the third argument ('11') is not read here.
 insert into standin_procedure (name, params, body) values ('p_sel_orgwhsst_by_cond', '@cond,@orgid,@type',
 	'exec(''select * from v_orgwhsst where orgid = '' + @orgid + '' and '' + @cond + '' order by indate, storageid'')');
+-- v_cusinfo's selec (schema/00_core.sql): one row, unticked.
+insert into cusinfo_selec (selec) values (0);
 -- 往来单位查询 (FrmFindExternalsupplier): the partners of the organisation that meet the condition the dialog writes
 -- (c.csname like '..' AND ...: each part ends with AND); the third argument ('all') is not read here.
 -- m: the users whose customer limits (useracl) hold the partner, m.csid the user (a limited user's condition: m.csid = its id).
