@@ -511,7 +511,7 @@ namespace GalteZo.Contract.UI
                             MainList["billaudit", MainList.CurrentRow.Index].Value = Status;
                         }
                     }
-                    else if (isBillAudit == "已审")
+                    else if (isBillAudit == "己审")
                     {
                         GalteZo.Common.Client.BaseOp.Msg("单据已锁定，不能审核！");
                     }
