@@ -138,10 +138,11 @@ namespace GalteZo.Tests.Shared
 			finally { Application.ThreadException -= reported; }
 		}
 
-		/// <summary>Drives pick dialog T, which open shows: the name typed, its query, the first row ticked (as a click ticks it) and 确定.</summary>
+		/// <summary>Drives pick dialog T, which open shows: the name typed, its query, the first row's 选择 box clicked (the form's handler, then the tick) and 确定.</summary>
 		public static void Tick<T>(Action open, string name) where T : Form
 		{
 			bool asked = false;
+			Exception failed = null;
 			Drive<T>(open, dlg =>
 			{
 				DataGridView grid = Field<DataGridView>(dlg, "MainList");
@@ -152,11 +153,18 @@ namespace GalteZo.Tests.Shared
 					return !(asked = true);
 				}
 				if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || grid.Rows.Count == 0) return false;
-				grid.CurrentCell = grid.Rows[0].Cells["selec"];
-				grid.CurrentCell.Value = true;
-				Click(dlg, "Btn_Ok_Click");
+				try
+				{
+					grid.CurrentCell = grid.Rows[0].Cells["selec"];
+					Call(dlg, "MainList_CellContentClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+					grid.CurrentCell.Value = true;
+					Click(dlg, "Btn_Ok_Click");
+				}
+				catch (Exception e) { failed = e; dlg.Close(); }
 				return true;
 			});
+			// Thrown once the dialog's modal loop has ended: out of it, Mono leaves later forms unshown.
+			if (failed != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
 		}
 	}
 }
