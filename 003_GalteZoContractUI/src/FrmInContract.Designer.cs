@@ -151,6 +151,8 @@ namespace GalteZo.Contract.UI
         /// into the row as it changes, so a handler that fills a box and then sets another head
         /// column (which redraws every head box from the row) keeps the box's text; number boxes
         /// and the line boxes write on leaving (moving between lines then leaves them unchanged).
+        /// An emptied box writes an empty value (Mono's Binding can't parse "" into a number column),
+        /// and a head column set in code is redrawn in its box (Mono redraws none while the row is in edit).
         /// </summary>
         private void DataBinds()
         {
@@ -169,8 +171,10 @@ namespace GalteZo.Contract.UI
                     ctl.DataBindings.Clear();
                     if (arg_table.Columns.Contains(ctl.Name))
                     {
-                        ctl.DataBindings.Add("Text", arg_table, ctl.Name, false, arg_onchange && arg_table.Columns[ctl.Name].DataType == typeof(string)
+                        Binding bind = ctl.DataBindings.Add("Text", arg_table, ctl.Name, false, arg_onchange && arg_table.Columns[ctl.Name].DataType == typeof(string)
                             ? DataSourceUpdateMode.OnPropertyChanged : DataSourceUpdateMode.OnValidation);
+                        bind.Parse += (s, e) => e.Value = "".Equals(e.Value) ? DBNull.Value : e.Value;
+                        if (arg_onchange) arg_table.ColumnChanged += (s, e) => { if (e.Column == arg_table.Columns[ctl.Name]) bind.ReadValue(); };
                     }
                 }
             }
