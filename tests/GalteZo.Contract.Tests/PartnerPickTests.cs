@@ -18,7 +18,7 @@ namespace GalteZo.Contract.Tests
         const string UI = "GalteZo.Contract.UI";
 
         /// <summary>
-        /// The customer (Btn_FindCsno), 经营单位 (Btn_Jy) and 收货单位 (Btn_Sh) picks, each: the test's partner searched by name,
+        /// The customer (Btn_FindCsno, which fills 经营单位 too), 经营单位 (Btn_Jy) and 收货单位 (Btn_Sh) picks, each: the test's partner searched by name,
         /// ticked, 确定. The header's boxes show the partner, and 保存 runs on to the known SaveSql stop (客户名称 and
         /// 经营单位编码, which it asks for, come from the picks; no box shows).
         /// </summary>
@@ -39,6 +39,8 @@ namespace GalteZo.Contract.Tests
                 using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
                 {
                     Tick<FrmFindAllcs>(() => Click(edit, "Btn_FindCsno_Click"), name);
+                    // the customer pick also fills 经营单位 (number, full name), as it writes them into the row
+                    Assert.Equal(new[] { csno, name + "有限公司" }, new[] { "tradeunitno", "tradeunit" }.Select(b => Field<Control>(edit, b).Text));
                     // 经营单位's last line moves on to 进境口岸, whose Enter (Combox_Enter) fills its list through BaseOp.CodeView
                     // (a hidden-string filter): the known stop, after the boxes are filled
                     Assert.IsType<NullReferenceException>(Record.Exception(() => Tick<FrmFindAllcs>(() => Click(edit, "Btn_Jy_Click"), name)));
