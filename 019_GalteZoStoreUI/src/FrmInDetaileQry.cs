@@ -85,7 +85,7 @@ namespace GalteZo.Store.UI
             }
             if (batchno.Text.Length > 0)
             {
-                StrWhere = StrWhere + "and A.BATCHNO like '" + SqlText(batchno.Text) + "%'";
+                StrWhere = StrWhere + "and B.BATCHNO like '" + SqlText(batchno.Text) + "%'";
             }
             if (pdno.Text.Length > 0)
             {

@@ -81,7 +81,7 @@ namespace GalteZo.Store.Tests
 
         /// <summary>
         /// The statistics' 今天 lists the line of an order received today and leaves out one received three days ago; 查询
-        /// with the older order's 订单号 lists that order's line only.
+        /// with the older order's 订单号 lists that order's line only, and with the today line's 批次号 that line only.
         /// </summary>
         [Fact]
         public void InShelvesStat_TodayAndQuery_ListTheirLinesOnly()
@@ -95,6 +95,7 @@ namespace GalteZo.Store.Tests
             StoreTestData.Shelve(olderid, "A-01-01");
             StoreTestData.Exec("update wms_store set indate=@p0 where storeid=@p1; update wms_store set indate=@p2, orderno=@p3 where storeid=@p4",
                 DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), todayid, DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd"), "PO-" + older, olderid);
+            StoreTestData.Exec("update wms_storedetail set batchno='LOT-'||pdno where storeid in (@p0, @p1)", todayid, olderid);
             using (Form stat = Open(UI, "FrmInShelvesStat"))
             {
                 Func<string[]> shown = () => Listed(stat).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).Where(p => p != "").ToArray();
@@ -108,6 +109,13 @@ namespace GalteZo.Store.Tests
                     return true;
                 });
                 Assert.Equal(new[] { older }, shown());
+                Drive<GalteZo.Store.UI.FrmInDetaileQry>(() => Click(stat, "Btn_Qry_Click"), dlg =>
+                {
+                    Field<Control>(dlg, "batchno").Text = "LOT-" + today;
+                    Click(dlg, "Btn_Find_Click");
+                    return true;
+                });
+                Assert.Equal(new[] { today }, shown());
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
         }
