@@ -17,6 +17,7 @@
 //   cast(x as type)             -> tsql_convert('type', x)
 //   datediff(day, a, b) ...     -> datediff('day', a, b)   (dateadd, datepart likewise)
 //   x + 'str', 'str' + x        -> x || 'str', 'str' || x
+//   (a + b.c + 'x') [not] like ... -> (concat(a, b.c, 'x')) like ...   (names joined as like's operand: text, NULL as '')
 //   delete T where ...          -> delete from T where ...
 //   update a set a.x = e from T a join ... [where ...] -> update T set x = q.c0 from (select a.rowid as rid_,
 //                                  e as c0 from T a join ... [where ...]) as q where T.rowid = q.rid_
@@ -528,6 +529,20 @@ namespace GalteZo.StandInServer
 
 		static void Concatenation(List<Tok> s)
 		{
+			for (int i = 1; i < s.Count; i++)
+			{
+				// names joined by + as like's operand, "(pdno+pdname+batchno) like '%x%'": text joined, concat(...) (NULL as '')
+				if (!s[i].Is("like")) continue;
+				int end = i - (s[i - 1].Is("not") ? 2 : 1), n = 0;
+				if (end >= 0 && s[end].Kind == K.RP) end--;
+				int start = Name(s, end);
+				for (; start >= 2 && s[start - 1].Text == "+" && Name(s, start - 2) >= 0; n++) { s[start - 1].Kind = K.Comma; s[start - 1].Text = ","; start = Name(s, start - 2); }
+				if (n == 0) continue;
+				s.Insert(end + 1, new Tok(K.RP, ")", ""));
+				s.InsertRange(start, new[] { new Tok(K.Word, "concat", s[start].Pre), new Tok(K.LP, "(", "") });
+				s[start + 2].Pre = "";
+				i += 3;
+			}
 			for (int i = 0; i < s.Count; i++)
 			{
 				if (s[i].Kind != K.Sym || s[i].Text != "+") continue;
@@ -535,6 +550,14 @@ namespace GalteZo.StandInServer
 				bool nextStr = i + 1 < s.Count && s[i + 1].Kind == K.Str;
 				if (prevStr || nextStr) s[i].Text = "||";
 			}
+		}
+
+		/// <summary>The first token of the name (a.b), variable or text literal that ends at j; -1 when none ends there.</summary>
+		static int Name(List<Tok> s, int j)
+		{
+			if (j < 0 || !(s[j].Kind == K.Word || s[j].Kind == K.Quoted || s[j].Kind == K.Str)) return -1;
+			while (j >= 2 && s[j - 1].Kind == K.Dot) j -= 2;
+			return j;
 		}
 
 		// ---- variables: declare @a int [= x], select @a = x [from ...], set @a = x ----------------
