@@ -930,6 +930,7 @@ namespace GalteZo.Store.UI
             // 
             // Dgvpdno
             // 
+            this.Dgvpdno.DataPropertyName = "pdno";
             dataGridViewCellStyle26.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Dgvpdno.DefaultCellStyle = dataGridViewCellStyle26;
             this.Dgvpdno.FillWeight = 80F;
@@ -939,6 +940,7 @@ namespace GalteZo.Store.UI
             // 
             // Dgvpdname
             // 
+            this.Dgvpdname.DataPropertyName = "pdname";
             dataGridViewCellStyle27.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle27.BackColor = System.Drawing.Color.WhiteSmoke;
             dataGridViewCellStyle27.Format = "yyyy-MM-dd";
@@ -951,6 +953,7 @@ namespace GalteZo.Store.UI
             // 
             // Dgvspec
             // 
+            this.Dgvspec.DataPropertyName = "spec";
             dataGridViewCellStyle28.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle28.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Dgvspec.DefaultCellStyle = dataGridViewCellStyle28;
@@ -1029,6 +1032,7 @@ namespace GalteZo.Store.UI
             // 
             // Dgvpacktqty
             // 
+            this.Dgvpacktqty.DataPropertyName = "packtqty";
             dataGridViewCellStyle35.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.Dgvpacktqty.DefaultCellStyle = dataGridViewCellStyle35;
             this.Dgvpacktqty.Name = "Dgvpacktqty";

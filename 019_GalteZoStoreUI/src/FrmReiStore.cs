@@ -287,9 +287,10 @@ namespace GalteZo.Store.UI
                 MySet.Tables[0].Rows[0]["intype"] = "IMPORT";
                 MySet.Tables[0].Rows[0]["delflag"] = "0";
                 MySet.Tables[0].Rows[0]["memo"] = "进口货";
-                // Commits pending header edits so that typed-in text reaches the row before
-                // SaveData.
+                // Commits pending header and line edits so that typed-in text reaches the rows
+                // before SaveData.
                 MyBinding.EndCurrentEdit();
+                this.BindingContext[MySet.Tables[1]].EndCurrentEdit();
                 //数据保存成功时        
                 if (Logic.SaveData(MySet) > 0)
                 {

@@ -54,12 +54,12 @@ namespace GalteZo.Store.Tests
             Assert.Equal(5.0, Convert.ToDouble(new OparateInStore().RetrieveRow(id).Tables[1].Rows[0]["opqty"]));
         }
 
-        /// <summary>The first line's cell of the column typed into, then the click on 保存 takes the focus.</summary>
-        static void TypeCell(Form arg_form, string arg_column, string arg_text)
+        /// <summary>The line's (the first by default) cell of the column typed into, then the click on 保存 takes the focus.</summary>
+        static void TypeCell(Form arg_form, string arg_column, string arg_text, int arg_row = 0)
         {
             DataGridView grid = Field<DataGridView>(arg_form, "MainList");
             grid.Focus();
-            grid.CurrentCell = grid[arg_column, 0];
+            grid.CurrentCell = grid[arg_column, arg_row];
             grid.BeginEdit(true);
             grid.EditingControl.Text = arg_text;
             Field<Control>(arg_form, "Btn_Save").Focus();
