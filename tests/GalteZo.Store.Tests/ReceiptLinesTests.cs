@@ -23,23 +23,8 @@ namespace GalteZo.Store.Tests
             string where = " where billno='" + new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billno"] + "'";
             using (Form list = Open(UI, "FrmReiStoreList"))
             {
-                Query(list, where);
-                Click(list, "Btn_Modify_Click");
-                using (Form receipt = list.OwnedForms.Single())
-                {
-                    DataGridView lines = Field<DataGridView>(receipt, "MainList");
-                    Assert.Equal(new[] { pdno, "货品" + pdno, "10KG/箱", pdno2, "货品" + pdno2, "5L/桶" },
-                        new[] { 0, 1 }.SelectMany(i => new[] { "Dgvpdno", "Dgvpdname", "Dgvspec" }.Select(c => lines[c, i].FormattedValue)));
-                    Field<Control>(receipt, "safer").Text = "张三";
-                    Field<Control>(receipt, "retriever").Text = "李四";
-                    Field<Control>(receipt, "indate").Text = DateTime.Today.ToString("yyyy-MM-dd");
-                    receipt.ValidateChildren();
-                    TypeCell(receipt, "Dgvqty", "5");
-                    TypeCell(receipt, "Dgvqty", "4", 1);
-                    // after the save, ShareData's key filter is a hidden string (a known limit) and throws
-                    Record.Exception(() => Click(receipt, "Btn_Save_Click"));
-                    receipt.Close();
-                }
+                Receive(list, where, lines => Assert.Equal(new[] { pdno, "货品" + pdno, "10KG/箱", pdno2, "货品" + pdno2, "5L/桶" },
+                    new[] { 0, 1 }.SelectMany(i => new[] { "Dgvpdno", "Dgvpdname", "Dgvspec" }.Select(c => lines[c, i].FormattedValue))), "5", "4");
                 DataSet saved = new OparateInStore().RetrieveRow(id);
                 Assert.Equal(new[] { 5.0, 4.0 }, saved.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["qty"])));
                 Assert.Equal(9.0, Convert.ToDouble(saved.Tables[0].Rows[0]["sumqty"]));

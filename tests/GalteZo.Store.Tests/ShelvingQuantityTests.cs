@@ -19,22 +19,7 @@ namespace GalteZo.Store.Tests
             GetBaseData.Getwhs();
             long id = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 6);
             string where = " where billno='" + new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billno"] + "'";
-            using (Form list = Open(UI, "FrmReiStoreList"))
-            {
-                Query(list, where);
-                Click(list, "Btn_Modify_Click");
-                using (Form receipt = list.OwnedForms.Single())
-                {
-                    Field<Control>(receipt, "safer").Text = "张三";
-                    Field<Control>(receipt, "retriever").Text = "李四";
-                    Field<Control>(receipt, "indate").Text = DateTime.Today.ToString("yyyy-MM-dd");
-                    receipt.ValidateChildren();
-                    TypeCell(receipt, "Dgvqty", "5");
-                    // after the save, ShareData's key filter is a hidden string (a known limit) and throws
-                    Record.Exception(() => Click(receipt, "Btn_Save_Click"));
-                    receipt.Close();
-                }
-            }
+            using (Form list = Open(UI, "FrmReiStoreList")) Receive(list, where, lines => { }, "5");
             using (Form list = Open(UI, "FrmInShelvesList"))
             {
                 Query(list, where);
@@ -52,6 +37,28 @@ namespace GalteZo.Store.Tests
                 }
             }
             Assert.Equal(5.0, Convert.ToDouble(new OparateInStore().RetrieveRow(id).Tables[1].Rows[0]["opqty"]));
+        }
+
+        /// <summary>
+        /// The receipt of the list's order (where) opened by 修改, its lines given to shown, then received: its header filled,
+        /// the quantities typed into its lines in turn, and saved.
+        /// </summary>
+        static void Receive(Form list, string where, Action<DataGridView> shown, params string[] qtys)
+        {
+            Query(list, where);
+            Click(list, "Btn_Modify_Click");
+            using (Form receipt = list.OwnedForms.Single())
+            {
+                shown(Field<DataGridView>(receipt, "MainList"));
+                Field<Control>(receipt, "safer").Text = "张三";
+                Field<Control>(receipt, "retriever").Text = "李四";
+                Field<Control>(receipt, "indate").Text = DateTime.Today.ToString("yyyy-MM-dd");
+                receipt.ValidateChildren();
+                for (int i = 0; i < qtys.Length; i++) TypeCell(receipt, "Dgvqty", qtys[i], i);
+                // after the save, ShareData's key filter is a hidden string (a known limit) and throws
+                Record.Exception(() => Click(receipt, "Btn_Save_Click"));
+                receipt.Close();
+            }
         }
 
         /// <summary>The line's (the first by default) cell of the column typed into, then the click on 保存 takes the focus.</summary>
