@@ -13,6 +13,8 @@ create table client (csid bigint not null primary key, orgid bigint, csno nvarch
 	belongcs nvarchar(100), iscompeted nvarchar(20), memo nvarchar(500), remark nvarchar(500), Auditing nvarchar(10), isUse nvarchar(10),
 	ifcs bit default 0, ifpv bit default 0, warranted nvarchar(10), isdel int default 0, creater nvarchar(50), createtime nvarchar(30),
 	updater nvarchar(50), updatetime nvarchar(30), modifyman nvarchar(50), modifytime nvarchar(30));
+-- 贸易单位 (BaseOp.SelectTrade, FrmFindTrade: FrmStatRevFeeQry's 经营单位, matched against the fees' tradeunit): the partners, as FrmInContract's 经营单位 picks them.
+create view trade as select csid as trade_id, csno as trade_code, csname as trade_name from client where ifnull(isdel, 0) = 0;
 -- 客户联系人 / 银行 / 币种 / 供应商 / 代理人 (MySet.Tables[1..5] of the customer forms).
 create table cslink (LinkmasterID integer primary key, csid bigint, linkman nvarchar(50), LINKER nvarchar(50), duty nvarchar(50),
 	mobile nvarchar(50), tel nvarchar(50), HANDTEL nvarchar(50), email nvarchar(100), emailyt nvarchar(100), fax nvarchar(50),
