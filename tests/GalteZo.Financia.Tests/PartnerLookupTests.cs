@@ -30,14 +30,16 @@ namespace GalteZo.Financia.Tests
         /// Runs dialog T as the report's 查询 (Btn_Qry_Click) opens it; step drives it once (the outer tick comes again while
         /// a pick inside it is open); then it closes. The pick's Load stops at its category tree (a hidden filter), which is Reported.
         /// What step throws is thrown once the dialog is closed: thrown out of its modal loop, it leaves the forms later tests show unshown.
+        /// shown, if given, then reads the report once its dialog is closed (its 查询 run with what the dialog gave).
         /// </summary>
-        static void Query<T>(string report, Action<T> step) where T : Form
+        static void Query<T>(string report, Action<T> step, Action<Form> shown = null) where T : Form
         {
             bool driven = false;
             Exception failed = null;
             Reported(() =>
             {
                 using (Form f = Open("GalteZo.Report.UI", report))
+                {
                     Drive<T>(() => Click(f, "Btn_Qry_Click"), q =>
                     {
                         if (driven) return false;
@@ -47,6 +49,8 @@ namespace GalteZo.Financia.Tests
                         q.Close();
                         return true;
                     });
+                    if (failed == null) shown?.Invoke(f);
+                }
             });
             if (failed != null) ExceptionDispatchInfo.Capture(failed).Throw();
         }
@@ -88,6 +92,56 @@ namespace GalteZo.Financia.Tests
             });
             Assert.Equal(Enumerable.Repeat(name, 4), seen);
             Assert.Empty(Application.OpenForms.OfType<FrmFindAllcs>());
+        }
+
+        /// <summary>
+        /// FrmStatRevFeeQry's 经营单位 pick (BaseOp.SelectTrade, FrmFindTrade): a partner's name searched, its row ticked and 确定
+        /// fill the box; the report's 查询 with it (the preset declaration range cleared) lists that unit's fee rows, not another unit's.
+        /// </summary>
+        [Fact]
+        public void StatRevFeeQuery_TradeUnitPick_FillsTheBoxAndTheReportListsThatUnitsRows()
+        {
+            string name = Partner("经营单位甲"), other = Partner("经营单位乙"), seen = null;
+            long mine = BaseOp.GetTableId("rpt_store"), theirs = BaseOp.GetTableId("rpt_store");
+            foreach (long id in new[] { mine, theirs })
+                BaseOp.ExcStr("insert into rpt_store (storeid, csname, tradeunit) values (" + id + ", '统计客户', '" + (id == mine ? name : other) + "');"
+                    + " insert into rpt_fee (feeid, storeid, feetype, jsdw, feename, currency, amt, feerate, bsamt) values ("
+                    + BaseOp.GetTableId("rpt_fee") + ", " + id + ", 'rev', '统计客户', '运费', 'CNY', 100, 1, 100)");
+            DataRow[] listed = null;
+            Query<FrmStatRevFeeQry>("FrmStatRevFee", q =>
+            {
+                Exception failed = null;
+                Drive<FrmFindTrade>(() => Click(q, "myFlatButton2_Click"), pick =>
+                {
+                    try
+                    {
+                        Field<Control>(pick, "Txt_Key").Text = name;
+                        pick.Query();
+                        DataGridView grid = Field<DataGridView>(pick, "MainList");
+                        grid.CurrentCell = grid.Rows[0].Cells["selec"];
+                        grid.CurrentCell.Value = true;
+                        pick.Confirm();
+                    }
+                    catch (Exception e) { failed = e; }
+                    pick.Close();
+                    return true;
+                });
+                if (failed != null) ExceptionDispatchInfo.Capture(failed).Throw();
+                seen = Field<Control>(q, "tradeunit").Text;
+                Field<Control>(q, "declarationdate_bg").Text = "";
+                Field<Control>(q, "declarationdate_ed").Text = "";
+                Click(q, "Btn_Find_Click");
+            }, f =>
+            {
+                Pump(() => !Field<System.ComponentModel.BackgroundWorker>(f, "MyWork").IsBusy && Field<DataGridView>(f, "MainList").DataSource != null);
+                DataTable t = (DataTable)Field<DataGridView>(f, "MainList").DataSource;
+                listed = t.Rows.Cast<DataRow>().Take(t.Rows.Count - 1).ToArray();
+            });
+            Assert.Equal(name, seen);
+            Assert.Equal(new[] { mine.ToString() }, listed.Select(r => r["storeid"].ToString()));
+            Assert.Equal(new[] { name }, listed.Select(r => r["tradeunit"].ToString()));
+            Assert.Empty(Application.OpenForms.OfType<FrmFindTrade>());
+            Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
         }
 
         [Fact]
