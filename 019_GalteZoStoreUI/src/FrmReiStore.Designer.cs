@@ -985,6 +985,7 @@ namespace GalteZo.Store.UI
             // 
             // Dgvpacktype
             // 
+            this.Dgvpacktype.DataPropertyName = "packtype";
             dataGridViewCellStyle31.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle31.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Dgvpacktype.DefaultCellStyle = dataGridViewCellStyle31;

@@ -11,20 +11,20 @@ namespace GalteZo.Store.Tests
 {
     public partial class OutStoreScreenTests
     {
-        /// <summary>A receipt opened from FrmReiStoreList's 修改 shows each line's 货品代码, 名称 and 规格; its lines received as 5 and 4 store sumqty 9, which the list shows as 实际数量.</summary>
+        /// <summary>A receipt opened from FrmReiStoreList's 修改 shows each line's 货品代码, 名称, 规格 and 包装; its lines received as 5 and 4 store sumqty 9, which the list shows as 实际数量.</summary>
         [Fact]
         public void Receipt_ShowsEachLinesProduct_AndStoresTheReceivedTotal()
         {
             string pdno = StoreTestData.NewPdno(), pdno2 = StoreTestData.NewPdno();
             long id = StoreTestData.SaveOrder(true, pdno, 6);
-            StoreTestData.Exec("update wms_storedetail set spec='10KG/箱' where storeid=@p0", id);
-            StoreTestData.Exec("insert into wms_storedetail (storedetailid, storeid, sortno, pdno, pdname, spec, informqty) values (@p0, @p1, 1, @p2, @p3, '5L/桶', 4)",
+            StoreTestData.Exec("update wms_storedetail set spec='10KG/箱', packtype='Box' where storeid=@p0", id);
+            StoreTestData.Exec("insert into wms_storedetail (storedetailid, storeid, sortno, pdno, pdname, spec, packtype, informqty) values (@p0, @p1, 1, @p2, @p3, '5L/桶', 'Bag', 4)",
                 BaseOp.GetTableId("wms_storedetail"), id, pdno2, "货品" + pdno2);
             string where = " where billno='" + new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billno"] + "'";
             using (Form list = Open(UI, "FrmReiStoreList"))
             {
-                Receive(list, where, lines => Assert.Equal(new[] { pdno, "货品" + pdno, "10KG/箱", pdno2, "货品" + pdno2, "5L/桶" },
-                    new[] { 0, 1 }.SelectMany(i => new[] { "Dgvpdno", "Dgvpdname", "Dgvspec" }.Select(c => lines[c, i].FormattedValue))), "5", "4");
+                Receive(list, where, lines => Assert.Equal(new[] { pdno, "货品" + pdno, "10KG/箱", "Box", pdno2, "货品" + pdno2, "5L/桶", "Bag" },
+                    new[] { 0, 1 }.SelectMany(i => new[] { "Dgvpdno", "Dgvpdname", "Dgvspec", "Dgvpacktype" }.Select(c => lines[c, i].FormattedValue))), "5", "4");
                 DataSet saved = new OparateInStore().RetrieveRow(id);
                 Assert.Equal(new[] { 5.0, 4.0 }, saved.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["qty"])));
                 Assert.Equal(9.0, Convert.ToDouble(saved.Tables[0].Rows[0]["sumqty"]));
