@@ -7,12 +7,13 @@ namespace GalteZo.Store.Logic
     /// <summary>
     /// 出入库单共用: an order is one wms_store header (billtype IN or OUT) with its wms_storedetail
     /// lines; the screens read the header key as id, billid, instoreid, mainid or outid, the list
-    /// key as storeid or refid, and a line's order as billid or InstoreID.
+    /// key as storeid or refid, and a line's order as billid or InstoreID; the receipt's search
+    /// box reads a line's batch as pdbatchno and its barcode as IFbarcode (a store line keeps none).
     /// </summary>
     internal static class StoreOrder
     {
         internal const string Head = "select a.*, a.storeid as id, a.storeid as billid, a.storeid as instoreid, a.storeid as mainid, a.storeid as outid from wms_store a";
-        internal const string Detail = "select d.*, d.storeid as billid, d.storeid as InstoreID from wms_storedetail d";
+        internal const string Detail = "select d.*, d.storeid as billid, d.storeid as InstoreID, d.batchno as pdbatchno, '' as IFbarcode from wms_storedetail d";
 
         /// <summary>单据: Tables[0] the header, Tables[1] its lines in their order.</summary>
         internal static DataSet Retrieve(long arg_storeid)

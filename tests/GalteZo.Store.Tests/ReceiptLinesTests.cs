@@ -32,5 +32,27 @@ namespace GalteZo.Store.Tests
                 Assert.Equal(9.0, Convert.ToDouble(Field<DataGridView>(list, "MainList")["sumqty", 0].Value));
             }
         }
+
+        /// <summary>On a two-line receipt opened from FrmReiStoreList's 修改, the second line's batch typed into the search box + Enter makes that line current, with no error.</summary>
+        [Fact]
+        public void Receipt_SearchByBatch_MovesToThatLine()
+        {
+            string pdno = StoreTestData.NewPdno();
+            long id = StoreTestData.SaveOrder(true, pdno, 6);
+            StoreTestData.Exec("insert into wms_storedetail (storedetailid, storeid, sortno, pdno, pdname, batchno, informqty) values (@p0, @p1, 1, @p2, @p3, 'LOT-A', 4)",
+                BaseOp.GetTableId("wms_storedetail"), id, pdno, "货品" + pdno);
+            using (Form list = Open(UI, "FrmReiStoreList"))
+            {
+                Query(list, " where billno='" + new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billno"] + "'");
+                Click(list, "Btn_Modify_Click");
+                using (Form receipt = list.OwnedForms.Single())
+                {
+                    Field<Control>(receipt, "TxtSearch").Text = "LOT-A";
+                    Call(receipt, "TxtSearch_KeyDown", receipt, new KeyEventArgs(Keys.Return));
+                    Assert.Equal(1, Field<DataGridView>(receipt, "MainList").CurrentCell.RowIndex);
+                    receipt.Close();
+                }
+            }
+        }
     }
 }
