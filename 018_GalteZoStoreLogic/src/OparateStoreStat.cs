@@ -83,10 +83,19 @@ namespace GalteZo.Store.Logic
             return StoreSql.Dt(StoreSql.Wrap(Ops, "t", arg_where) + " order by checkdatetime, billno", "@optype", "CHECK");
         }
 
-        /// <summary>移库明细</summary>
+        /// <summary>The move lines under the names FrmWhsMoveDetailQry's conditions give them (a.indate, a.batchno, a.pdno, b.pdname, y.placeno, q.whsname, i.csno, h.billno, h.spec).</summary>
+        const string MoveNames = "select o.opid, o.opdate as indate, s.batchno, s.pdno, s.pdname, ifnull(o.whsbinno, s.placeno) as placeno, s.whsname, s.csno, o.billno, s.spec " +
+            "from wms_whsop o join wms_storage s on s.storageid=o.storageid";
+
+        /// <summary>移库明细: the move lines as f (the search box's alias), each also as a, b, y, q, i and h (the query dialog's).</summary>
         public DataTable WhsMoveDetail(string arg_where)
         {
-            return StoreSql.Dt(StoreSql.Wrap(Ops, "f", arg_where) + " order by checkdatetime, billno", "@optype", "MOVE");
+            string sql = "select f.* from (" + Ops + ") f";
+            foreach (string alias in new[] { "a", "b", "y", "q", "i", "h" })
+            {
+                sql += " join (" + MoveNames + ") " + alias + " on " + alias + ".opid=f.opid";
+            }
+            return StoreSql.Dt(sql + " " + StoreSql.Where(arg_where) + " order by f.checkdatetime, f.billno", "@optype", "MOVE");
         }
 
         /// <summary>冻结明细: the stock lines of bills of the kind (WhsFreeze), with the frozen quantity.</summary>
