@@ -51,7 +51,8 @@ namespace GalteZo.Store.Logic
             return set;
         }
 
-        /// <summary>保存表头和明细; the lines get their order's key, and a line without its goods' id the id of its goods (pdinfo by pdno).</summary>
+        /// <summary>保存表头和明细; the lines get their order's key, a line without its goods' id the id of its goods (pdinfo by pdno),
+        /// and a line's spec (the order screens, the pick) is its pdspec too, the name FrmInShelves and FrmOutAffir show.</summary>
         internal static int Save(DataSet arg_set)
         {
             long id = Convert.ToInt64(arg_set.Tables[0].Rows[0]["storeid"]);
@@ -68,6 +69,10 @@ namespace GalteZo.Store.Logic
                 if (row["storedetailid"] == DBNull.Value)
                 {
                     row["storedetailid"] = BaseOp.GetTableId("wms_storedetail");
+                }
+                if (row["spec"] != DBNull.Value && !row["spec"].Equals(row["pdspec"]))
+                {
+                    row["pdspec"] = row["spec"];
                 }
                 if (row["pdid"] == DBNull.Value)
                 {

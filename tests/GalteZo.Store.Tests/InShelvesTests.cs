@@ -43,6 +43,39 @@ namespace GalteZo.Store.Tests
             }
         }
 
+        /// <summary>An in-store order typed in FrmNewInstore (FrmInOrderList's 新增) with lines of 规格 10x10 and 20x20 opens in FrmInShelves, from its list's 修改, showing each line's 规格.</summary>
+        [Fact]
+        public void InShelves_TypedOrder_ShowsEachLinesSpec()
+        {
+            string[] pdnos = { StoreTestData.NewPdno(), StoreTestData.NewPdno() };
+            string orderno = StoreTestData.NewPdno();
+            using (Form list = Open(UI, "FrmInOrderList"))
+            {
+                Click(list, "Btn_New_Click");
+                using (Form order = list.OwnedForms.Single())
+                {
+                    TypeHead(order, orderno);
+                    TypeLine(order, pdnos[0], "3", -1, "10x10");
+                    // Mono's grid shows a blank first row once a line is typed into its new row: the second line goes there
+                    TypeLine(order, pdnos[1], "5", 0, "20x20");
+                    Click(order, "Btn_Save_Click");
+                    order.Close();
+                }
+            }
+            using (Form list = Open(UI, "FrmInShelvesList"))
+            {
+                Query(list, " where orderno='" + orderno + "'");
+                Click(list, "Btn_Modify_Click");
+                using (Form shelf = list.OwnedForms.Single())
+                {
+                    DataGridView lines = Field<DataGridView>(shelf, "MainList");
+                    Assert.Equal(new[] { pdnos[0] + ":10x10", pdnos[1] + ":20x20" }.OrderBy(x => x),
+                        lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Dgvpdno"].FormattedValue + ":" + r.Cells["Dgvspec"].FormattedValue).OrderBy(x => x));
+                    shelf.Close();
+                }
+            }
+        }
+
         /// <summary>
         /// The list opens on the receipts waiting to be shelved (not one shelved, S4919); 一个月内 leaves out one received two
         /// months ago; 今天 lists today's waiting one (received with a time) and leaves out yesterday's, which 昨天 lists.

@@ -43,15 +43,21 @@ namespace GalteZo.Store.Tests
 
         /// <summary>
         /// A goods line as a user types it: a click in the grid's new row (or in row arg_row) under 货品代码, the code typed,
-        /// Tab to 通知数量, the quantity typed, then the click on 保存 takes the focus.
+        /// (Tab to 规格, the spec typed, when one is given,) Tab to 通知数量, the quantity typed, then the click on 保存 takes the focus.
         /// </summary>
-        static void TypeLine(Form arg_order, string arg_pdno, string arg_qty, int arg_row = -1)
+        static void TypeLine(Form arg_order, string arg_pdno, string arg_qty, int arg_row = -1, string arg_spec = null)
         {
             DataGridView grid = Field<DataGridView>(arg_order, "MainList");
             grid.Focus();
             grid.CurrentCell = grid["pdno", arg_row < 0 ? grid.NewRowIndex : arg_row];
             grid.BeginEdit(true);
             grid.EditingControl.Text = arg_pdno;
+            if (arg_spec != null)
+            {
+                grid.CurrentCell = grid["spec", grid.CurrentCell.RowIndex];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = arg_spec;
+            }
             grid.CurrentCell = grid["informqty", grid.CurrentCell.RowIndex];
             grid.BeginEdit(true);
             grid.EditingControl.Text = arg_qty;
