@@ -13,8 +13,8 @@ namespace GalteZo.Store.Tests
     public partial class OutStoreScreenTests
     {
         /// <summary>
-        /// Two goods typed into a new order, approved, each line picked from the stock found by its maker's code
-        /// (厂商代码) and saved; its copy opened for picking shows no bins; its confirm stores each line's shipped quantity.
+        /// Two goods typed into a new order with their 规格, approved, each line picked from the stock found by its maker's code
+        /// (厂商代码) and saved; its copy opened for picking shows no bins; its confirm shows each line's 规格 and stores its shipped quantity.
         /// </summary>
         [Fact]
         public void TypedOrder_PickedByMakersCode_ItsCopyShowsNoBins_AndItsConfirmStoresEveryLine()
