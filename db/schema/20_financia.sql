@@ -330,8 +330,9 @@ CREATE TABLE tb_Fi_CredenceD (
   Credence_DID INTEGER PRIMARY KEY, CredenceID INTEGER, summary TEXT, subjectcode TEXT, subjectname TEXT,
   debitamt DECIMAL(18,2), creditamt DECIMAL(18,2)
 );
+-- selec is text: the list's 选择 box ("1"/"0", its SelecRow's 0/1) and the 合计 row's "合计：" in that first column.
 CREATE VIEW vi_Fi_Credence AS
-  SELECT 0 AS selec, m.dept, m.Credence_Date, m.Credence_billno, m.sstype, d.summary, d.subjectcode, d.subjectname,
+  SELECT '0' AS selec, m.dept, m.Credence_Date, m.Credence_billno, m.sstype, d.summary, d.subjectcode, d.subjectname,
          d.debitamt, d.creditamt, m.CredenceID, d.Credence_DID, m.pre_ID, m.Credencetype, m.isdel, m.orgid
   FROM tb_Fi_CredenceM m JOIN tb_Fi_CredenceD d ON d.CredenceID = m.CredenceID;
 -- 预凭证明细: the voucher lines with the organisation and resource (subject) they are summed by.

@@ -24,6 +24,23 @@ namespace Sunny.UI
             set { this[ColumnIndex(columnName), rowIndex] = value; }
         }
 
+        /// <summary>
+        /// A tick commits the check box column's TrueValue / FalseValue, as .NET's DataGridView commits it; Mono's commits
+        /// true / false whatever those are, which a text column stores as "True" / "False" (FrmCredenceDetailList's selec,
+        /// whose prints read "1").
+        /// </summary>
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            DataGridViewCheckBoxColumn box = e.ColumnIndex < 0 || e.RowIndex < 0 ? null : Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn;
+            string value = box == null ? null : this[e.ColumnIndex, e.RowIndex].Value as string;
+            object own = value == bool.TrueString ? box.TrueValue : value == bool.FalseString ? box.FalseValue : null;
+            if (own != null && own.ToString() != value)
+            {
+                this[e.ColumnIndex, e.RowIndex].Value = own;
+            }
+            base.OnCellValueChanged(e);
+        }
+
         int ColumnIndex(string columnName)
         {
             foreach (DataGridViewColumn column in Columns)
