@@ -49,28 +49,14 @@ namespace GalteZo.Store.Tests
         {
             string[] pdnos = { StoreTestData.NewPdno(), StoreTestData.NewPdno() };
             string orderno = StoreTestData.NewPdno();
-            using (Form list = Open(UI, "FrmInOrderList"))
-            {
-                Click(list, "Btn_New_Click");
-                using (Form order = list.OwnedForms.Single())
-                {
-                    TypeHead(order, orderno);
-                    TypeLine(order, pdnos[0], "3", -1, "10x10");
-                    // Mono's grid shows a blank first row once a line is typed into its new row: the second line goes there
-                    TypeLine(order, pdnos[1], "5", 0, "20x20");
-                    Click(order, "Btn_Save_Click");
-                    order.Close();
-                }
-            }
+            using (Form list = Open(UI, "FrmInOrderList")) TypeTwoLines(list, orderno, pdnos);
             using (Form list = Open(UI, "FrmInShelvesList"))
             {
                 Query(list, " where orderno='" + orderno + "'");
                 Click(list, "Btn_Modify_Click");
                 using (Form shelf = list.OwnedForms.Single())
                 {
-                    DataGridView lines = Field<DataGridView>(shelf, "MainList");
-                    Assert.Equal(new[] { pdnos[0] + ":10x10", pdnos[1] + ":20x20" }.OrderBy(x => x),
-                        lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Dgvpdno"].FormattedValue + ":" + r.Cells["Dgvspec"].FormattedValue).OrderBy(x => x));
+                    AssertSpecs(shelf, pdnos);
                     shelf.Close();
                 }
             }

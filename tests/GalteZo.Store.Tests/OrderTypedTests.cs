@@ -29,16 +29,7 @@ namespace GalteZo.Store.Tests
             long outid;
             using (Form list = Open(UI, "FrmPickingList"))
             {
-                Click(list, "Btn_New_Click");
-                using (Form order = list.OwnedForms.Last())
-                {
-                    TypeHead(order, orderno);
-                    TypeLine(order, pdnos[0], "3", -1, "10x10");
-                    // Mono's grid shows a blank first row once a line is typed into its new row: the second line goes there
-                    TypeLine(order, pdnos[1], "5", 0, "20x20");
-                    Click(order, "Btn_Save_Click");
-                    order.Close();
-                }
+                TypeTwoLines(list, orderno, pdnos);
                 outid = Convert.ToInt64(Row(list, r => Convert.ToString(r.Cells["orderno"].Value) == orderno).Cells["refid"].Value);
                 new OparateOutStore().ApproveData(outid);
                 Click(list, "Btn_Modify_Click");
@@ -77,9 +68,7 @@ namespace GalteZo.Store.Tests
                 Click(list, "Btn_Modify_Click");
                 using (Form affirm = list.OwnedForms.Single())
                 {
-                    DataGridView lines = Field<DataGridView>(affirm, "MainList");
-                    Assert.Equal(new[] { pdnos[0] + ":10x10", pdnos[1] + ":20x20" }.OrderBy(x => x),
-                        lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Dgvpdno"].FormattedValue + ":" + r.Cells["Dgvspec"].FormattedValue).OrderBy(x => x));
+                    AssertSpecs(affirm, pdnos);
                     Field<Control>(affirm, "safer").Text = "张三";
                     affirm.ValidateChildren();
                     Record.Exception(() => Click(affirm, "Btn_Save_Click"));

@@ -63,5 +63,27 @@ namespace GalteZo.Store.Tests
             grid.EditingControl.Text = arg_qty;
             Field<Control>(arg_order, "Btn_Save").Focus();
         }
+
+        /// <summary>A new order (the list's 新增) typed with two lines, of 规格 10x10 and 20x20, and saved.</summary>
+        static void TypeTwoLines(Form arg_list, string arg_orderno, string[] arg_pdnos)
+        {
+            Click(arg_list, "Btn_New_Click");
+            using (Form order = arg_list.OwnedForms.Last())
+            {
+                TypeHead(order, arg_orderno);
+                TypeLine(order, arg_pdnos[0], "3", -1, "10x10");
+                // Mono's grid shows a blank first row once a line is typed into its new row: the second line goes there
+                TypeLine(order, arg_pdnos[1], "5", 0, "20x20");
+                Click(order, "Btn_Save_Click");
+                order.Close();
+            }
+        }
+
+        /// <summary>The lines of TypeTwoLines' order show their 规格 (Dgvspec) on arg_form's grid.</summary>
+        static void AssertSpecs(Form arg_form, string[] arg_pdnos)
+        {
+            Assert.Equal(new[] { arg_pdnos[0] + ":10x10", arg_pdnos[1] + ":20x20" }.OrderBy(x => x), Field<DataGridView>(arg_form, "MainList").Rows
+                .Cast<DataGridViewRow>().Select(r => r.Cells["Dgvpdno"].FormattedValue + ":" + r.Cells["Dgvspec"].FormattedValue).OrderBy(x => x));
+        }
     }
 }
