@@ -133,8 +133,7 @@ namespace GalteZo.Financia.Tests
                 Click(q, "Btn_Find_Click");
             }, f =>
             {
-                Pump(() => !Field<System.ComponentModel.BackgroundWorker>(f, "MyWork").IsBusy && Field<DataGridView>(f, "MainList").DataSource != null);
-                DataTable t = (DataTable)Field<DataGridView>(f, "MainList").DataSource;
+                DataTable t = FinanciaScreenTests.Listed(f);
                 listed = t.Rows.Cast<DataRow>().Take(t.Rows.Count - 1).ToArray();
             });
             Assert.Equal(name, seen);

@@ -117,24 +117,11 @@ namespace GalteZo.Store.Tests
             StoreTestData.Exec("update wms_storedetail set batchno='LOT-'||pdno where storeid in (@p0, @p1)", todayid, olderid);
             using (Form stat = Open(UI, "FrmInShelvesStat"))
             {
-                Func<string[]> shown = () => Listed(stat).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).Where(p => p != "").ToArray();
                 Click(stat, "Rbt_Now_Click");
-                Assert.Contains(today, shown());
-                Assert.DoesNotContain(older, shown());
-                Drive<GalteZo.Store.UI.FrmInDetaileQry>(() => Click(stat, "Btn_Qry_Click"), dlg =>
-                {
-                    Field<Control>(dlg, "orderno").Text = "PO-" + older;
-                    Click(dlg, "Btn_Find_Click");
-                    return true;
-                });
-                Assert.Equal(new[] { older }, shown());
-                Drive<GalteZo.Store.UI.FrmInDetaileQry>(() => Click(stat, "Btn_Qry_Click"), dlg =>
-                {
-                    Field<Control>(dlg, "batchno").Text = "LOT-" + today;
-                    Click(dlg, "Btn_Find_Click");
-                    return true;
-                });
-                Assert.Equal(new[] { today }, shown());
+                Assert.Contains(today, Products(stat));
+                Assert.DoesNotContain(older, Products(stat));
+                Assert.Equal(new[] { older }, Queried<GalteZo.Store.UI.FrmInDetaileQry>(stat, "orderno", "PO-" + older));
+                Assert.Equal(new[] { today }, Queried<GalteZo.Store.UI.FrmInDetaileQry>(stat, "batchno", "LOT-" + today));
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
         }

@@ -26,9 +26,8 @@ namespace GalteZo.Store.Tests
             {
                 Field<Control>(stat, "TxtSearch").Text = pdno;
                 Call(stat, "TxtSearch_KeyDown", stat, new KeyEventArgs(Keys.Return));
-                DataGridView grid = Listed(stat);
-                Assert.Equal(new[] { pdno }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).Where(p => p != "").ToArray());
-                Assert.Equal("", Convert.ToString(grid["batchno", 0].Value));
+                Assert.Equal(new[] { pdno }, Products(stat));
+                Assert.Equal("", Convert.ToString(Listed(stat)["batchno", 0].Value));
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
         }

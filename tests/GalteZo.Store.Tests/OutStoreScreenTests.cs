@@ -148,5 +148,26 @@ namespace GalteZo.Store.Tests
             return grid;
         }
 
+        /// <summary>The products (pdno) of the lines the list shows once its query is done, its totals row left out.</summary>
+        static string[] Products(Form arg_list)
+        {
+            return Listed(arg_list).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).Where(p => p != "").ToArray();
+        }
+
+        /// <summary>The list's 查询 dialog T, its boxes filled (name, text, ...), then its 查询; gives the Products then listed.</summary>
+        static string[] Queried<T>(Form arg_list, params string[] arg_boxes) where T : Form
+        {
+            Drive<T>(() => Click(arg_list, "Btn_Qry_Click"), dlg =>
+            {
+                for (int i = 0; i < arg_boxes.Length; i += 2)
+                {
+                    Field<Control>(dlg, arg_boxes[i]).Text = arg_boxes[i + 1];
+                }
+                Click(dlg, "Btn_Find_Click");
+                return true;
+            });
+            return Products(arg_list);
+        }
+
     }
 }

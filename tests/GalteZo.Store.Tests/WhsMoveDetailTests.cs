@@ -31,26 +31,9 @@ namespace GalteZo.Store.Tests
                 movedid, otherid, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             using (Form list = Open(UI, "FrmWhsMoveDetail"))
             {
-                Func<string[]> shown = () => Listed(list).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).Where(p => p != "").ToArray();
-                Drive<FrmWhsMoveDetailQry>(() => Click(list, "Btn_Qry_Click"), dlg =>
-                {
-                    Field<Control>(dlg, "pdno").Text = moved;
-                    Click(dlg, "Btn_Find_Click");
-                    return true;
-                });
-                Assert.Equal(new[] { moved }, shown());
-                Drive<FrmWhsMoveDetailQry>(() => Click(list, "Btn_Qry_Click"), dlg =>
-                {
-                    string[] boxes = { "batchno", "pdno", "pdname", "placeno", "whsname", "csno", "billno", "spec" };
-                    string[] values = { "LOT-" + other, other, "货品" + other, "A-01-01", "一号仓", "C001", "YK" + otherid, "10x10" };
-                    for (int i = 0; i < boxes.Length; i++)
-                    {
-                        Field<Control>(dlg, boxes[i]).Text = values[i];
-                    }
-                    Click(dlg, "Btn_Find_Click");
-                    return true;
-                });
-                Assert.Equal(new[] { other }, shown());
+                Assert.Equal(new[] { moved }, Queried<FrmWhsMoveDetailQry>(list, "pdno", moved));
+                Assert.Equal(new[] { other }, Queried<FrmWhsMoveDetailQry>(list, "batchno", "LOT-" + other, "pdno", other, "pdname", "货品" + other,
+                    "placeno", "A-01-01", "whsname", "一号仓", "csno", "C001", "billno", "YK" + otherid, "spec", "10x10"));
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
         }
