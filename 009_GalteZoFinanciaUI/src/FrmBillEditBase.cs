@@ -80,7 +80,7 @@ namespace GalteZo.Financia.UI
             ReadOnlyBill = arg_readonly;
             HeadList.ReadOnly = arg_readonly;
             GridList.ReadOnly = arg_readonly;
-            GridList.AllowUserToAddRows = !arg_readonly && GridList.Visible;
+            GridList.AllowUserToAddRows = !arg_readonly && MySet.Tables.Count > 1;
             Btn_Save.Enabled = !arg_readonly;
         }
 
