@@ -11,7 +11,7 @@ namespace GalteZo.Financia.Tests
     [Collection("server")]
     public class FinanciaRuleTests
     {
-        static long NewFinanciaBill(OparateFinancia logic, string billtype, long feeMid, decimal amt)
+        internal static long NewFinanciaBill(OparateFinancia logic, string billtype, long feeMid, decimal amt)
         {
             DataSet set = logic.InsertRow(billtype, 2);
             set.Tables[0].Rows[0]["Accbill_Cs"] = feeMid;

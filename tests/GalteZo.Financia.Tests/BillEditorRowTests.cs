@@ -1,0 +1,105 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using GalteZo.Common.Client;
+using GalteZo.Financia.Logic;
+using GalteZo.Financia.UI;
+using GalteZo.Report.Logic;
+using static GalteZo.Tests.Shared.Screens;
+using Xunit;
+
+namespace GalteZo.Financia.Tests
+{
+    /// <summary>
+    /// The bill editors on FrmBillEditBase, each opened as its list opens it and shown: the line grid gives the new row
+    /// a user types a line into when the bill is editable, and none when it is approved (read-only).
+    /// </summary>
+    public partial class FinanceListTests
+    {
+        /// <summary>The editor the list's handler opened (owned by the list).</summary>
+        static Form Opened(Form list, string handler)
+        {
+            Click(list, handler);
+            return list.OwnedForms.OfType<FrmBillEditBase>().Single(f => !f.IsDisposed);
+        }
+
+        /// <summary>The shown editor's line grid: the bill's lines and, when editable, the new row below them; the editor closed after.</summary>
+        static void LineRow(Form edit, bool editable)
+        {
+            using (edit)
+            {
+                DataGridView grid = Field<DataGridView>(edit, "GridList");
+                int lines = Field<DataSet>(edit, "MySet").Tables[1].Rows.Count;
+                Assert.Equal((edit.Text, true, editable, lines + (editable ? 1 : 0), editable),
+                    (edit.Text, grid.Visible, grid.AllowUserToAddRows, grid.Rows.GetRowCount(DataGridViewElementStates.Visible), grid.Rows.Cast<DataGridViewRow>().Any(r => r.IsNewRow)));
+            }
+        }
+
+        [Fact]
+        public void BillEditors_OpenedFromTheirLists_GiveANewRowToTypeALineInto_UnlessTheBillIsApproved()
+        {
+            OparateFinancia logic = new OparateFinancia();
+            long feeMid = BaseOp.GetTableId("tb_Fi_FeeM");
+            long adjust = FinanciaRuleTests.NewFinanciaBill(logic, "FEEADJUST", feeMid, 10m), strike = FinanciaRuleTests.NewFinanciaBill(logic, "3010", feeMid, 20m);
+            logic.Approve(adjust, "是");
+            logic.Approve(strike, "480");
+
+            using (Form list = Open(UI, "FrmFeeAdjustList"))
+            {
+                Shown(list, "accbill_MID");
+                LineRow(Opened(list, "Btn_Add_Click"), true);
+                Choose(list, "accbill_MID", adjust.ToString(), "accbillno");
+                LineRow(Opened(list, "Btn_Modify_Click"), false);
+                // 编制凭证 of the bill: a new voucher (FrmCredenceInput)
+                LineRow(Opened(list, "Btn_Voucher_Click"), true);
+            }
+            using (Form list = Open(UI, "FrmFeeStrikeList"))
+            {
+                FinanciaScreenTests.Listed(list);
+                LineRow(Opened(list, "Btn_Add_Click"), true);
+            }
+            // the fee's 相关单据 (FrmFeeSta): its approved adjustment and rebate, each opened by a click on its number
+            using (Form sta = Open(UI, "FrmFeeSta", feeMid.ToString()))
+            {
+                DataGridView grid = Field<DataGridView>(sta, "MainList");
+                Assert.Equal(2, grid.Rows.Count);
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    grid.CurrentCell = row.Cells["billno"];
+                    Call(sta, "MainList_CellClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
+                    Form edit = sta.OwnedForms.OfType<FrmBillEditBase>().Single(f => !f.IsDisposed);
+                    Assert.Equal(new[] { "费用调整单", "返费记录" }[row.Index], edit.Text);
+                    LineRow(edit, false);
+                }
+            }
+            using (Form list = Open(UI, "FrmMainInvoiceList"))
+            {
+                InvoiceIds(list);
+                LineRow(Opened(list, "Btn_Add_Click"), true);
+            }
+
+            // FrmFeeSta opens these by the row's stype, which its procedure here gives only for adjustments and rebates:
+            // opened as its switch opens them.
+            OparateFee fees = new OparateFee();
+            long FeeDoc(string auditing)
+            {
+                DataSet doc = fees.FeeRetrieveRow(0);
+                DataRow m = doc.Tables[0].NewRow();
+                m["fee_mid"] = BaseOp.GetTableId("tb_Fi_FeeM");
+                m["Auditing"] = auditing;
+                doc.Tables[0].Rows.Add(m);
+                Assert.True(fees.FeeSaveData(doc) > 0);
+                return Convert.ToInt64(m["fee_mid"]);
+            }
+            DataSet bill = new OparateExchange().InsertRow("SK");
+            FinanciaJobTests.Store(bill, new[] { "tb_Fi_AccBill" }, new[] { "Accbill_MID" });
+            long accbill = Convert.ToInt64(bill.Tables[0].Rows[0]["Accbill_MID"]);
+
+            LineRow(Open(UI, "FrmBillEdit", FeeDoc("N"), "fee", null), true);
+            LineRow(Open(UI, "FrmBillEdit", FeeDoc("Y"), "fee", null), false);
+            LineRow(Open(UI, "FrmFinanciaEdit", accbill, "fee", null, 0), true);
+            LineRow(Open(UI, "FrmPaymentEdit", accbill, "exp", null, 0), true);
+        }
+    }
+}
