@@ -24,6 +24,7 @@ namespace GalteZo.Common.Client
 				object v = arg_values[i];
 				values[i] = v == null || v == DBNull.Value ? null
 					: v is DateTime ? ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)
+					: v is bool ? ((bool)v ? "1" : "0")
 					: Convert.ToString(v, CultureInfo.InvariantCulture);
 			}
 			return ByteToDataSet.ByteToDs(Service.ReturnDataSetParam(arg_sql, arg_names, values));

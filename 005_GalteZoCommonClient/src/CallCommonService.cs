@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 using GalteZo.Common.Client.CommonWebSerice;
 using GalteZo.SharpZipLib;
 
@@ -49,24 +48,7 @@ namespace GalteZo.Common.Client
 		/// <param name="arg_values">参数值,null 传为数据库空值</param>
 		public DataTable ReturnDataTable(string arg_sql, string[] arg_names, object[] arg_values)
 		{
-			string[] values = new string[arg_values.Length];
-			for (int i = 0; i < arg_values.Length; i++)
-			{
-				object v = arg_values[i];
-				if (v == null || v == DBNull.Value)
-				{
-					values[i] = null;
-				}
-				else if (v is DateTime)
-				{
-					values[i] = ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-				}
-				else
-				{
-					values[i] = Convert.ToString(v, CultureInfo.InvariantCulture);
-				}
-			}
-			return ByteToDataSet.ByteToDs(Service.ReturnDataSetParam(arg_sql, arg_names, values)).Tables[0];
+			return ReturnDataSet(arg_sql, arg_names, arg_values).Tables[0];
 		}
 
 		public string ReturnString(string arg_sql)

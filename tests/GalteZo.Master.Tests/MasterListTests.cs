@@ -90,5 +90,40 @@ namespace GalteZo.Master.Tests
                 Assert.Equal("王五", Select(Listed(audit), "csid", csid).Cells["Link"].FormattedValue);
             }
         }
+
+        [Fact]
+        public void CsAuditList_SupplierLineTicks_AreShownTickedAfterSaveAndReopen()
+        {
+            string supplier = Unique("南港物流");
+            MasterJobTests.NewCustomer(new OparateClient(), supplier);
+            long csid = MasterJobTests.NewCustomer(new OparateClient(), Unique("华中"));
+            using (Form audit = Open(UI, "FrmCsAuditList"))
+            {
+                Select(Listed(audit), "csid", csid);
+                Click(audit, "Btn_Modify_Click");
+                // FrmCs's Load stops at its pick lists (BaseOp.CodeView: a hidden filter); the window stays open.
+                using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
+                {
+                    // The supplier page, a new line and its supplier picked; 承诺项 (承接物流) and 付款 (承委结算) ticked by a click each.
+                    Field<TabControl>(cs, "MyTab").SelectedIndex = 3;
+                    Click(cs, "Btn_New_Click");
+                    DataGridView lines = Field<DataGridView>(cs, "CsSupply");
+                    Pick<FrmFindExternalsupplier>(() => Call(cs, "CsSupply_CellClick", lines, new DataGridViewCellEventArgs(lines.Columns["Btn_SelectCs"].Index, 0)), "txt_csname", supplier, "csname");
+                    foreach (string box in new[] { "PromiseItme0", "payment" })
+                    {
+                        lines.CurrentCell = lines[box, 0];
+                        Call(lines, "OnCellContentClick", new DataGridViewCellEventArgs(lines.CurrentCell.ColumnIndex, 0));
+                    }
+                    lines.CurrentCell = lines["Supplyname", 0];
+                    Click(cs, "Btn_Save_Click");
+                }
+                Click(audit, "Btn_Modify_Click");
+                using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
+                {
+                    DataGridViewRow line = Field<DataGridView>(cs, "CsSupply").Rows.Cast<DataGridViewRow>().Single();
+                    Assert.Equal(new object[] { supplier, true, false, true }, new[] { "Supplyname", "PromiseItme0", "PromiseItme1", "payment" }.Select(c => line.Cells[c].FormattedValue));
+                }
+            }
+        }
     }
 }
