@@ -293,7 +293,11 @@ namespace GalteZo.Master.UI
 
         private void Btn_Save_Click(object sender, EventArgs e)
         {
-            MyBinding.EndCurrentEdit();
+            // the header and the line being edited in each page's grid (a tick on a saved line stays pending until its row is left)
+            foreach (DataTable table in MySet.Tables)
+            {
+                BindingContext[table].EndCurrentEdit();
+            }
             DataRow head = MySet.Tables[0].Rows[0];
             if (csname.Text.Trim() == "")
             {

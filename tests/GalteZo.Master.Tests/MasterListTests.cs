@@ -92,7 +92,7 @@ namespace GalteZo.Master.Tests
         }
 
         [Fact]
-        public void CsAuditList_SupplierLineTicks_AreShownTickedAfterSaveAndReopen()
+        public void CsAuditList_SupplierLineTicks_AreShownAsSavedAfterReopen()
         {
             string supplier = Unique("南港物流");
             MasterJobTests.NewCustomer(new OparateClient(), supplier);
@@ -100,16 +100,20 @@ namespace GalteZo.Master.Tests
             using (Form audit = Open(UI, "FrmCsAuditList"))
             {
                 Select(Listed(audit), "csid", csid);
-                Click(audit, "Btn_Modify_Click");
-                // FrmCs's Load stops at its pick lists (BaseOp.CodeView: a hidden filter); the window stays open.
-                using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
+                // FrmCs from 修改 on its supplier page (its Load stops at its pick lists, BaseOp.CodeView: a hidden filter; the window stays open)
+                void Edit(Action<Form, DataGridView> step)
                 {
-                    // The supplier page, a new line and its supplier picked; 承诺项 (承接物流) and 付款 (承委结算) ticked by a click each.
-                    Field<TabControl>(cs, "MyTab").SelectedIndex = 3;
-                    Click(cs, "Btn_New_Click");
-                    DataGridView lines = Field<DataGridView>(cs, "CsSupply");
-                    Pick<FrmFindExternalsupplier>(() => Call(cs, "CsSupply_CellClick", lines, new DataGridViewCellEventArgs(lines.Columns["Btn_SelectCs"].Index, 0)), "txt_csname", supplier, "csname");
-                    foreach (string box in new[] { "PromiseItme0", "payment" })
+                    Click(audit, "Btn_Modify_Click");
+                    using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
+                    {
+                        Field<TabControl>(cs, "MyTab").SelectedIndex = 3;
+                        step(cs, Field<DataGridView>(cs, "CsSupply"));
+                    }
+                }
+                // boxes of the first line clicked, then another cell of that line clicked and 保存
+                void TickAndSave(Form cs, DataGridView lines, params string[] boxes)
+                {
+                    foreach (string box in boxes)
                     {
                         lines.CurrentCell = lines[box, 0];
                         Call(lines, "OnCellContentClick", new DataGridViewCellEventArgs(lines.CurrentCell.ColumnIndex, 0));
@@ -117,12 +121,22 @@ namespace GalteZo.Master.Tests
                     lines.CurrentCell = lines["Supplyname", 0];
                     Click(cs, "Btn_Save_Click");
                 }
-                Click(audit, "Btn_Modify_Click");
-                using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
+                object[] Shown(DataGridView lines) => new[] { "Supplyname", "PromiseItme0", "PromiseItme1", "payment" }.Select(c => lines.Rows.Cast<DataGridViewRow>().Single().Cells[c].FormattedValue).ToArray();
+
+                // a new line, its supplier picked, 承诺项 (承接物流) and 付款 (承委结算) ticked
+                Edit((cs, lines) =>
                 {
-                    DataGridViewRow line = Field<DataGridView>(cs, "CsSupply").Rows.Cast<DataGridViewRow>().Single();
-                    Assert.Equal(new object[] { supplier, true, false, true }, new[] { "Supplyname", "PromiseItme0", "PromiseItme1", "payment" }.Select(c => line.Cells[c].FormattedValue));
-                }
+                    Click(cs, "Btn_New_Click");
+                    Pick<FrmFindExternalsupplier>(() => Call(cs, "CsSupply_CellClick", lines, new DataGridViewCellEventArgs(lines.Columns["Btn_SelectCs"].Index, 0)), "txt_csname", supplier, "csname");
+                    TickAndSave(cs, lines, "PromiseItme0", "payment");
+                });
+                // the saved line: 本身物流 ticked, 付款 unticked
+                Edit((cs, lines) =>
+                {
+                    Assert.Equal(new object[] { supplier, true, false, true }, Shown(lines));
+                    TickAndSave(cs, lines, "PromiseItme1", "payment");
+                });
+                Edit((cs, lines) => Assert.Equal(new object[] { supplier, true, true, false }, Shown(lines)));
             }
         }
     }
