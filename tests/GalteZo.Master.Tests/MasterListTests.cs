@@ -90,5 +90,54 @@ namespace GalteZo.Master.Tests
                 Assert.Equal("王五", Select(Listed(audit), "csid", csid).Cells["Link"].FormattedValue);
             }
         }
+
+        [Fact]
+        public void CsAuditList_SupplierLineTicks_AreShownAsSavedAfterReopen()
+        {
+            string supplier = Unique("南港物流");
+            MasterJobTests.NewCustomer(new OparateClient(), supplier);
+            long csid = MasterJobTests.NewCustomer(new OparateClient(), Unique("华中"));
+            using (Form audit = Open(UI, "FrmCsAuditList"))
+            {
+                Select(Listed(audit), "csid", csid);
+                // FrmCs from 修改 on its supplier page (its Load stops at its pick lists, BaseOp.CodeView: a hidden filter; the window stays open)
+                void Edit(Action<Form, DataGridView> step)
+                {
+                    Click(audit, "Btn_Modify_Click");
+                    using (Form cs = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCs"))
+                    {
+                        Field<TabControl>(cs, "MyTab").SelectedIndex = 3;
+                        step(cs, Field<DataGridView>(cs, "CsSupply"));
+                    }
+                }
+                // boxes of the first line clicked, then another cell of that line clicked and 保存
+                void TickAndSave(Form cs, DataGridView lines, params string[] boxes)
+                {
+                    foreach (string box in boxes)
+                    {
+                        lines.CurrentCell = lines[box, 0];
+                        Call(lines, "OnCellContentClick", new DataGridViewCellEventArgs(lines.CurrentCell.ColumnIndex, 0));
+                    }
+                    lines.CurrentCell = lines["Supplyname", 0];
+                    Click(cs, "Btn_Save_Click");
+                }
+                object[] Shown(DataGridView lines) => new[] { "Supplyname", "PromiseItme0", "PromiseItme1", "payment" }.Select(c => lines.Rows.Cast<DataGridViewRow>().Single().Cells[c].FormattedValue).ToArray();
+
+                // a new line, its supplier picked, 承诺项 (承接物流) and 付款 (承委结算) ticked
+                Edit((cs, lines) =>
+                {
+                    Click(cs, "Btn_New_Click");
+                    Pick<FrmFindExternalsupplier>(() => Call(cs, "CsSupply_CellClick", lines, new DataGridViewCellEventArgs(lines.Columns["Btn_SelectCs"].Index, 0)), "txt_csname", supplier, "csname");
+                    TickAndSave(cs, lines, "PromiseItme0", "payment");
+                });
+                // the saved line: 本身物流 ticked, 付款 unticked
+                Edit((cs, lines) =>
+                {
+                    Assert.Equal(new object[] { supplier, true, false, true }, Shown(lines));
+                    TickAndSave(cs, lines, "PromiseItme1", "payment");
+                });
+                Edit((cs, lines) => Assert.Equal(new object[] { supplier, true, true, false }, Shown(lines)));
+            }
+        }
     }
 }
