@@ -27,12 +27,13 @@ namespace Sunny.UI
         /// <summary>
         /// A tick commits the check box column's TrueValue / FalseValue, as .NET's DataGridView commits it; Mono's commits
         /// true / false whatever those are, which a text column stores as "True" / "False" (FrmCredenceDetailList's selec,
-        /// whose prints read "1").
+        /// whose prints read "1") and an unbound column keeps as a Boolean (FrmAddFile's selec, whose 下载 counts "1").
         /// </summary>
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             DataGridViewCheckBoxColumn box = e.ColumnIndex < 0 || e.RowIndex < 0 ? null : Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn;
-            string value = box == null ? null : this[e.ColumnIndex, e.RowIndex].Value as string;
+            object cell = box == null ? null : this[e.ColumnIndex, e.RowIndex].Value;
+            string value = cell is bool && string.IsNullOrEmpty(box.DataPropertyName) ? cell.ToString() : cell as string;
             object own = value == bool.TrueString ? box.TrueValue : value == bool.FalseString ? box.FalseValue : null;
             if (own != null && own.ToString() != value)
             {
