@@ -307,6 +307,7 @@ CREATE VIEW V_Financial_DayMoney AS
 CREATE VIEW V_Financial_BillClose AS SELECT * FROM T_BillClose;
 
 -- 费用调整单与厂家返费记录 (OparateFinancia): bills of tb_Fi_AccBill under the names their lists use.
+-- filecount is text: the rebate list's 合计 row writes 合计： in that column (its column 1).
 CREATE VIEW vi_Fi_Financia AS
   SELECT Accbill_MID AS accbill_MID, Accbill_BillType AS billtype, Accbill_Billno AS accbillno, Accbill_Billdate AS accdate,
          Accbill_AccType AS AccType, Accbill_csid AS csid, Accbill_Cscode AS cs_ID, Accbill_Cs AS cs_MID, Accbill_Csname AS csname,
@@ -314,7 +315,7 @@ CREATE VIEW vi_Fi_Financia AS
          Accbill_Payee AS payee, Accbill_Cash AS cash, Accbill_BillNoName AS billno, Accbill_Carriageno AS carriageno,
          Accbill_Truckno AS truckno, Accbill_Feename AS feename, Accbill_Itemid AS itemid, Accbill_Maincode AS maincode,
          Accbill_Grantpropertycode AS Grantpropertycode, Accbill_Audit AS Auditing, Accbill_AuditingID AS AuditingID,
-         Accbill_Auditor AS Auditor, Accbill_Writeoff AS Writeoff, Accbill_Isdel AS isdel, Accbill_Filecount AS filecount,
+         Accbill_Auditor AS Auditor, Accbill_Writeoff AS Writeoff, Accbill_Isdel AS isdel, CAST(Accbill_Filecount AS TEXT) AS filecount,
          Accbill_Orgid AS orgid, Accbill_Posteder AS creater, Accbill_Storedate AS createtime
   FROM tb_Fi_AccBill;
 -- 会计期间 (the fee-adjust list's quick filters).
