@@ -45,9 +45,7 @@ namespace GalteZo.Financia.Tests
                     // Mono's grid shows a blank first row once a line is typed into its new row: the second line goes there
                     TypeVoucherLine(voucher, 0, "1002", "0", "60");
                     Button save = Field<Button>(voucher, "Btn_Save");
-                    string said = null;
-                    Drive<FrmMsg>(() => save.PerformClick(), msg => { said = Field<Label>(msg, "Lbl_Show").Text; msg.Close(); return true; });
-                    Assert.Equal("借贷不平衡, 不能保存!", said);
+                    Assert.Equal("借贷不平衡, 不能保存!", Said(() => save.PerformClick()));
 
                     TypeVoucherLine(voucher, 0, "1002", "0", "100");
                     save.PerformClick();

@@ -36,12 +36,18 @@ namespace GalteZo.Financia.Tests
             return set.Tables[1].Rows.Cast<DataRow>().Select(r => r["Credence_DID"].ToString()).ToArray();
         }
 
+        /// <summary>Runs act; gives the text of the message box it shows (closed), or null if none.</summary>
+        static string Said(Action act)
+        {
+            string said = null;
+            Drive<FrmMsg>(act, msg => { said = Field<Label>(msg, "Lbl_Show").Text; msg.Close(); return true; });
+            return said;
+        }
+
         /// <summary>Runs a print of the list (a message box it shows instead, 请选择要打印的单据！, is closed and fails); gives the subject, debit and credit of each line the print window shows.</summary>
         static string[] Printed(Form list, Action print)
         {
-            string said = null;
-            Drive<FrmMsg>(print, msg => { said = Field<Label>(msg, "Lbl_Show").Text; msg.Close(); return true; });
-            Assert.Null(said);
+            Assert.Null(Said(print));
             Pump(() => !Field<BackgroundWorker>(list, "ReportWork").IsBusy);
             Application.DoEvents();
             Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
