@@ -2,8 +2,7 @@ namespace GalteZo.Common.Client
 {
 	/// <summary>
 	/// 公用常量: bill-type keys (单据头) of the finance bills, the company name and the save
-	/// messages the finance edit screens show. Written by helper "Finance" (issue 7) for
-	/// 009 FrmExpenseEdit, the only caller.
+	/// messages the finance edit screens show. For 009 FrmExpenseEdit, the only caller (issue 7).
 	/// </summary>
 	public static class BaseClass
 	{

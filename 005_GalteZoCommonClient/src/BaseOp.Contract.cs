@@ -4,7 +4,7 @@ using System.Globalization;
 
 namespace GalteZo.Common.Client
 {
-	// The contract and job parts' additions (helper "Contract", issue 6): exchange rates and base
+	// The contract and job parts' additions (issue 6): exchange rates and base
 	// currencies for the contract screen (003 FrmInContract) and the customs tax (010 OparateJob.ComputeTax).
 	public static partial class BaseOp
 	{

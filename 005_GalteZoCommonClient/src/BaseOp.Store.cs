@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace GalteZo.Common.Client
 {
-	// The store parts' additions (helper "Store", issue 10): the two pickers 014's FrmTruck opens, and
+	// The store parts' additions (issue 10): the two pickers 014's FrmTruck opens, and
 	// the run environment 019's FrmOutDifferent sets before it builds itself.
 	public static partial class BaseOp
 	{

@@ -9,7 +9,6 @@ namespace GalteZo.Common.Client
     /// 选择入库单 (FrmExpenseEdit 添加费用): the store bills not yet on the expense bill, with a
     /// tick column; OK returns the ticked rows in SelectRow, in the columns that
     /// OparateExpense.SetItem copies (id, code, name, datefirstbill, trx_id, typename, curr, deptid).
-    /// Written by helper "Finance" (issue 7).
     /// </summary>
     public class FrmSelectStore : FrmAutoSizeBase
     {

@@ -3,7 +3,7 @@ using System.Data;
 namespace GalteZo.Common.Client
 {
 	/// <summary>
-	/// 基础数据(登录时加载):helper "Main" writes the loads in GetBaseData.cs; these are the
+	/// 基础数据(登录时加载):the loads are in GetBaseData.cs; these are the
 	/// tables 005's own files read.
 	/// </summary>
 	public static partial class GetBaseData

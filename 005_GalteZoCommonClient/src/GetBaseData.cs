@@ -6,8 +6,7 @@ using System.Windows.Forms;
 namespace GalteZo.Common.Client
 {
 	/// <summary>
-	/// 基础数据:登录成功后由FrmLogin依次加载,各模块从这里读取(written by helper "Main";
-	/// the tables it reads are in db/schema/01_main.sql)
+	/// 基础数据:登录成功后由FrmLogin依次加载,各模块从这里读取(the tables it reads are in db/schema/01_main.sql)
 	/// </summary>
 	public static partial class GetBaseData
 	{

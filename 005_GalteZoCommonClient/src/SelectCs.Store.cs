@@ -2,7 +2,7 @@ using System.Data;
 
 namespace GalteZo.Common.Client
 {
-	// The store screens' lookup (helper "Store", issue 10): the customers of BASE_CS.
+	// The store screens' lookup (issue 10): the customers of BASE_CS.
 	public static partial class SelectCs
 	{
 		/// <summary>
