@@ -36,6 +36,30 @@ namespace GalteZo.Financia.Tests
             }
         }
 
+        /// <summary>The editor FrmFeeSta opened (owned by it) on a click on the 单号 of its row arg_row.</summary>
+        static FrmBillEditBase BillOpened(Form sta, int arg_row)
+        {
+            DataGridView grid = Field<DataGridView>(sta, "MainList");
+            grid.CurrentCell = grid.Rows[arg_row].Cells["billno"];
+            Call(sta, "MainList_CellClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, arg_row));
+            return sta.OwnedForms.OfType<FrmBillEditBase>().Single(f => !f.IsDisposed);
+        }
+
+        /// <summary>A fee document (tb_Fi_FeeM) in the given approval state, on the given expense bill (none if null); gives its fee_mid.</summary>
+        static long FeeDoc(string auditing, object expense = null)
+        {
+            OparateFee fees = new OparateFee();
+            DataSet doc = fees.FeeRetrieveRow(0);
+            DataRow m = doc.Tables[0].NewRow();
+            m["fee_mid"] = BaseOp.GetTableId("tb_Fi_FeeM");
+            m["Auditing"] = auditing;
+            m["expenseid"] = expense ?? DBNull.Value;
+            m["tabno"] = "ZD" + m["fee_mid"];
+            doc.Tables[0].Rows.Add(m);
+            Assert.True(fees.FeeSaveData(doc) > 0);
+            return Convert.ToInt64(m["fee_mid"]);
+        }
+
         [Fact]
         public void BillEditors_OpenedFromTheirLists_GiveANewRowToTypeALineInto_UnlessTheBillIsApproved()
         {
@@ -66,9 +90,7 @@ namespace GalteZo.Financia.Tests
                 Assert.Equal(2, grid.Rows.Count);
                 foreach (DataGridViewRow row in grid.Rows)
                 {
-                    grid.CurrentCell = row.Cells["billno"];
-                    Call(sta, "MainList_CellClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
-                    Form edit = sta.OwnedForms.OfType<FrmBillEditBase>().Single(f => !f.IsDisposed);
+                    Form edit = BillOpened(sta, row.Index);
                     Assert.Equal(new[] { "费用调整单", "返费记录" }[row.Index], edit.Text);
                     LineRow(edit, false);
                 }
@@ -79,19 +101,7 @@ namespace GalteZo.Financia.Tests
                 LineRow(Opened(list, "Btn_Add_Click"), true);
             }
 
-            // FrmFeeSta opens these by the row's stype, which its procedure here gives only for adjustments and rebates:
-            // opened as its switch opens them.
-            OparateFee fees = new OparateFee();
-            long FeeDoc(string auditing)
-            {
-                DataSet doc = fees.FeeRetrieveRow(0);
-                DataRow m = doc.Tables[0].NewRow();
-                m["fee_mid"] = BaseOp.GetTableId("tb_Fi_FeeM");
-                m["Auditing"] = auditing;
-                doc.Tables[0].Rows.Add(m);
-                Assert.True(fees.FeeSaveData(doc) > 0);
-                return Convert.ToInt64(m["fee_mid"]);
-            }
+            // the editors FrmFeeSta's switch opens on a fee document, a receipt and a payment, opened as it opens them
             DataSet bill = new OparateExchange().InsertRow("SK");
             FinanciaJobTests.Store(bill, new[] { "tb_Fi_AccBill" }, new[] { "Accbill_MID" });
             long accbill = Convert.ToInt64(bill.Tables[0].Rows[0]["Accbill_MID"]);
