@@ -15,11 +15,15 @@ namespace GalteZo.Financia.UI
     {
         readonly OparateCredence Logic = new OparateCredence();
 
-        /// <summary>新增凭证, 保存后加入凭证列表</summary>
+        /// <summary>
+        /// 新增凭证 (the voucher list's 新增, with its table). The list's rows are voucher lines, so the saved
+        /// header row is not written into it (it would show as a line without subject): the list shows the
+        /// new voucher at its next 查询.
+        /// </summary>
         public FrmCredenceInput(DataTable arg_table)
         {
             Text = "凭证录入";
-            Bind(Logic.InsertRow(0, ""), "CredenceID", arg_table);
+            Bind(Logic.InsertRow(0, ""), "CredenceID", null);
         }
 
         /// <summary>修改凭证</summary>

@@ -29,6 +29,13 @@ namespace GalteZo.Financia.Tests
             Field<Control>(arg_voucher, "Btn_Save").Focus();
         }
 
+        /// <summary>The subject, debit and credit of each line the server stored under voucher id, in order.</summary>
+        static string[] StoredLines(string id)
+        {
+            return BaseOp.GetDt("select * from tb_Fi_CredenceD where CredenceID = " + id).Rows.Cast<DataRow>()
+                .Select(r => r["subjectcode"] + " " + Convert.ToDecimal(r["debitamt"]) + " " + Convert.ToDecimal(r["creditamt"])).OrderBy(x => x).ToArray();
+        }
+
         [Fact]
         public void ExpenseList_Voucher_SavesTheTwoLinesTypedIntoIt_AndRefusesThemUnbalanced()
         {
@@ -53,8 +60,30 @@ namespace GalteZo.Financia.Tests
             }
             Assert.Equal("0", BaseOp.GetValue("select count(*) from tb_Fi_CredenceM where pre_ID = " + first));
             string id = BaseOp.GetValue("select CredenceID from tb_Fi_CredenceM where sstype = 'asconsumeveri' and pre_ID = " + bill);
-            Assert.Equal(new[] { "1002 0 100", "6601 100 0" }, BaseOp.GetDt("select * from tb_Fi_CredenceD where CredenceID = " + id).Rows.Cast<DataRow>()
-                .Select(r => r["subjectcode"] + " " + Convert.ToDecimal(r["debitamt"]) + " " + Convert.ToDecimal(r["creditamt"])).OrderBy(x => x));
+            Assert.Equal(new[] { "1002 0 100", "6601 100 0" }, StoredLines(id));
+        }
+
+        [Fact]
+        public void VoucherList_New_TwoTypedLinesSaved_LeavesNoRowWithoutASubjectInTheList()
+        {
+            string id = null;
+            using (Form list = Open(UI, "FrmCredenceDetailList"))
+            {
+                FinanciaScreenTests.Listed(list);
+                Drive<FrmCredenceInput>(() => Click(list, "Btn_Insert_Click"), voucher =>
+                {
+                    TypeVoucherLine(voucher, -1, "6602", "80", "0");
+                    TypeVoucherLine(voucher, 0, "1001", "0", "80");
+                    Field<Button>(voucher, "Btn_Save").PerformClick();
+                    id = Field<DataSet>(voucher, "MySet").Tables[0].Rows[0]["CredenceID"].ToString();
+                    voucher.Close();
+                    return true;
+                });
+                // a row without a subject is the 合计 row alone
+                Assert.All(Field<DataGridView>(list, "MainList").Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["subjectcode"].Value) == ""),
+                    r => Assert.Equal("合计：", r.Cells["selec"].Value));
+            }
+            Assert.Equal(new[] { "1001 0 80", "6602 80 0" }, StoredLines(id));
         }
     }
 }
