@@ -12,18 +12,19 @@ namespace GalteZo.Store.Logic
         const string Stock = "select s.*, s.storageid as storeid, s.qty - s.freezeqty as useqty, s.qty * s.unitnetweight as netweight, " +
             "s.qty * s.unitgrossweight as grossweight, s.qty * s.unitvol as vol from wms_storage s where s.qty <> 0";
 
-        /// <summary>库存汇总</summary>
+        /// <summary>库存汇总: the stock as sm_store, its goods' name and spec also as sm_product (FrmstorageSum's search box).</summary>
         public DataTable FrmstorageSum(string arg_where)
         {
             return BaseOp.GetDt("select csname, whsname, pdno, pdname, spec, sum(qty) as qty, sum(freezeqty) as freezeqty, sum(useqty) as useqty, " +
                 "sum(netweight) as netweight, sum(grossweight) as grossweight, sum(vol) as vol, min(storeid) as storeid from (" +
-                StoreSql.Wrap(Stock, "a", arg_where) + ") g group by csname, whsname, pdno, pdname, spec order by csname, whsname, pdno");
+                StoreSql.Join(Stock, "sm_store", "select storageid as storeid, storageid as nameid, pdname as name, spec from wms_storage", arg_where, "sm_product") +
+                ") g group by csname, whsname, pdno, pdname, spec order by csname, whsname, pdno");
         }
 
-        /// <summary>库位库存</summary>
+        /// <summary>库位库存: the stock as q (FrmPlacenoStat's search box).</summary>
         public DataTable PlacenoStat(string arg_where)
         {
-            return BaseOp.GetDt(StoreSql.Wrap(Stock, "a", arg_where) + " order by placeno, pdno");
+            return BaseOp.GetDt(StoreSql.Wrap(Stock, "q", arg_where) + " order by placeno, pdno");
         }
     }
 }

@@ -13,6 +13,16 @@ namespace GalteZo.Store.Logic
         const string Orders = "select a.*, a.informdate as dateflag, a.informdate as inputdate, a.orderno as refno, a.billno as workno from wms_store a where a.billtype=@billtype and ifnull(a.isdel,0)=0";
 
         /// <summary>
+        /// The names the screens' where text gives the orders under further aliases (StoreSql.Join), a row a line:
+        /// FrmOutSumStat's n.workno, FrmInDifferent's u.billdate and FrmOutMonitor's qcom.bill_id, qcom.bill_date,
+        /// ctm.customer_id, ctm.cs_name, sts.sku_id, sts.[description] and spk.bar_code (a store line keeps no barcode).
+        /// The search box joins the last ones with +, so a customer number or goods name not saved is ''.
+        /// </summary>
+        const string OrderNames = "select a.storeid, d.storedetailid as nameid, a.billno as workno, a.informdate as billdate, a.billno as bill_id, a.informdate as bill_date, " +
+            "ifnull(a.csno,'') as customer_id, a.csname as cs_name, d.pdno as sku_id, ifnull(d.pdname,'') as description, null as bar_code " +
+            "from wms_store a left join wms_storedetail d on d.storeid=a.storeid and ifnull(d.isdel,0)=0";
+
+        /// <summary>
         /// The lines of the orders of one kind (@billtype). The screens' where text follows it
         /// (StoreSql.Where): their query dialog's conditions name the order A and the line B.
         /// </summary>
@@ -24,13 +34,13 @@ namespace GalteZo.Store.Logic
         {
             return StoreSql.Dt("select csname, whsname, intype, sum(suminformqty) as suminformqty, sum(sumqty) as sumqty, sum(sumopqty) as sumopqty, sum(sumfeeqty) as sumfeeqty, " +
                 "sum(sumvol) as sumvol, sum(sumgrossweight) as sumgrossweight, sum(sumnetweight) as sumnetweight, max(storeid) as storeID from (" +
-                StoreSql.Wrap(Orders, arg_alias, arg_where) + ") g group by csname, whsname, intype order by csname, whsname", "@billtype", arg_billtype);
+                StoreSql.Join(Orders, arg_alias, OrderNames, arg_where, "n") + ") g group by csname, whsname, intype order by csname, whsname", "@billtype", arg_billtype);
         }
 
         /// <summary>入库差异: in-store orders whose notified, received and shelved totals differ.</summary>
         public DataTable InDifferentStat(string arg_where)
         {
-            return StoreSql.Dt(StoreSql.Wrap(Orders + " and (a.suminformqty<>a.sumqty or a.sumqty<>a.sumopqty)", "t", arg_where), "@billtype", "IN");
+            return StoreSql.Dt(StoreSql.Join(Orders + " and (a.suminformqty<>a.sumqty or a.sumqty<>a.sumopqty)", "t", OrderNames, arg_where, "u"), "@billtype", "IN");
         }
 
         /// <summary>出库差异: out-store orders whose notified, picked and shipped totals differ.</summary>
@@ -43,7 +53,7 @@ namespace GalteZo.Store.Logic
         public DataTable OutMonitorStat(string arg_where)
         {
             return StoreSql.Dt("select csname, whsname, intype, sum(suminformqty) as suminformqty, sum(sumopqty) as sumopqty, sum(sumqty) as sumqty, max(storeid) as storeID from (" +
-                StoreSql.Wrap(Orders + " and a.posted=0", "t", arg_where) + ") g group by csname, whsname, intype", "@billtype", "OUT");
+                StoreSql.Join(Orders + " and a.posted=0", "t", OrderNames, arg_where, "qcom", "ctm", "sts", "spk") + ") g group by csname, whsname, intype", "@billtype", "OUT");
         }
 
         /// <summary>入库汇总</summary>

@@ -127,10 +127,11 @@ namespace GalteZo.Store.Logic
         /// <summary>订单列表: the orders of one kind, with the screen's where text; a filter such as
         /// "IsDel=0" or "Del='N'" in the second argument is added to it. OPType 30 marks an
         /// out-store order (FrmOutAffirmList lists OPType=30); State -1 one not yet shelved (not
-        /// S4919) and IndDate its indate (FrmInShelvesList's State=-1 and IndDate>...).</summary>
+        /// S4919) and IndDate its indate (FrmInShelvesList's State=-1 and IndDate>...); refno is its
+        /// orderno (FrmOutOrderList's search box).</summary>
         internal static DataTable List(string arg_billtype, string arg_where, string arg_filter)
         {
-            string inner = "select a.*, a.storeid as refid, case a.billtype when 'OUT' then 30 end as OPType, case a.billstatus when 'S4919' then 0 else -1 end as State, a.indate as IndDate from wms_store a where a.billtype=@billtype";
+            string inner = "select a.*, a.storeid as refid, a.orderno as refno, case a.billtype when 'OUT' then 30 end as OPType, case a.billstatus when 'S4919' then 0 else -1 end as State, a.indate as IndDate from wms_store a where a.billtype=@billtype";
             string filter = (arg_filter ?? "").Trim();
             if (filter.Contains("="))
             {

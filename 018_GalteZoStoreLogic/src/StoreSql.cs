@@ -57,6 +57,22 @@ namespace GalteZo.Store.Logic
             return "select * from (" + arg_select + ") " + arg_alias + " " + Where(arg_where);
         }
 
+        /// <summary>
+        /// 查询条件 on names under further aliases (as OparateStoreStat.WhsMoveDetail joins them): as Wrap, with the
+        /// rows of arg_names (storeid, nameid and the names) of each row joined under each of arg_aliases, those
+        /// after the first on its nameid; each row of the select is given once. arg_names holds no name the query
+        /// dialogs write without an alias (csname, pdno, ...), so those stay unambiguous.
+        /// </summary>
+        internal static string Join(string arg_select, string arg_alias, string arg_names, string arg_where, params string[] arg_aliases)
+        {
+            string sql = "select distinct " + arg_alias + ".* from (" + arg_select + ") " + arg_alias;
+            foreach (string alias in arg_aliases)
+            {
+                sql += " join (" + arg_names + ") " + alias + " on " + alias + ".storeid=" + arg_alias + ".storeid and " + alias + ".nameid is " + arg_aliases[0] + ".nameid";
+            }
+            return sql + " " + Where(arg_where);
+        }
+
         /// <summary>The screens' " where ...", " and ..." or " order by ..." text as a where clause (and its order).</summary>
         internal static string Where(string arg_where)
         {

@@ -24,8 +24,7 @@ namespace GalteZo.Store.Tests
             Picked(other, 3, "Invoice");
             using (Form stat = Open(UI, "FrmOutOrderDetailStat"))
             {
-                Field<Control>(stat, "TxtSearch").Text = pdno;
-                Call(stat, "TxtSearch_KeyDown", stat, new KeyEventArgs(Keys.Return));
+                Search(stat, pdno);
                 Assert.Equal(new[] { pdno }, Products(stat));
                 Assert.Equal("", Convert.ToString(Listed(stat)["batchno", 0].Value));
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());

@@ -112,10 +112,9 @@ namespace GalteZo.Store.Tests
         /// <summary>The order found in FrmOutOrderList by its billno, opened with 修改, the memo typed and saved (saves times), closed.</summary>
         static void SaveMemo(long arg_outid, string arg_memo, int arg_saves)
         {
-            string billno = new OparateOutStore().RetrieveRow(arg_outid).Tables[0].Rows[0]["billno"].ToString();
             using (Form list = Open(UI, "FrmOutOrderList"))
             {
-                Query(list, " where billno='" + billno + "'");
+                Query(list, " where billno='" + Billno(arg_outid) + "'");
                 Click(list, "Btn_Modify_Click");
                 using (Form order = list.OwnedForms.Single())
                 {
@@ -128,6 +127,19 @@ namespace GalteZo.Store.Tests
                     order.Close();
                 }
             }
+        }
+
+        /// <summary>The bill number of a saved order.</summary>
+        static string Billno(long arg_storeid)
+        {
+            return new OparateOutStore().RetrieveRow(arg_storeid).Tables[0].Rows[0]["billno"].ToString();
+        }
+
+        /// <summary>The text typed into the screen's search box and Enter.</summary>
+        static void Search(Form arg_form, string arg_text)
+        {
+            Field<Control>(arg_form, "TxtSearch").Text = arg_text;
+            Call(arg_form, "TxtSearch_KeyDown", arg_form, new KeyEventArgs(Keys.Return));
         }
 
         /// <summary>What an OK answer of the list's query dialog does: the background query, its rows once shown.</summary>
@@ -151,7 +163,13 @@ namespace GalteZo.Store.Tests
         /// <summary>The products (pdno) of the lines the list shows once its query is done, its totals row left out.</summary>
         static string[] Products(Form arg_list)
         {
-            return Listed(arg_list).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).Where(p => p != "").ToArray();
+            return Shown(arg_list, "pdno");
+        }
+
+        /// <summary>The values of a column in the rows the list shows once its query is done, empty ones left out.</summary>
+        static string[] Shown(Form arg_list, string arg_column)
+        {
+            return Listed(arg_list).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[arg_column].Value)).Where(p => p != "").ToArray();
         }
 
         /// <summary>The list's 查询 dialog T, its boxes filled (name, text, ...), then its 查询; gives the Products then listed.</summary>

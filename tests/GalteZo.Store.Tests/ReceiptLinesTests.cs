@@ -47,8 +47,7 @@ namespace GalteZo.Store.Tests
                 Click(list, "Btn_Modify_Click");
                 using (Form receipt = list.OwnedForms.Single())
                 {
-                    Field<Control>(receipt, "TxtSearch").Text = "LOT-A";
-                    Call(receipt, "TxtSearch_KeyDown", receipt, new KeyEventArgs(Keys.Return));
+                    Search(receipt, "LOT-A");
                     Assert.Equal(1, Field<DataGridView>(receipt, "MainList").CurrentCell.RowIndex);
                     receipt.Close();
                 }
