@@ -70,7 +70,8 @@ namespace GalteZo.Store.Logic
 
         /// <summary>
         /// 多批次拣货: the line takes the first chosen stock row; each further one gets a copy of
-        /// the line, placed after it, for the rest of the notified quantity.
+        /// the line, placed after it, for the rest of the notified quantity. Each line but the last
+        /// notifies what it takes, the last the rest: the lines add up to the notified quantity.
         /// </summary>
         public void AddOutPd(DataTable arg_detail, DataRow arg_line, int arg_index, DataRow[] arg_stock)
         {
@@ -93,7 +94,9 @@ namespace GalteZo.Store.Logic
                 }
                 line["informqty"] = left;
                 SetOutPdItem(arg_stock[i], line);
-                left = Math.Max(0, left - StoreSql.Num(line["opqty"]));
+                double take = Math.Min(left, StoreSql.Num(line["opqty"]));
+                line["informqty"] = i < arg_stock.Length - 1 ? take : left;
+                left -= take;
             }
         }
 

@@ -25,14 +25,72 @@ namespace GalteZo.Store.Tests
             StoreTestData.Shelve(StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 5), "B-02-04");
             long outid = StoreTestData.SaveOrder(false, pdno, 4);
             new OparateOutStore().ApproveData(outid);
-            string billno = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0]["billno"].ToString();
             string[] found = null;
 
+            // in the dialog: the maker's code typed, the query, a double-click on the row found
+            string[] bins = Picking(outid, "txt_cspdno", cspdno, (dlg, grid) =>
+            {
+                found = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["cspdno"].Value)).ToArray();
+                if (found.Length == 0) { dlg.Close(); return true; }
+                grid.CurrentCell = grid.Rows[0].Cells["pdno"];
+                Click(dlg, "MainList_DoubleClick");
+                return true;
+            });
+            Assert.Equal(new[] { "B-02-03" }, bins);
+            Assert.Equal(new[] { cspdno }, found);
+            Assert.Empty(messages);
+            DataRow line = new OparateOutStore().RetrieveRow(outid).Tables[1].Rows.Cast<DataRow>().Single();
+            Assert.Equal(stockid, Convert.ToInt64(line["trackid"]));
+            Assert.Equal("B-02-03", line["whsareano"]);
+            Assert.Equal(4.0, Convert.ToDouble(line["opqty"]));
+        }
+
+        /// <summary>
+        /// 多批次拣货: a line of 3 picked over the two stock rows of its goods (1 and 2), both ticked by a click in the stock
+        /// dialog and 确定, then 保存: the lines notify 1 and 2 and take 1 and 2.
+        /// </summary>
+        [Fact]
+        public void Picking_TwoStockRowsTicked_SavesLinesNotifyingWhatEachTakes()
+        {
+            string pdno = StoreTestData.NewPdno();
+            StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 1), "A-01-01");
+            StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 2), "A-01-02");
+            long outid = StoreTestData.SaveOrder(false, pdno, 3);
+            // the goods' id on the line, as an order made from the product list carries it (the dialog's search needs it)
+            StoreTestData.Exec("update wms_storedetail set pdid = 77 where storeid = @p0", outid);
+
+            // in the dialog: the goods number typed, the query, both rows' boxes clicked, 确定
+            string[] bins = Picking(outid, "txt_pdno", pdno, (dlg, grid) =>
+            {
+                if (grid.Rows.Count < 2) return false;
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    grid.CurrentCell = row.Cells["selec"];
+                    Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(row.Cells["selec"].ColumnIndex, row.Index));
+                }
+                grid.CurrentCell = grid.Rows[0].Cells["pdno"];
+                Click(dlg, "Btn_Ok_Click");
+                return true;
+            });
+            Assert.Equal(new[] { "A-01-01", "A-01-02" }, bins);
+            Assert.Empty(messages);
+            DataRow[] saved = new OparateOutStore().RetrieveRow(outid).Tables[1].Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new[] { 1.0, 2.0 }, saved.Select(r => Convert.ToDouble(r["informqty"])));
+            Assert.Equal(new[] { 1.0, 2.0 }, saved.Select(r => Convert.ToDouble(r["opqty"])));
+        }
+
+        /// <summary>
+        /// The out order found in FrmPickingList by its billno and opened with 修改, the picker and today filled in, its line's
+        /// pick cell clicked: in the stock dialog the text typed into the box and the query, then, once it is done, choose (until
+        /// it answers true); 保存. Gives the bins the pick screen then shows.
+        /// </summary>
+        static string[] Picking(long arg_outid, string arg_box, string arg_text, Func<FrmSelectStorage, DataGridView, bool> arg_choose)
+        {
             using (Form list = Open(UI, "FrmPickingList"))
             {
                 BackgroundWorker work = Field<BackgroundWorker>(list, "MyWork");
                 Pump(() => !work.IsBusy);
-                Call(list, "BeginWork", " billno='" + billno + "'");
+                Call(list, "BeginWork", " billno='" + Billno(arg_outid) + "'");
                 Pump(() => !work.IsBusy);
                 Click(list, "Btn_Modify_Click");
                 using (Form pick = list.OwnedForms.Single())
@@ -42,36 +100,23 @@ namespace GalteZo.Store.Tests
                     pick.ValidateChildren();
                     DataGridView lines = Field<DataGridView>(pick, "MainList");
                     bool asked = false;
-                    // the line's pick cell, then in the dialog: the maker's code typed, the query, a double-click on the row found
                     Drive<FrmSelectStorage>(() => Call(pick, "MainList_CellClick", lines, new DataGridViewCellEventArgs(lines.Columns["Img"].Index, 0)), dlg =>
                     {
-                        DataGridView grid = Field<DataGridView>(dlg, "MainList");
                         if (!asked)
                         {
-                            Field<Control>(dlg, "txt_cspdno").Text = cspdno;
+                            Field<Control>(dlg, arg_box).Text = arg_text;
                             Click(dlg, "Btn_Qry_Click");
-                            asked = true;
-                            return false;
+                            return !(asked = true);
                         }
-                        if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy) return false;
-                        found = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["cspdno"].Value)).ToArray();
-                        if (found.Length == 0) { dlg.Close(); return true; }
-                        grid.CurrentCell = grid.Rows[0].Cells["pdno"];
-                        Click(dlg, "MainList_DoubleClick");
-                        return true;
+                        return !Field<BackgroundWorker>(dlg, "MyWork").IsBusy && arg_choose(dlg, Field<DataGridView>(dlg, "MainList"));
                     });
                     // after the save, ShareData's key filter is a hidden string (a known limit) and throws
                     Record.Exception(() => Click(pick, "Btn_Save_Click"));
-                    Assert.Equal("B-02-03", lines["Dgvplaceno", 0].Value);
+                    string[] bins = lines.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Dgvplaceno"].Value)).ToArray();
                     pick.Close();
+                    return bins;
                 }
             }
-            Assert.Equal(new[] { cspdno }, found);
-            Assert.Empty(messages);
-            DataRow line = new OparateOutStore().RetrieveRow(outid).Tables[1].Rows.Cast<DataRow>().Single();
-            Assert.Equal(stockid, Convert.ToInt64(line["trackid"]));
-            Assert.Equal("B-02-03", line["whsareano"]);
-            Assert.Equal(4.0, Convert.ToDouble(line["opqty"]));
         }
 
         /// <summary>An order saved, saved again unchanged, then closed: no failure and no question.</summary>
