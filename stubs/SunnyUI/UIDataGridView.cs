@@ -42,6 +42,54 @@ namespace Sunny.UI
             base.OnCellValueChanged(e);
         }
 
+        /// <summary>
+        /// A check cell holding its column's TrueValue is drawn ticked, as .NET's DataGridView draws it; Mono's draws a cell
+        /// ticked only from a Boolean true (its value or its pending edit), so "1" showed unticked.
+        /// </summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            DataGridViewCheckBoxCell cell = e.Handled ? null : Ticked(e.ColumnIndex, e.RowIndex);
+            if (cell != null)
+            {
+                e.Paint(e.ClipBounds, e.PaintParts);
+                cell.EditingCellValueChanged = false;
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// A click on a check cell holding its column's TrueValue unticks it (its FalseValue is committed), as on .NET; Mono's
+        /// toggles from a Boolean only and ticked it again.
+        /// </summary>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            DataGridViewCheckBoxCell cell = Ticked(e.ColumnIndex, e.RowIndex);
+            base.OnCellContentClick(e);
+            if (cell != null && cell.ReadOnly)
+            {
+                cell.EditingCellValueChanged = false; // a read-only cell is not toggled
+            }
+        }
+
+        /// <summary>
+        /// The check cell at the place if it holds its column's TrueValue (not a Boolean) and no edit of it is pending, its pending
+        /// value set to true, which Mono's cell draws and toggles from; null otherwise.
+        /// </summary>
+        DataGridViewCheckBoxCell Ticked(int column, int row)
+        {
+            DataGridViewCheckBoxColumn box = column < 0 || row < 0 ? null : Columns[column] as DataGridViewCheckBoxColumn;
+            DataGridViewCheckBoxCell cell = box == null ? null : this[column, row] as DataGridViewCheckBoxCell;
+            if (cell == null || cell.EditingCellValueChanged || cell.Value is bool || box.TrueValue == null
+                || System.Convert.ToString(cell.Value) != box.TrueValue.ToString())
+            {
+                return null;
+            }
+            cell.EditingCellFormattedValue = true;
+            cell.EditingCellValueChanged = true;
+            return cell;
+        }
+
         int ColumnIndex(string columnName)
         {
             foreach (DataGridViewColumn column in Columns)

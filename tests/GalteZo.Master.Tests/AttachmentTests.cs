@@ -1,10 +1,11 @@
 using System;
-using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using GalteZo.Common.Client;
+using System.Windows.Forms.VisualStyles;
 using GalteZo.Master.Logic;
+using static GalteZo.Tests.Shared.Attachments;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
@@ -13,46 +14,30 @@ namespace GalteZo.Master.Tests
     /// <summary>The partner's attachments (FrmCsFiles, the common FrmAddFile) as the supplier list's 附件 opens them.</summary>
     public partial class MasterScreenTests
     {
-        /// <summary>Presses 下载 (Btn_Down_Click), answers its folder dialog with folder, and gives the message it ends with.</summary>
-        static string Download(Form files, string folder)
+        /// <summary>Whether the grid, painting itself, draws the check cell's box ticked (as the check box renderer draws a ticked box).</summary>
+        static bool DrawnTicked(DataGridView grid, DataGridViewCell cell)
         {
-            string said = null;
-            Drive<Form>(() => { Click(files, "Btn_Down_Click"); Pump(() => said != null); }, _ =>
+            Rectangle r = grid.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+            Point at = new Point(r.X + (r.Width - 13) / 2, r.Y + (r.Height - 13) / 2);
+            using (Bitmap shown = new Bitmap(grid.Width, grid.Height))
+            using (Bitmap ticked = new Bitmap(13, 13))
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-                {
-                    if (f is FrmMsg)
-                    {
-                        said = Field<Label>(f, "Lbl_Show").Text;
-                        f.Close();
-                        return true;
-                    }
-                    if (f.GetType().Name == "DialogForm")
-                    {
-                        Field<FolderBrowserDialog>(f, "owner").SelectedPath = folder;
-                        f.DialogResult = DialogResult.OK;
-                    }
-                }
-                return false;
-            });
-            return said;
+                grid.DrawToBitmap(shown, new Rectangle(Point.Empty, grid.Size));
+                using (Graphics g = Graphics.FromImage(ticked)) CheckBoxRenderer.DrawCheckBox(g, Point.Empty, CheckBoxState.CheckedNormal);
+                // the inside of the box (its rim is hatched, in a pattern that follows the place)
+                return Enumerable.Range(2, 9).All(x => Enumerable.Range(2, 9).All(y => shown.GetPixel(at.X + x, at.Y + y) == ticked.GetPixel(x, y)));
+            }
         }
 
         [Fact]
-        public void SupplierFiles_OneTickedByAClick_DownloadWritesThatFileOnly()
+        public void SupplierFiles_ATickIsDrawnAndASecondClickUnticks_DownloadWritesTheTickedFileOnly()
         {
             string name = Unique("附件");
             long csid = MasterJobTests.NewCustomer(new OparateClient(), name);
-            string source = Path.Combine(Path.GetTempPath(), Unique("up")), folder = Path.Combine(Path.GetTempPath(), Unique("down"));
-            Directory.CreateDirectory(source);
+            string folder = Path.Combine(Path.GetTempPath(), Unique("down"));
             Directory.CreateDirectory(folder);
             // two files of the partner, sent to its folder (CsFiles/<csid>) through the program's file service
-            CallFileManageService service = new CallFileManageService();
-            foreach (string file in new[] { "bank.txt", "license.txt" })
-            {
-                File.WriteAllText(Path.Combine(source, file), file);
-                Assert.True(service.Decompress(service.Compress(Path.Combine(source, file)), "CsFiles/" + csid, file) > 0);
-            }
+            Upload("CsFiles/" + csid, "bank.txt", "license.txt");
             answer.Stop(); // Download reads and closes the messages itself
 
             try
@@ -62,15 +47,19 @@ namespace GalteZo.Master.Tests
                     Click(list, "Btn_AddFile_Click");
                     using (Form files = list.OwnedForms.Single(f => f.GetType().Name == "FrmCsFiles"))
                     {
-                        DataGridView grid = Field<DataGridView>(files, "GridList");
-                        Pump(() => !Field<BackgroundWorker>(files, "BackWorkRetrieve").IsBusy && grid.Rows.Count == 2);
+                        DataGridView grid = ListedFiles(files, 2);
                         Assert.Equal("请必须勾选依一个附件", Download(files, folder));
 
-                        // bank.txt ticked as a user clicks its box, the next click elsewhere in the grid ending the edit
-                        DataGridViewRow bank = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["filename"].Value.ToString() == "bank.txt");
-                        grid.CurrentCell = bank.Cells["selec"];
-                        Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(bank.Cells["selec"].ColumnIndex, bank.Index));
-                        grid.CurrentCell = bank.Cells["filename"];
+                        // license.txt ticked by a click on its box and, after a click elsewhere, unticked by a second one;
+                        // bank.txt ticked; each box's edit ended by the next click elsewhere in the grid
+                        DataGridViewRow bank = Row(grid, "bank.txt"), license = Row(grid, "license.txt");
+                        foreach (DataGridViewRow row in new[] { license, license, bank })
+                        {
+                            ClickBox(grid, row.Cells["selec"]);
+                            grid.CurrentCell = row.Cells["filename"];
+                        }
+                        Assert.True(DrawnTicked(grid, bank.Cells["selec"]));
+                        Assert.False(DrawnTicked(grid, license.Cells["selec"]));
                         Assert.Equal("附件下载完成!", Download(files, folder));
                     }
                 }
@@ -79,7 +68,6 @@ namespace GalteZo.Master.Tests
             }
             finally
             {
-                Directory.Delete(source, true);
                 Directory.Delete(folder, true);
             }
         }

@@ -31,12 +31,21 @@ namespace GalteZo.Master.Tests
         }
 
         [Fact]
-        public void PdAuditList_ApprovesTheOneTickedRowOfTwo()
+        public void PdAuditList_ApprovesTheRowTickedByAClick_NotTheOneUntickedByASecondClick()
         {
             long ticked = NewProduct(Unique("轴承")), other = NewProduct(Unique("齿轮"));
             using (Form list = Open(UI, "FrmPdAuditList"))
             {
-                TickAndApprove(list, ticked);
+                // the other row's box clicked, then (after a click on the row's name) clicked again; the first row's clicked
+                DataGridView grid = Listed(list);
+                foreach (long pdid in new[] { other, other, ticked })
+                {
+                    DataGridViewRow row = Select(grid, "pdid", pdid);
+                    ClickBox(grid, row.Cells["selec"]);
+                    grid.CurrentCell = row.Cells["pdname"];
+                }
+                Click(list, "Btn_Cash_Click");
+                Click(list, "Btn_Qry_Click");
                 Assert.Equal("1", Select(Listed(list), "pdid", ticked).Cells["Auditing"].Value);
                 Assert.Equal("0", Select(Listed(list), "pdid", other).Cells["Auditing"].Value);
             }

@@ -138,6 +138,13 @@ namespace GalteZo.Tests.Shared
 			finally { Application.ThreadException -= reported; }
 		}
 
+		/// <summary>A click on a check cell's box: the cell made current (which ends the edit of the cell current before, as a click does), then its content click.</summary>
+		public static void ClickBox(DataGridView grid, DataGridViewCell cell)
+		{
+			grid.CurrentCell = cell;
+			Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex));
+		}
+
 		/// <summary>Drives pick dialog T, which open shows: the name typed, its query, the first row's 选择 box clicked (the form's handler, then the tick) and 确定.</summary>
 		public static void Tick<T>(Action open, string name) where T : Form
 		{
