@@ -267,8 +267,8 @@ namespace GalteZo.Common.Client
                 if (BaseOp.Msg("确定要删除该附件吗?" + strFilename, 2) == DialogResult.Yes)
                 {
                     Op.DelFile(strDir, strFilename);
-                    // The row is removed locally without reloading from the server.
-                    GridList.Rows.RemoveAt(this.GridList.CurrentRow.Index);
+                    // The list is reloaded from the server, as after an upload.
+                    BeginWork();
                   
                 }
             }
