@@ -19,7 +19,9 @@ create table biocontract (id bigint not null primary key, contractid bigint, ise
 	isModify int, translamt decimal(18,2), cspdname nvarchar(200),
 	-- the columns FrmInContract's partner picks set (Btn_FindCsno_Click, Btn_Jy_Click, Btn_Sh_Click)
 	csno nvarchar(50), searchcode nvarchar(50), tradeunitno nvarchar(50), localopcsno nvarchar(50), TradeUnitID bigint,
-	consigneeno nvarchar(50), ConsigneeID bigint);
+	consigneeno nvarchar(50), ConsigneeID bigint,
+	-- the lists' 文件 column (FrmInContractList, FrmOutContractList: select *), a count kept as pdinfo keeps its FileCount
+	filecount int default 0);
 create table contractdetail (id bigint not null primary key, contractid bigint, sortno int, pdno nvarchar(50), pdname nvarchar(200),
 	cspdno nvarchar(50), cspdname nvarchar(200), ciqno nvarchar(50), spec nvarchar(200), pdtype nvarchar(50), iscommtax nvarchar(10),
 	unit nvarchar(20), qty decimal(18,4), prc decimal(18,4), amount decimal(18,2), country nvarchar(50), stillqty decimal(18,4),

@@ -56,6 +56,32 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
+        public void InList_ShowsTheFileCounts_AndItsSortOnFilesSortsTheList()
+        {
+            string two = Unique("WJ"), seven = Unique("WJ"), none = Unique("WJ");
+            NewContract("FrmInContractList", two, Now(0), "待派工", "filecount", 2);
+            NewContract("FrmInContractList", seven, Now(0), "待派工", "filecount", 7);
+            NewContract("FrmInContractList", none, Now(0), "待派工", "filecount", 0);
+
+            using (Form frm = Open(UI, "FrmInContractList"))
+            {
+                DataGridView list = Wait(frm, null);
+                Assert.Equal("7", Pick(list, seven).Cells["filecount"].FormattedValue);
+                // the grid's 排序: 文件 ticked by a click on its box, then (after a click on its name) 确定
+                Drive<MyControls.FrmSetSort>(() => ((MyControls.MyDataGridView)list).ItemSort_Click(list, EventArgs.Empty), dlg =>
+                {
+                    DataGridView columns = Field<DataGridView>(dlg, "MainList");
+                    DataGridViewRow files = columns.Rows.Cast<DataGridViewRow>().Single(r => "文件".Equals(r.Cells["ColText"].Value));
+                    ClickBox(columns, files.Cells["selec"]);
+                    columns.CurrentCell = files.Cells["ColText"];
+                    Click(dlg, "Btn_Ok_Click");
+                    return true;
+                });
+                Assert.Equal(new[] { seven, two, none }, Numbers(list).Where(n => n == two || n == seven || n == none));
+            }
+        }
+
+        [Fact]
         public void OutList_ShowsItsTotalsRowAndClosesTheWaitWindow()
         {
             NewContract("出口", Unique("OUT"), Now(0), "待派工", "sumfeeqty", 10m, "sumnetweight", 80m, "sumgrossweight", 90m, "sumvol", 2m, "sumcost", 500m, "bssumcost", 450m);
