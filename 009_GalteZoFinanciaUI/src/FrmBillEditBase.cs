@@ -23,6 +23,7 @@ namespace GalteZo.Financia.UI
         protected FlowLayoutPanel BtnList;
         protected MyControls.MyButton Btn_Save;
         protected MyControls.MyButton Btn_Close;
+        DataRow BlankLine;                  // 可编辑单据明细末尾的空行 (Mono's grid loses lines typed into its new row)
 
         protected FrmBillEditBase()
         {
@@ -31,7 +32,6 @@ namespace GalteZo.Financia.UI
             HeadList.Height = 80;
             GridList = NewGrid();
             GridList.Dock = DockStyle.Fill;
-            GridList.AllowUserToAddRows = true;
             BtnList = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 32, FlowDirection = FlowDirection.RightToLeft };
             Btn_Close = new MyControls.MyButton { Text = "关闭(&C)", Size = new Size(75, 24) };
             Btn_Save = new MyControls.MyButton { Text = "保存(&S)", Size = new Size(75, 24) };
@@ -66,6 +66,14 @@ namespace GalteZo.Financia.UI
             {
                 GridList.DataSource = MySet.Tables[1];
                 MySet.Tables[1].TableNewRow += (s, e) => NewItem(e.Row);
+                // a value put into the blank line makes it a line: the next blank line goes below it
+                MySet.Tables[1].ColumnChanged += (s, e) =>
+                {
+                    if (e.Row == BlankLine && e.ProposedValue != DBNull.Value)
+                    {
+                        AddBlankLine();
+                    }
+                };
             }
             else
             {
@@ -80,8 +88,18 @@ namespace GalteZo.Financia.UI
             ReadOnlyBill = arg_readonly;
             HeadList.ReadOnly = arg_readonly;
             GridList.ReadOnly = arg_readonly;
-            GridList.AllowUserToAddRows = !arg_readonly && MySet.Tables.Count > 1;
             Btn_Save.Enabled = !arg_readonly;
+            if (!arg_readonly && MySet.Tables.Count > 1)
+            {
+                AddBlankLine();
+            }
+        }
+
+        /// <summary>明细末尾加一空行 (NewItem fills its defaults), typed into as the grid's new row would be.</summary>
+        void AddBlankLine()
+        {
+            BlankLine = MySet.Tables[1].NewRow();
+            MySet.Tables[1].Rows.Add(BlankLine);
         }
 
         /// <summary>明细新增行: 填表头主键与行标识。</summary>
@@ -98,7 +116,17 @@ namespace GalteZo.Financia.UI
             {
                 BindingContext[MySet.Tables[1]].EndCurrentEdit();
             }
-            if (SaveSet(MySet) < 0)
+            // the blank line is no line of the bill: saved without it, then a new one
+            if (BlankLine != null)
+            {
+                MySet.Tables[1].Rows.Remove(BlankLine);
+            }
+            int saved = SaveSet(MySet);
+            if (BlankLine != null)
+            {
+                AddBlankLine();
+            }
+            if (saved < 0)
             {
                 BaseOp.Msg("保存失败!");
                 return;

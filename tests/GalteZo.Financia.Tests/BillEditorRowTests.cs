@@ -12,7 +12,7 @@ using Xunit;
 namespace GalteZo.Financia.Tests
 {
     /// <summary>
-    /// The bill editors on FrmBillEditBase, each opened as its list opens it and shown: the line grid gives the new row
+    /// The bill editors on FrmBillEditBase, each opened as its list opens it and shown: the line grid gives a blank line
     /// a user types a line into when the bill is editable, and none when it is approved (read-only).
     /// </summary>
     public partial class FinanceListTests
@@ -24,20 +24,24 @@ namespace GalteZo.Financia.Tests
             return list.OwnedForms.OfType<FrmBillEditBase>().Single(f => !f.IsDisposed);
         }
 
-        /// <summary>The shown editor's line grid: the bill's lines and, when editable, the new row below them; the editor closed after.</summary>
+        /// <summary>
+        /// The shown editor's line grid: the bill's lines and, when editable, one blank (new) line last, below them, and no grid
+        /// new row (Mono's loses typed lines); the editor closed after.
+        /// </summary>
         static void LineRow(Form edit, bool editable)
         {
             using (edit)
             {
                 DataGridView grid = Field<DataGridView>(edit, "GridList");
-                int lines = Field<DataSet>(edit, "MySet").Tables[1].Rows.Count;
-                Assert.Equal((edit.Text, true, editable, lines + (editable ? 1 : 0), editable),
-                    (edit.Text, grid.Visible, grid.AllowUserToAddRows, grid.Rows.GetRowCount(DataGridViewElementStates.Visible), grid.Rows.Cast<DataGridViewRow>().Any(r => r.IsNewRow)));
+                DataRow[] lines = Field<DataSet>(edit, "MySet").Tables[1].Select();
+                Assert.Equal((edit.Text, true, false, lines.Length, editable ? 1 : 0, editable),
+                    (edit.Text, grid.Visible, grid.AllowUserToAddRows, grid.Rows.GetRowCount(DataGridViewElementStates.Visible),
+                    lines.Count(r => r.RowState == DataRowState.Added), lines.LastOrDefault()?.RowState == DataRowState.Added));
             }
         }
 
         [Fact]
-        public void BillEditors_OpenedFromTheirLists_GiveANewRowToTypeALineInto_UnlessTheBillIsApproved()
+        public void BillEditors_OpenedFromTheirLists_GiveABlankLineToTypeALineInto_UnlessTheBillIsApproved()
         {
             OparateFinancia logic = new OparateFinancia();
             long feeMid = BaseOp.GetTableId("tb_Fi_FeeM");

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
@@ -32,6 +33,25 @@ namespace GalteZo.Financia.Tests
                 foreach (string c in new[] { "accamt", "selectamt" })
                     Assert.Equal(rows.Take(rows.Length - 1).Sum(r => r.Cells[c].Value is DBNull ? 0m : Convert.ToDecimal(r.Cells[c].Value)), Convert.ToDecimal(sum.Cells[c].Value));
             }
+        }
+
+        /// <summary>The rebate list's 新增 (FrmFeeStrike): one line typed (备注, 金额) and 保存 store that line only, not the blank line below it.</summary>
+        [Fact]
+        public void RebateList_New_StoresTheOneLineTyped()
+        {
+            object mid;
+            using (Form list = Open(UI, "FrmFeeStrikeList"))
+            {
+                FinanciaScreenTests.Listed(list);
+                using (Form edit = Opened(list, "Btn_Add_Click"))
+                {
+                    mid = Field<DataSet>(edit, "MySet").Tables[0].Rows[0]["Accbill_MID"];
+                    TypeLine(edit, -1, new[] { "accbill_bz", "accbill_fcost" }, "返费", "75.5");
+                    Field<Button>(edit, "Btn_Save").PerformClick();
+                }
+            }
+            Assert.Equal(new[] { "返费 75.5" }, BaseOp.GetDt("select * from tb_Fi_AccbillItem where Accbill_MID = " + mid).Rows.Cast<DataRow>()
+                .Select(r => r["accbill_bz"] + " " + r["accbill_fcost"]));
         }
     }
 }

@@ -9,24 +9,36 @@ using Xunit;
 
 namespace GalteZo.Financia.Tests
 {
-    /// <summary>The expense list's 计提记账 (Btn_Voucher) on a chosen bill: FrmCredenceInput with its lines typed into the grid and saved.</summary>
+    /// <summary>FrmCredenceInput with its lines typed into the grid and saved: from the expense list's 计提记账 (Btn_Voucher) on a chosen bill, and from the voucher list's 新增.</summary>
     public partial class FinanceListTests
     {
-        /// <summary>A voucher line as a user types it: a click under 科目 in row arg_row (the new row if -1), the subject typed, Tab to 借方 and 贷方, each typed, then 保存 takes the focus.</summary>
-        static void TypeVoucherLine(Form arg_voucher, int arg_row, string arg_subject, string arg_debit, string arg_credit)
+        /// <summary>The columns a voucher line is typed into: 科目, 借方, 贷方.</summary>
+        static readonly string[] VoucherColumns = { "subjectcode", "debitamt", "creditamt" };
+
+        /// <summary>
+        /// A line as a user types it into a bill editor's grid: a click in row arg_row (the last row, the blank line, if -1) under the first
+        /// of arg_columns, the text typed, Tab to the next column, its text typed, ..., then 保存 takes the focus.
+        /// </summary>
+        static void TypeLine(Form arg_edit, int arg_row, string[] arg_columns, params string[] arg_typed)
         {
-            DataGridView grid = Field<DataGridView>(arg_voucher, "GridList");
+            DataGridView grid = Field<DataGridView>(arg_edit, "GridList");
             grid.Focus();
-            grid.CurrentCell = grid["subjectcode", arg_row < 0 ? grid.NewRowIndex : arg_row];
-            string[] typed = { arg_subject, arg_debit, arg_credit };
-            for (int i = 0; i < typed.Length; i++)
+            int row = arg_row < 0 ? grid.Rows.Count - 1 : arg_row;
+            for (int i = 0; i < arg_typed.Length; i++)
             {
-                grid.CurrentCell = grid[new[] { "subjectcode", "debitamt", "creditamt" }[i], grid.CurrentCell.RowIndex];
+                grid.CurrentCell = grid[arg_columns[i], row];
                 grid.BeginEdit(true);
-                grid.EditingControl.Text = typed[i];
+                grid.EditingControl.Text = arg_typed[i];
                 grid.EndEdit();
             }
-            Field<Control>(arg_voucher, "Btn_Save").Focus();
+            Field<Control>(arg_edit, "Btn_Save").Focus();
+        }
+
+        /// <summary>The lines the server stored under voucher id: subject, debit and credit.</summary>
+        static string[] VoucherLines(string id)
+        {
+            return BaseOp.GetDt("select * from tb_Fi_CredenceD where CredenceID = " + id).Rows.Cast<DataRow>()
+                .Select(r => r["subjectcode"] + " " + Convert.ToDecimal(r["debitamt"]) + " " + Convert.ToDecimal(r["creditamt"])).OrderBy(x => x).ToArray();
         }
 
         [Fact]
@@ -41,20 +53,51 @@ namespace GalteZo.Financia.Tests
                 Click(list, "Btn_Voucher_Click");
                 using (Form voucher = list.OwnedForms.OfType<FrmCredenceInput>().Single())
                 {
-                    TypeVoucherLine(voucher, -1, "6601", "100", "0");
-                    // Mono's grid shows a blank first row once a line is typed into its new row: the second line goes there
-                    TypeVoucherLine(voucher, 0, "1002", "0", "60");
+                    TypeLine(voucher, -1, VoucherColumns, "6601", "100", "0");
+                    TypeLine(voucher, -1, VoucherColumns, "1002", "0", "60");
                     Button save = Field<Button>(voucher, "Btn_Save");
                     Assert.Equal("借贷不平衡, 不能保存!", Said(() => save.PerformClick()));
 
-                    TypeVoucherLine(voucher, 0, "1002", "0", "100");
+                    TypeLine(voucher, 1, VoucherColumns, "1002", "0", "100");
                     save.PerformClick();
                 }
             }
             Assert.Equal("0", BaseOp.GetValue("select count(*) from tb_Fi_CredenceM where pre_ID = " + first));
             string id = BaseOp.GetValue("select CredenceID from tb_Fi_CredenceM where sstype = 'asconsumeveri' and pre_ID = " + bill);
-            Assert.Equal(new[] { "1002 0 100", "6601 100 0" }, BaseOp.GetDt("select * from tb_Fi_CredenceD where CredenceID = " + id).Rows.Cast<DataRow>()
-                .Select(r => r["subjectcode"] + " " + Convert.ToDecimal(r["debitamt"]) + " " + Convert.ToDecimal(r["creditamt"])).OrderBy(x => x));
+            Assert.Equal(new[] { "1002 0 100", "6601 100 0" }, VoucherLines(id));
+        }
+
+        /// <summary>
+        /// The voucher list's 新增: three lines typed one under another into the new voucher, unbalanced, are refused (借贷不平衡) and
+        /// nothing is stored; the third line's 贷方 typed again to balance them, exactly those three lines are stored (not the blank line below).
+        /// </summary>
+        [Fact]
+        public void VoucherList_New_StoresTheThreeLinesTyped_AndNoneUnbalanced()
+        {
+            string id = null, refused = null, said = "";
+            string[] unbalanced = null;
+            using (Form list = Open(UI, "FrmCredenceDetailList"))
+            {
+                FinanciaScreenTests.Listed(list);
+                Drive<FrmCredenceInput>(() => Click(list, "Btn_Insert_Click"), voucher =>
+                {
+                    id = Field<DataSet>(voucher, "MySet").Tables[0].Rows[0]["CredenceID"].ToString();
+                    TypeLine(voucher, -1, VoucherColumns, "6601", "100", "0");
+                    TypeLine(voucher, -1, VoucherColumns, "1002", "0", "60");
+                    TypeLine(voucher, -1, VoucherColumns, "1001", "0", "30");
+                    Button save = Field<Button>(voucher, "Btn_Save");
+                    refused = Said(() => save.PerformClick());
+                    unbalanced = VoucherLines(id);
+                    TypeLine(voucher, 2, VoucherColumns, "1001", "0", "40");
+                    said = Said(() => save.PerformClick());
+                    voucher.Close();
+                    return true;
+                });
+            }
+            Assert.Equal("借贷不平衡, 不能保存!", refused);
+            Assert.Empty(unbalanced);
+            Assert.Null(said);
+            Assert.Equal(new[] { "1001 0 40", "1002 0 60", "6601 100 0" }, VoucherLines(id));
         }
     }
 }
