@@ -27,6 +27,7 @@ namespace GalteZo.Store.UI
         private MyButton Btn_Close;
         private DataTable Warehouses;
         private MyTextBox billno;
+        private DataRow BlankLine;
 
         /// <summary>arg_id null: a new order; arg_copytype null: the saved order; else a copy of it.</summary>
         protected StoreOrderForm(bool arg_in, DataTable arg_table, long? arg_id, string arg_copytype)
@@ -121,11 +122,14 @@ namespace GalteZo.Store.UI
                 x = 10;
                 y += 30;
             }
+            // sized before the anchored grid and buttons go in, its panel (below the title bar, Padding) y + 350 high
+            this.ClientSize = new Size(780, y + 350 + this.Padding.Vertical);
             MainList = new DataGridView();
             MainList.Location = new Point(10, y + 5);
             MainList.Size = new Size(760, 300);
             MainList.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
             MainList.AutoGenerateColumns = false;
+            MainList.AllowUserToAddRows = false;
             foreach (string[] c in new string[][] {
                 new string[] { "pdno", "货品代码" }, new string[] { "pdname", "货品名称" }, new string[] { "spec", "规格" },
                 new string[] { "packtype", "包装" }, new string[] { "informqty", "通知数量" }, new string[] { "batchno", "批号" },
@@ -146,6 +150,7 @@ namespace GalteZo.Store.UI
             Btn_Save.Size = new Size(75, 25);
             Btn_Save.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             Btn_Save.Click += new EventHandler(this.Btn_Save_Click);
+            Btn_Save.Click += delegate { AddBlankLine(); };
             Btn_Close = new MyButton();
             Btn_Close.Text = "关闭";
             Btn_Close.Location = new Point(695, y + 315);
@@ -154,11 +159,18 @@ namespace GalteZo.Store.UI
             Btn_Close.Click += delegate { this.Close(); };
             this.PanrentPanel.Controls.Add(Btn_Save);
             this.PanrentPanel.Controls.Add(Btn_Close);
-            this.ClientSize = new Size(780, y + 350);
             this.IsResize = true;
             // Mono validates every bound box when the form closes, writing the same texts again: only a changed value counts
             MySet.Tables[0].ColumnChanging += delegate(object s, DataColumnChangeEventArgs e) { isDataChanged = isDataChanged || e.Row[e.Column].ToString() != Convert.ToString(e.ProposedValue); };
-            MySet.Tables[1].ColumnChanged += delegate { isDataChanged = true; };
+            // a line's defaults (NewLine) are no change; a value put into the blank line makes it a line, with a new blank line below
+            MySet.Tables[1].ColumnChanged += delegate(object s, DataColumnChangeEventArgs e)
+            {
+                isDataChanged = isDataChanged || e.Row.RowState != DataRowState.Detached;
+                if (e.Row == BlankLine && e.ProposedValue != DBNull.Value)
+                {
+                    AddBlankLine();
+                }
+            };
             MySet.Tables[1].TableNewRow += new DataTableNewRowEventHandler(this.NewLine);
             this.FormClosing += new FormClosingEventHandler(this.Frm_FormClosing);
             if (MySet.Tables[0].Rows[0]["posted"].ToString() == "1")
@@ -166,6 +178,20 @@ namespace GalteZo.Store.UI
                 MainList.ReadOnly = true;
                 Btn_Save.Enabled = false;
             }
+            else
+            {
+                AddBlankLine();
+            }
+        }
+
+        /// <summary>
+        /// The blank line kept at the end of an editable order's lines (NewLine fills its ids), typed into as the grid's new row
+        /// would be: Mono's grid loses or scrambles lines typed into its new row. 保存 drops it and adds the next.
+        /// </summary>
+        private void AddBlankLine()
+        {
+            BlankLine = MySet.Tables[1].NewRow();
+            MySet.Tables[1].Rows.Add(BlankLine);
         }
 
         private MyTextBox AddBox(string arg_label, string arg_column, ref int x, ref int y)
@@ -206,9 +232,7 @@ namespace GalteZo.Store.UI
             this.Validate();
             this.BindingContext[MySet.Tables[0]].EndCurrentEdit();
             this.BindingContext[MySet.Tables[1]].EndCurrentEdit();
-            // Mono's grid commits its untouched new row: entering the new row adds two rows and leaves the
-            // first blank, and the EndCurrentEdit above ends the one still pending. A line that holds none
-            // of the grid's columns is no goods line.
+            // A line that holds none of the grid's columns (the blank line kept at the end) is no goods line.
             foreach (DataRow line in MySet.Tables[1].Select("", "", DataViewRowState.Added))
             {
                 bool blank = true;

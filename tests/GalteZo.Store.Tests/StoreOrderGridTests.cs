@@ -1,6 +1,8 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using GalteZo.Store.Logic;
 using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
@@ -32,6 +34,49 @@ namespace GalteZo.Store.Tests
             }
         }
 
+        /// <summary>
+        /// FrmInOrderList's 新增: its 保存 and 关闭 lie inside the window; three goods lines typed one under another are stored as typed
+        /// (not the blank line below them); once posted, the order opened with 修改 shows them and no blank line.
+        /// </summary>
+        [Fact]
+        public void NewInOrder_StoresTheThreeLinesTyped_ItsButtonsInTheWindow()
+        {
+            string orderno = StoreTestData.NewPdno();
+            string[] lines = { StoreTestData.NewPdno() + " 10x10 3", StoreTestData.NewPdno() + " 20x20 5", StoreTestData.NewPdno() + " 30x30 7" };
+            long id;
+            using (Form list = Open(UI, "FrmInOrderList"))
+            {
+                Click(list, "Btn_New_Click");
+                using (Form order = list.OwnedForms.Single())
+                {
+                    foreach (Control button in new[] { Field<Control>(order, "Btn_Save"), Field<Control>(order, "Btn_Close") })
+                    {
+                        Assert.True(order.ClientRectangle.Contains(order.RectangleToClient(button.RectangleToScreen(button.ClientRectangle))), button.Text + " lies outside the window");
+                        Assert.Same(button, SeenAt(order, button));
+                    }
+                    TypeHead(order, orderno);
+                    foreach (string[] line in lines.Select(l => l.Split(' ')))
+                    {
+                        TypeLine(order, line[0], line[2], line[1]);
+                    }
+                    Field<Button>(order, "Btn_Save").PerformClick();
+                    id = Convert.ToInt64(Field<DataSet>(order, "MySet").Tables[0].Rows[0]["storeid"]);
+                    order.Close();
+                }
+                Assert.Equal(lines, new OparateInStore().RetrieveRow(id).Tables[1].Rows.Cast<DataRow>()
+                    .Select(r => r["pdno"] + " " + r["spec"] + " " + Convert.ToDouble(r["informqty"])));
+                new OparateInStore().SubmitData(id);
+                Query(list, " where orderno='" + orderno + "'");
+                Click(list, "Btn_Modify_Click");
+                using (Form order = list.OwnedForms.Single())
+                {
+                    DataGridView grid = Field<DataGridView>(order, "MainList");
+                    Assert.Equal(lines, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["pdno"].Value + " " + r.Cells["spec"].Value + " " + Convert.ToDouble(r.Cells["informqty"].Value)));
+                    order.Close();
+                }
+            }
+        }
+
         /// <summary>The order's head as a user fills it: customer, order number, the first warehouse.</summary>
         static void TypeHead(Form arg_order, string arg_orderno)
         {
@@ -42,25 +87,21 @@ namespace GalteZo.Store.Tests
         }
 
         /// <summary>
-        /// A goods line as a user types it: a click in the grid's new row (or in row arg_row) under 货品代码, the code typed,
+        /// A goods line as a user types it: a click in the grid's last row (the blank line) under 货品代码, the code typed,
         /// (Tab to 规格, the spec typed, when one is given,) Tab to 通知数量, the quantity typed, then the click on 保存 takes the focus.
         /// </summary>
-        static void TypeLine(Form arg_order, string arg_pdno, string arg_qty, int arg_row = -1, string arg_spec = null)
+        static void TypeLine(Form arg_order, string arg_pdno, string arg_qty, string arg_spec = null)
         {
             DataGridView grid = Field<DataGridView>(arg_order, "MainList");
             grid.Focus();
-            grid.CurrentCell = grid["pdno", arg_row < 0 ? grid.NewRowIndex : arg_row];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = arg_pdno;
-            if (arg_spec != null)
+            int row = grid.Rows.Count - 1;
+            foreach (string[] typed in new[] { new[] { "pdno", arg_pdno }, new[] { "spec", arg_spec }, new[] { "informqty", arg_qty } }.Where(c => c[1] != null))
             {
-                grid.CurrentCell = grid["spec", grid.CurrentCell.RowIndex];
+                grid.CurrentCell = grid[typed[0], row];
                 grid.BeginEdit(true);
-                grid.EditingControl.Text = arg_spec;
+                grid.EditingControl.Text = typed[1];
+                grid.EndEdit();
             }
-            grid.CurrentCell = grid["informqty", grid.CurrentCell.RowIndex];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = arg_qty;
             Field<Control>(arg_order, "Btn_Save").Focus();
         }
 
@@ -71,9 +112,8 @@ namespace GalteZo.Store.Tests
             using (Form order = arg_list.OwnedForms.Last())
             {
                 TypeHead(order, arg_orderno);
-                TypeLine(order, arg_pdnos[0], "3", -1, "10x10");
-                // Mono's grid shows a blank first row once a line is typed into its new row: the second line goes there
-                TypeLine(order, arg_pdnos[1], "5", 0, "20x20");
+                TypeLine(order, arg_pdnos[0], "3", "10x10");
+                TypeLine(order, arg_pdnos[1], "5", "20x20");
                 Click(order, "Btn_Save_Click");
                 order.Close();
             }
