@@ -75,7 +75,7 @@ namespace GalteZo.Financia.Tests
                 foreach (string line in new[] { a[0], b[1] })
                 {
                     DataGridViewRow row = Choose(list, "Credence_DID", line, "selec");
-                    Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(row.Cells["selec"].ColumnIndex, row.Index));
+                    ClickBox(grid, row.Cells["selec"]);
                 }
                 Choose(list, "Credence_DID", a[1], "summary");
                 Assert.Equal(new[] { "6601 100 0", "1002 0 100", "6601 50 0", "1001 0 50" }, Printed(list, () => Click(list, "Btn_PrintAll_Click")));

@@ -115,8 +115,7 @@ namespace GalteZo.Master.Tests
                 {
                     foreach (string box in boxes)
                     {
-                        lines.CurrentCell = lines[box, 0];
-                        Call(lines, "OnCellContentClick", new DataGridViewCellEventArgs(lines.CurrentCell.ColumnIndex, 0));
+                        ClickBox(lines, lines[box, 0]);
                     }
                     lines.CurrentCell = lines["Supplyname", 0];
                     Click(cs, "Btn_Save_Click");

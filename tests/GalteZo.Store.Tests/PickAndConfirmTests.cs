@@ -65,8 +65,7 @@ namespace GalteZo.Store.Tests
                 if (grid.Rows.Count < 2) return false;
                 foreach (DataGridViewRow row in grid.Rows)
                 {
-                    grid.CurrentCell = row.Cells["selec"];
-                    Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(row.Cells["selec"].ColumnIndex, row.Index));
+                    ClickBox(grid, row.Cells["selec"]);
                 }
                 grid.CurrentCell = grid.Rows[0].Cells["pdno"];
                 Click(dlg, "Btn_Ok_Click");
