@@ -70,8 +70,9 @@ namespace GalteZo.Store.Logic
 
         /// <summary>
         /// 多批次拣货: the line takes the first chosen stock row; each further one gets a copy of
-        /// the line, placed after it, for the rest of the notified quantity. Each line but the last
-        /// notifies what it takes, the last the rest: the lines add up to the notified quantity.
+        /// the line, placed after it, for the rest of the notified quantity, until that is covered:
+        /// a row chosen beyond it gets no line and keeps its stock. Each line but the last notifies
+        /// what it takes, the last the rest: the lines add up to the notified quantity.
         /// </summary>
         public void AddOutPd(DataTable arg_detail, DataRow arg_line, int arg_index, DataRow[] arg_stock)
         {
@@ -81,7 +82,7 @@ namespace GalteZo.Store.Logic
             }
             double left = StoreSql.Num(arg_line["informqty"]);
             int at = arg_index;
-            for (int i = 0; i < arg_stock.Length; i++)
+            for (int i = 0; i < arg_stock.Length && (i == 0 || left > 0); i++)
             {
                 DataRow line = arg_line;
                 if (i > 0)

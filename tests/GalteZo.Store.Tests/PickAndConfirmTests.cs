@@ -60,22 +60,46 @@ namespace GalteZo.Store.Tests
             StoreTestData.Exec("update wms_storedetail set pdid = 77 where storeid = @p0", outid);
 
             // in the dialog: the goods number typed, the query, both rows' boxes clicked, 确定
-            string[] bins = Picking(outid, "txt_pdno", pdno, (dlg, grid) =>
-            {
-                if (grid.Rows.Count < 2) return false;
-                foreach (DataGridViewRow row in grid.Rows)
-                {
-                    ClickBox(grid, row.Cells["selec"]);
-                }
-                grid.CurrentCell = grid.Rows[0].Cells["pdno"];
-                Click(dlg, "Btn_Ok_Click");
-                return true;
-            });
-            Assert.Equal(new[] { "A-01-01", "A-01-02" }, bins);
+            Assert.Equal(new[] { "A-01-01", "A-01-02" }, Picking(outid, "txt_pdno", pdno, TickBoth));
             Assert.Empty(messages);
             DataRow[] saved = new OparateOutStore().RetrieveRow(outid).Tables[1].Rows.Cast<DataRow>().ToArray();
             Assert.Equal(new[] { 1.0, 2.0 }, saved.Select(r => Convert.ToDouble(r["informqty"])));
             Assert.Equal(new[] { 1.0, 2.0 }, saved.Select(r => Convert.ToDouble(r["opqty"])));
+        }
+
+        /// <summary>
+        /// 多批次拣货 of 1 over stock rows of 5 and 2, both ticked and 确定, then 保存: the first row covers it, so one line is
+        /// stored, notifying and taking 1, and the second row gets no line and keeps its stock.
+        /// </summary>
+        [Fact]
+        public void Picking_RowTickedBeyondTheQuantity_GetsNoLineAndKeepsItsStock()
+        {
+            string pdno = StoreTestData.NewPdno();
+            StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 5), "A-01-01");
+            long second = StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 2), "A-01-02");
+            long outid = StoreTestData.SaveOrder(false, pdno, 1);
+            StoreTestData.Exec("update wms_storedetail set pdid = 77 where storeid = @p0", outid);
+
+            Assert.Equal(new[] { "A-01-01" }, Picking(outid, "txt_pdno", pdno, TickBoth));
+            Assert.Empty(messages);
+            DataRow line = new OparateOutStore().RetrieveRow(outid).Tables[1].Rows.Cast<DataRow>().Single();
+            Assert.Equal(1.0, Convert.ToDouble(line["informqty"]));
+            Assert.Equal(1.0, Convert.ToDouble(line["opqty"]));
+            DataRow[] stock = new OparateOutStore().SelectPd("一号仓", "物资代码", pdno, 1).Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(2.0, Convert.ToDouble(stock.Single(r => Convert.ToInt64(r["storageid"]) == second)["useqty"]));
+        }
+
+        /// <summary>In the stock dialog, once both rows are listed: both rows' boxes clicked, 确定.</summary>
+        static bool TickBoth(FrmSelectStorage arg_dlg, DataGridView arg_grid)
+        {
+            if (arg_grid.Rows.Count < 2) return false;
+            foreach (DataGridViewRow row in arg_grid.Rows)
+            {
+                ClickBox(arg_grid, row.Cells["selec"]);
+            }
+            arg_grid.CurrentCell = arg_grid.Rows[0].Cells["pdno"];
+            Click(arg_dlg, "Btn_Ok_Click");
+            return true;
         }
 
         /// <summary>
