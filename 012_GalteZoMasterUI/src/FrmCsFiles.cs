@@ -13,6 +13,9 @@ namespace GalteZo.Master.UI
             : base(arg_row["csid"].ToString(), "CsFiles", true)
         {
             this.Text = "客户附件 - " + arg_row["csname"];
+            // on closing, the count of its files (Rowcount) becomes the partner's filecount, the lists' Files
+            FormClosed += (s, e) => new CallCommonService().ReturnDataTable("update client set filecount=@n where csid=@id",
+                new[] { "@n", "@id" }, new object[] { Rowcount, arg_row["csid"] });
         }
     }
 }

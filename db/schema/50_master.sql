@@ -12,7 +12,9 @@ create table client (csid bigint not null primary key, orgid bigint, csno nvarch
 	paycode nvarchar(50), CounterFeetype nvarchar(50), financelinkman nvarchar(50), financetel nvarchar(50), financefax nvarchar(50),
 	belongcs nvarchar(100), iscompeted nvarchar(20), memo nvarchar(500), remark nvarchar(500), Auditing nvarchar(10), isUse nvarchar(10),
 	ifcs bit default 0, ifpv bit default 0, warranted nvarchar(10), isdel int default 0, creater nvarchar(50), createtime nvarchar(30),
-	updater nvarchar(50), updatetime nvarchar(30), modifyman nvarchar(50), modifytime nvarchar(30));
+	updater nvarchar(50), updatetime nvarchar(30), modifyman nvarchar(50), modifytime nvarchar(30),
+	-- the supplier list's Files column (FrmExternalsupplierList: select *), the count FrmCsFiles writes on closing, as biocontract's
+	filecount int default 0);
 -- 贸易单位 (BaseOp.SelectTrade, FrmFindTrade: FrmStatRevFeeQry's 经营单位, matched against the fees' tradeunit): the partners, as FrmInContract's 经营单位 picks them.
 create view trade as select csid as trade_id, csno as trade_code, csname as trade_name from client where ifnull(isdel, 0) = 0;
 -- 客户联系人 / 银行 / 币种 / 供应商 / 代理人 (MySet.Tables[1..5] of the customer forms).

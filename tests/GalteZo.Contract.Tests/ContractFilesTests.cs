@@ -12,6 +12,24 @@ namespace GalteZo.Contract.Tests
     [Collection("server")]
     public class ContractFilesTests
     {
+        /// <summary>The in-list's 附件 on the contract (its row made current): the attachment window it opens.</summary>
+        static Form Files(Form list, string no)
+        {
+            Pick(Wait(list, null), no);
+            Click(list, "Btn_AddFile_Click");
+            return list.OwnedForms.Single(f => f is GalteZo.Contract.UI.FrmContractFiles);
+        }
+
+        /// <summary>The file's row made current and 删除 pressed, its question answered 是; gives the grid once it lists count files.</summary>
+        static DataGridView Delete(Form files, string name, int count)
+        {
+            DataGridView grid = Field<DataGridView>(files, "GridList");
+            grid.CurrentCell = Row(grid, name).Cells["filename"];
+            using (new Answers { Reply = DialogResult.Yes })
+                Click(files, "Btn_Del_Click");
+            return ListedFiles(files, count);
+        }
+
         [Fact]
         public void InListFiles_OneOfThreeDeleted_ListsTheOtherTwo_AndDownloadWritesTheTickedOne()
         {
@@ -24,15 +42,10 @@ namespace GalteZo.Contract.Tests
             {
                 using (Form list = Open("GalteZo.Contract.UI", "FrmInContractList"))
                 {
-                    Pick(Wait(list, null), no);
-                    Click(list, "Btn_AddFile_Click");
-                    using (Form files = list.OwnedForms.Single(f => f is GalteZo.Contract.UI.FrmContractFiles))
+                    using (Form files = Files(list, no))
                     {
-                        DataGridView grid = ListedFiles(files, 3);
-                        grid.CurrentCell = Row(grid, "bank.txt").Cells["filename"];
-                        using (new Answers { Reply = DialogResult.Yes })
-                            Click(files, "Btn_Del_Click");
-                        grid = ListedFiles(files, 2);
+                        ListedFiles(files, 3);
+                        DataGridView grid = Delete(files, "bank.txt", 2);
                         Assert.Equal(new[] { "invoice-7.txt", "plan.txt" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["filename"].Value).OrderBy(n => n));
 
                         ClickBox(grid, Row(grid, "plan.txt").Cells["selec"]);
@@ -45,6 +58,26 @@ namespace GalteZo.Contract.Tests
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void InListFiles_TwoUploadedOneDeleted_Closed_ItsQueryShowsOneUnderFiles()
+        {
+            string no = Unique("FJ");
+            long id = NewContract("FrmInContractList", no, Now(0), "待派工");
+            Upload("ContractAttachAA/" + id, "bank.txt", "plan.txt");
+
+            using (Form list = Open("GalteZo.Contract.UI", "FrmInContractList"))
+            {
+                using (Form files = Files(list, no))
+                {
+                    ListedFiles(files, 2);
+                    Delete(files, "bank.txt", 1);
+                    Click(files, "Btn_Close_Click");
+                }
+                // 查询当天数据 (the list's 查询方式)
+                Assert.Equal("1", Refreshed(list, no).Cells["filecount"].FormattedValue);
             }
         }
     }

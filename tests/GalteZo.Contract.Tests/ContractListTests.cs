@@ -67,16 +67,7 @@ namespace GalteZo.Contract.Tests
             {
                 DataGridView list = Wait(frm, null);
                 Assert.Equal("7", Pick(list, seven).Cells["filecount"].FormattedValue);
-                // the grid's 排序: 文件 ticked by a click on its box, then (after a click on its name) 确定
-                Drive<MyControls.FrmSetSort>(() => ((MyControls.MyDataGridView)list).ItemSort_Click(list, EventArgs.Empty), dlg =>
-                {
-                    DataGridView columns = Field<DataGridView>(dlg, "MainList");
-                    DataGridViewRow files = columns.Rows.Cast<DataGridViewRow>().Single(r => "文件".Equals(r.Cells["ColText"].Value));
-                    ClickBox(columns, files.Cells["selec"]);
-                    columns.CurrentCell = files.Cells["ColText"];
-                    Click(dlg, "Btn_Ok_Click");
-                    return true;
-                });
+                SortOn(list, "文件");
                 Assert.Equal(new[] { seven, two, none }, Numbers(list).Where(n => n == two || n == seven || n == none));
             }
         }

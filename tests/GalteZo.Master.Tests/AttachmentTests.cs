@@ -71,5 +71,30 @@ namespace GalteZo.Master.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void SupplierFiles_TwoFiles_Closed_ItsQueryShowsTwoUnderFiles_AndItsSortOnFilesSortsTheList()
+        {
+            string name = Unique("附件");
+            OparateClient logic = new OparateClient();
+            long none = MasterJobTests.NewCustomer(logic, name + "甲"), two = MasterJobTests.NewCustomer(logic, name + "乙");
+            Upload("CsFiles/" + two, "bank.txt", "license.txt");
+
+            using (Form list = SupplierList(name, two))
+            {
+                Click(list, "Btn_AddFile_Click");
+                using (Form files = list.OwnedForms.Single(f => f.GetType().Name == "FrmCsFiles"))
+                {
+                    ListedFiles(files, 2);
+                    Click(files, "Btn_Close_Click");
+                }
+                // the list's search again (Enter in its box)
+                Click(list, "TxtSearch_KeyDown", new KeyEventArgs(Keys.Return));
+                DataGridView grid = Listed(list);
+                Assert.Equal("2", Select(grid, "csid", two).Cells["filecount"].FormattedValue);
+                SortOn(grid, "Files");
+                Assert.Equal(new[] { two, none }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["csid"].Value)));
+            }
+        }
     }
 }

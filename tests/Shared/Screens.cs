@@ -145,6 +145,20 @@ namespace GalteZo.Tests.Shared
 			Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex));
 		}
 
+		/// <summary>The grid's 排序 (FrmSetSort): the column of that header ticked by a click on its box, then (after a click on its name) 确定.</summary>
+		public static void SortOn(DataGridView grid, string header)
+		{
+			Drive<MyControls.FrmSetSort>(() => ((MyControls.MyDataGridView)grid).ItemSort_Click(grid, EventArgs.Empty), dlg =>
+			{
+				DataGridView columns = Field<DataGridView>(dlg, "MainList");
+				DataGridViewRow row = columns.Rows.Cast<DataGridViewRow>().Single(r => header.Equals(r.Cells["ColText"].Value));
+				ClickBox(columns, row.Cells["selec"]);
+				columns.CurrentCell = row.Cells["ColText"];
+				Click(dlg, "Btn_Ok_Click");
+				return true;
+			});
+		}
+
 		/// <summary>Drives pick dialog T, which open shows: the name typed, its query, the first row's 选择 box clicked (the form's handler, then the tick) and 确定.</summary>
 		public static void Tick<T>(Action open, string name) where T : Form
 		{
