@@ -80,5 +80,17 @@ namespace GalteZo.Contract.Tests
                 Assert.Equal("1", Refreshed(list, no).Cells["filecount"].FormattedValue);
             }
         }
+
+        [Fact]
+        public void InListFiles_ListsA40960ByteFileAs40KB()
+        {
+            string no = Unique("FJ");
+            long id = NewContract("FrmInContractList", no, Now(0), "待派工");
+            Upload("ContractAttachAA/" + id, "scan.pdf", new byte[40960]);
+
+            using (Form list = Open("GalteZo.Contract.UI", "FrmInContractList"))
+            using (Form files = Files(list, no))
+                Assert.Equal("40", ListedFiles(files, 1).Rows[0].Cells["filesize"].FormattedValue);
+        }
     }
 }

@@ -59,7 +59,7 @@ namespace GalteZo.Report.Tests
                 using (Form up = Upload(local))
                     Assert.Equal(1, Field<int>(up, "intResult"));
                 DataRow row = List().Rows.Cast<DataRow>().Single(r => (string)r["FileName"] == "合同.txt");
-                Assert.Equal(new FileInfo(local).Length, Convert.ToInt64(row["FileSize"]));
+                Assert.Equal(new FileInfo(local).Length / 1024, Convert.ToInt64(row["FileSize"]));
 
                 // Sending the same name again finds it on the server and sends nothing.
                 using (Form again = Upload(local))

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using static GalteZo.Tests.Shared.Screens;
@@ -17,14 +18,17 @@ namespace GalteZo.Tests.Shared
 		/// <summary>Sends files (each holding its own name) to the server folder through the program's file service.</summary>
 		public static void Upload(string folder, params string[] names)
 		{
+			foreach (string name in names) Upload(folder, name, Encoding.UTF8.GetBytes(name));
+		}
+
+		/// <summary>Sends a file holding content to the server folder through the program's file service.</summary>
+		public static void Upload(string folder, string name, byte[] content)
+		{
 			string source = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(source);
+			File.WriteAllBytes(Path.Combine(source, name), content);
 			CallFileManageService service = new CallFileManageService();
-			foreach (string name in names)
-			{
-				File.WriteAllText(Path.Combine(source, name), name);
-				if (service.Decompress(service.Compress(Path.Combine(source, name)), folder, name) <= 0) throw new IOException(name);
-			}
+			if (service.Decompress(service.Compress(Path.Combine(source, name)), folder, name) <= 0) throw new IOException(name);
 			Directory.Delete(source, true);
 		}
 

@@ -33,7 +33,7 @@ namespace GalteZo.StandInServer.Services
 			return 1;
 		}
 
-		/// <summary>The files of a folder: FileName, FileSize, Filetype, Filemodifytime (FrmFileList's columns) and pic, the icon
+		/// <summary>The files of a folder: FileName, FileSize (in KB, whole ones, as FrmAddFile's 文件大小(KB) shows it), Filetype, Filemodifytime (FrmFileList's columns) and pic, the icon
 		/// kind (the file type) that FrmFileList sorts by.</summary>
 		public byte[] GetFiles(string dir)
 		{
@@ -46,7 +46,7 @@ namespace GalteZo.StandInServer.Services
 			string folder = Place(dir);
 			if (Directory.Exists(folder))
 				foreach (var f in new DirectoryInfo(folder).GetFiles().OrderBy(f => f.Name, StringComparer.Ordinal))
-					t.Rows.Add(f.Name, f.Length, f.Extension, f.LastWriteTime, f.Extension);
+					t.Rows.Add(f.Name, f.Length / 1024, f.Extension, f.LastWriteTime, f.Extension);
 			return Pack(t);
 		}
 
