@@ -161,7 +161,7 @@ namespace GalteZo.Common.Client.Tests
 
 					DataGridView grid = Field<DataGridView>(frm, "GridList");
 					Assert.Equal(Path.GetFileName(local), Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["filename"].Value);
-					Assert.Equal(new FileInfo(local).Length, Convert.ToInt64(grid.Rows[0].Cells["filesize"].Value));
+					Assert.Equal(new FileInfo(local).Length / 1024, Convert.ToInt64(grid.Rows[0].Cells["filesize"].Value));
 				}
 			}
 			finally
