@@ -113,11 +113,13 @@ create view y_dp_gdsmt as select 0 as selec, pdid, orgid, csid, csname, pdno, cs
 	null as refno, null as sealno from pdinfo where ifnull(isdel, 0) = 0;
 -- 库存 (FrmSelectStorage, procedure p_sel_orgwhsst_by_cond): each stock row (wms_storage, 40_store.sql)
 -- with the in-store order and line it came from and its goods' maker's code and type (pdinfo), under
--- the names the dialog and the picking screen read.
+-- the names the dialog and the picking screen read; useqty is what is not frozen and not held by saved out-store
+-- orders not yet booked out, as 018 OparateOutStore counts it.
 create view v_orgwhsst as select 0 as selec, s.storageid, s.storageid as trackid, s.orgid, s.whsid, s.whsname, s.csid, s.csname,
 	s.pdid, s.pdno, s.pdname, s.spec, p.pdtype as type, d.unit as unitname, d.remark as pdemo, s.packtype, s.placeno,
 	s.batchno, s.batchno as lotno, s.produdate, s.produdate as producedate, s.ifbatchno, s.qty, s.qty as kcqty,
-	s.qty - s.freezeqty as useqty, s.unitnetweight, s.unitgrossweight, s.unitvol, s.indate, s.instoreid, s.instoredetailid,
+	s.qty - s.freezeqty - ifnull((select sum(h.opqty) from wms_storedetail h join wms_store ho on ho.storeid = h.storeid
+		where ho.billtype = 'OUT' and ho.posted = 0 and ifnull(h.isdel, 0) = 0 and h.trackid = s.storageid), 0) as useqty, s.unitnetweight, s.unitgrossweight, s.unitvol, s.indate, s.instoreid, s.instoredetailid,
 	o.orderno, o.billno as instoreno, o.billno as enterno, o.carryno as carno, p.cspdno, 0 as isdel
 	from wms_storage s left join wms_store o on o.storeid = s.instoreid left join wms_storedetail d on d.storedetailid = s.instoredetailid left join pdinfo p on p.pdid = s.pdid;
 -- 往来单位 (FrmFindExternalsupplier, procedure CP_GET_CUSINFO): the customers and suppliers of client (50_master.sql) under

@@ -89,6 +89,27 @@ namespace GalteZo.Store.Tests
             Assert.Equal(2.0, Convert.ToDouble(stock.Single(r => Convert.ToInt64(r["storageid"]) == second)["useqty"]));
         }
 
+        /// <summary>
+        /// 多批次拣货 of 5 over stock rows of 5 and 2, after another saved out order has picked 1 of the first: both ticked and
+        /// 确定, then 保存: the lines take the free stock, 4 and 1, with no refusal.
+        /// </summary>
+        [Fact]
+        public void Picking_RowsPartlyHeldByAnotherOrder_SplitsOnTheFreeStockAndSaves()
+        {
+            string pdno = StoreTestData.NewPdno();
+            StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 5), "A-01-01");
+            StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 2), "A-01-02");
+            long other = StoreTestData.SaveOrder(false, pdno, 1), outid = StoreTestData.SaveOrder(false, pdno, 5);
+            StoreTestData.Exec("update wms_storedetail set pdid = 77 where storeid in (@p0, @p1)", other, outid);
+            Picking(other, "txt_pdno", pdno, TickBoth);
+
+            Assert.Equal(new[] { "A-01-01", "A-01-02" }, Picking(outid, "txt_pdno", pdno, TickBoth));
+            Assert.Empty(messages);
+            DataRow[] saved = new OparateOutStore().RetrieveRow(outid).Tables[1].Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new[] { 4.0, 1.0 }, saved.Select(r => Convert.ToDouble(r["informqty"])));
+            Assert.Equal(new[] { 4.0, 1.0 }, saved.Select(r => Convert.ToDouble(r["opqty"])));
+        }
+
         /// <summary>In the stock dialog, once both rows are listed: both rows' boxes clicked, 确定.</summary>
         static bool TickBoth(FrmSelectStorage arg_dlg, DataGridView arg_grid)
         {
