@@ -13,7 +13,7 @@ namespace GalteZo.Store.Logic
     {
         const string StockSelect = "select s.storageid, s.storageid as trackid, s.pdid, s.pdno, s.pdname, s.spec, s.packtype, s.placeno, s.batchno, " +
             "s.produdate, s.produdate as producedate, s.ifbatchno, s.qty, s.freezeqty, " +
-            "s.qty - s.freezeqty - ifnull((select sum(d.opqty) from wms_storedetail d join wms_store o on o.storeid=d.storeid where o.billtype='OUT' and o.posted=0 and ifnull(d.isdel,0)=0 and d.trackid=s.storageid),0) as useqty, " +
+            "(select v.useqty from v_orgwhsst v where v.storageid=s.storageid) as useqty, " +
             "s.unitnetweight, s.unitgrossweight, s.unitvol, s.whsid, s.whsname, s.csname, s.indate, 0 as selec from wms_storage s";
 
         public OparateOutStore()

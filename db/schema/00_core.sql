@@ -114,7 +114,7 @@ create view y_dp_gdsmt as select 0 as selec, pdid, orgid, csid, csname, pdno, cs
 -- 库存 (FrmSelectStorage, procedure p_sel_orgwhsst_by_cond): each stock row (wms_storage, 40_store.sql)
 -- with the in-store order and line it came from and its goods' maker's code and type (pdinfo), under
 -- the names the dialog and the picking screen read; useqty is what is not frozen and not held by saved out-store
--- orders not yet booked out, as 018 OparateOutStore counts it.
+-- orders not yet booked out (018 OparateOutStore's stock search, split and save check read it here).
 create view v_orgwhsst as select 0 as selec, s.storageid, s.storageid as trackid, s.orgid, s.whsid, s.whsname, s.csid, s.csname,
 	s.pdid, s.pdno, s.pdname, s.spec, p.pdtype as type, d.unit as unitname, d.remark as pdemo, s.packtype, s.placeno,
 	s.batchno, s.batchno as lotno, s.produdate, s.produdate as producedate, s.ifbatchno, s.qty, s.qty as kcqty,
