@@ -5,11 +5,13 @@ namespace GalteZo.Store.Logic
 {
     /// <summary>
     /// 库存查询: the stock (wms_storage) summed by customer, warehouse and goods, or shown bin by
-    /// bin; useqty is what is not frozen.
+    /// bin; useqty is the free stock as the pick dialog's view (v_orgwhsst) counts it: not frozen and not held by saved
+    /// out-store orders not yet booked out.
     /// </summary>
     public class OparateStorage
     {
-        const string Stock = "select s.*, s.storageid as storeid, s.qty - s.freezeqty as useqty, s.qty * s.unitnetweight as netweight, " +
+        const string Stock = "select s.*, s.storageid as storeid, " +
+            "(select v.useqty from v_orgwhsst v where v.storageid=s.storageid) as useqty, s.qty * s.unitnetweight as netweight, " +
             "s.qty * s.unitgrossweight as grossweight, s.qty * s.unitvol as vol from wms_storage s where s.qty <> 0";
 
         /// <summary>库存汇总: the stock as sm_store, its goods' name and spec also as sm_product (FrmstorageSum's search box).</summary>

@@ -28,14 +28,7 @@ namespace GalteZo.Store.Tests
             string[] found = null;
 
             // in the dialog: the maker's code typed, the query, a double-click on the row found
-            string[] bins = Picking(outid, "txt_cspdno", cspdno, (dlg, grid) =>
-            {
-                found = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["cspdno"].Value)).ToArray();
-                if (found.Length == 0) { dlg.Close(); return true; }
-                grid.CurrentCell = grid.Rows[0].Cells["pdno"];
-                Click(dlg, "MainList_DoubleClick");
-                return true;
-            });
+            string[] bins = Picking(outid, "txt_cspdno", cspdno, TakeFirst("cspdno", arg_listed => found = arg_listed));
             Assert.Equal(new[] { "B-02-03" }, bins);
             Assert.Equal(new[] { cspdno }, found);
             Assert.Empty(messages);
@@ -108,6 +101,38 @@ namespace GalteZo.Store.Tests
             DataRow[] saved = new OparateOutStore().RetrieveRow(outid).Tables[1].Rows.Cast<DataRow>().ToArray();
             Assert.Equal(new[] { 4.0, 1.0 }, saved.Select(r => Convert.ToDouble(r["informqty"])));
             Assert.Equal(new[] { 4.0, 1.0 }, saved.Select(r => Convert.ToDouble(r["opqty"])));
+        }
+
+        /// <summary>
+        /// The stock dialog of a pick, after another saved out order has picked the whole of one of its goods' two rows (1 and 2):
+        /// only the row with stock free is listed, and the pick takes it.
+        /// </summary>
+        [Fact]
+        public void Picking_RowHeldWholeByAnotherOrder_IsNotListed()
+        {
+            string pdno = StoreTestData.NewPdno();
+            StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 1), "A-01-01");
+            StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 2), "A-01-02");
+            long other = StoreTestData.SaveOrder(false, pdno, 1), outid = StoreTestData.SaveOrder(false, pdno, 2);
+            StoreTestData.Exec("update wms_storedetail set pdid = 77 where storeid in (@p0, @p1)", other, outid);
+            Assert.Equal(new[] { "A-01-01" }, Picking(other, "txt_pdno", pdno, TickBoth));
+            string[] listed = null;
+
+            Assert.Equal(new[] { "A-01-02" }, Picking(outid, "txt_pdno", pdno, TakeFirst("placeno", arg_listed => listed = arg_listed)));
+            Assert.Equal(new[] { "A-01-02" }, listed);
+        }
+
+        /// <summary>In the stock dialog: the rows' values of the column listed handed on, then a double-click on the first row (none: the dialog closed).</summary>
+        static Func<FrmSelectStorage, DataGridView, bool> TakeFirst(string arg_column, Action<string[]> arg_listed)
+        {
+            return (dlg, grid) =>
+            {
+                arg_listed(grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[arg_column].Value)).ToArray());
+                if (grid.Rows.Count == 0) { dlg.Close(); return true; }
+                grid.CurrentCell = grid.Rows[0].Cells["pdno"];
+                Click(dlg, "MainList_DoubleClick");
+                return true;
+            };
         }
 
         /// <summary>In the stock dialog, once both rows are listed: both rows' boxes clicked, 确定.</summary>

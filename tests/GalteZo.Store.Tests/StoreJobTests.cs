@@ -49,6 +49,9 @@ namespace GalteZo.Store.Tests
             Assert.True(outLogic.SaveData(pick) > 0);
             Assert.Equal(6.0, outLogic.StorageQty(Convert.ToInt64(pick.Tables[1].Rows[0]["storedetailid"])));
             Assert.Equal(10.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
+            // the saved pick holds 4: the summary's and the bin report's usable quantity leave it out
+            Assert.Equal(6.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["useqty"]));
+            Assert.Equal(6.0, Convert.ToDouble(new OparateStorage().PlacenoStat(" and pdno='" + pdno + "'").Rows[0]["useqty"]));
 
             // 出库确认 (FrmOutAffir): saved as affirmed, then submitted.
             OparateInStore affirm = new OparateInStore();
@@ -59,6 +62,8 @@ namespace GalteZo.Store.Tests
 
             Assert.Equal(6.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
             Assert.Equal(6.0, outLogic.StorageQty(Convert.ToInt64(pick.Tables[1].Rows[0]["storedetailid"])));
+            Assert.Equal(6.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["useqty"]));
+            Assert.Equal(6.0, Convert.ToDouble(new OparateStorage().PlacenoStat(" and pdno='" + pdno + "'").Rows[0]["useqty"]));
         }
 
         [Fact]
