@@ -32,6 +32,8 @@ namespace GalteZo.Common.Client
 			groupBox1 = new GroupBox();
 			groupBox1.Name = "groupBox1";
 			groupBox1.Location = new Point(0, 22);
+			// the list area of the base design (ClientSize 880 x 523), kept by the list forms whose designer doesn't size it
+			groupBox1.Size = new Size(880, 501);
 			groupBox1.TabStop = false;
 			PicTitle = new PictureBox();
 			PicTitle.Name = "PicTitle";

@@ -49,6 +49,9 @@ namespace GalteZo.Store.Tests
             {
                 Search(stat, "Q-" + found);
                 Assert.Equal(new[] { found }, Shown(stat, "pdno"));
+                // the list fills the window below the tool bar (its designer leaves the list area's size to the base form)
+                Assert.Equal(stat.ClientRectangle.Width, Field<GroupBox>(stat, "groupBox1").Width);
+                Assert.Equal(stat.ClientRectangle.Bottom, Field<GroupBox>(stat, "groupBox1").Bottom);
             }
             using (Form sum = Open(UI, "FrmstorageSum"))
             {
