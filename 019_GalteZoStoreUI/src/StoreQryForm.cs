@@ -83,7 +83,8 @@ namespace GalteZo.Store.UI
             top += 30;
             this.Btn_Find.Location = new Point(205, top + 8);
             this.Btn_Close.Location = new Point(290, top + 8);
-            this.ClientSize = new Size(385, top + 45);
+            // the drawn title bar (the skin form's top padding) takes its height above the panel
+            this.ClientSize = new Size(385, top + 45 + this.Padding.Vertical);
         }
 
         /// <summary>条件: the clauses of the filled fields.</summary>

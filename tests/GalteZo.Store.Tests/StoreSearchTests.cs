@@ -38,7 +38,7 @@ namespace GalteZo.Store.Tests
             }
         }
 
-        /// <summary>库位库存's search by a bin and 库存汇总's by a goods number, each leaving out the other stock row.</summary>
+        /// <summary>库位库存's search by a bin and 库存汇总's by a goods number, then its 查询 dialog by the other, each leaving out the other stock row.</summary>
         [Fact]
         public void StockLists_SearchByBinAndByGoodsNumber_ListThatStockOnly()
         {
@@ -57,6 +57,18 @@ namespace GalteZo.Store.Tests
             {
                 Search(sum, found);
                 Assert.Equal(new[] { found }, Shown(sum, "pdno"));
+                // 查询 (FrmstorageQry): the goods number typed, the dialog's 查询 button where a user meets it, pressed
+                Control find = null, seen = null;
+                Drive<GalteZo.Store.UI.FrmstorageQry>(() => Click(sum, "Btn_Qry_Click"), dlg =>
+                {
+                    dlg.Controls.Find("pdno", true).Single().Text = other;
+                    find = Field<Control>(dlg, "Btn_Find");
+                    seen = SeenAt(dlg, find);
+                    ((Button)find).PerformClick();
+                    return true;
+                });
+                Assert.Same(find, seen);
+                Assert.Equal(new[] { other }, Shown(sum, "pdno"));
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
         }
