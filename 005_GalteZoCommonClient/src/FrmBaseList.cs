@@ -43,6 +43,8 @@ namespace GalteZo.Common.Client
 			lbl_Title = new Label();
 			lbl_Title.Name = "lbl_Title";
 			lbl_Title.AutoSize = false;
+			// the title at the bottom of the base design, where the list forms' designers place it
+			lbl_Title.Location = new Point(0, 498);
 			lbl_Title.Size = new Size(300, 24);
 			lbl_Title.TextAlign = ContentAlignment.MiddleLeft;
 			lbl_Title.ForeColor = Color.SteelBlue;

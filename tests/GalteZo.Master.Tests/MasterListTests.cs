@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
@@ -33,17 +34,31 @@ namespace GalteZo.Master.Tests
         }
 
         [Fact]
-        public void ComeUnitList_SearchedByName_ShowsThatComeUnit()
+        public void ComeUnitList_SearchedByName_ShowsThatComeUnit_AndTheTitleCoversNoRow()
         {
-            string name = Unique("往来");
+            string tag = Unique("往来"), name = tag + "甲";
             Insert("ComeUnit", "ComeunitID", "ComeunitID", BaseOp.GetTableId("ComeUnit"), "name", name, "isUse", "启用");
-            Insert("ComeUnit", "ComeunitID", "ComeunitID", BaseOp.GetTableId("ComeUnit"), "name", Unique("往来"), "isUse", "启用");
+            Insert("ComeUnit", "ComeunitID", "ComeunitID", BaseOp.GetTableId("ComeUnit"), "name", tag + "乙", "isUse", "启用");
             using (Form list = Open(UI, "FrmComeUnitList"))
             {
                 Listed(list);
                 Field<Control>(list, "TxtSearch").Text = name;
                 Click(list, "TxtSearch_KeyDown", new KeyEventArgs(Keys.Return));
                 Assert.Equal(new[] { name }, Listed(list).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["name"].Value.ToString()).ToArray());
+
+                // both listed, in the window grown as the main window's tab grows it: the title at the bottom lies over no row
+                list.Size = new Size(1411, 604);
+                Field<Control>(list, "TxtSearch").Text = tag;
+                Click(list, "TxtSearch_KeyDown", new KeyEventArgs(Keys.Return));
+                DataGridView grid = Listed(list);
+                Assert.Equal(2, grid.Rows.Count);
+                Rectangle title = Field<Label>(list, "lbl_Title").Bounds;
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    Rectangle shown = grid.GetRowDisplayRectangle(row.Index, true);
+                    shown.Location = list.PointToClient(grid.PointToScreen(shown.Location));
+                    Assert.False(title.IntersectsWith(shown), "title " + title + " over row " + row.Index + " " + shown);
+                }
             }
         }
 
