@@ -946,6 +946,7 @@ namespace GalteZo.Store.UI
                             MainList.CurrentRow.Index,
                             l_selpd.SelectRow);
                         SumPdInfo();
+                        isDataChanged = true;
                         MySet.Tables[1].ColumnChanged +=
                           new System.Data.DataColumnChangeEventHandler(StoreDetailChanged);
                     }

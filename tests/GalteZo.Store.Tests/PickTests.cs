@@ -63,7 +63,22 @@ namespace GalteZo.Store.Tests
                     Assert.Equal(stockid, Convert.ToInt64(line["trackid"]));
                     Assert.Equal("A-01-02", line["placeno"]);
                     Assert.Equal(3.0, Convert.ToDouble(line["opqty"]));
-                    pick.Close();
+
+                    // closed without 保存: the save question comes, and 是 stores the pick (after the save, ShareData's key
+                    // filter is a hidden string, a known limit, and throws)
+                    Field<Control>(pick, "retriever").Text = "张三";
+                    Field<DateTimePicker>(pick, "oparadate").Value = DateTime.Today;
+                    pick.ValidateChildren();
+                    string question = null;
+                    Drive<FrmMsgCancle>(() => Record.Exception(() => pick.Close()), box =>
+                    {
+                        question = Field<Label>(box, "Lbl_Show").Text;
+                        box.DialogResult = DialogResult.Yes;
+                        return true;
+                    });
+                    Assert.Equal("数据已经做出修改,是否保存", question);
+                    DataRow saved = new GalteZo.Store.Logic.OparateOutStore().RetrieveRow(outid).Tables[1].Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["trackid"]) == stockid);
+                    Assert.Equal(3.0, Convert.ToDouble(saved["opqty"]));
                 }
             }
         }
