@@ -6,6 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -22,6 +23,12 @@ namespace DevComponents.Editors.DateTimeAdv
             base.Format = DateTimePickerFormat.Custom;
             isEmpty = true;     // a ValueChanged raised while the base was built does not fill it
             ShowValue();
+            // Mono's picker hides its drop-down calendar without raising CloseUp: a date picked there closes it up here
+            MonthCalendar calendar = typeof(DateTimePicker).GetField("month_calendar", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(this) as MonthCalendar;
+            if (calendar != null)
+            {
+                calendar.DateSelected += delegate { OnCloseUp(EventArgs.Empty); };
+            }
         }
 
         public bool AutoAdvance { get; set; }
@@ -85,6 +92,7 @@ namespace DevComponents.Editors.DateTimeAdv
         private void ShowValue()
         {
             base.CustomFormat = isEmpty ? " " : Pattern;
+            Invalidate();   // Mono repaints on a new value, not on a new format
         }
 
         protected override void OnValueChanged(EventArgs eventargs)
