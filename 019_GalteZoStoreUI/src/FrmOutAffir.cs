@@ -361,8 +361,11 @@ namespace GalteZo.Store.UI
             {
                 MySet.Tables[0].Rows[0]["pickno"] = sumpacktqty.ToString("N2");
             }
-            // Pushes the recomputed sums to the bound header controls.
+            // Commits the recomputed sums. A value set on the row while a bound box holds it in
+            // edit does not reach that box, so the sumqty box reads its sum again; otherwise its
+            // stale text is written back on closing.
             MyBinding.EndCurrentEdit();
+            this.sumqty.DataBindings[0].ReadValue();
         } 
         #endregion
 

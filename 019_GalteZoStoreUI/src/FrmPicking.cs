@@ -729,8 +729,11 @@ namespace GalteZo.Store.UI
                 ldgrossweight.ToString("N3");
             MySet.Tables[0].Rows[0]["VOL"] =
                 sumundressedpdvol.ToString("N3");
-            // This pushes the new totals to the bound header text boxes.
+            // This commits the new totals. A value set on the row while a bound box holds it in
+            // edit does not reach that box, so the 作业数量 box reads its total again; otherwise
+            // its stale text is written back into the row on the next commit.
             MyBinding.EndCurrentEdit();
+            sumopqty.DataBindings[0].ReadValue();
         }
 
         /// <summary>

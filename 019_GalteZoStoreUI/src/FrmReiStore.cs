@@ -405,8 +405,12 @@ namespace GalteZo.Store.UI
             {
                 MySet.Tables[0].Rows[0]["sumpacktqty"] = totalpacktqty.ToString("0.00");
             }
-            // Commits the header row so that the new totals take effect as the current edit.
+            // Commits the header row so that the new totals take effect as the current edit. A value
+            // set on the row while a bound box holds it in edit does not reach that box, so the
+            // 收货数量 box (sumqty) reads its total again; otherwise its stale text is written back on
+            // closing.
             MyBinding.EndCurrentEdit();
+            sumqty.DataBindings[0].ReadValue();
         }
 
         /// <summary>

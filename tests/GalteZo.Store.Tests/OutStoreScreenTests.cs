@@ -56,7 +56,7 @@ namespace GalteZo.Store.Tests
             Assert.Equal(10.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
         }
 
-        /// <summary>The confirm keeps the work date, delivery person and driver typed in and takes the stock; the confirm list's 一个月内 lists the order confirmed today.</summary>
+        /// <summary>The confirm, a line's quantity changed and closed unsaved, saved by the question's 是, keeps the work date, delivery person and driver typed in, stores the quantities' sum and takes the stock; the confirm list's 一个月内 lists the order confirmed today.</summary>
         [Fact]
         public void OutAffirmList_Confirm_StoresWhatIsTypedAndTakesTheStock_AndIsListedWithinAMonth()
         {
@@ -77,9 +77,10 @@ namespace GalteZo.Store.Tests
                     Field<Control>(affirm, "driver").Text = "王五";
                     Field<DateTimePicker>(affirm, "workdate").Value = workday;
                     affirm.ValidateChildren();
-                    // after the save, ShareData's key filter is a hidden string (a known limit) and throws
-                    Record.Exception(() => Click(affirm, "Btn_Save_Click"));
-                    affirm.Close();
+                    TypeCell(affirm, "Dgvqty", "3");
+                    // closed unsaved, the save question answered 是; after the save, ShareData's key filter is a hidden string
+                    // (a known limit) and throws, which the program reports
+                    Reported(() => affirm.Close());
                 }
                 // 一个月内
                 Click(list, "Rbt_Three_Click");
@@ -87,8 +88,9 @@ namespace GalteZo.Store.Tests
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["refid"].Value) == outid.ToString());
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
-            Assert.Contains("是否确认出库", messages);
+            Assert.Equal(new[] { "有数据未保存，是否保存", "是否确认出库" }, messages);
             DataRow stored = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0];
+            Assert.Equal(3.0, Convert.ToDouble(stored["sumqty"]));
             Assert.Equal("APP", stored["outstatus"].ToString());
             Assert.Equal(workday, DateTime.Parse(stored["workdate"].ToString()));
             Assert.Equal("张三", stored["safer"].ToString());

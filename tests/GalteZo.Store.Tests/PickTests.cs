@@ -41,6 +41,10 @@ namespace GalteZo.Store.Tests
                 using (Form pick = list.OwnedForms.Single())
                 {
                     DataGridView lines = Field<DataGridView>(pick, "MainList");
+                    // the picker and date filled first, so the header row is in edit when the pick sets its total
+                    Field<Control>(pick, "retriever").Text = "张三";
+                    Field<DateTimePicker>(pick, "oparadate").Value = DateTime.Today;
+                    pick.ValidateChildren();
                     bool asked = false;
                     // the line's pick cell (Img), then in the dialog: the goods number typed, the query, a double-click on the newer stock row
                     Drive<FrmSelectStorage>(() => Call(pick, "MainList_CellClick", lines, new DataGridViewCellEventArgs(lines.Columns["Img"].Index, 0)), dlg =>
@@ -66,9 +70,6 @@ namespace GalteZo.Store.Tests
 
                     // closed without 保存: the save question comes, and 是 stores the pick (after the save, ShareData's key
                     // filter is a hidden string, a known limit, and throws)
-                    Field<Control>(pick, "retriever").Text = "张三";
-                    Field<DateTimePicker>(pick, "oparadate").Value = DateTime.Today;
-                    pick.ValidateChildren();
                     string question = null;
                     Drive<FrmMsgCancle>(() => Record.Exception(() => pick.Close()), box =>
                     {
@@ -77,8 +78,11 @@ namespace GalteZo.Store.Tests
                         return true;
                     });
                     Assert.Equal("数据已经做出修改,是否保存", question);
-                    DataRow saved = new GalteZo.Store.Logic.OparateOutStore().RetrieveRow(outid).Tables[1].Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["trackid"]) == stockid);
+                    DataSet stored = new GalteZo.Store.Logic.OparateOutStore().RetrieveRow(outid);
+                    DataRow saved = stored.Tables[1].Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["trackid"]) == stockid);
                     Assert.Equal(3.0, Convert.ToDouble(saved["opqty"]));
+                    // the header's 作业数量 is the picked total, as a save with 保存 stores it
+                    Assert.Equal(3.0, Convert.ToDouble(stored.Tables[0].Rows[0]["sumopqty"]));
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace GalteZo.Store.Tests
 {
     public partial class OutStoreScreenTests
     {
-        /// <summary>A receipt opened from FrmReiStoreList's 修改 shows each line's 货品代码, 名称, 规格 and 包装; its lines received as 5 and 4 store sumqty 9, which the list shows as 实际数量.</summary>
+        /// <summary>A receipt opened from FrmReiStoreList's 修改 shows each line's 货品代码, 名称, 规格 and 包装; its lines received as 5 and 4, then closed and saved by the question's 是, store sumqty 9, which the list shows as 实际数量.</summary>
         [Fact]
         public void Receipt_ShowsEachLinesProduct_AndStoresTheReceivedTotal()
         {
@@ -25,6 +25,7 @@ namespace GalteZo.Store.Tests
             {
                 Receive(list, where, lines => Assert.Equal(new[] { pdno, "货品" + pdno, "10KG/箱", "Box", pdno2, "货品" + pdno2, "5L/桶", "Bag" },
                     new[] { 0, 1 }.SelectMany(i => new[] { "Dgvpdno", "Dgvpdname", "Dgvspec", "Dgvpacktype" }.Select(c => lines[c, i].FormattedValue))), "5", "4");
+                Assert.Contains("收货明细清单发生变化，是否保存本次改动？", messages);
                 DataSet saved = new OparateInStore().RetrieveRow(id);
                 Assert.Equal(new[] { 5.0, 4.0 }, saved.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["qty"])));
                 Assert.Equal(9.0, Convert.ToDouble(saved.Tables[0].Rows[0]["sumqty"]));

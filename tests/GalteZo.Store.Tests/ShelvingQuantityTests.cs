@@ -41,7 +41,7 @@ namespace GalteZo.Store.Tests
 
         /// <summary>
         /// The receipt of the list's order (where) opened by 修改, its lines given to shown, then received: its header filled,
-        /// the quantities typed into its lines in turn, and saved.
+        /// the quantities typed into its lines in turn, and closed unsaved, the save question answered 是.
         /// </summary>
         static void Receive(Form list, string where, Action<DataGridView> shown, params string[] qtys)
         {
@@ -55,9 +55,8 @@ namespace GalteZo.Store.Tests
                 Field<Control>(receipt, "indate").Text = DateTime.Today.ToString("yyyy-MM-dd");
                 receipt.ValidateChildren();
                 for (int i = 0; i < qtys.Length; i++) TypeCell(receipt, "Dgvqty", qtys[i], i);
-                // after the save, ShareData's key filter is a hidden string (a known limit) and throws
-                Record.Exception(() => Click(receipt, "Btn_Save_Click"));
-                receipt.Close();
+                // after the save, ShareData's key filter is a hidden string (a known limit) and throws, which the program reports
+                Reported(() => receipt.Close());
             }
         }
 
