@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace GalteZo.Common.Client
@@ -37,6 +38,20 @@ namespace GalteZo.Common.Client
 				MaximizeBox = true;
 			}
 			base.OnLoad(e);
+		}
+
+		/// <summary>
+		/// CenterParent centres the window on its owner's bounds; for a list inside a tab of the main window these are
+		/// the tab's, so a window taller than the list would lie above the screen: once shown, a window off the screen is brought onto it.
+		/// </summary>
+		protected override void OnShown(EventArgs e)
+		{
+			Rectangle area = Screen.GetWorkingArea(this);
+			if (TopLevel && !area.Contains(Bounds))
+			{
+				Location = new Point(Math.Max(area.Left, Math.Min(Left, area.Right - Width)), Math.Max(area.Top, Math.Min(Top, area.Bottom - Height)));
+			}
+			base.OnShown(e);
 		}
 
 		/// <summary>

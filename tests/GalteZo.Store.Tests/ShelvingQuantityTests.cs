@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Store.Logic;
@@ -37,6 +39,37 @@ namespace GalteZo.Store.Tests
                 }
             }
             Assert.Equal(5.0, Convert.ToDouble(new OparateInStore().RetrieveRow(id).Tables[1].Rows[0]["opqty"]));
+        }
+
+        /// <summary>The receipt opened by 修改 from its list in a tab of the main window (as FrmMain's Addtab hosts it) lies on the screen, its date box too.</summary>
+        [Fact]
+        public void Receipt_OpenedFromItsListInATab_LiesOnTheScreen()
+        {
+            long id = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 6);
+            using (Form main = new Form { StartPosition = FormStartPosition.Manual, Location = Point.Empty, Size = new Size(1280, 700) })
+            using (Form list = (Form)Activator.CreateInstance(Assembly.Load(UI).GetType(UI + ".FrmReiStoreList")))
+            {
+                TabControl tabs = new TabControl { Dock = DockStyle.Fill };
+                TabPage page = new TabPage();
+                tabs.TabPages.Add(page);
+                main.Controls.Add(tabs);
+                main.Show();
+                main.AddOwnedForm(list);
+                list.TopLevel = false;
+                page.Controls.Add(list);
+                list.Dock = DockStyle.Fill;
+                list.Show();
+                Query(list, " where billno='" + new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billno"] + "'");
+                Click(list, "Btn_Modify_Click");
+                using (Form receipt = list.OwnedForms.Single())
+                {
+                    Pump(() => receipt.Visible);
+                    Control date = Field<Control>(receipt, "indate");
+                    Rectangle area = Screen.GetWorkingArea(receipt), shown = date.RectangleToScreen(date.ClientRectangle);
+                    Assert.True(area.Contains(receipt.Bounds) && area.Contains(shown), receipt.Bounds + " date " + shown + " screen " + area);
+                    Reported(() => receipt.Close());
+                }
+            }
         }
 
         /// <summary>
