@@ -97,7 +97,7 @@ namespace GalteZo.Store.Logic
         /// 过账: an in-store order puts its lines into the stock (one stock row a line, on the
         /// line's bin, with the shelved quantity, else the received, else the notified one); a
         /// later call only brings the bins of those rows up to the lines. An out-store order takes
-        /// each line's picked quantity off the stock row it was picked from. Each order is booked
+        /// each line's 实出数量 (qty, which FrmOutAffir confirms) off the stock row it was picked from. Each order is booked
         /// once.
         /// </summary>
         internal static int Post(long arg_storeid)
@@ -110,7 +110,7 @@ namespace GalteZo.Store.Logic
             if (head.Rows[0]["billtype"].ToString() == "OUT")
             {
                 return StoreSql.Exec(
-                    "update wms_storage set qty = qty - ifnull((select sum(d.opqty) from wms_storedetail d where d.storeid=@id and ifnull(d.isdel,0)=0 and d.trackid=wms_storage.storageid),0) " +
+                    "update wms_storage set qty = qty - ifnull((select sum(d.qty) from wms_storedetail d where d.storeid=@id and ifnull(d.isdel,0)=0 and d.trackid=wms_storage.storageid),0) " +
                     "where storageid in (select trackid from wms_storedetail where storeid=@id) and (select posted from wms_store where storeid=@id)=0; " +
                     "update wms_store set posted=1 where storeid=@id and posted=0", "@id", arg_storeid);
             }

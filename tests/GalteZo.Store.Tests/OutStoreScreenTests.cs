@@ -56,7 +56,7 @@ namespace GalteZo.Store.Tests
             Assert.Equal(10.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
         }
 
-        /// <summary>The confirm, a line's quantity changed and closed unsaved, saved by the question's 是, keeps the work date, delivery person and driver typed in, stores the quantities' sum and takes the stock; the confirm list's 一个月内 lists the order confirmed today.</summary>
+        /// <summary>The confirm, a line's quantity changed and closed unsaved, saved by the question's 是, keeps the work date, delivery person and driver typed in, stores the quantities' sum and takes what is typed off the stock; the confirm list's 一个月内 lists the order confirmed today.</summary>
         [Fact]
         public void OutAffirmList_Confirm_StoresWhatIsTypedAndTakesTheStock_AndIsListedWithinAMonth()
         {
@@ -96,7 +96,7 @@ namespace GalteZo.Store.Tests
             Assert.Equal("张三", stored["safer"].ToString());
             Assert.Equal("王五", stored["driver"].ToString());
             Assert.Equal(BaseOp.Username, stored["retriever"].ToString());
-            Assert.Equal(6.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
+            Assert.Equal(7.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
         }
 
         /// <summary>An out-store order of the goods picked from the stock (FrmPicking's path), saved with the status.</summary>

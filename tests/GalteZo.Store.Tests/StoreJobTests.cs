@@ -53,9 +53,10 @@ namespace GalteZo.Store.Tests
             Assert.Equal(6.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["useqty"]));
             Assert.Equal(6.0, Convert.ToDouble(new OparateStorage().PlacenoStat(" and pdno='" + pdno + "'").Rows[0]["useqty"]));
 
-            // 出库确认 (FrmOutAffir): saved as affirmed, then submitted.
+            // 出库确认 (FrmOutAffir): the 实出数量 starts as the picked quantity, saved as affirmed, then submitted.
             OparateInStore affirm = new OparateInStore();
             DataSet set = affirm.RetrieveRow(outid);
+            set.Tables[1].Rows[0]["qty"] = set.Tables[1].Rows[0]["opqty"];
             set.Tables[0].Rows[0]["outstatus"] = "APP";
             Assert.True(affirm.SaveData(set) > 0);
             Assert.True(affirm.SubmitData(Convert.ToInt64(set.Tables[0].Rows[0]["outid"])) > 0);

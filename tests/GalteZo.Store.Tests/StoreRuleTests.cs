@@ -25,6 +25,8 @@ namespace GalteZo.Store.Tests
             OparateOutStore outLogic = new OparateOutStore();
             DataSet pick = outLogic.RetrieveRow(outid);
             outLogic.BecomePick(1, outid, "一号仓", pick.Tables[1]);
+            // the 实出数量 that FrmOutAffir confirms
+            pick.Tables[1].Rows[0]["qty"] = 4;
             outLogic.SaveData(pick);
             logic.SubmitData(outid);
             logic.SubmitData(outid);
