@@ -84,8 +84,9 @@ namespace GalteZo.GetDeclarekey
                     // column.
                     KeyList["keytext", xh].Value = tmpValue;
                     // Each stored entry is "<flag><key_Splitchar2><text>". An entry without
-                    // key_Splitchar2 makes IndexOf return -1, and Substring(0, -1) throws.
-                    KeyList["ifneed", xh].Value = tmpList[i].Substring(0, tmpList[i].IndexOf(CommonConstant.key_Splitchar2));
+                    // key_Splitchar2 gets an empty flag and keeps its whole text.
+                    int tmpPos = tmpList[i].IndexOf(CommonConstant.key_Splitchar2);
+                    KeyList["ifneed", xh].Value = tmpPos < 0 ? "" : tmpList[i].Substring(0, tmpPos);
                 }
             }
 
