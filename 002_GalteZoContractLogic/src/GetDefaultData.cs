@@ -13,8 +13,8 @@ namespace GalteZo.Contract.Logic
     public class GetDefaultData
     {
         /// <summary>
-        /// Holds the rows read from the defaults files. It is kept across calls and never cleared
-        /// here.
+        /// Holds the rows read from the defaults files. It is replaced with an empty table before
+        /// each load.
         /// </summary>
         private DataTable Defaulttable;
 
@@ -508,12 +508,12 @@ namespace GalteZo.Contract.Logic
 
             // For an unknown bill type the path stays empty and File.Exists returns false, so
             // nothing is loaded. A missing defaults file is not an error either; callers then see
-            // whatever the table already holds, or no rows at all.
+            // no rows at all.
+            Defaulttable = new DataTable();
             if (File.Exists(fileString))
             {
-                // ReadXml loads into the same table that earlier calls filled, and every reader
-                // here takes only Rows[0]. So the values seen are those of the first row in the
-                // table, which is not necessarily the row from the file just named.
+                // ReadXml loads into a fresh table, and every reader here takes only Rows[0]. So
+                // the values seen are those of the first row in the file just named.
                 Defaulttable.ReadXml(fileString);
             }
         }
