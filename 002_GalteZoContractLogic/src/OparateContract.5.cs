@@ -152,7 +152,7 @@ namespace GalteZo.Contract.Logic
       {
           DataTable dtSource = null;
           string name = arg_row["d92q1"].ToString();
-          string strSql = @"Select * from v_storageqty where d55q1='" + EscapeSqlText(name);
+          string strSql = @"Select * from v_storageqty where d55q1='" + EscapeSqlText(name) + "'";
           dtSource = BaseOp.GetDt(strSql);
           dtSource.Columns.Add("d92i31", Type.GetType("System.Decimal"), "");
           dtSource.Columns.Add("d92i22", Type.GetType("System.Decimal"), "");
