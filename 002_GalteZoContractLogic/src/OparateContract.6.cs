@@ -40,7 +40,7 @@ namespace GalteZo.Contract.Logic
                 sql = sql + ",isnull(b.{aqty5},0) as {aqty5}";
                 sql = sql + ",isnull(b.{aqty6},0) as {aqty6} ";
                 sql = sql + " from {whs} a left join {instore} b ";
-                sql = sql + " on a.{orgid} = " + BaseOp.Orgid.ToString() + w + " and a.{whsname} = b.{whsname}";
+                sql = sql + " on a.{whsname} = b.{whsname} where a.{orgid} = " + BaseOp.Orgid.ToString() + w;
                 dtable = BaseOp.GetDt(sql);
                 dtable.Columns.Add("{afreeze}", Type.GetType("System.Decimal"), "");
                 dtable.Columns.Add("{ofreeze1}", Type.GetType("System.Decimal"), "");
@@ -220,7 +220,7 @@ namespace GalteZo.Contract.Logic
                 num++;
             }
             double sumquty = Arg_Set.Tables[0].Rows[0]["{totalqty}"] == DBNull.Value ? 0 : double.Parse(Arg_Set.Tables[0].Rows[0]["{totalqty}"].ToString());
-            Arg_Set.Tables[0].Rows[0]["{totalqty}"] = qtysum + sumquty;
+            Arg_Set.Tables[0].Rows[0]["{totalqty}"] = qtysum;
             Arg_Set.Tables[0].Rows[0]["{totalqty1}"] = qty1sum;
             Arg_Set.Tables[0].Rows[0]["{totalqty2}"] = qty2sum;
             Arg_Set.Tables[0].Rows[0]["{totalqty4}"] = qty4sum;
