@@ -640,11 +640,20 @@ namespace GalteZo.Contract.UI
             MySet = Logic.BillSend(Contractid);
         }
         /// <summary>
-        /// Back on the UI thread. If BillSend threw, MySet is still null and binding fails here;
-        /// the message window is closed only after binding.
+        /// Back on the UI thread. If BillSend threw, the message window is closed and the error
+        /// shown without binding; otherwise the message window is closed after binding.
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (frmShow != null)
+                {
+                    frmShow.Close();
+                }
+                GalteZo.Common.Client.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.DataBin();
             if (frmShow != null)
             {
@@ -687,8 +696,8 @@ namespace GalteZo.Contract.UI
             // converts to 0, so an empty count always passes.
             for(int i=0;i<MainList.Rows.Count;i++)
             {
-                stillqty = Convert.ToDecimal(MainList["stillqty",i].Value);
-                storeqty = Convert.ToDecimal(MainList["storeqty",i].Value);
+                stillqty = MainList["stillqty",i].Value is DBNull ? 0 : Convert.ToDecimal(MainList["stillqty",i].Value);
+                storeqty = MainList["storeqty",i].Value is DBNull ? 0 : Convert.ToDecimal(MainList["storeqty",i].Value);
                 if (storeqty > stillqty)
                 {
                     GalteZo.Common.Client.BaseOp.Msg("本次库存数量不能超过账面数量");
@@ -710,7 +719,7 @@ namespace GalteZo.Contract.UI
             // job form receives the same tables this form edited.
             GalteZo.Job.UI.FrmInJob frm = new GalteZo.Job.UI.FrmInJob(MySet, jobtype);
             frm.Show();
-            frm.Owner = this.FindForm();
+            frm.Owner = this.Owner;
             this.Close();
         }
 
