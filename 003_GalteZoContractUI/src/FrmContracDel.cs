@@ -141,6 +141,7 @@ namespace GalteZo.Contract.UI
              Mytable = BaseOp.GetDt("Select * From ContracDelmst Where ContracDelid='" + SqlText(arg_ContracDelid) + "'");
             MainList.DataSource = Mytable;
             OldContracDelid = Mytable.Rows[0]["ContracDelid"].ToString();
+            ContractID = Mytable.Rows[0]["ContractID"].ToString();
 
             long ID = BaseOp.GetTableId("ContracDelmst");
             DateTime DT = BaseOp.GetServerDateTime();
@@ -219,11 +220,11 @@ namespace GalteZo.Contract.UI
             }
 
 
-            // A bill number is drawn only when the box is empty; any text already there is saved
-            // as it stands.
-            if (billno.Text == "")
+            // A bill number is drawn only when the box is empty or shows the placeholder; any other
+            // text is saved as it stands.
+            if (billno.Text == "" || billno.Text == "自动编码")
             {
-                Mytable.Rows[0]["BillNo"] = BaseOp.GetBillNo("ContracDel");
+                ((DataRowView)MyBinding.Current).Row["BillNo"] = BaseOp.GetBillNo("ContracDel");
                
             }
 
@@ -258,7 +259,8 @@ namespace GalteZo.Contract.UI
 
              // Updates the caller's row too, so reopening the dialog for the same contract takes
              // the read-only path.
-             Row["status"] = "1";
+             if (Row != null)
+                 Row["status"] = "1";
         }
 
         public int Approve(long arg_id, string arg_approve)
