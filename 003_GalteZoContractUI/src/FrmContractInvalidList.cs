@@ -123,6 +123,15 @@ namespace GalteZo.Contract.UI
         /* 后台程序执行完毕 */
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
 
             MainList.ShowSum(StringTable.StringLookup.GetString(0));
