@@ -267,9 +267,15 @@ namespace GalteZo.Contract.UI
         {
             int ct = MainList.Rows.Count;
 
-            // This reads the ID without a DBNull check, unlike the other handlers, so a header
-            // without an ID throws here.
-            long headid = long.Parse(MySet.Tables[0].Rows[0]["ID"].ToString());
+            // As in the other handlers, a DBNull ID is read as 0 and the user is sent back to the
+            // first tab.
+            long headid = MySet.Tables[0].Rows[0]["ID"] == System.DBNull.Value ? 0 : long.Parse(MySet.Tables[0].Rows[0]["ID"].ToString());
+            if (headid == 0)
+            {
+                GalteZo.Common.Client.BaseOp.Msg("??????????????????????");
+                MainTab.SelectTab(0);
+                return;
+            }
 
             DataRow dr = GalteZo.Common.Client.BaseOp.AddRow(MainList, MySet.Tables[1], "ID", "ContractDetailID", false);
 
@@ -314,7 +320,14 @@ namespace GalteZo.Contract.UI
 
                 int ct = MainList.Rows.Count;
 
-                long headid = long.Parse(MySet.Tables[0].Rows[0]["ID"].ToString());
+                long headid = MySet.Tables[0].Rows[0]["ID"] == System.DBNull.Value ? 0 : long.Parse(MySet.Tables[0].Rows[0]["ID"].ToString());
+                if (headid == 0)
+                {
+                    MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(ContractDetailChanged);
+                    GalteZo.Common.Client.BaseOp.Msg("??????????????????????");
+                    MainTab.SelectTab(0);
+                    return;
+                }
 
                 DataRow dr = GalteZo.Common.Client.BaseOp.InsertRow(MainList, this.MySet.Tables[1], "ID", "ContractDetailID");
 
