@@ -56,6 +56,15 @@ namespace GalteZo.Contract.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
 
             MainList.ShowSum("sumfeeqty,sumnetweight,sumgrossweight,sumvol,Sumcost,bssumcost");
@@ -82,7 +91,7 @@ namespace GalteZo.Contract.UI
             DateTime dtime = BaseOp.GetServerDateTime();
             dates = dtime.ToString("yyyy-MM-dd");
 
-            string strWhere = "  where createtime>='" + dates + "' and createtime<'" + dates + 1 + "'";
+            string strWhere = "  where createtime>='" + dates + "' and createtime<'" + dtime.AddDays(1).ToString("yyyy-MM-dd") + "'";
             BeginWork(strWhere);
         }
         //当天
@@ -92,7 +101,7 @@ namespace GalteZo.Contract.UI
             DateTime dtime = BaseOp.GetServerDateTime();
             dates = dtime.ToString("yyyy-MM-dd");
 
-            string strWhere = "  where createtime>='" + dates + "' and createtime<'" + dates + 1 + "'";
+            string strWhere = "  where createtime>='" + dates + "' and createtime<'" + dtime.AddDays(1).ToString("yyyy-MM-dd") + "'";
             BeginWork(strWhere);
         }
 
