@@ -58,7 +58,7 @@ namespace GalteZo.Contract.UI
             arg_table.Columns.Add("ColText", System.Type.GetType("System.String"));
             arg_table.Columns.Add("ColName", System.Type.GetType("System.String"));
             arg_table.Columns.Add("DataType", System.Type.GetType("System.Boolean"));
-            arg_table.Columns.Add("Order", System.Type.GetType("System.Boolean"));
+            arg_table.Columns.Add("Order", System.Type.GetType("System.Int32"));
             arg_table.Columns.Add("Asc", System.Type.GetType("System.Boolean"));
 
             //开始循环列
