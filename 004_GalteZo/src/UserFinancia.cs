@@ -179,6 +179,7 @@ namespace GalteZo
             this.FrmRefundList.Text = "退款确认";
             this.FrmRefundList.TextImageRelation = TextImageRelation.ImageAboveText;
             this.FrmRefundList.UseVisualStyleBackColor = false;
+            this.FrmRefundList.Click += new EventHandler(this.ButtonItem_Click);
             this.FrmExportDrawbackList.AccessibleRole = AccessibleRole.PushButton;
             this.FrmExportDrawbackList.BackColor = Color.Transparent;
             this.FrmExportDrawbackList.BaseColor = Color.FromArgb(10, 0x42, 0xcc, 0xff);
