@@ -337,7 +337,7 @@ private static  string AddRow(string arg_parentID, string arg_Billtype, string a
             // acted on.
             auditDR ["REMARK"]="";
             auditDR["SUPFLAG"] = 0;
-            auditDR["AGENTID"] = arg_AgentID;
+            auditDR["AGENTID"] = string.IsNullOrEmpty(arg_AgentID) ? (object)DBNull.Value : arg_AgentID;
             auditDR["AGENTER"] = arg_Agenter; 
             return BaseOp.SaveSql(auditData, "platform.gs_approved_bills", "MASTERID");
         }
