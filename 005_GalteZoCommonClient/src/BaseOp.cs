@@ -923,7 +923,7 @@ namespace GalteZo.Common.Client
 						string tempStr = "";
 						for (int k = 0; k < dgv.Columns.Count; k++)
 						{
-							if (k > 0)
+							if (k > 0 && dgv.Columns[k].Visible)
 							{
 								tempStr += vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21914);
 							}
@@ -1726,7 +1726,7 @@ namespace GalteZo.Common.Client
 			string s1 = value;
 			for (int i = 0; i < arg_dgv.Rows.Count; i++)
 			{
-				str = arg_dgv[arg_colname, i].Value.ToString();
+				str = Convert.ToString(arg_dgv[arg_colname, i].Value);
 				if (str == s1)
 				{
 					x = arg_dgv.Rows.IndexOf(arg_dgv.Rows[i]);
@@ -1762,7 +1762,7 @@ namespace GalteZo.Common.Client
 				x = arg_dgv.Rows[i].Index;
 				if (x != arg_index)
 				{
-					str = arg_dgv[arg_colname, i].Value.ToString();
+					str = Convert.ToString(arg_dgv[arg_colname, i].Value);
 					if (str == s1)
 					{
 						b = true;
