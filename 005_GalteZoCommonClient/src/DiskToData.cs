@@ -275,9 +275,12 @@ namespace GalteZo.Common.Client
                     decimal num10 = (row3["SFR205ups"] == DBNull.Value) ? 0M : Convert.ToDecimal(row3["SFR205ups"].ToString());
                     decimal num11 = (row3["SFR205tns"] == DBNull.Value) ? 0M : Convert.ToDecimal(row3["SFR205tns"].ToString());
                     decimal num8 = (row3["SFR205cps"] == DBNull.Value) ? 0M : Convert.ToDecimal(row3["SFR205cps"].ToString());
-                    row3["SFR205fps"] = num10 / num9;
-                    row3["SFR205hps"] = num11 / num9;
-                    row3["SST212Tel1"] = num8 / num9;
+                    if (num9 != 0M)
+                    {
+                        row3["SFR205fps"] = num10 / num9;
+                        row3["SFR205hps"] = num11 / num9;
+                        row3["SST212Tel1"] = num8 / num9;
+                    }
                 }
                 // Runs after all lines are read, so the trip count from the name overrides any
                 // value taken from column 10.
@@ -831,7 +834,7 @@ namespace GalteZo.Common.Client
         public int isExists(string yearMonth)
         {
             // The count is parsed as an int. A non-numeric result throws FormatException.
-            return int.Parse(BaseOp.GetValue("select count(*) SFR666id from SFR666 where OrgID='" + EscapeSql(yearMonth) + "'"));
+            return int.Parse(BaseOp.GetValue("select count(*) SFR666id from SFR666 where SFR666yearMonth='" + EscapeSql(yearMonth) + "'"));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1412,19 +1415,19 @@ namespace GalteZo.Common.Client
                     // InsertFee always adds exactly one header row, so index 0 is safe to use
                     // here.
                     string str5 = set.Tables[0].Rows[0]["SFR240id"].ToString();
-                    DataTable table = BaseOp.GetDt("select sstid,SFR201Fac,fee202fac from SFR201 where sfr201inputno='" + EscapeSql(str3) + "'");
+                    DataTable table = BaseOp.GetDt("select sstid,sstname,inputno,SFR201Fac,fee202fac from SFR201 where sfr201inputno='" + EscapeSql(str2) + "'");
                     if (table.Rows.Count > 0)
                     {
                         set.Tables[0].Rows[0]["sstid"] = table.Rows[0]["sstid"];
                         set.Tables[0].Rows[0]["sstname"] = table.Rows[0]["sstname"];
                         set.Tables[0].Rows[0]["inputno"] = table.Rows[0]["inputno"];
-                        string str6 = table.Rows[0]["sfr240fac"].ToString();
+                        string str6 = table.Rows[0]["SFR201Fac"].ToString();
                         set.Tables[0].Rows[0]["sfr240fac"] = str6;
                         set.Tables[0].Rows[0]["sfr240facrate"] = BaseOp.ReturnExchangerate(str6);
                     }
                     else
                     {
-                        BaseOp.Msg("没有该提单号码[ " + str3);
+                        BaseOp.Msg("没有该提单号码[ " + str2);
                     }
                     if (wk == "D")
                     {
@@ -1441,13 +1444,13 @@ namespace GalteZo.Common.Client
                     DataRow row2 = set.Tables[0].Rows[0];
                     string columnName = "sfr240tot";
                     DataTable table4 = srcTable;
-                    string filterExpression = "fee202pstr='";
-                    object[] objArray1 = new object[] { filterExpression, EscapeSql(str2), "' and fee202str='", EscapeSql(str3), "'" };
+                    string filterExpression = "[提单号码]='";
+                    object[] objArray1 = new object[] { filterExpression, EscapeSql(str2), "' and [业务费合计]='", EscapeSql(str3), "'" };
                     // The bill total is the sum of the amount column over the detail rows with the
                     // same pair, and each such row becomes one fee line below.
                     row2[columnName] = table4.Compute("sum([业务费金额])", string.Concat(objArray1));
                     DataTable table5 = srcTable;
-                    object[] objArray2 = new object[] { filterExpression, EscapeSql(str2), "' and fee202str='", EscapeSql(str3), "'" };
+                    object[] objArray2 = new object[] { filterExpression, EscapeSql(str2), "' and [业务费合计]='", EscapeSql(str3), "'" };
                     DataRow[] rowArray = table5.Select(string.Concat(objArray2));
                     foreach (DataRow row3 in rowArray)
                     {
@@ -1578,8 +1581,8 @@ namespace GalteZo.Common.Client
                     TRANCURR='{12}'
                     where invoiceno='{1}'";
                     object[] args = new object[] {
-                        EscapeSql(str), EscapeSql(str4), EscapeSql(columnName), EscapeSql(str6), EscapeSql(str7), EscapeSql(str8), EscapeSql(str9),
-                        EscapeSql(str10), SqlNumber(str11), EscapeSql(str12), SqlNumber(str13), SqlNumber(str16), EscapeSql(str17)
+                        EscapeSql(str), EscapeSql(str), EscapeSql(str3), EscapeSql(str4), EscapeSql(columnName), EscapeSql(str6), EscapeSql(str7),
+                        EscapeSql(str8), SqlNumber(str9), EscapeSql(str10), SqlNumber(str11), SqlNumber(str12), EscapeSql(str13)
                     };
                     string cmdText = string.Format(str14, args);
                     // An update that touches no rows means the invoice is new, so the same values
@@ -1595,8 +1598,8 @@ namespace GalteZo.Common.Client
                     ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}',
                     {10},'{11}',{12},{13},'{14}')";
                         object[] objArray2 = new object[] {
-                            num5.ToString(), EscapeSql(str), EscapeSql(str3), EscapeSql(str4), EscapeSql(columnName), EscapeSql(str6), EscapeSql(str7), EscapeSql(str8),
-                            EscapeSql(str9), EscapeSql(str10), SqlNumber(str11), EscapeSql(str12), SqlNumber(str13), SqlNumber(str16), EscapeSql(str17)
+                            num5.ToString(), EscapeSql(str), EscapeSql(str), EscapeSql(str3), EscapeSql(str4), EscapeSql(columnName), "", EscapeSql(str6),
+                            EscapeSql(str7), EscapeSql(str8), SqlNumber(str9), EscapeSql(str10), SqlNumber(str11), SqlNumber(str12), EscapeSql(str13)
                         };
                         str15 = string.Format(str15, objArray2);
                         BaseOp.ExcStr(str15);
