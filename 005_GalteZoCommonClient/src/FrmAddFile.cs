@@ -169,7 +169,7 @@ namespace GalteZo.Common.Client
             myloading.Active = false;
             lbl_show.Visible = false;
             myloading.Visible = false;
-            if (Exist == true)
+            if (e.Error == null && Exist == true)
             {
                 BaseOp.Msg("该附件已被上传");
             }
@@ -178,7 +178,7 @@ namespace GalteZo.Common.Client
                 // The list is reloaded after every upload attempt that reaches the server, whether
                 // it succeeded or failed.
                 BeginWork();
-                if (intResult >0)
+                if (e.Error == null && intResult >0)
                 {
                     strUserState = "";
                     strFilename = "";
@@ -216,6 +216,10 @@ namespace GalteZo.Common.Client
             }
 
 
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
         }
         private void FrmAddFile_Load(object sender, EventArgs e)
         {
@@ -252,7 +256,7 @@ namespace GalteZo.Common.Client
                 Op.Decompress(TempCompressFile, FileName2);
 
                 var file = new System.IO.FileInfo(FileName2);
-                file.OpenRead();
+                file.OpenRead().Close();
                 // The file is launched through its registered Windows handler.
                 Process.Start(FileName2);
             }
@@ -297,7 +301,7 @@ namespace GalteZo.Common.Client
                 // ticked row regardless of which one is current.
                 strFilename = GridList["filename", this.GridList.CurrentRow.Index].Value.ToString();
                 FolderBrowserDialog FolderBrowserDialog1 = new FolderBrowserDialog();
-                if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK)
+                if (!BackDown.IsBusy && FolderBrowserDialog1.ShowDialog() == DialogResult.OK)
                 {
                     strPath = FolderBrowserDialog1.SelectedPath;
                     frmloading = new FrmLoadingProgress();
@@ -311,6 +315,7 @@ namespace GalteZo.Common.Client
         }
         private void BackDown_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            result = 0;
             for (int i = 0; i < GridList.Rows.Count; i++)
             {
                 if (GridList["selec", i].Value.ToString() == "1")
@@ -335,9 +340,9 @@ namespace GalteZo.Common.Client
             {
                 frmloading.Close();
             }
-            // Success or failure is judged on result alone, so it reflects only the last ticked
-            // file that produced bytes.
-            if (result > 0)
+            // Success or failure is judged on the worker error and result, so it reflects only the
+            // last ticked file that produced bytes.
+            if (e.Error == null && result > 0)
             {
                 BaseOp.Msg("附件下载完成!");
             }
