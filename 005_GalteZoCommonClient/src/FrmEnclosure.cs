@@ -238,9 +238,9 @@ namespace GalteZo.Common.Client
                     intResult = Op.Decompress(bytefile, strDir, strFilename);//写文件到硬盘
                     if (intResult > 0)
                     {
-                        // This runs on the worker thread and adds to Mytable, which the grid is
-                        // bound to; the icons are refreshed only in RunWorkerCompleted, so new
-                        // rows stay without an icon until then.
+                        // This runs on the worker thread; the add to Mytable, which the grid is
+                        // bound to, is passed to the UI thread; the icons are refreshed only in
+                        // RunWorkerCompleted, so new rows stay without an icon until then.
                         DataRow newrow = Mytable.NewRow();
                         newrow["Enclosureid"] = BaseOp.GetTableId("attachfile");
                         newrow["Parent"] = Parentid;
@@ -251,10 +251,15 @@ namespace GalteZo.Common.Client
                         newrow["createtime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         newrow["creater"] = BaseOp.Username;
                         newrow["selec"] = "0";
-                        Mytable.Rows.Add(newrow);
-                        // Save writes every pending change in Mytable, not just this row, so grid
-                        // edits made before the upload are stored here as well.
-                        if (Save() > 0)
+                        int saved = 0;
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            Mytable.Rows.Add(newrow);
+                            // Save writes every pending change in Mytable, not just this row, so grid
+                            // edits made before the upload are stored here as well.
+                            saved = Save();
+                        });
+                        if (saved > 0)
                         {
                             strUserState = "服务端写入成功";
                         }
@@ -313,6 +318,10 @@ namespace GalteZo.Common.Client
             this.myloading.Active = false;
             this.myloading.Visible = false;
             this.lbl_show.Visible = false;
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -337,6 +346,10 @@ namespace GalteZo.Common.Client
                 this.GridList[this.selec.Name, i].Value = 0;
             }
             GridList.Focus();
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -378,7 +391,7 @@ namespace GalteZo.Common.Client
                 string temporarystrDir = @"C:\temp\" + strFilename;//open temporary location 
                 Op.Decompress(fromdbfile, temporarystrDir);
                 FileInfo _file = new FileInfo(temporarystrDir);
-                _file.OpenRead();
+                _file.OpenRead().Close();
                 System.Diagnostics.Process.Start(temporarystrDir);
             }
         }
