@@ -70,11 +70,11 @@ namespace GalteZo.Common.Client
             {
                 // Single quotes are doubled so typed text stays inside the SQL string literal,
                 // e.g. O'Neil becomes O''Neil.
-                text = text + " and emp_name like '%" + this.txt_driveNo.Text.Replace("'", "''") + "%' ";
+                text = text + " and car_no like '%" + this.txt_driveNo.Text.Replace("'", "''") + "%' ";
             }
             if (this.txt_ciqno.Text.Length > 0)
             {
-                text = text + " and emp_depart like '%" + this.txt_ciqno.Text.Replace("'", "''") + "%' ";
+                text = text + " and ciq_no like '%" + this.txt_ciqno.Text.Replace("'", "''") + "%' ";
             }
             this.BeginWork(text);
         }
@@ -103,15 +103,25 @@ namespace GalteZo.Common.Client
         {
             // Runs on a worker thread. It only stores the table; binding to the grid has to wait
             // for the completion handler on the UI thread.
-            this.Mytable = BaseOp.GetDt("select car_no,ciq_no,motorcade from t_car_info where state='1' " + e.Argument.ToString());
+            this.Mytable = BaseOp.GetDt("select 0 as selec,car_no,ciq_no,motorcade from t_car_info where state='1' " + e.Argument.ToString());
         }
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Rebinding replaces the rows, which clears every earlier tick.
             this.MainList.DataSource = this.Mytable;
+            this.OldRow = -1;
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
