@@ -61,6 +61,15 @@ namespace GalteZo.Common.Client
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The grid columns pick their values by DataPropertyName, so result column names must
             // match them.
             this.GridList.DataSource = this.Mytable;
