@@ -181,7 +181,7 @@ namespace GalteZo.Common.Client
             {
                 Mytable.DefaultView.RowFilter = " cspdno like '%" + txt_pdno.Text.Replace("'", "''") + "%'";
             }
-            else if (QryType == "入库单号")
+            else if (QryType == "次批号" || QryType == "入库单号")
             {
                 Mytable.DefaultView.RowFilter = " lotno like '%" + txt_pdno.Text.Replace("'", "''") + "%'";
             }
@@ -250,6 +250,15 @@ namespace GalteZo.Common.Client
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = this.Mytable;
             this.SelectPdBinManage = this.BindingContext[Mytable];
             if (FrmMessage != null)
@@ -297,7 +306,8 @@ namespace GalteZo.Common.Client
                     string ss_chk = this.MainList["selec", i].Value.ToString();
                     if (ss_chk == "1")
                     {
-                        temp = double.Parse(this.MainList["qty", i].Value.ToString());
+                        string ss_qty = Convert.ToString(this.MainList["qty", i].Value);
+                        temp = ss_qty == "" ? 0 : double.Parse(ss_qty);
                         rows += temp;
                     }
                 }
