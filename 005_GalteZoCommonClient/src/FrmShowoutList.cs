@@ -117,6 +117,15 @@ namespace GalteZo.Common.Client
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Myouttable;
             DataBing();
             MainList.ShowSum("qty");
