@@ -135,6 +135,7 @@ namespace GalteZo.Common.Client
                 dt = BaseOp.GetDt("select * from fmc_codets where codets='" + SqlEscape(hsCode) + "' and codestext is not null");
                 if (dt.Rows.Count > 0)
                 {
+                    dtResult.Rows.Clear();
                     DataRow dw = dtResult.NewRow();
                     dw["codets"] = dt.Rows[0]["codets"];
                     dw["gname"] = dt.Rows[0]["gname"];
@@ -160,8 +161,7 @@ namespace GalteZo.Common.Client
                 {
                     string strContent=GetPostContent("http://www.eportdata.com/data/export", hsCode);
                     // The result table is reused across calls, so it is emptied before the online
-                    // row is added; the cached branch does not clear it, so repeated cached
-                    // lookups accumulate rows.
+                    // row is added; the cached branch clears it the same way.
                     dtResult.Rows.Clear();
                     DataRow dw = dtResult.NewRow();
                     // These replacements remove wrapper markup that would otherwise appear as
@@ -338,7 +338,7 @@ namespace GalteZo.Common.Client
         {
             // Counts distinct module and code pairs and sums quantities for tasks with this code
             // that are neither cancelled nor deleted; nolock reads may include uncommitted rows.
-            return BaseOp.GetValue("select  count( DISTINCT CONCAT(fmc_codets.moduleid,'['+cast(fmc_codets.codets) +']'))+'种型号，共'+sum( fmc_declarecodets.qty) +sum( fmc_declarecodets.qty)+'件'" +
+            return BaseOp.GetValue("select  CONCAT(count( DISTINCT CONCAT(fmc_codets.moduleid,'[',fmc_codets.codets,']')),'种型号，共',sum( fmc_declarecodets.qty),'件') " +
                 "from  fmc_declarecodets with(nolock) inner join fmc_codets with(nolock) on fmc_declarecodets.fmc_codetsid=fmc_codets.fmc_codetsid where  fmc_declarecodets.fmc_declaretaskid in(select fmc_declaretask.fmc_declaretaskid from fmc_declaretask" +
             "  where fmc_declaretask.taskcode='" + SqlEscape(arg_ciqno) + "' and ( fmc_declaretask.iscancel!='1' or  fmc_declaretask.iscancel is null ) and  fmc_declaretask.delstate='0')");
         }
