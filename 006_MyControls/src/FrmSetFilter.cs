@@ -151,8 +151,8 @@ namespace MyControls
             string strRight = "";
 
             // Each row is appended as relate + left bracket + column + operator + value + right
-            // bracket, with no separators. The spacing comes from the leading space in relate and
-            // the Replace after the loop.
+            // bracket, with no separators but the spaces around like / not like. The other spacing
+            // comes from the leading space in relate and the Replace after the loop.
             StringBuilder builder = new StringBuilder();
             //遍历数据
             for (int i = 0; i < MainList.Rows.Count; i++)
@@ -184,6 +184,7 @@ namespace MyControls
                 // Rows with no column or no operator are skipped, and their logic word and
                 // brackets are dropped with them.
                 if (strcol == "" || operate == "") continue;
+                if (builder.Length == 0) relate = "";
 
                 //根据不同的类型加入过滤信息
                 //范围的分支 不带数值
@@ -198,15 +199,17 @@ namespace MyControls
                     //包含类型 包裹数值
                     if (operate == "like" || operate == "not like")
                     {
-                        strvalue = " '" + strvalue + " '";
+                        strvalue = "%" + strvalue + "%";
+                        operate = " " + operate + " ";
                     }
 
                     // coltype is the lowercased .NET type name stored by Inidw, so the cases are
-                    // "decimal", "int32" and "datetime". An empty type is treated as "varchar"
-                    // above.
+                    // "string", "decimal", "int32" and "datetime". An empty type is treated as
+                    // "varchar" above.
                     switch (coltype)
                     {
                         //字符
+                        case "string":
                         case "varchar":
                             {
                                 builder.Append(relate + strLeft + strcol + operate + "'" + strvalue + "'" + strRight);
@@ -559,8 +562,10 @@ namespace MyControls
                 MainList["operate_name", myrow].Value = ">";
                 //设置操作下拉数据源
                 DataView dv2 = new DataView(Operatetable);
-                // Keeps operators tagged with this column's type, plus untagged ones.
-                dv2.RowFilter = "col_type=" + "'" + mytype + "'" + " or col_type = ''";
+                // Keeps operators tagged with this column's kind (varchar for text, num for the
+                // others), plus untagged ones.
+                string optype = (mytype == "string" || mytype == "varchar") ? "varchar" : "num";
+                dv2.RowFilter = "col_type=" + "'" + optype + "'" + " or col_type = ''";
                 DataTable dt2 = dv2.ToTable();
                 OperateText.DisplayField = "operate_text";
                 OperateText.SetColName = "operate_text";
