@@ -80,7 +80,14 @@ namespace MyControls
         public bool IsShowMenu
         {
             get { return isShowMenu; }
-            set { isShowMenu = value; }
+            set
+            {
+                isShowMenu = value;
+                if (value)
+                    this.ContextMenuStrip = MyContextMenuStrip;
+                else if (this.ContextMenuStrip == MyContextMenuStrip)
+                    this.ContextMenuStrip = null;
+            }
         }
 
         /// <summary>
@@ -118,8 +125,8 @@ namespace MyControls
 
             this.AllowUserToOrderColumns = false;
             // This always takes the constructor default (true), because the property cannot be set
-            // before the constructor runs. Changing IsShowMenu later does not attach or remove the
-            // menu.
+            // before the constructor runs. Changing IsShowMenu later attaches or removes the menu
+            // through its setter.
             if (IsShowMenu)
             {
                 this.ContextMenuStrip = MyContextMenuStrip;
@@ -473,9 +480,9 @@ namespace MyControls
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            // This sends Tab whatever IsEnter is. Because ProcessDialogKey already handles Return
-            // when IsEnter is on, this path is reached mainly when IsEnter is off.
-            if (e.KeyData == Keys.Return)
+            // This sends Tab only when IsEnter is on, as a fallback for Return keys that
+            // ProcessDialogKey did not handle.
+            if (isEnter && e.KeyData == Keys.Return)
             {
                 SendKeys.Send("{TAB}");
                 e.Handled = true;
@@ -516,11 +523,10 @@ namespace MyControls
                     else
                     {
                         int EndRow = this.CurrentRow.Index;
-                        // Marks rows from the anchor up to but not including the clicked row, then
-                        // makes the clicked row the new anchor. So anchor 2 and a click on row 5
-                        // set rows 2, 3 and 4, and the next click continues from 5. A click above
-                        // the anchor sets nothing but still moves the anchor.
-                        for (int i = BgRow; i < EndRow; i++)
+                        // Marks rows between the anchor and the clicked row, both included and in
+                        // either direction, then makes the clicked row the new anchor. So anchor 2
+                        // and a click on row 5 set rows 2 to 5, and the next click continues from 5.
+                        for (int i = Math.Min(BgRow, EndRow); i <= Math.Max(BgRow, EndRow); i++)
                         {
                             this[selectColName, i].Value = 1;
                         }
