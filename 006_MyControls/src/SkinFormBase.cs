@@ -55,7 +55,7 @@ namespace MyControls
     {
       get
       {
-        if (MaximizeBox)
+        if (MaximizeBox && _sysButton == ESysButton.Normal)
         {
           // When maximize is shown, minimize sits to its left, so it ends up two buttons from the
           // right edge.
