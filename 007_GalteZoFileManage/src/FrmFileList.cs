@@ -47,6 +47,8 @@ namespace GalteZo.FileManage
             uint cbFileInfo,
             uint uFlags
         );
+        [DllImport("User32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
         /// <summary>
         /// Returns null when the shell call returns 0. The flag values are passed as they stand:
         /// 0x111 for the small icon, 0x110 for the large one.
@@ -61,7 +63,8 @@ namespace GalteZo.FileManage
                 ref shfi, 0, (uint)(smallIcon ? 0x00000111 : 0x00000110));
             if (intRet > 0)
             {
-                icon = System.Drawing.Icon.FromHandle(shfi.hIcon);
+                icon = (System.Drawing.Icon)System.Drawing.Icon.FromHandle(shfi.hIcon).Clone();
+                DestroyIcon(shfi.hIcon);
             }
             return icon;
         }  
@@ -97,6 +100,15 @@ namespace GalteZo.FileManage
         {
             // Runs on the UI thread, so binding here is where the table from the worker reaches
             // the grid.
+            if (e.Error != null)
+            {
+                if (frmmessage != null)
+                {
+                    frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             // Sort is set after binding so the grid shows the sorted view.
             Mytable.DefaultView.Sort = "pic, FileName ASC";
@@ -157,7 +169,7 @@ namespace GalteZo.FileManage
 
         private void Btn_Down_Click(object sender, EventArgs e)
         {
-            if(MainList.Rows.Count>0)
+            if(MainList.Rows.Count>0 && !BackDown.IsBusy)
             {
                 strFilename = MainList["FileName", MainList.CurrentRow.Index].Value.ToString();
                 FolderBrowserDialog myfolder = new FolderBrowserDialog();
@@ -187,7 +199,11 @@ namespace GalteZo.FileManage
                 frmloading.Close();
             }
             int i = 0;
-            if (bytefile != null)
+            if (e.Error != null)
+            {
+                BaseOp.Msg("下载文件失败，该文件可能不存在!");
+            }
+            else if (bytefile != null)
             {
                 // A null path skips the write, leaves i at 0 and reports failure.
                 string localFile = GetLocalPath(strPath, strFilename);
@@ -260,13 +276,23 @@ namespace GalteZo.FileManage
                     return;
                 }
                 byte[] bytes= Bussiness.Compress("TORSAZO", MyFileNmae);
-                Bussiness.Decompress(bytes, localFile);
+                if (Bussiness.Decompress(bytes, localFile) <= 0)
+                {
+                    BaseOp.Msg("下载文件失败，该文件可能不存在!");
+                    return;
+                }
                 // The hash is taken before the file is opened so it can be compared after the
                 // external program exits; any byte change, even with the same size, prompts an
                 // upload.
                 string mymd5 = FileHashName(localFile);
                 // Blocks the UI thread until the launched process exits.
-                System.Diagnostics.Process.Start(localFile).WaitForExit();
+                using (System.Diagnostics.Process proc = System.Diagnostics.Process.Start(localFile))
+                {
+                    if (proc != null)
+                    {
+                        proc.WaitForExit();
+                    }
+                }
                
                 // The second hash is read only after WaitForExit returns.
                 string md5 = FileHashName(localFile);
