@@ -59,8 +59,8 @@ namespace GalteZo.FileManage
 
                 //显示选择文件的大小
                 FileInfo fi = new FileInfo(this.txt_path.Text);
-                // Kept here for the size limit in btn_send_Click. It is refreshed only when a file
-                // is picked in the dialog.
+                // Kept here for the size limit in btn_send_Click. It is refreshed again from the
+                // textbox path when sending.
                 this.filesize = fi.Length;
                 // Integer division, so 1,500 bytes shows as 1Kb.
                 this.Lbl_fielsize.Text = "文件大小；" + Convert.ToInt64(fi.Length / 1024).ToString() + "Kb";
@@ -75,6 +75,8 @@ namespace GalteZo.FileManage
                 BaseOp.Msg("请选择文件！");
                 return;
             }
+            this.strFilename = Path.GetFileName(this.txt_path.Text);
+            this.filesize = File.Exists(this.txt_path.Text) ? new FileInfo(this.txt_path.Text).Length : 0;
             // Integer division. 21,504,000 bytes gives 21 and is rejected; 21,503,999 bytes gives
             // 20 and passes.
             if ((this.filesize / 1024 / 1000) > 20)
@@ -90,6 +92,8 @@ namespace GalteZo.FileManage
                 // The path is copied to a field so DoWork never reads the textbox from the worker
                 // thread.
                 this.ZipFile = this.txt_path.Text;
+                this.intResult = 0;
+                this.Exist = false;
                 this.myloading.Active = true;
                 this.lbl_show.Visible = true;
                 this.myloading.Visible = true;
