@@ -86,7 +86,7 @@ namespace GalteZo.FileManage
 
 		public DataTable ReturnOrgName()
 		{
-			return BaseOp.GetDt("select orgname from sorgan where delflag=0 and tableid=");
+			return BaseOp.GetDt("select orgname from sorgan where delflag=0 and tableid=" + BaseOp.Orgid);
 		}
 
 	}
