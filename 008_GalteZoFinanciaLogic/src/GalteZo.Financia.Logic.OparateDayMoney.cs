@@ -133,7 +133,14 @@ namespace GalteZo.Financia.Logic
 						{
 							string v_DayMoney_MID=Arg_Set.Tables[0].Rows[0]["DayMoney_MID"].ToString();
 							string v_Sql="exec P_DayMoney_CurrencyBusiness {0}";
-							BaseOp.ExcStr(String.Format(v_Sql,v_DayMoney_MID));
+							try
+							{
+								BaseOp.ExcStr(String.Format(v_Sql,v_DayMoney_MID));
+							}
+							catch (Exception ex)
+							{
+								BaseOp.Msg(ex.Message);
+							}
 						}						
 						BaseOp.OpenSaved();
 					}
