@@ -59,7 +59,7 @@ namespace GalteZo.Financia.Logic
                         + " from ssm_customs_declaration_doc_detail a"
                         + " left join ssm_customs_declaration_doc b on a.customs_declaration_doc_id = b.customs_declaration_doc_id"
                         + " left join sys_customs_doc_type d on b.doctype = d.TYPEFLAG"
-                        + " where b.orgid=" + BaseOp.Userid.ToString() + arg_where;
+                        + " where b.orgid=" + BaseOp.Orgid.ToString() + arg_where;
             _sql = _sql + " union select a.customs_declaration_doc_id"
                         + ",a.customs_declaration_doc_name"
                         + ",a.isneedsendemail"
@@ -81,7 +81,7 @@ namespace GalteZo.Financia.Logic
                         + " from ssm_customs_declaration_doc_detail a"
                         + " left join ssm_customs_declaration_doc b on a.customs_declaration_doc_id = b.customs_declaration_doc_id"
                         + " left join sys_customs_doc_type d on b.doctype = d.TYPEFLAG"
-                        + " where b.orgid=" + BaseOp.Userid.ToString()
+                        + " where b.orgid=" + BaseOp.Orgid.ToString()
                         + " and b.enabledflag = 0 ";
             return BaseOp.GetDt(_sql);
         }
