@@ -7,7 +7,7 @@ namespace GalteZo.Financia.Logic {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int IfExist(global::System.String Arg_billno) {
             global::System.Int32 returnValue = global::System.Int32.Parse(GalteZo.Common.Client.BaseOp.GetValue((StringResources.StringLookup.D75ygOBQH(0) +
-                        (Arg_billno + StringResources.StringLookup.D75ygOBQH(134)))));
+                        ((Arg_billno ?? "").Replace("'", "''") + StringResources.StringLookup.D75ygOBQH(134)))));
             return returnValue;
         }
 
@@ -329,7 +329,7 @@ namespace GalteZo.Financia.Logic {
                 System.Windows.Forms.Application.DoEvents();
                 global::System.String billno = ExportDrawback_M.Rows[0][StringResources.StringLookup.D75ygOBQH(786)].ToString();
                 global::System.Int32 pbillno = global::System.Int32.Parse(GalteZo.Common.Client.BaseOp.GetValue(StringResources.StringLookup.D75ygOBQH(4400) +
-                        billno + StringResources.StringLookup.D75ygOBQH(4528)));
+                        billno.Replace("'", "''") + StringResources.StringLookup.D75ygOBQH(4528)));
                 NewExportDrawback_M.Rows[0][StringResources.StringLookup.D75ygOBQH(786)] = billno + StringResources.StringLookup.D75ygOBQH(4564) + pbillno.ToString(StringResources.StringLookup.D75ygOBQH(4570));
                 int i;
                 int debit;
