@@ -19,7 +19,7 @@ namespace GalteZo.Financia.Logic
         public DataSet InsertRow()
         {
             long tableNo=0;
-            String strSql = "select DM6001,DM6016,DM6017,DM6019,DM6020,DM6021,DM6022,DM6023,DM6024,DM6025,DM6026,"
+            String strSql = "select DM6001,DM6004,DM6005,DM6006,DM6007,DM6008,DM6016,DM6017,DM6019,DM6020,DM6021,DM6022,DM6023,DM6024,DM6025,DM6026,"
                 + "DM6010,DM6011,DM6012,DM6002,DM6013,DM6014,DM6015,DM6003,DM6018 from TMTDM6 "
                 + " Where 1<>1";
             DataSet ds = BaseOp.GetDs(strSql);           
@@ -47,8 +47,8 @@ namespace GalteZo.Financia.Logic
                            + ",DM6024,DM6025,DM6026,DM6010,DM6011,DM6012 FROM TMTDM6 " + arg_where;
                             strSql += ") A left join "
                         + "(SELECT DM5001,DM5004,DM5007 FROM TMTDM5  ) B ON A.DM6009=B.DM5001 LEFT JOIN "
-                        + "(select DJ6001,DJ6004 from TMTDJ6 where (DJ6005="+BaseOp.Userid.ToString() + arg_where;
-            strSql += " " + arg_where
+                        + "(select DJ6001,DJ6004 from TMTDJ6 where (DJ6005="+BaseOp.Userid.ToString();
+            strSql += " "
                         + " or DJ6009="+BaseOp.Userid.ToString()+") group by DJ6001,DJ6004) C ON A.DM6012=C.DJ6001";           
 
             return BaseOp.GetDt(strSql);
@@ -60,10 +60,10 @@ namespace GalteZo.Financia.Logic
         {
             string strSql = "select A.*,B.DM5007 AS DM6009Value,C.DJ6004 FROM  "
                            + "(SELECT DM6001,DM6016,DM6017,DM6009,DM6019,DM6020,DM6021,DM6022,DM6023 "
-                           + ",DM6024,DM6025,DM6026,DM6010,DM6011,DM6012 FROM TMTDM6 " + Arg_TableId.ToString();
+                           + ",DM6024,DM6025,DM6026,DM6010,DM6011,DM6012 FROM TMTDM6 WHERE DM6001=" + Arg_TableId.ToString();
             strSql += ") A left join "
-                        + "(SELECT DM5001,DM5004,DM5007 FROM TMTDM5 " + Arg_TableId.ToString() + ") B ON A.DM6009=B.DM5001 LEFT JOIN "
-                        + "(select DJ6001,DJ6004 from TMTDJ6 where (DJ6005=" + " or DJ6009=" + ") group by DJ6001,DJ6004,DJ6005) C ON A.DM6012=C.DJ6001";           
+                        + "(SELECT DM5001,DM5004,DM5007 FROM TMTDM5 ) B ON A.DM6009=B.DM5001 LEFT JOIN "
+                        + "(select DJ6001,DJ6004 from TMTDJ6 where (DJ6005=" + BaseOp.Userid.ToString() + " or DJ6009=" + BaseOp.Userid.ToString() + ") group by DJ6001,DJ6004,DJ6005) C ON A.DM6012=C.DJ6001";           
             DataSet ds = new DataSet();
             ds = BaseOp.GetDs(strSql);
             return ds;
