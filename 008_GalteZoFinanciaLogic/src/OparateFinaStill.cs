@@ -88,7 +88,7 @@ namespace GalteZo.Financia.Logic
             switch (BaseOp.Feerang)
             {
                 case "2":
-                    whe += " and exchdeptid = " + BaseOp.Userid.ToString();
+                    whe += " and createby = " + BaseOp.Userid.ToString();
                     break;
                 case "1":
                     whe += " and orgid = " + BaseOp.Orgid.ToString();
@@ -110,7 +110,7 @@ namespace GalteZo.Financia.Logic
                             select FinaStillID , TableID, Category,ApprovalID,ApprovalDept,AllocateStaffID,Auditor,Direction,ExBillno,ApprovalBy,ApprovalOrgID,ApprovalDeptID,Operationalresults,Operationalstate,
                             Datatype,ReBillno,Rw_create,CreateBy,ExchDate,Exchaccount,Exchbankname,Exchbankcode,exchbankid, 
                             Enterdaccount,Enterdbankname,Enterdbankcode,Enterdbankid,Amount,Exchitem,Enterditem,Enteractname,
-                            exchdeptid,Deptname,Deptid,OrgName
+                            exchdeptid,Deptname,Deptid,OrgName,opState,opBy
                             from FinaStill where dr=0 " + CreateWhere(Arg_where) + @"
                             ) a left join (select * from FinaStilllog where BillState = 0) t on t.BillID = a.FinaStillID and t.ApprovalProID = a.opState
                             left join(select * from usr where dr = 0) usr on usr.usrid = a.opBy left join (
@@ -144,7 +144,7 @@ namespace GalteZo.Financia.Logic
         public int DelBill(long Arg_FinaStillID)
         {
             int Int_Result=0;
-            string tsql = @"update finastill set dr = (select price from finastillfile where FinaStillID =" + Arg_FinaStillID.ToString();
+            string tsql = @"update finastill set dr = 1 where FinaStillID = " + Arg_FinaStillID.ToString();
             Int_Result = BaseOp.ExcStr(tsql);
             return Int_Result;
         }
@@ -213,7 +213,7 @@ namespace GalteZo.Financia.Logic
         public DataTable Getcs()
         {
             string tsql = @"select u.usrid id , usrname user1 , deptname text from usr u , orgpersonrelation o 
-                            where u.usrid = o.UsrID and dr = 0 order by orgpersonrelationid desc";
+                            where u.usrid = o.UsrID and u.dr = 0 order by orgpersonrelationid desc";
             return BaseOp.GetDt(tsql);
         }
 
