@@ -65,7 +65,7 @@ namespace GalteZo.Financia.Logic
                 + " from sys_financial_document_sub_level a"
                 + " left join sys_financial_document b on a.financial_doc_id = b.financial_doc_id"
                 + " left join sys_customs_doc_type d on a.customs_type_flag = d.TYPEFLAG "
-                + " where b.orgid=" + BaseOp.Userid.ToString() + arg_where;
+                + " where b.orgid=" + BaseOp.Orgid.ToString() + arg_where;
             _sql = _sql + " union " + _sql1;
             _sql = _sql + " union select a.financial_doc_id"
                 + ",a.financial_doc_name"
@@ -93,7 +93,7 @@ namespace GalteZo.Financia.Logic
                 + " from sys_financial_document_sub_level a"
                 + " left join sys_financial_document b on a.financial_doc_id = b.financial_doc_id"
                 + " left join sys_customs_doc_type d on a.customs_type_flag = d.TYPEFLAG"
-                + " where b.orgid=" + BaseOp.Userid.ToString()
+                + " where b.orgid=" + BaseOp.Orgid.ToString()
                 + " and b.sub_type_flag = 1 ";
             return BaseOp.GetDt(_sql);
         }
