@@ -73,7 +73,7 @@ namespace  GalteZo.Financia.Logic
         /// <returns></returns>
         public int UpdateBill_m(string invno, string invdate, string inv_mID)
         {
-            string strsql = "Update f_inv_m set Inv_time = '{0}''{1}' where Inv_MID = {2} ";
+            string strsql = "Update f_inv_m set Inv_no = '{0}', Inv_time = '{1}' where Inv_MID = {2} ";
             strsql = string.Format(strsql, SqlText(invno), SqlText(invdate), SqlNumber(inv_mID));
             return BaseOp.ExcStr(strsql);
         }
