@@ -19,7 +19,7 @@ public void  IniStore(DataTable arg_table)
 	arg_table.Columns.Add("store_no",System.Type.GetType("System.String"));
 	arg_table.Columns.Add("store_date",System.Type.GetType("System.DateTime"));
 	arg_table.Columns.Add("yhr_spare3",System.Type.GetType("System.String"));
-	arg_table.Columns.Add("yhr_spare1",System.Type.GetType("System.DateTime"));
+	arg_table.Columns.Add("yhr_spare1",System.Type.GetType("System.String"));
 	arg_table.Columns.Add("yhr_name",System.Type.GetType("System.String"));
 	arg_table.Columns.Add("yhr_spare2",System.Type.GetType("System.String"));
 	arg_table.Columns.Add("store_remarks",System.Type.GetType("System.String"));
