@@ -87,7 +87,7 @@ namespace GalteZo.Financia.Logic
                      where += " and Accbill_Oper_ID=" + BaseOp.Userid.ToString();
                      break;
                  case "dept":
-                     where += " and Accbill_Dept_ID=" + BaseOp.Orgid.ToString();
+                     where += " and Accbill_Dept_ID=" + BaseOp.Deptid.ToString();
                      break;
 
                  case "group":
@@ -653,8 +653,9 @@ where (c.demo1 <>'33' or c.demo1 is null)
                        tmp_row["exchangerate"] = "1";
                        tmp_row["orgcurrency"] = "RMB";
                        tmp_row["accbill_d_num"] = "1";
-                       tmp_row["org_nowpayamt"] = tmp_Contract_ID;
-                       tmp_row["nowpayamt"] = tmp_Contract_ID;
+                       tmp_row["Contract_ID"] = tmp_Contract_ID;
+                       tmp_row["org_nowpayamt"] = ar_table.Rows[0]["org_nowpayamt"];
+                       tmp_row["nowpayamt"] = ar_table.Rows[0]["org_nowpayamt"];
                        tmp_row["cost_type"] = "项目";
 
                    }
@@ -667,8 +668,9 @@ where (c.demo1 <>'33' or c.demo1 is null)
                        tmp_row["exchangerate"] = "1";
                        tmp_row["orgcurrency"] = "RMB";
                        tmp_row["accbill_d_num"] = "1";
-                       tmp_row["org_nowpayamt"] = tmp_Store_ID;
-                       tmp_row["nowpayamt"] = tmp_Store_ID;
+                       tmp_row["Part_ID"] = tmp_Store_ID;
+                       tmp_row["org_nowpayamt"] = ar_table.Rows[0]["org_nowpayamt"];
+                       tmp_row["nowpayamt"] = ar_table.Rows[0]["org_nowpayamt"];
                        tmp_row["cost_type"] = "项目";
                    }
                }
@@ -774,9 +776,12 @@ where (c.demo1 <>'33' or c.demo1 is null)
                          //摘要
                          tmp_row["accbill_demo1"] = tmp_cs_name + dec_total.ToString();
 
-                         if (dec_amt != 0)
+                         if (dec_amt != 0 || dec_fee != 0)
                          {
                              my_Set.Tables[0].Rows.Add(tmp_row);
+                         }
+                         if (dec_amt != 0)
+                         {
                              DataRow tmp_drow = my_Set.Tables[1].NewRow();
                              long pk_d = BaseOp.GetTableId("accbill_d");
                              tmp_drow["AccBill_ID"] = pk;
@@ -815,7 +820,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
                              my_Set.Tables[1].Rows[0]["nowpayamt"] = dec_amt;
                              my_Set.Tables[1].Rows[0]["org_nowpayamt"] = dec_amt;
                          }
-                         if (dec_fee >= 0)
+                         if (dec_fee != 0)
                          {
                              if (my_Set.Tables[1].Rows.Count == 1)
                              {
