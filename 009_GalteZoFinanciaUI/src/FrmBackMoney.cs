@@ -274,6 +274,9 @@ private void RetrieveRow(Int64 arg_sailid) {
 				DialogResult result = BaseOp.Msg("文件已改动是否保存修改？", 3);
 				if (result == DialogResult.Yes) {
 					Btn_Save_Click(sender, e);
+					if (BoolDataChanged) {
+						e.Cancel = true;
+					}
 				}
 				if (result == DialogResult.Cancel) {
 					e.Cancel = true;
