@@ -98,7 +98,7 @@ namespace GalteZo.Financia.UI
                     // NotVisibleCol holds the comma-separated column names written by
                     // Btn_Ok_Click, for example "Amount,Tax,". Any column found in it starts
                     // unchecked.
-                    if (sql.Contains(col))
+                    if (Array.IndexOf(sql.Split(','), col) >= 0)
                     {
                         Row["Visible"] = 0;
                     }
