@@ -130,6 +130,13 @@ namespace GalteZo.Financia.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                    FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Rebinding replaces the whole list. The debit and credit totals are then recomputed
             // from the new rows.
             MainList.DataSource = Mytable;
@@ -469,6 +476,20 @@ namespace GalteZo.Financia.UI
             if (MainList.Rows.Count == 0) return;
             string BillID = MainList["CredenceID", MainList.CurrentRow.Index].Value.ToString();
 
+            using (FrmSetUnionDate Form = new FrmSetUnionDate())
+            {
+                if (Form.ShowDialog() == DialogResult.OK)
+                {
+                    _Credence_date = Form.Credence_date;
+                    _Credence_billno = Form.Credence_billno;
+                    _Summary = Form.Summary;
+                }
+                else
+                {
+                    return;
+                }
+            }
+
             BeginPrint(BillID);
         }
 
@@ -515,13 +536,20 @@ namespace GalteZo.Financia.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ReportWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                    FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
 
             // The same fileName test must match the one in ReportWork_DoWork, so the data set and
             // the print layout come from the same mode.
             if (fileName == "FrmSt_CredenceOrder_t")
             {
-                // These header values are only filled in by the merged print handler when its date
-                // dialog returns OK. The other print paths pass two empty strings instead.
+                // These header values are filled in by the merged and single template print handlers
+                // when their date dialog returns OK. The other print paths pass two empty strings instead.
                 string[] OtherFile = { _Credence_date, _Credence_billno, _Summary };
                 //最后调用打印统一窗口
                 BaseOp.Print(Myset, fileName, OtherFile);
@@ -1232,14 +1260,14 @@ namespace GalteZo.Financia.UI
             this.当天数据ToolStripMenuItem.Name = "当天数据ToolStripMenuItem";
             this.当天数据ToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
             this.当天数据ToolStripMenuItem.Text = "半年内数据";
-            this.当天数据ToolStripMenuItem.Click += new System.EventHandler(this.Rabtn_Three_Click);
+            this.当天数据ToolStripMenuItem.Click += new System.EventHandler(this.Rabtn_Month_Click);
             // 
             // 三天内数据ToolStripMenuItem
             // 
             this.三天内数据ToolStripMenuItem.Name = "三天内数据ToolStripMenuItem";
             this.三天内数据ToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
             this.三天内数据ToolStripMenuItem.Text = "三月内数据";
-            this.三天内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rabtn_Month_Click);
+            this.三天内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rabtn_Three_Click);
             // 
             // FrmCredenceDetailList
             // 
