@@ -129,7 +129,7 @@ namespace GalteZo.Financia.UI
             this.MySet.Tables[0].Rows[0]["csid"] = arg_csid;
             this.MySet.Tables[0].Rows[0]["csname"] = arg_csname;
             this.MySet.Tables[0].Rows[0]["accitemno"] = SetSysStrBill.扩展业务模块.代办费用;
-            this.MySet.Tables[0].Rows[0]["currency"] = SetSysStrBill.扩展业务模块.代办费用;
+            this.MySet.Tables[0].Rows[0]["currency"] = "01";
             this.MySet.Tables[0].Rows[0]["exchangerate"] = 1;
             this.Accbill_MID = long.Parse(this.MySet.Tables[0].Rows[0]["accbill_MID"].ToString());
             arg_table.Select("csid='" + arg_csid + "'");
@@ -321,7 +321,7 @@ namespace GalteZo.Financia.UI
         {
             // The account is filled from the selected bank, so an empty account means no bank was
             // picked; that is why focus goes to selfbank.
-            if (this.selfaccount.Text == "")
+            if (!this.isys.Checked && this.selfaccount.Text == "")
             {
                 BaseOp.Msg("银行账号不能为空,请输入银行名称!");
                 this.ActiveControl = this.selfbank;
@@ -493,6 +493,7 @@ namespace GalteZo.Financia.UI
         /// </summary>
         private void Btn_Add_Click(object sender, EventArgs e)
         {
+            IdList = "";
             for (int i = 0; i < this.GridList.Rows.Count; i++)
             {
                 string strid = this.GridList["storeid", i].Value.ToString();
@@ -555,7 +556,7 @@ namespace GalteZo.Financia.UI
 
         /// <summary>
         /// With unsaved changes and Save enabled, Yes saves, Cancel keeps the form open, and No
-        /// closes without saving. A save that fails validation does not stop the close.
+        /// closes without saving. A save that fails validation keeps the form open.
         /// </summary>
         private void FrmClientEdit_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -566,7 +567,11 @@ namespace GalteZo.Financia.UI
                 {
                     DialogResult dr = BaseOp.Msg(BaseClass.离开存盘, 3);
                     if (dr == DialogResult.Yes)
-                    { this.Btn_Save_Click(sender, e); }
+                    {
+                        this.Btn_Save_Click(sender, e);
+                        if (this.BoolDataChanged)
+                        { e.Cancel = true; }
+                    }
                     if (dr == DialogResult.Cancel)
                     { e.Cancel = true; }
                 }
@@ -729,6 +734,7 @@ namespace GalteZo.Financia.UI
                 {
                     dr[dc.ColumnName] = drcurr[dc.ColumnName];
                 }
+                dr["AccBill_DID"] = BaseOp.GetTableId("Grd_Accexpense_D");
                 dr["maxsort"] = SortMax;
                 dr["xsort"] = maxSort;
                 this.Logic.ComputBillAmt(this.MySet);
