@@ -54,6 +54,15 @@ namespace GalteZo.Financia.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("accamt");
             if (this.FrmMessage != null)
@@ -408,6 +417,11 @@ namespace GalteZo.Financia.UI
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             BaseOp.Print(PrintSet, strReportname + " &P / &T", "", "");
         }
