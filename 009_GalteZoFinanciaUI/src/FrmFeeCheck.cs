@@ -73,7 +73,14 @@ namespace GalteZo.Financia.UI
             // Mytable is assigned in DoWork on the worker thread; binding it only here, on the UI
             // thread after completion, keeps the grid from being touched across threads. The grid
             // columns bind by DataPropertyName, so FeeCheck's column names must match them.
-            MainList.DataSource = Mytable;
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = Mytable;
+            }
 
             // Closes the wait window opened in BeginWork even when the query throws, since
             // Completed still fires.
@@ -90,7 +97,7 @@ namespace GalteZo.Financia.UI
         {
             using (FrmSelectCheckFee Win = new FrmSelectCheckFee())
             {
-                if (Win.ShowDialog() == DialogResult.OK)
+                if (Win.ShowDialog() == DialogResult.OK && !MyWork.IsBusy)
                 {
                     FeeList = Win.FeeList;
                     DateList = Win.DateList;
