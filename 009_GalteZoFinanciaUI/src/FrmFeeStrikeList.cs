@@ -67,6 +67,13 @@ namespace GalteZo.Financia.UI {
             Mytable.DefaultView.Sort = " accbill_MID desc";
         }
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
+            if (e.Error != null) {
+                if (FrmMessage != null) {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             // Totals are shown for the two amount columns after each reload.
             MainList.ShowSum("accamt,selectamt", 1);
@@ -295,6 +302,10 @@ namespace GalteZo.Financia.UI {
         private void MyPrintWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
             if (FrmMessage != null) {
                 FrmMessage.Close();
+            }
+            if (e.Error != null) {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             // The print data set is filled on the worker thread and consumed here on the UI thread
             // after the wait window closes.
