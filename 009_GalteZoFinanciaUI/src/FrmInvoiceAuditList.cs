@@ -61,7 +61,14 @@ namespace GalteZo.Financia.UI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = Mytable;
+            }
             // The wait window is closed only after the new data has been bound.
             if (FrmMessage != null) { FrmMessage.Close(); }
         }
@@ -226,7 +233,7 @@ namespace GalteZo.Financia.UI
                             newstate = "已审批";
                         }
                         // Only the current grid row is updated; the list is not reloaded.
-                        MainList["state", MainList.CurrentRow.Index].Value = newstate;
+                        MainList["state", MainList.CurrentRow.Index].Value = Logic.isAuditing(id);
                         MainList["Result", row].Value = "0";
                     }
                 }
@@ -273,7 +280,7 @@ namespace GalteZo.Financia.UI
                         }
                         if (Logic.Approve(id, newstate) > 0)
                         {
-                            MainList["state", MainList.CurrentRow.Index].Value = "已审批";
+                            MainList["state", MainList.CurrentRow.Index].Value = newstate;
                             MainList["Result", MainList.CurrentRow.Index].Value = "0";
                         }
 
