@@ -210,6 +210,15 @@ namespace GalteZo.Financia.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.GridList.DataSource = Mytable;
             if (FrmMessage != null)
             {
@@ -302,7 +311,7 @@ namespace GalteZo.Financia.UI
 
         private void Btn_Select_CheckedChanged(object sender, EventArgs e)
         {
-            // The header box ticks or clears every row, then the total is recomputed.
+            // The header box ticks or clears every row shown, then the total is recomputed.
             if (this.Btn_Select.Checked){
 
                 SelecRow(1);
@@ -321,10 +330,10 @@ namespace GalteZo.Financia.UI
         private void SelecRow(int arg_select)
         {
             if (Mytable == null) return;
-            foreach (DataRow Row in Mytable.Rows)
+            foreach (DataRowView Row in Mytable.DefaultView)
             {
                 // 1 and 0 match the checkbox TrueValue and FalseValue.
-                Row["select"] = arg_select;
+                Row.Row["select"] = arg_select;
             }
         }
 
