@@ -135,8 +135,15 @@ namespace GalteZo.Financia.UI
                     Fee_M_List.Rows.RemoveAt(this.Fee_M_List.CurrentRow.Index);
                     this.Fee_M_List.Focus();
                     // After the removal the grid moves the current row to a neighbouring document,
-                    // and this reselects it. With no rows left this throws into the catch.
-                    this.Fee_M_List.Rows[this.Fee_M_List.CurrentRow.Index].Selected = true;
+                    // and this reselects it. With no rows left the lower grid is emptied instead.
+                    if (this.Fee_M_List.CurrentRow != null)
+                    {
+                        this.Fee_M_List.Rows[this.Fee_M_List.CurrentRow.Index].Selected = true;
+                    }
+                    else
+                    {
+                        MySet.Tables[1].DefaultView.RowFilter = "1=2";
+                    }
                     // The total is recomputed from the grid's remaining rows, not reloaded, so it
                     // drops by the deleted document's amount.
                     Sum();
