@@ -1420,7 +1420,7 @@ namespace GalteZo.Job.Logic
 				string text3 = dt.Rows[0][""+ StringResources.Lookup.Get(15858)].ToString();
 				string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(46476) + text3);
 				dt.Rows[0][""+ StringResources.Lookup.Get(17836)].ToString();
-				if (ENTRY_ID.Length > 6)
+				if (ENTRY_ID.Length >= 18)
 				{
 					string str2 = ENTRY_ID.Substring(9, 9);
 					text = ""+ StringResources.Lookup.Get(46556);
