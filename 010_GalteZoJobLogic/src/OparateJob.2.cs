@@ -150,9 +150,8 @@ namespace GalteZo.Job.Logic
 						dataRow2["pk_voucher_info"] = tableId3;
 						dataRow2["pk_store"] = arg_storeid;
 						dataRow2["pk_company"] = "0";
-						// This header also gets voucher_id "61", while the lookup above searches
-						// for voucher_id '62'.
-						dataRow2["voucher_id"] = "61";
+						// This header gets voucher_id "62", matching the lookup above.
+						dataRow2["voucher_id"] = "62";
 						dataRow2["pk_accountperiod"] = arg_storeid;
 						dataRow2["pk_store_show"] = "341";
 						dataRow2["pk_currency"] = "592100";
