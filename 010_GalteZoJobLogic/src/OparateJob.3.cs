@@ -141,6 +141,7 @@ namespace GalteZo.Job.Logic
             }
             catch (Exception)
             {
+                throw;
             }
 
 
