@@ -41,7 +41,7 @@ namespace GalteZo.Job.Logic
                 GalteZo.Common.Client.Progress.Progressbar(100, true);
                 System.Windows.Forms.Application.DoEvents();
 
-                string str = " StoreID =" + StoreID + " ";
+                string str = " select * from T_Store_Detail where StoreID =" + StoreID + " ";
                 // dt is saved to T_Store_Detail in SaveData, so it has to hold the detail rows of
                 // this bill.
                 System.Data.DataTable dt = GalteZo.Common.Client.BaseOp.GetDt(str);
