@@ -159,7 +159,11 @@ namespace GalteZo.Job.Logic
                 }
                 catch (Exception error)
                 {
-                    result = -1;
+                    if (result <= 0)
+                    {
+                        result = -1;
+                    }
+                    BaseOp.Msg(error.Message);
                 }
                 
             }
@@ -246,7 +250,7 @@ namespace GalteZo.Job.Logic
             else
             {
                 strsql = "Update gcjb_carentrypass Set ";
-                strsql += "isused='N',usedcredit ='',transportno = '' Where tztruckno='{0}' and gcjb_carentrypassid='{1}'";
+                strsql += "isused='N',usedcredit ='',transportno = '' Where tztruckno='{1}' ";
                 BaseOp.ExcStr(string.Format(strsql, SqlText(arg_TransPortno), SqlText(arg_billno)));
             }
 
@@ -339,7 +343,7 @@ namespace GalteZo.Job.Logic
             string strwhere2 = row["BillNo"].ToString();
             TransPortid = MySet.Tables[0].Rows[0]["TransPortid"].ToString();
             DataRow newrow;
-            DataRow[] rows = MySet.Tables[1].Select("trticketno=" + strwhere2);
+            DataRow[] rows = MySet.Tables[1].Select("trticketno='" + strwhere2.Replace("'", "''") + "'");
             if (rows.Length == 0)
             {
                 newrow = BaseOp.AddRow(MySet.Tables[1], "GCST_TRANSPORTITEM", "EntryID");
@@ -591,7 +595,7 @@ namespace GalteZo.Job.Logic
                 MySet.Tables[0].Rows[0]["LastUpdateBy"] = BaseOp.Username;
                 MySet.Tables[0].Rows[0]["Lastupdatetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 string strwhere2 = arg_Row["tztruckno"].ToString();
-                DataRow[] rows = MySet.Tables[1].Select("tztruckno=" + strwhere2);
+                DataRow[] rows = MySet.Tables[1].Select("tztruckno='" + strwhere2.Replace("'", "''") + "'");
                 if (rows.Length > 0)
                 {
                     rows[0]["Attribute"] = "3"; //进本单据的都废弃               
