@@ -59,7 +59,7 @@ namespace GalteZo.Job.Logic
 			switch (BaseOp.Datarang)
 			{
 				case "USER":
-					s_where += " and A.Creator=" + BaseOp.Userid.ToString();
+					s_where += " and A.Creator='" + SqlText(BaseOp.Username) + "'";
 					break;
 				case "ORG":
 					s_where += " and A.Orgid=" + BaseOp.Orgid.ToString();
@@ -77,7 +77,7 @@ namespace GalteZo.Job.Logic
 		{
 			string strSql;
 			strSql = " SELECT Warehouseid,Warehouseno,Billtype,Billdate" +
-				" from tblWarehouse " +
+				" from tblWarehouse A " +
 				" where 1=1" +
 				" and (status<>3) and Billtype = '" + SqlText(arg_billtype) + "'";
 			strSql = strSql + CreateWhere(arg_where) + " ORDER BY Billdate DESC";
@@ -240,11 +240,11 @@ namespace GalteZo.Job.Logic
 				ds.Tables[0].Rows[0]["Remark"] = "生产自动生成";
 			}
 
-			string strSql2 = "select top 1 Warehouseno,customerID,supplierID,receiveid,receivename,linkman,dutyman,costrate,money,courierID,Warehouseid from tblStore where Warehouseno ='" + SqlText(storeid) + "'";
+			string strSql2 = "select top 1 Warehouseno,Orderno,Custbatch,customerID,supplierID,receiveid,receivename,linkman,dutyman,costrate,money,courierID,Warehouseid from tblStore where Warehouseno ='" + SqlText(storeid) + "'";
 			if (Billtype == "6")
-				strSql2 = strSql2 + " select a.finalqty as qty,a.notetext,a.price,a.amount,a.goodsid,a.custbatch as batch,a.Drawingno,c.locationno,a.offerprice,a.StoreDetailid,'' as 'unitname' from tblStoreDetail a left join  tblLocation c on a.location=c.locationid left join tblStore s on  A.Warehouseid  =s.Warehouseid where s.Warehouseno ='" + SqlText(storeid) + "'";
+				strSql2 = strSql2 + " select a.finalqty as qty,a.notetext,a.notetext as Remark,s.Orderno,a.location as Location,a.custbatch as Customerbatch,a.price,a.amount,a.goodsid,a.custbatch as batch,a.Drawingno,c.locationno,a.offerprice,a.StoreDetailid,'' as 'unitname' from tblStoreDetail a left join  tblLocation c on a.location=c.locationid left join tblStore s on  A.Warehouseid  =s.Warehouseid where s.Warehouseno ='" + SqlText(storeid) + "'";
 			else
-				strSql2 = strSql2 + " select a.outfinalqty as qty,a.notetext,a.outprice as price,a.outamount as amount,a.goodsid,a.outcustbatch as batch,a.Drawingno,c.locationno,a.offerprice,a.StoreDetailid,'' as 'unitname' from tblStoreDetail a left join  tblLocation c on a.location=c.locationid left join tblStore s on  A.Warehouseid  =s.Warehouseid where s.Warehouseno ='" + SqlText(storeid) + "'";
+				strSql2 = strSql2 + " select a.outfinalqty as qty,a.notetext,a.notetext as Remark,s.Orderno,a.location as Location,a.outcustbatch as Customerbatch,a.outprice as price,a.outamount as amount,a.goodsid,a.outcustbatch as batch,a.Drawingno,c.locationno,a.offerprice,a.StoreDetailid,'' as 'unitname' from tblStoreDetail a left join  tblLocation c on a.location=c.locationid left join tblStore s on  A.Warehouseid  =s.Warehouseid where s.Warehouseno ='" + SqlText(storeid) + "'";
 
 
 			DataSet ds2 = BaseOp.GetDs(strSql2);
@@ -269,7 +269,7 @@ namespace GalteZo.Job.Logic
                     ds.Tables[0].Rows[0]["Warehouseno"] = BaseOp.GetBillNo("WareHouse");
             }
 
-			ds.Tables[0].Rows[0]["Status"] = "生产自动插入";			
+			ds.Tables[0].Rows[0]["Status"] = 0;			
 
 			foreach (DataRow ls in ds2.Tables[1].Rows)
 			{
@@ -278,7 +278,7 @@ namespace GalteZo.Job.Logic
 				if (wards.Length == 0)
 				{
 					long t_detailid = long.Parse(ds.Tables[0].Rows[0]["Warehouseid"].ToString());
-					DataRow drow1 = BaseOp.AddRow(ds.Tables[1], "tblWarehouseDetail", "StoreDetailid");
+					DataRow drow1 = BaseOp.AddRow(ds.Tables[1], "tblWarehouseDetail", "Warehousedetailid");
 					drow1["Warehouseid"] = t_detailid;
 					drow1["Orderno"] = ls["Orderno"];
 					drow1["Qty"] = ls["qty"];
