@@ -60,7 +60,7 @@ namespace GalteZo.Master.Logic
             + " makeorgname(t.othergov)  as   othergov_name,"
             + " usernamestr(t.manager)  as   manager_name, "
             + " case t.shtype when 'CFCYYS' then (select count(*) from builddoor where a026002b030002 =t.shid) else 0 end as sh_num "
-            + " from builddoor t" + arg_where + "order by shid";
+            + " from builddoor t " + arg_where + " order by shid";
             return BaseOp.GetDt(Str_CommandText); 
         }
 
