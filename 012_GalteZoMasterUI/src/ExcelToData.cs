@@ -76,7 +76,11 @@ namespace GalteZo.Master.UI
                     foreach (DataColumn column in arg_pd.Columns)
                     {
                         string columnName = column.ColumnName;
-                        string typeName = column.DataType.Name;
+                        string typeName = column.DataType.Name.ToLowerInvariant();
+                        if (typeName == "int32")
+                        {
+                            typeName = "int";
+                        }
                         string cellValue = this.GetDataFromExcel(workbook, importSet, importType, columnName, typeName, rowIndex);
                         // An empty or unmapped cell leaves the column's current value in place.
                         if (!string.IsNullOrEmpty(cellValue))
