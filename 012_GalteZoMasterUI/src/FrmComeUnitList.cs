@@ -478,6 +478,15 @@ namespace GalteZo.Master.UI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             this.Mytable.ColumnChanged -= new DataColumnChangeEventHandler(this.TableChanged);
             this.Mytable.ColumnChanged += new DataColumnChangeEventHandler(this.TableChanged);
@@ -538,7 +547,7 @@ namespace GalteZo.Master.UI
         {
             if (MainList.CurrentRow != null)
             {
-                string arg_id = MainList["name", MainList.CurrentRow.Index].Value.ToString();
+                string arg_id = MainList["jsdwID", MainList.CurrentRow.Index].Value.ToString();
 
                 //判断是否有数据，若有则不允许删除
                 string sql = "select count(*)from dbo.VIEW_ALLFUEL where jsdwid='"+arg_id.Replace("'", "''")+ "' and isnull(ISCANCEL,0)=0 ";
@@ -688,6 +697,7 @@ namespace GalteZo.Master.UI
 
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0) return;
             string arg_col = MainList.Columns[e.ColumnIndex].Name;
 
             if (arg_col == "csaccountno")
