@@ -1859,6 +1859,7 @@ namespace GalteZo.Master.UI
 
             this.MySet.Tables[0].ColumnChanged += AddressMTableColumnChanged;
             this.MySet.Tables[1].ColumnChanged += AddressXTableColumnChanged;
+            this.MySet.Tables[2].ColumnChanged += AddressXTableColumnChanged;
             //审核状态是否编辑仅有审核通过可编辑
             this.isAuditing = this.MySet.Tables[0].Rows[0]["Auditing"].ToString();
             string username = this.MySet.Tables[0].Rows[0]["username"].ToString();
@@ -1940,12 +1941,13 @@ namespace GalteZo.Master.UI
         /// <param name="e"></param>
         private void AddressXTableColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
-            this.MySet.Tables[2].ColumnChanged -= this.AddressXTableColumnChanged;
+            DataTable table = (DataTable)sender;
+            table.ColumnChanged -= this.AddressXTableColumnChanged;
             // Marks the form dirty and locks New, as the header handler does.
             this.isDataChanged = true;
             this.Btn_New.Enabled = false;
             this.AddressXBinding.EndCurrentEdit();
-            this.MySet.Tables[2].ColumnChanged += this.AddressXTableColumnChanged;
+            table.ColumnChanged += this.AddressXTableColumnChanged;
         }
 
         /// <summary>
@@ -1963,7 +1965,11 @@ namespace GalteZo.Master.UI
             {
                 DialogResult result = GalteZo.Common.Client.BaseOp.Msg("数据已经改变,是否保存?", 3);
                 if (result == DialogResult.Yes)
+                {
                     this.Btn_Save_Click(sender, e);
+                    if (this.isDataChanged)
+                        e.Cancel = true;
+                }
 
                 // Cancel keeps the form open. No closes it and discards the changes.
                 if (result == DialogResult.Cancel)
@@ -2088,6 +2094,10 @@ namespace GalteZo.Master.UI
             this.MySet.Tables[1].Rows.Clear();
             this.MySet.Tables[2].Rows.Clear();
             this.InsertRow();
+            AddressMID = Convert.ToInt64(this.MySet.Tables[0].Rows[0]["AddressMID"].ToString());
+            this.MySet.Tables[0].ColumnChanged += AddressMTableColumnChanged;
+            this.MySet.Tables[1].ColumnChanged += AddressXTableColumnChanged;
+            this.MySet.Tables[2].ColumnChanged += AddressXTableColumnChanged;
 
             // A new record can always be edited, so everything locked in Load for an unapproved
             // status is unlocked again here.
@@ -2161,10 +2171,11 @@ namespace GalteZo.Master.UI
                 DataRow drs = ((DataRowView)this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
                 int index = this.MainList.Rows.Count;
                 DataRow dr = GalteZo.Common.Client.BaseOp.AddRow(this.MainList, this.MySet.Tables[1], "id", "AddressXID", false);
-                // Every column of the selected row is copied over the new row. AddressMID is then
-                // set again so the copy belongs to the current header.
+                // Every column of the selected row except those set by AddRow is copied over the
+                // new row. AddressMID is then set again so the copy belongs to the current header.
                 foreach (DataColumn col in this.MySet.Tables[1].Columns)
                 {
+                    if (col.ColumnName == "id" || col.ColumnName == "AddressXID") continue;
                     dr[col.ColumnName] = drs[col.ColumnName];
                 }
                 dr["AddressMID"] = this.AddressMID;
@@ -2189,6 +2200,7 @@ namespace GalteZo.Master.UI
                 DataRow dr = GalteZo.Common.Client.BaseOp.AddRow(this.TruckList, this.MySet.Tables[2], "addressx", "AddressXID", false);
                 foreach (DataColumn col in this.MySet.Tables[2].Columns)
                 {
+                    if (col.ColumnName == "AddressXID") continue;
                     dr[col.ColumnName] = drs[col.ColumnName];
                 }
                 dr["AddressMID"] = this.AddressMID;
