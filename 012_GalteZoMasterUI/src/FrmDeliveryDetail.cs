@@ -860,10 +860,11 @@ namespace GalteZo.Master.UI
         private void FrmDeliveryDetail_Load(object sender, EventArgs e)
         {
             // This runs on Load, after the constructor has already bound and filled the fields.
-            // Disabling every control inside the group keeps the window read-only.
+            // Disabling every control inside the group except the grid's read-only panel keeps the
+            // window read-only while rows can still be selected.
             foreach (Control wifg in GroupMain.Controls)
             {
-                wifg.Enabled = false;
+                wifg.Enabled = wifg == myColorPanel2;
             }
         }
 
