@@ -43,7 +43,7 @@ namespace GalteZo.Master.UI
             {
                 // Each filled field adds a substring match, with the escaped value wrapped in % on
                 // both sides.
-                StrWhere += " all明细表.driveNo like '%" + EscapeSql(driveNo.Text) + "%'";
+                StrWhere += " and all明细表.driveNo like '%" + EscapeSql(driveNo.Text) + "%'";
             }
 
             if (DriverName.Text != "")
