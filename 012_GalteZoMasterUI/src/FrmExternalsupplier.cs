@@ -196,6 +196,10 @@ namespace GalteZo.Master.UI
                 if (dl == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dl == DialogResult.Cancel)
                 {
@@ -402,7 +406,7 @@ namespace GalteZo.Master.UI
             {
                 this.SetDefalutLink(e.RowIndex);
             }
-            if (col == "btn_linkstop")
+            if (col == "btn_linkstop" && MainList.Columns[e.ColumnIndex] == isfina)
             {
                 this.SetDefalutFina(e.RowIndex);
             }
@@ -537,6 +541,7 @@ namespace GalteZo.Master.UI
         }
         private void CsList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0) return;
             string Field = CsList.Columns[e.ColumnIndex].Name;
             if (Field == "Btn_Selectcs")
             {
@@ -555,6 +560,7 @@ namespace GalteZo.Master.UI
 
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0) return;
             string col = MainList.Columns[e.ColumnIndex].Name;
             if (col == "Btn_LinkStop")
             {
@@ -565,6 +571,7 @@ namespace GalteZo.Master.UI
         }
         private void CsbankList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0) return;
             string col = CsbankList.Columns[e.ColumnIndex].Name;
             if (col == "Btn_BankStop")
             {
