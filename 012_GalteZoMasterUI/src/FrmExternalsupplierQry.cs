@@ -409,7 +409,7 @@ namespace GalteZo.Master.UI {
             // 
             this.myLabel3.AutoSize = true;
             this.myLabel3.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel3.Location = new System.Drawing.Point(255, 125);
+            this.myLabel3.Location = new System.Drawing.Point(9, 125);
             this.myLabel3.Name = "myLabel3";
             this.myLabel3.ShowBordColor = false;
             this.myLabel3.Size = new System.Drawing.Size(59, 12);
@@ -421,7 +421,7 @@ namespace GalteZo.Master.UI {
             // 
             this.myLabel8.AutoSize = true;
             this.myLabel8.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel8.Location = new System.Drawing.Point(9, 125);
+            this.myLabel8.Location = new System.Drawing.Point(255, 125);
             this.myLabel8.Name = "myLabel8";
             this.myLabel8.ShowBordColor = false;
             this.myLabel8.Size = new System.Drawing.Size(59, 12);
