@@ -189,6 +189,15 @@ namespace GalteZo.Master.UI
 		
 		
 			
+			if (e.Error != null)
+			{
+				if (FrmMessage != null)
+				{
+					FrmMessage.Close();
+				}
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			// Binding happens on the UI thread, after the worker has finished.
 			MainList.DataSource =Mytable;
 			SetData();
