@@ -53,6 +53,7 @@ namespace GalteZo.Master.UI
         {
             // Each filled field appends one fragment to StrWhere; doubling single quotes keeps
             // typed quote characters from ending the quoted literal.
+            this.StrWhere = "";
             if (this.Txt_pdno.Text != "")
             {
                 this.StrWhere = this.StrWhere + StringLookup.D75ygOBQH(0x4402) + this.Txt_pdno.Text.Replace("'", "''") + StringLookup.D75ygOBQH(0x1f7c);
