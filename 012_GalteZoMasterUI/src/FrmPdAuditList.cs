@@ -42,6 +42,15 @@ namespace GalteZo.Master.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {
@@ -255,7 +264,7 @@ namespace GalteZo.Master.UI
                             }
                             if (Logic.Auditing(id, Auto) > 0)
                             {
-                                MainList["Auditing", MainList.CurrentRow.Index].Value = "3";
+                                MainList["Auditing", MainList.CurrentRow.Index].Value = Auto;
                                 MainList["Result", MainList.CurrentRow.Index].Value = "审核成功";
                             }
                         }
@@ -263,8 +272,9 @@ namespace GalteZo.Master.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
         #endregion
