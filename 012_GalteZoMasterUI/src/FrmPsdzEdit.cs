@@ -114,6 +114,7 @@ namespace GalteZo.Master.UI
             AddressMID = long.Parse(MySet.Tables[0].Rows[0]["caid"].ToString());
 
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(AddressMTableColumnChanged);
+            MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(AddressMTableColumnChanged);
 
             // Auditing is stored as a string copy; lines whose Auditing text is "True" are treated
             // as locked below.
@@ -161,6 +162,10 @@ namespace GalteZo.Master.UI
                 if (dr == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dr == DialogResult.Cancel)
                 {
@@ -270,6 +275,8 @@ namespace GalteZo.Master.UI
             MySet.Tables[1].Rows.Clear();
             MySet.Tables[2].Rows.Clear();
             InsertRow();
+            MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(AddressMTableColumnChanged);
+            MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(AddressMTableColumnChanged);
 
             Btn_Findowno.Enabled = true;
 
