@@ -36,11 +36,11 @@ namespace GalteZo.Master.UI
             }
             if (this.billdate_bg.Text != "")
             {
-                StrWhere += " And et.billdate between '" + this.billdate_bg.Text.Replace("'", "''") + "'";
+                StrWhere += " And et.billdate >= '" + this.billdate_bg.Text.Replace("'", "''") + "'";
             }
             if (this.billdate_ed.Text != "")
             {
-                StrWhere += " And et.billdate between '" + this.billdate_ed.Text.Replace("'", "''") + "'";
+                StrWhere += " And et.billdate <= '" + this.billdate_ed.Text.Replace("'", "''") + "'";
             }
             // Setting DialogResult closes the modal dialog and reports OK to the caller.
             this.DialogResult = DialogResult.OK;
