@@ -184,6 +184,10 @@ namespace GalteZo.Master.UI
                     if (r == DialogResult.Yes)
                     {
                         Btn_Save_Click(sender, e);
+                        if (this.isDataChanged)
+                        {
+                            e.Cancel = true;
+                        }
                     }
                     if (r == DialogResult.Cancel)
                     {
@@ -283,9 +287,13 @@ namespace GalteZo.Master.UI
         {
             // Clears the old detail tables before InsertRow replaces MySet and rebinds every
             // control.
+            MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(AddressMTableColumnChanged);
+            MySet.Tables[2].ColumnChanged -= new DataColumnChangeEventHandler(AddressXTableColumnChanged);
             MySet.Tables[1].Rows.Clear();
             MySet.Tables[2].Rows.Clear();
             InsertRow();
+            MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(AddressMTableColumnChanged);
+            MySet.Tables[2].ColumnChanged += new DataColumnChangeEventHandler(AddressXTableColumnChanged);
 
             Btn_Findowno.Enabled = true;
 
