@@ -90,7 +90,7 @@ namespace GalteZo.Master.UI
             int res = BaseOp.ExcStr(StrSql);
             // The old manufacturer is deleted only after the batch returns a non-negative count;
             // OldCsid must parse as a long.
-            if (res >= 0)
+            if (res >= 0 && NewCsid != OldCsid)
             {
                 //删除相应的厂家
                 Logic.DelCs(long.Parse(OldCsid));
