@@ -99,6 +99,12 @@ namespace GalteZo.Master.UI
 
             long oldCsidValue = long.Parse(OldCsid);
 
+            long newCsidValue;
+            if (long.TryParse(Newcsid, out newCsidValue) && newCsidValue == oldCsidValue)
+            {
+                return 0;
+            }
+
             string strSql = string.Format(strWhere, EscapeSql(NewCsname), EscapeSql(OldCsname), EscapeSql(Newcsno), EscapeSql(Newcsid), oldCsidValue);
 
             var result = BaseOp.ExcStr(strSql);
