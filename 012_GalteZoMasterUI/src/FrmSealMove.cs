@@ -172,8 +172,9 @@ namespace GalteZo.Master.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 
