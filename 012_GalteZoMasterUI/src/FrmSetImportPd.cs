@@ -48,7 +48,7 @@ namespace GalteZo.Master.UI
 			GetExcelCol();
 			// The 1 = 2 filter returns no rows, only the column layout. The grid starts empty
 			// until the field list is loaded.
-			this.Mytable =  GalteZo.Common.Client.BaseOp.GetDt("select stype,stname,isimp,'0','' as Excelrow,'' Excelcol,defValue,'--' Expr,codetype,isdel,ImportPdID from ImportPd where 1 = 2");
+			this.Mytable =  GalteZo.Common.Client.BaseOp.GetDt("select stype,stname,isimp,'0' as tableID,'' as Excelrow,'' Excelcol,defValue,'--' Expr,codetype,isdel,ImportPdID from ImportPd where 1 = 2");
 			this.MainList.DataSource = Mytable;
 		}
 
