@@ -91,7 +91,10 @@ namespace GalteZo.Master.UI
         {
             // Runs back on the UI thread, so binding here is allowed; the later lines undo the
             // spinner and label shown in BeginWork.
-            MainList.DataSource = Mytable;
+            if (e.Error != null)
+                BaseOp.Msg(e.Error.Message);
+            else
+                MainList.DataSource = Mytable;
             MyLoading.Visible = false;
             MyLoading.Active = false;
             ShowText.Visible = false;
@@ -167,9 +170,9 @@ namespace GalteZo.Master.UI
                 + "          ,DICCUSTOMER "
                 + "          ,DICPRODUCT "
                 + "          ,BILLTB ");
+            withSql.Append(arg_where);
             withSql.Append("      AND MAINSPTB.ORGID = ");
             withSql.Append(BaseOp.Orgid);
-            withSql.Append(arg_where);
             // Stock rows are matched to main rows on UNIONNO, which is the main row's ORGID and
             // WHSNO joined as one string.
             withSql.Append("      AND WHSLIB.UNIONNO = MAINSPTB.ORGID || MAINSPTB.WHSNO ");
