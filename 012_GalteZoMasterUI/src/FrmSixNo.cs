@@ -111,6 +111,7 @@ namespace GalteZo.Master.UI
             IniDDW();
             this.ActiveControl = csname;
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
+            MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
         }
 
         private void Frm_ColumnChanged(object sender, DataColumnChangeEventArgs e)
@@ -132,9 +133,13 @@ namespace GalteZo.Master.UI
                 ret = BaseOp.Msg("数据已经被修改， 是否保存数据？", MessageBoxButtons.YesNoCancel);
                 if (ret == DialogResult.Yes)
                 {
-                    // A failed save shows its message but does not set e.Cancel, so the form still
-                    // closes after answering Yes.
+                    // A failed save shows its message and leaves BoolDataChanged set, so closing
+                    // is cancelled and the edits stay on the form.
                     Btn_Save_Click(sender, e);
+                    if (this.BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (ret == DialogResult.Cancel)
                 {
