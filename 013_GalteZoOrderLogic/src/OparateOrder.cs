@@ -97,7 +97,7 @@ namespace GalteZo.Order.Logic
             {
                 foreach (DataRow row in GetBaseData.UserStoretype.Rows)
                 {
-                    string tmpStoretype = row["PortID"].ToString();
+                    string tmpStoretype = row["StoreType"].ToString();
                     if (Storetype == "")
                     {
                         Storetype = "'" + tmpStoretype + "'";
@@ -221,7 +221,7 @@ namespace GalteZo.Order.Logic
                 foreach (DataColumn dc in myChildds.Tables[0].Columns)
                 {
                     string dcname = dc.ColumnName;
-                    if (myds.Tables[0].Columns.Contains(dcname) && dcname != "JobNo")
+                    if (myds.Tables[0].Columns.Contains(dcname) && dcname != "JobNo" && dcname != "JobID")
                     {
                         myChildds.Tables[0].Rows[0][dcname] = myds.Tables[0].Rows[0][dcname];
                     }
