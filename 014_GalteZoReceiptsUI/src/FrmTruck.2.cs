@@ -278,7 +278,7 @@ namespace GalteZo.Receipts.UI
             // as changed and Save As stays disabled.
             if (this.Logic.SaveData(this.MySet) == -1)
             {
-                MessageBox.Show("单据已保存成功，但共享数据失败。", "保存提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("单据保存失败。", "保存提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
