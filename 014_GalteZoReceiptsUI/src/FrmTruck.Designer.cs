@@ -11,6 +11,7 @@ namespace GalteZo.Receipts.UI
 					global::System.DateTime serverDateTime = global::GalteZo.Common.Client.BaseOp.GetServerDateTime();
 					this.BillNoChanged = true;
 					this.BoolDataChanged = true;
+					this.MySet.Tables[0].Rows[0].AcceptChanges();
 					this.MySet.Tables[0].Rows[0].SetAdded();
 					this.MySet.Tables[0].Rows[0]["consigid"] = "";
 					this.MySet.Tables[0].Rows[0]["consigno"] = frmTruckSaveAs.consigno.Text;
@@ -167,7 +168,11 @@ namespace GalteZo.Receipts.UI
 
 		private void Btn_Fzd_Click(object sender, global::System.EventArgs e)
 		{
-			long id = long.Parse(this.MySet.Tables[0].Rows[0]["shipperid"].ToString());
+			long id;
+			if (!long.TryParse(this.MySet.Tables[0].Rows[0]["shipperid"].ToString(), out id))
+			{
+				return;
+			}
 			global::GalteZo.Receipts.UI.FrmTruckAddress frmTruckAddress = new global::GalteZo.Receipts.UI.FrmTruckAddress(id, "shipperaddrfind");
 			frmTruckAddress.Owner = this;
 			frmTruckAddress.Show();
@@ -175,7 +180,11 @@ namespace GalteZo.Receipts.UI
 
 		private void Btn_Fxd_Click(object sender, global::System.EventArgs e)
 		{
-			long id = long.Parse(this.MySet.Tables[0].Rows[0]["consignorid"].ToString());
+			long id;
+			if (!long.TryParse(this.MySet.Tables[0].Rows[0]["consignorid"].ToString(), out id))
+			{
+				return;
+			}
 			global::GalteZo.Receipts.UI.FrmTruckAddress frmTruckAddress = new global::GalteZo.Receipts.UI.FrmTruckAddress(id, "consigneraddrfind");
 			frmTruckAddress.Owner = this;
 			frmTruckAddress.Show();
