@@ -810,9 +810,9 @@ namespace GalteZo.Financia.UI
             }
             if (this.declarationdate_ed.Text.Length > 0)
             {
-                // Upper bounds use a strict "<", so the end date itself is excluded while the
-                // start date is included.
-                StrWhere += "and  报关日期  <    '" + EscapeSql(this.declarationdate_ed.Text) + "' ";
+                // Upper bounds use a strict "<"; here it is compared with the day after the end
+                // date, so the whole end day is included along with the start date.
+                StrWhere += "and  报关日期  <    '" + this.declarationdate_ed.Value.Date.AddDays(1).ToString("yyyy-MM-dd") + "' ";
             }
             if (this.indate_bg.Text.Length > 0)
             {
@@ -821,13 +821,13 @@ namespace GalteZo.Financia.UI
            
             if (this.indate_ed.Text.Length > 0)
             {
-                StrWhere += "and 出库日期   <   '" + EscapeSql(this.indate_ed.Text) + "' ";
+                StrWhere += "and 出库日期   <   '" + this.indate_ed.Value.Date.AddDays(1).ToString("yyyy-MM-dd") + "' ";
             }
             // The fee date range is applied only when both ends are filled. Rows with no fee date
             // are always kept, so costs not yet dated still count.
             if (this.feedate_bg.Text.Length > 0&&this.feedate_ed.Text.Length > 0)
             {
-                StrWhere = StrWhere + "and ( (费用日期  >=   '" + EscapeSql(this.feedate_bg.Text) + "' and 费用日期  <     '" + EscapeSql(this.feedate_ed.Text) + "') Or (费用日期  is null)) ";
+                StrWhere = StrWhere + "and ( (费用日期  >=   '" + EscapeSql(this.feedate_bg.Text) + "' and 费用日期  <     '" + this.feedate_ed.Value.Date.AddDays(1).ToString("yyyy-MM-dd") + "') Or (费用日期  is null)) ";
             }
             if (this.rptdate_bg.Text.Length > 0)
             {
@@ -835,7 +835,7 @@ namespace GalteZo.Financia.UI
             }
             if (this.rptdate_ed.Text.Length > 0)
             {
-                StrWhere += "and    財務設定日期   <  '" + EscapeSql(this.rptdate_ed.Text) + "' ";
+                StrWhere += "and    財務設定日期   <  '" + this.rptdate_ed.Value.Date.AddDays(1).ToString("yyyy-MM-dd") + "' ";
             }
             // OK tells the caller that StrWhere now holds the clause; the close button returns
             // Cancel instead.
