@@ -65,17 +65,11 @@ namespace GalteZo.Financia.UI
             }
             if( csname.Text != "" )
             {
-                StrWhere = StrWhere + " and stillagent like '%" + SqlText( csname.Text ) + "%'";
+                StrWhere = StrWhere + " and (stillagent like '%" + SqlText( csname.Text ) + "%' or pickgoodsagent like '%" + SqlText( csname.Text ) + "%')";
             }
             if( feename.Text != "" )
             {
                 StrWhere = StrWhere + " and stillagentname like '%" + SqlText( feename.Text ) + "%'";
-            }
-            // The same customer text also filters pickgoodsagent, so a row must match it in both
-            // agent columns.
-            if( csname.Text != "" )
-            {
-                StrWhere = StrWhere + " and pickgoodsagent like '%" + SqlText( csname.Text ) + "%'";
             }
             if( contractno.Text != "" )
             {
@@ -269,7 +263,7 @@ namespace GalteZo.Financia.UI
             this.billdate_ed.DisabledBackColor = System.Drawing.Color.White;
             this.billdate_ed.DisabledForeColor = System.Drawing.Color.Black;
             this.billdate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.billdate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.billdate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.billdate_ed.Location = new System.Drawing.Point( 321, 113 );
             this.billdate_ed.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[ 0 ];
             this.billdate_ed.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
@@ -323,7 +317,7 @@ namespace GalteZo.Financia.UI
             this.billdate_bg.DisabledBackColor = System.Drawing.Color.White;
             this.billdate_bg.DisabledForeColor = System.Drawing.Color.Black;
             this.billdate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.billdate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.billdate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.billdate_bg.Location = new System.Drawing.Point( 71, 113 );
             this.billdate_bg.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[ 0 ];
             this.billdate_bg.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
