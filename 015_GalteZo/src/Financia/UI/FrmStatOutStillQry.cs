@@ -579,13 +579,13 @@ namespace GalteZo.Financia.UI
 
             if (csname.Text != "")
             {
-                StrWhere = StrWhere + " and cno='" + csname.Text.Replace("'", "''") + "' ";
+                StrWhere = StrWhere + " and (cno='" + csname.Text.Replace("'", "''") + "' ";
             }
 
 
             if (csname.Text != "")
             {
-                StrWhere = StrWhere + " and carry_cno='" + csname.Text.Replace("'", "''") + "' ";
+                StrWhere = StrWhere + " or carry_cno='" + csname.Text.Replace("'", "''") + "') ";
             }
 
 
