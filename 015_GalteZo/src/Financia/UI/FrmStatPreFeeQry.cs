@@ -141,7 +141,7 @@ namespace GalteZo.Financia.UI
             DataRow[] rows = BaseOp.SelectCs("wmcsc");
             if (rows != null)
             {
-                csname.Text = rows[0]["示例客户"].ToString();
+                cslinker.Text = rows[0]["示例客户"].ToString();
             }
 
         }
