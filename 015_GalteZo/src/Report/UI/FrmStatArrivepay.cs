@@ -77,8 +77,15 @@ namespace GalteZo.Report.UI
         /// <param name="e">RunWorkerCompletedEventArgs</param>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.MainList.DataSource = Mytable;
-            this.MainList.ShowSum("Sumcost,thispay,bsthispay,alpay");
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
+            else
+            {
+                this.MainList.DataSource = Mytable;
+                this.MainList.ShowSum("Sumcost,thispay,bsthispay,alpay");
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
