@@ -71,6 +71,15 @@ namespace GalteZo.Report.UI
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("dbccfee");
             if (FrmMessage != null)
