@@ -64,6 +64,12 @@ namespace GalteZo.Report.UI
         {
             // Runs back on the UI thread; the grid binds to the first table returned, whose column
             // names must match the columns' DataPropertyName.
+            if (e.Error != null)
+            {
+                if (FrmMessage != null) FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = MySet.Tables[0];
             // The names given to ShowSum are the DataPropertyName values of the amount columns, so
             // they must change together.
