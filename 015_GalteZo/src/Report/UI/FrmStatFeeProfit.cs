@@ -61,6 +61,15 @@ namespace GalteZo.Report.UI
         //执行完后
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             PrintDataSet.Tables.Clear();
             MainList.DataSource = Mytable;
             PrintDataSet.Tables.Add(Mytable.Copy());
