@@ -73,6 +73,16 @@ namespace GalteZo.Report.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                //关闭显示的对话框
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum(GalteZo.Common.Client.StrRes.Hj);
             if (MainList.Rows.Count > 1)
