@@ -126,6 +126,15 @@ namespace GalteZo.Report.UI
         #region 线程完毕
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("还款费用,免费用,垫付,关联费用");
             if (MainList.Rows.Count > 1)
