@@ -57,6 +57,15 @@ namespace GalteZo.Report.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                GalteZo.Common.Client.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = MySet.Tables[0];
             // ShowSum takes column header texts separated by commas, so each name must match a
             // HeaderText set in the designer.
@@ -137,7 +146,7 @@ namespace GalteZo.Report.UI
                 else
                 {
 
-                    string[] s = c.Split(';');
+                    string[] s = c.Split(',');
                     foreach (string d in s)
                     {
                         MainList[d, i].Value = DBNull.Value;
