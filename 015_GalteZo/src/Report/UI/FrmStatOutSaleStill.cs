@@ -52,6 +52,12 @@ namespace GalteZo.Report.UI
         //线程执行完成后,将数据绑定至表格上
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null) FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("Still", 1);
             //合计行的剩余收款取上一行的值
