@@ -637,6 +637,15 @@ namespace GalteZo.Report.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             DistinctRow();
             MainList.ShowSum("csname");
@@ -709,7 +718,7 @@ namespace GalteZo.Report.UI
         {
             string strid="";
             int Number = 0;
-            string Columns = "port;alpay;storeid;carryno;scottare;contractno;invoiceno;declaredate;declarationdate;invoiceno";
+            string Columns = "port;Sumcost;storeid;carryno;scottare;contractno;invoiceno;declaredate;declarationdate;invoiceno";
 
             Progress.Progressbar(MainList.Rows.Count, true);
             Application.DoEvents();
