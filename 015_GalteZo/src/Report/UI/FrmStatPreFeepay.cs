@@ -73,6 +73,15 @@ namespace GalteZo.Report.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
 
 
             // Binding must come before DistinctRow, which reads and writes grid cells, and before
@@ -96,9 +105,9 @@ namespace GalteZo.Report.UI
             Strbgdate = StrRet[0];
             Streddate = StrRet[1];
 
-            // Dates are inclusive at the start and exclusive at the end.
+            // Both dates are included: the end is compared with the day after it.
             string  ArgWhere = "acctype.accname like '%预付款%'  and  FeeBill.FeeDate>='" + Strbgdate + "'";
-            ArgWhere = ArgWhere + " and FeeBill.FeeDate<'" + Streddate + "'";
+            ArgWhere = ArgWhere + " and FeeBill.FeeDate<'" + Convert.ToDateTime(Streddate).AddDays(1).ToString("yyyy-MM-dd") + "'";
             strShowDate = Strbgdate + " 到 " + Streddate;
             BeginWork(ArgWhere);
         }
@@ -143,7 +152,7 @@ namespace GalteZo.Report.UI
             Streddate = StrRet[1];
 
             string ArgWhere = "acctype.accname like '%预付款%'  and  FeeBill.FeeDate>='" + Strbgdate + "'";
-            ArgWhere = ArgWhere + " and FeeBill.FeeDate<'" + Streddate + "'";
+            ArgWhere = ArgWhere + " and FeeBill.FeeDate<'" + Convert.ToDateTime(Streddate).AddDays(1).ToString("yyyy-MM-dd") + "'";
             strShowDate = Strbgdate + " 到 " + Streddate;
             BeginWork(ArgWhere);
         }
