@@ -603,6 +603,15 @@ namespace GalteZo.Report.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             DistinctRow();
             MainList.ShowSum("accamt;bsaccamt;thispay;bsthispay;bsstill");
@@ -698,7 +707,7 @@ namespace GalteZo.Report.UI
             string colname = "";
             int sortno = 0;//序号
             decimal totalAcc = 0;//差异
-            string hidecol = "sortno;Writeoff;csname;cslinker;accbillno;accdate;currency;exchangerate;bsaccamt";
+            string hidecol = "sortno;Writeoff;csname;cslinker;accbillno;accdate;currency;accamt;exchangerate;bsaccamt";
             Progress.Progressbar(MainList.Rows.Count, true);
             Application.DoEvents();
             for (int i = 0; i < MainList.Rows.Count; i++)
