@@ -139,7 +139,7 @@ namespace GalteZo.Setting.Logic
 		public DataTable ReturnSubject(string arg_subject)
 		{
 			return BaseOp.GetDt("select '0' as bj, c.* from OrgSubject_T as c "  
-				+ "  and subjectcold='" + (arg_subject ?? "").Replace("'", "''") + "' " 
+				+ "  where subjectcold='" + (arg_subject ?? "").Replace("'", "''") + "' " 
 				+ " and ORGSUBJECTID not in (select subject9_sysid from EmployeeSEC_T) "
 				+ " union"
 				+ " select '1' as bj, a.* from orgsubject_T as a join EmployeeSEC_T as b on a.orgSubjectid=b.subject9_Sysid "
