@@ -60,9 +60,9 @@ namespace GalteZo.Setting.Logic
         public DataTable EmpContRemind(string arg_where)
         {
              string Vsql = @"select  Name as 姓名,No as 工号,EndContDate as 合同到期日期,CustomerName as 单位名称,( -- 未到期
-ltrim(str(cast((convert(float,CONVERT(datetime,EndContDate)) - convert(float,CONVERT(datetime,getdate())))/(24*60*60)  as int))+1)+'天') as '到合同到期日相差的天数' from Employee_T where  Status=1 and PactType<>2  and (CONVERT(datetime,EndContDate)>getdate()  and (CONVERT(datetime,EndContDate) < (getdate()+15)))
+ltrim(str(cast((convert(float,CONVERT(datetime,EndContDate)) - convert(float,CONVERT(datetime,getdate())))  as int))+1)+'天') as '到合同到期日相差的天数' from Employee_T where  Status=1 and PactType<>2  and (CONVERT(datetime,EndContDate)>getdate()  and (CONVERT(datetime,EndContDate) < (getdate()+15)))
 union select  Name as 姓名,No as 工号,EndContDate as 合同到期日期,CustomerName as 单位名称,(
-ltrim(str(cast((convert(float,CONVERT(datetime,EndContDate)) - convert(float,CONVERT(datetime,getdate())))/(24*60*60)  as int)))+'天' )as '到合同到期日相差的天数' from Employee_T where  Status=1 and PactType<>2   and (CONVERT(datetime,EndContDate)<getdate()  and (   CONVERT(datetime,EndContDate) > (getdate()-30)))";
+ltrim(str(cast((convert(float,CONVERT(datetime,EndContDate)) - convert(float,CONVERT(datetime,getdate())))  as int)))+'天' )as '到合同到期日相差的天数' from Employee_T where  Status=1 and PactType<>2   and (CONVERT(datetime,EndContDate)<getdate()  and (   CONVERT(datetime,EndContDate) > (getdate()-30)))";
             return BaseOp.GetDt(Vsql);
         }
 		#region 根据员工ID检索出一条员工记录
