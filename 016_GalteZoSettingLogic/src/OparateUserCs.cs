@@ -27,9 +27,9 @@ namespace GalteZo.Setting.Logic
             }
             else
             {
-                sSql = @"select a.userid zzc_1,a.*,c.rolename from dbo.users a inner join dbo.userdetail b on a.userid=b.userid and b.ifright=1
-                        left join dbo.userrole c on b.userroleid=c.userroleid" +
-                            @" and b.zjgsid=" + BaseOp.Orgid.ToString()
+                sSql = @"select a.userid zzc_1,a.*,c.rolename from dbo.users a inner join dbo.userdetail b on a.userid=b.userid and b.ifright=1" +
+                            @" and b.zjgsid=" + BaseOp.Orgid.ToString() + @"
+                        left join dbo.userrole c on b.userroleid=c.userroleid"
                             + arg_where + " order by a.userid desc";
             }
             return BaseOp.GetDt(sSql);
