@@ -160,11 +160,15 @@ namespace GalteZo.Setting.UI
                 DialogResult dr = BaseOp.Msg("是否保存对单据的更改?", 3);
                 if (dr == DialogResult.Yes)
                 {
-                    // Saving here does not cancel the close: if a required field is empty or the
-                    // save fails, the form still closes after the message.
+                    // If a required field is empty or the save fails, the edits are still pending
+                    // and the close is cancelled so the form stays open.
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
-                // Choosing No closes without saving; only Cancel keeps the form open.
+                // Choosing No closes without saving; Cancel keeps the form open.
                 if (dr == System.Windows.Forms.DialogResult.Cancel)
                 {
                     e.Cancel = true;
