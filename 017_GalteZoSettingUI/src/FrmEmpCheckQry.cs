@@ -182,7 +182,7 @@ namespace GalteZo.Setting.UI
             this.Checkday_ed.DisabledBackColor = System.Drawing.Color.White;
             this.Checkday_ed.DisabledForeColor = System.Drawing.Color.Black;
             this.Checkday_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.Checkday_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.Checkday_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.Checkday_ed.Location = new System.Drawing.Point(282, 84);
             this.Checkday_ed.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.Checkday_ed.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
@@ -215,7 +215,7 @@ namespace GalteZo.Setting.UI
             this.Checkday_bg.DisabledBackColor = System.Drawing.Color.White;
             this.Checkday_bg.DisabledForeColor = System.Drawing.Color.Black;
             this.Checkday_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.Checkday_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.Checkday_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.Checkday_bg.Location = new System.Drawing.Point(71, 85);
             this.Checkday_bg.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.Checkday_bg.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
