@@ -155,6 +155,10 @@ namespace GalteZo.Setting.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Btn_Save_Click(object sender, EventArgs e)
         {
+            // Pushes values still held in the editors into the DataTable; without this the last
+            // edit is neither checked nor saved.
+            MyBinding.EndCurrentEdit();
+
             #region 验证
 
             #region 验证表格
@@ -196,9 +200,6 @@ namespace GalteZo.Setting.UI
 
             #endregion
 
-            // Pushes values still held in the editors into the DataTable; without this the last
-            // edit is not saved.
-            MyBinding.EndCurrentEdit();
             var num = BaseOp.SaveData(Mytable, "Vic_EmpContract", "EmpContractID");
 
             // Zero counts as success.
@@ -229,6 +230,7 @@ namespace GalteZo.Setting.UI
             // Copies values from the last grid row. With no rows, both dates are cleared.
             if (MainList.Rows.Count > 0)
             {
+                var bdate = MainList["Dgvbgdate", MainList.Rows.Count - 1].Value.ToString();
                 var edate = MainList["Dgveddate", MainList.Rows.Count - 1].Value.ToString();
                 var salaryValue = MainList["Dgvsalary", MainList.Rows.Count - 1].Value.ToString();
 
@@ -236,7 +238,7 @@ namespace GalteZo.Setting.UI
                     "update Vic_Emp set BeginWorkDate = '{0}', EndWorkDate = '{1}'" +
                     " where DeleteFlag =1 and EmpID = " + SqlNumber(Empid);
 
-                strSql = string.Format(strSql, SqlText(edate), SqlText(salaryValue));
+                strSql = string.Format(strSql, SqlText(bdate), SqlText(edate));
 
                 BaseOp.ExcStr(strSql);
             }
