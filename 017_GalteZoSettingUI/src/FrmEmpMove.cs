@@ -153,9 +153,13 @@ namespace GalteZo.Setting.UI
                 DialogResult saveresult = BaseOp.Msg("员工信息发生变化，是否需要保存？", MessageBoxButtons.YesNoCancel);
                 if (saveresult == DialogResult.Yes)
                 {
-                    // A failed save only shows a message and returns, so the form still closes
-                    // after Yes even when nothing was stored.
+                    // A failed save only shows a message and returns with isDataChanged still set,
+                    // so the close is cancelled and the edits stay on the form.
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (saveresult == DialogResult.Cancel)
                 {
