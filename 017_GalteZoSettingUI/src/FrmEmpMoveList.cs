@@ -53,10 +53,17 @@ namespace GalteZo.Setting.UI
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
+            if (e.Error == null)
+            {
+                MainList.DataSource = Mytable;
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
             }
         }
 
