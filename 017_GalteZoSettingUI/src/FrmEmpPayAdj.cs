@@ -190,9 +190,13 @@ namespace GalteZo.Setting.UI
                 DialogResult Res = BaseOp.Msg("数据已改动，是否存储？", 3);
                 if (Res == DialogResult.Yes)
                 {
-                    // The save runs, but e.Cancel is not set if validation or the save fails, so
-                    // after Yes the form still closes even when nothing was stored.
+                    // The save runs; if validation or the save fails, the data stays marked as
+                    // changed and closing is cancelled so the edits are kept.
                     this.Btn_Save_Click(sender, e);                 
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;//存储未成功，取消退出
+                    }
                 }
                 if (Res == DialogResult.Cancel)
                 {
