@@ -39,6 +39,15 @@ namespace GalteZo.Setting.UI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg("查询失败：" + e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {
