@@ -253,11 +253,15 @@ private void Frm_FormClosing(object sender, FormClosingEventArgs e)
                 if (dr == DialogResult.Yes)
                 {
                     // Btn_Save_Click returns early when a required field is empty or the save
-                    // fails, and the close still goes ahead because e.Cancel is only set on
-                    // Cancel. Choosing Yes therefore never keeps the form open.
+                    // fails, leaving isDataChanged set, and the form then stays open so the
+                    // edits can be corrected.
                     this.Btn_Save_Click(sender, e);  //保存数据
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
-                // Cancel is the only answer that keeps the form open. No closes without saving.
+                // Cancel keeps the form open. No closes without saving.
                 if (dr == DialogResult.Cancel)
                 {
                     e.Cancel = true;
