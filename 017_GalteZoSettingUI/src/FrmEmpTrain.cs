@@ -66,6 +66,8 @@ namespace GalteZo.Setting.UI
             // This manager is the one whose EndCurrentEdit pushes pending control edits into the
             // row.
             this.MyBinding = this.BindingContext[MySet.Tables[0]];
+            MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(Frm_ColumnChanged);
+            MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
         }
 
         private void Frm_Load(object sender, EventArgs e)
@@ -131,6 +133,10 @@ namespace GalteZo.Setting.UI
                 if (reuslt == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (reuslt == DialogResult.Cancel)
                 {
