@@ -42,10 +42,17 @@ namespace GalteZo.Setting.UI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            this.MainList.DataSource = this.Mytable;
+            if (e.Error == null)
+            {
+                this.MainList.DataSource = this.Mytable;
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
             }
         }
         #endregion
