@@ -163,7 +163,7 @@ namespace GalteZo.Setting.UI
             this.Moveday_ed.DisabledBackColor = System.Drawing.Color.White;
             this.Moveday_ed.DisabledForeColor = System.Drawing.Color.Black;
             this.Moveday_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.Moveday_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.Moveday_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.Moveday_ed.Location = new System.Drawing.Point(282, 84);
             this.Moveday_ed.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.Moveday_ed.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
@@ -196,7 +196,7 @@ namespace GalteZo.Setting.UI
             this.Moveday_bg.DisabledBackColor = System.Drawing.Color.White;
             this.Moveday_bg.DisabledForeColor = System.Drawing.Color.Black;
             this.Moveday_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.Moveday_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.Moveday_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.Moveday_bg.Location = new System.Drawing.Point(71, 85);
             this.Moveday_bg.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.Moveday_bg.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
