@@ -12,6 +12,7 @@ namespace GalteZo.Setting.UI
     public partial class FrmImportDetail : FrmBase
     {
         DataTable Mytatble;
+        bool lastSaveOk;
         public FrmImportDetail()
         {
             InitializeComponent();
@@ -233,6 +234,7 @@ namespace GalteZo.Setting.UI
 
         private void Btn_Save_Click(object sender, EventArgs e)
         {
+            lastSaveOk = false;
 
             // This pushes any pending grid edit into Mytatble so the checks below and the save see
             // it.
@@ -285,6 +287,7 @@ namespace GalteZo.Setting.UI
                 BaseOp.Msg("数据保存不成功");
                 return;
             }
+            lastSaveOk = true;
             BaseOp.OpenSaved();
         }
 
@@ -302,6 +305,10 @@ namespace GalteZo.Setting.UI
                 if (dr == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (!lastSaveOk)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dr == DialogResult.Cancel)
                 {
