@@ -37,7 +37,7 @@ namespace GalteZo.Setting.UI
         /// <param name="e"></param>
         private void Btn_Begin_Click(object sender, EventArgs e)
         {
-            if (BaseOp.Msg("确定要备份数据吗？", ConstMsgType.MsgType_Question) == DialogResult.Yes)
+            if (BaseOp.Msg("确定要备份数据吗？", ConstMsgType.MsgType_Question) == DialogResult.Yes && !MyWork.IsBusy)
             {
                 Stype = "1";
                 Lbl_Show.Text = "备份中，请稍等...";
@@ -53,7 +53,7 @@ namespace GalteZo.Setting.UI
         /// <param name="e"></param>
         private void Btn_Stop_Click(object sender, EventArgs e)
         {
-            if (BaseOp.Msg("确定要还原数据吗？", ConstMsgType.MsgType_Question) == DialogResult.Yes)
+            if (BaseOp.Msg("确定要还原数据吗？", ConstMsgType.MsgType_Question) == DialogResult.Yes && !MyWork.IsBusy)
             {
                 Stype = "2";
                 Lbl_Show.Text = "数据还原中，请稍等...";
@@ -100,6 +100,11 @@ namespace GalteZo.Setting.UI
         {
             // The inserts run here on the UI thread; DoWork only loaded the three lists of table
             // names. Application.DoEvents between statements lets the label and bar repaint.
+            if (e.Error != null)
+            {
+                Lbl_Show.Text = e.Error.Message;
+                return;
+            }
             if (Stype == "1")
             {
                 MyProgress.Visible = true;
@@ -115,10 +120,10 @@ namespace GalteZo.Setting.UI
                     string SourceTable = this.PortTable.Rows[index]["N_HERENAME"].ToString();
                     string insertSQL = "insert into [GalteZo_10_ItemCode_Port_Backup]";
                     insertSQL += "(s_Organ,N_Organ,s_Oper,N_Oper,c_SourceTable,c_PortCode,PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID)";
-                    insertSQL += " select c_Organ,(select top 1 c_Memo from Sys_SetUp where c_Organ=c_Organ and c_Code='ORGAN') as N_Organ,";
+                    insertSQL += " select c_Organ,(select top 1 c_Memo from Sys_SetUp where c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code='ORGAN') as N_Organ,";
                     // The table name comes from data, so quotes are doubled for the N'' literal
                     // and closing brackets are doubled for the [ ] identifier.
-                    insertSQL += "c_Oper,(select top 1 n_Name from Sys_User where  c_Organ=c_Organ and c_Code=c_Oper) as N_Oper,N'" + SourceTable.Replace("'", "''") + "',c_PortCode,N_PortCode as PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID  from [" + SourceTable.Replace("]", "]]") + "] ";
+                    insertSQL += "c_Oper,(select top 1 n_Name from Sys_User where  c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code=c_Oper) as N_Oper,N'" + SourceTable.Replace("'", "''") + "',c_PortCode,N_PortCode as PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID  from [" + SourceTable.Replace("]", "]]") + "] ";
                     string strSQL = insertSQL;
                     BaseOp.ExcStr(strSQL);
                     //使指定的进度条在进度区域中前进一步。
@@ -133,8 +138,8 @@ namespace GalteZo.Setting.UI
                     string SourceTable = this.WhsInTable.Rows[index]["N_HERENAME"].ToString();
                     string insertSQL = "insert into [GalteZo_10_ItemCode_Port_Backup]";
                     insertSQL += "(s_Organ,N_Organ,s_Oper,N_Oper,c_SourceTable,c_PortCode,PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID)";
-                    insertSQL += " select c_Organ,(select top 1 c_Memo from Sys_SetUp where c_Organ=c_Organ and c_Code='ORGAN') as N_Organ,";
-                    insertSQL += "c_Oper,(select top 1 n_Name from Sys_User where  c_Organ=c_Organ and c_Code=c_Oper) as N_Oper,N'" + SourceTable.Replace("'", "''") + "',c_PortCode,N_PortCode as PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID  from [" + SourceTable.Replace("]", "]]") + "] ";
+                    insertSQL += " select c_Organ,(select top 1 c_Memo from Sys_SetUp where c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code='ORGAN') as N_Organ,";
+                    insertSQL += "c_Oper,(select top 1 n_Name from Sys_User where  c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code=c_Oper) as N_Oper,N'" + SourceTable.Replace("'", "''") + "',c_PortCode,N_PortCode as PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID  from [" + SourceTable.Replace("]", "]]") + "] ";
                     string strSQL = insertSQL;
                     BaseOp.ExcStr(strSQL);
                     //使指定的进度条在进度区域中前进一步。
@@ -149,8 +154,8 @@ namespace GalteZo.Setting.UI
                     string SourceTable = this.WhsOutTable.Rows[index]["N_HERENAME"].ToString();
                     string insertSQL = "insert into [GalteZo_10_ItemCode_Port_Backup]";
                     insertSQL += "(s_Organ,N_Organ,s_Oper,N_Oper,c_SourceTable,c_PortCode,PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID)";
-                    insertSQL += " select c_Organ,(select top 1 c_Memo from Sys_SetUp where c_Organ=c_Organ and c_Code='ORGAN') as N_Organ,";
-                    insertSQL += "c_Oper,(select top 1 n_Name from Sys_User where  c_Organ=c_Organ and c_Code=c_Oper) as N_Oper,N'" + SourceTable.Replace("'", "''") + "',c_PortCode,N_PortCode as PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID  from [" + SourceTable.Replace("]", "]]") + "] ";
+                    insertSQL += " select c_Organ,(select top 1 c_Memo from Sys_SetUp where c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code='ORGAN') as N_Organ,";
+                    insertSQL += "c_Oper,(select top 1 n_Name from Sys_User where  c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code=c_Oper) as N_Oper,N'" + SourceTable.Replace("'", "''") + "',c_PortCode,N_PortCode as PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID  from [" + SourceTable.Replace("]", "]]") + "] ";
                     string strSQL = insertSQL;
                     BaseOp.ExcStr(strSQL);
                     //使指定的进度条在进度区域中前进一步。
