@@ -13,6 +13,7 @@ namespace GalteZo.Setting.UI
         private DataSet MySet;
         private BindingManagerBase MyBinding;
         private DataTable TableList;
+        private bool SaveOk;
 
         public FrmReportXml(DataTable arg_table)
         {
@@ -92,6 +93,7 @@ namespace GalteZo.Setting.UI
 
         private void Btn_Save_Click(object sender, EventArgs e)
         {
+            SaveOk = false;
             foreach (Control ctrl in this.MyGroup.Controls)
             {
                 if (ctrl is TextBox)
@@ -137,6 +139,7 @@ namespace GalteZo.Setting.UI
                 BaseOp.ShareData(this.TableList, this.MySet.Tables[0].Rows[0], "CopCode");
             }
             GetBaseData.ReportXml = this.MySet.Tables[0];
+            SaveOk = true;
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)
@@ -152,10 +155,11 @@ namespace GalteZo.Setting.UI
 
             if (this.MySet.HasChanges())
             {
-                if (BaseOp.Msg(GalteZo.Common.Client.Res.ResStr.Key0296, MessageBoxButtons.AbortRetryIgnore) == DialogResult.Yes)
+                if (BaseOp.Msg(GalteZo.Common.Client.Res.ResStr.Key0296, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    // Closing is never cancelled here, whether or not this save succeeds.
+                    // A save that stops on an empty box or fails keeps the form open with its edits.
                     Btn_Save_Click(sender, e);
+                    e.Cancel = !SaveOk;
                 }
             }
         }
