@@ -18,6 +18,7 @@ namespace GalteZo.Setting.UI
         DataSet MySet;
         private BindingManagerBase MyBinding;
         private System.Data.DataTable TableList;
+        private bool SaveOk;
 
         /// <summary>
         /// 构造函数
@@ -104,6 +105,7 @@ namespace GalteZo.Setting.UI
             // Empty boxes are checked in the order they were added to MyGroup, not in tab order.
             // Boxes in groupBox1 are not checked here. The check reads the box Text, before the
             // edits are committed to the row.
+            SaveOk = false;
             foreach (Control ctl in MyGroup.Controls)
             {
                 if (ctl is TextBox)
@@ -134,6 +136,7 @@ namespace GalteZo.Setting.UI
                 BaseOp.ShareData(this.TableList, MySet.Tables[0].Rows[0],"ReportXmlID");
             }
             GetBaseData.ReportXml = MySet.Tables[0];
+            SaveOk = true;
 
         }
         private void IniDDW()
@@ -165,6 +168,7 @@ namespace GalteZo.Setting.UI
             if (MySet.HasChanges() && BaseOp.Msg("数据已经改变，要保存当前数据吗？", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 this.Btn_Save_Click(sender, e);
+                e.Cancel = !SaveOk;
             }
         }
         
