@@ -45,6 +45,15 @@ namespace GalteZo.Setting.UI
         private void MyWork_RunWorkerCompleted(object sender,
         System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             string EnterpriseCode = BaseOp.ReadIniData("EdiXmlConfig", "ds01sendcode", "");
             string RegistrationCode = BaseOp.ReadIniData("EdiXmlConfig", "RegistrationCode", "");
