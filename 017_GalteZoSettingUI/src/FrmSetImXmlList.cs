@@ -77,6 +77,15 @@ namespace GalteZo.Setting.UI
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The def column is unbound, so rebinding drops its marks and they must be set again
             // after binding.
             MainList.DataSource = Mytable;
