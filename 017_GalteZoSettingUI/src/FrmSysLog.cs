@@ -50,7 +50,7 @@ namespace GalteZo.Setting.UI
                 if (INum > 0)
                 {
                     FileInfo f = new FileInfo(path);
-                    f.OpenRead();
+                    f.OpenRead().Close();
                     txtLog.Text = Gettext(path);
                 }
                 else
