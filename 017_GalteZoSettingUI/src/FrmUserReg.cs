@@ -85,6 +85,10 @@ namespace GalteZo.Setting.UI
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (DataChange)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
