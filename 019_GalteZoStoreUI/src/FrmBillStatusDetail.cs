@@ -137,7 +137,7 @@ namespace GalteZo.Store.UI
             // 
             this.optime.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.optime.DataPropertyName = "optime";
-            dataGridViewCellStyle4.Format = "y";
+            dataGridViewCellStyle4.Format = "yyyy-MM-dd HH:mm:ss";
             this.optime.DefaultCellStyle = dataGridViewCellStyle4;
             this.optime.HeaderText = "操作时间";
             this.optime.Name = "optime";
@@ -325,8 +325,11 @@ namespace GalteZo.Store.UI
 		{
 			// Runs on the UI thread after the worker finishes. The sort is set on the default
 			// view, which the bound grid displays, so rows appear already ordered.
-			this.Mytable.DefaultView.Sort = StringTable.Get(29812);
-			this.GridList.DataSource = this.Mytable;
+			if (e.Error == null)
+			{
+				this.Mytable.DefaultView.Sort = StringTable.Get(29812);
+				this.GridList.DataSource = this.Mytable;
+			}
 			this.myloading.Active = false;
 			this.lbl_show.Visible = false;
 			this.myloading.Visible = false;
