@@ -459,7 +459,7 @@ namespace GalteZo.Store.UI
                 this.ActiveControl = intype;
                 return;
             }
-            if (this.template.Items.Count > 0)
+            if (this.template.Items.Count > 0 && Convert.ToInt32(template.SelectedValue) != 0)
             {
                 templetid = Convert.ToInt32(template.SelectedValue);
             }
