@@ -307,9 +307,11 @@ namespace GalteZo.Store.UI
                 DialogResult result = BaseOp.Msg("数据已更改，确认要保存?", 3);
                 if (result == DialogResult.Yes)
                 {
-                    // Choosing Yes runs the full save with its checks; if a check fails, the form
-                    // still closes without saving.
+                    // Choosing Yes runs the full save with its checks; if a check fails or the
+                    // save is not completed, the form stays open.
                     Btn_Save_Click(sender, e);
+                    if (this.isDataChanged)
+                        e.Cancel = true;
                 }
                 else if (result == DialogResult.Cancel)
                     e.Cancel = true;
