@@ -357,6 +357,7 @@ namespace GalteZo.Store.UI
             // 
             // oparadate
             // 
+            this.oparadate.DataPropertyName = "oparadate";
             dataGridViewCellStyle8.Format = "yyyy-MM-dd";
             this.oparadate.DefaultCellStyle = dataGridViewCellStyle8;
             this.oparadate.HeaderText = "Operation Date";
