@@ -68,6 +68,14 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(System.Object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                //关闭提示框
+                if (null != this.FrmMessage)
+                    this.FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = this.Mytable;
             this.MainList.DataGridViewShowSum("qty,opqty,packtqty,grossweight,netweight,vol");
             //关闭提示框
