@@ -44,8 +44,15 @@ namespace GalteZo.Store.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
-            MainList.DataGridViewShowSum(StringPool.Get(22068));
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = Mytable;
+                MainList.DataGridViewShowSum(StringPool.Get(22068));
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
