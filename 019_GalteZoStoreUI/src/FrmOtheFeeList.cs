@@ -103,6 +103,15 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             
             //绑定表格数据
             MainList.DataSource = Mytable;
@@ -322,7 +331,7 @@ namespace GalteZo.Store.UI
                     foreach (DataRow dr in Mytable.Rows)
                     {
                         str_refered = dr["refered"].ToString();
-                        if (str_refered == "已回单" || str_refered == "未回单")
+                        if (str_refered == "已回单")
                         {
                             dr["selec"] = 0;
                         }
