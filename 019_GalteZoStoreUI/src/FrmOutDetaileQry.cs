@@ -116,19 +116,19 @@ namespace GalteZo.Store.UI
                 switch (strType)
                 {
                     case "入库":
-                        StrWhere = StrWhere + " and indate>='" + indate_bg.Text + "' and indate<='" + indate_ed.Text + "'";
+                        StrWhere = StrWhere + " and indate>='" + EscapeSql(indate_bg.Text) + "' and indate<='" + EscapeSql(indate_ed.Text) + "'";
                         break;
                     case "采购":
-                        StrWhere = StrWhere + " and outdate>='" + indate_bg.Text + "' and outdate<='" + indate_ed.Text + "'";
+                        StrWhere = StrWhere + " and outdate>='" + EscapeSql(indate_bg.Text) + "' and outdate<='" + EscapeSql(indate_ed.Text) + "'";
                         break;
                     case "发货":
-                        StrWhere = StrWhere + " and outdate>='" + indate_bg.Text + "' and outdate<='" + indate_ed.Text + "'";
+                        StrWhere = StrWhere + " and outdate>='" + EscapeSql(indate_bg.Text) + "' and outdate<='" + EscapeSql(indate_ed.Text) + "'";
                         break;
                     case "盘点":
-                        StrWhere = StrWhere + " and takedate>='" + indate_bg.Text + "' and takedate<='" + indate_ed.Text + "'";
+                        StrWhere = StrWhere + " and takedate>='" + EscapeSql(indate_bg.Text) + "' and takedate<='" + EscapeSql(indate_ed.Text) + "'";
                         break;
                     case "退库":
-                        StrWhere = StrWhere + " and outdate>='" + indate_bg.Text + "' and outdate<='" + indate_ed.Text + "'";
+                        StrWhere = StrWhere + " and outdate>='" + EscapeSql(indate_bg.Text) + "' and outdate<='" + EscapeSql(indate_ed.Text) + "'";
                         break;
                 }
 
