@@ -60,6 +60,17 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
+
             MainList.DataSource = Mytable;
             MainList.DataGridViewShowSum("qtyrect");
 
