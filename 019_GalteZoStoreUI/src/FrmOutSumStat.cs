@@ -76,11 +76,18 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
-            MainList.DataGridViewShowSum("提交数量");
+            if (e.Error == null)
+            {
+                MainList.DataSource = Mytable;
+                MainList.DataGridViewShowSum("提交数量");
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();                
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
             }
         }
 
