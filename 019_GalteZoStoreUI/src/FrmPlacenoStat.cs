@@ -103,6 +103,13 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                    FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Bind first, then compute totals, because the sums are taken from the rows now in the
             // grid.
             MainList.DataSource = Mytable;
