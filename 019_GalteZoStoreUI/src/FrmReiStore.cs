@@ -338,6 +338,10 @@ namespace GalteZo.Store.UI
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
