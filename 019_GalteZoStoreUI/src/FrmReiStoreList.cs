@@ -79,6 +79,15 @@ namespace GalteZo.Store.UI
         #region MyWork_RunWorkerCompleted+ MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {            
+            if (e.Error != null)
+            {
+                if (null != FrmMessage)
+                {
+                    FrmMessage.Close();
+                }
+                Common.Msg(e.Error.Message);
+                return;
+            }
             // The completed handler runs on the UI thread, so the grid is bound here from the
             // table DoWork stored.
             this.MainList.DataSource = Mytable;
@@ -268,6 +277,11 @@ namespace GalteZo.Store.UI
             if (null != FrmMessage)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                Common.Msg(e.Error.Message);
+                return;
             }
             // If PrintType matches neither value, the layout name stays empty when it is passed to
             // Print.
