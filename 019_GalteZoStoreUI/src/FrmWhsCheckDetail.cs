@@ -77,6 +77,15 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.DataGridViewShowSum("data_1_qty,data_m_qty,data_m_qty1");
             if (FrmMessage != null)
@@ -190,7 +199,7 @@ namespace GalteZo.Store.UI
             {
                 //构造查询Where语句判断字符串
 
-                string Str_where = " and (billno like '%" + TxtSearch.Text.Replace("'", "''") + "%')";
+                string Str_where = " where (billno like '%" + TxtSearch.Text.Replace("'", "''") + "%')";
                 // 启动对数据的处理
                 BeginWork(Str_where);
                 TxtSearch.SelectAll();
