@@ -53,11 +53,16 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
+            MainList.DataSource = Mytable;
         }
 
         private void Rbt_Now_Click(object sender, EventArgs e)
