@@ -520,6 +520,13 @@ namespace GalteZo.Store.UI
     /// <param name="e"></param>
     private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+      if (e.Error != null)
+      {
+        if (FrmMessage != null)
+          FrmMessage.Close();
+        GalteZo.Common.Client.BaseOp.Msg(e.Error.Message);
+        return;
+      }
       this.MainList.DataSource = Mytable;
       MainList.DataGridViewShowSum("WhsQty,Freezeqty");
       if (FrmMessage != null)
