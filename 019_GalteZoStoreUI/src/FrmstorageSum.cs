@@ -57,6 +57,15 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.DataGridViewShowSum("qty");
             if (FrmMessage != null)
