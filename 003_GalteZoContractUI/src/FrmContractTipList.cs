@@ -1047,6 +1047,15 @@ namespace GalteZo.Contract.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = this.Mytable;
             this.MainList.ShowSum(StringTable.StringLookup.GetString(0));
             if (this.FrmMessage != null)
