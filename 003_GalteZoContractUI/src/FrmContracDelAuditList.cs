@@ -112,8 +112,16 @@ namespace GalteZo.Contract.UI
 
 		private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			// Binding happens here even when the worker failed, so the grid then shows whatever
-			// Mytable last held.
+			// When the worker failed, its error is shown and the grid keeps what it showed.
+			if (e.Error != null)
+			{
+				if (FrmMessage != null)
+				{
+					FrmMessage.Close();
+				}
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			MainList.DataSource = Mytable;
 			if (FrmMessage != null)
 			{
