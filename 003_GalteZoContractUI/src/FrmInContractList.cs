@@ -45,6 +45,15 @@ namespace GalteZo.Contract.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             MainList.ShowSum("");
             if (this.FrmMessage != null)
