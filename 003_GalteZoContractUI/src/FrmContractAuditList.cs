@@ -530,13 +530,22 @@ namespace GalteZo.Contract.UI
 
         private void MyWork_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Runs off the UI thread. If the query throws, Mytable keeps its previous table and
-            // the completed handler rebinds that.
+            // Runs off the UI thread. If the query throws, the completed handler shows the error
+            // and leaves the grid as it was.
             this.Mytable = this.Logic.ContractAuditList(e.Argument.ToString());
         }
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Binding happens here on the UI thread. The grid must not be bound from DoWork.
             this.MainList.DataSource = this.Mytable;
             this.MainList.ShowSum("0");
