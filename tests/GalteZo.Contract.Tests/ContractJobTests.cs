@@ -1,10 +1,13 @@
 using System;
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using GalteZo.Common.Client;
 using GalteZo.Contract.Logic;
 using GalteZo.GetDeclarekey;
 using GalteZo.Order.Logic;
 using static GalteZo.Contract.Tests.Contracts;
+using static GalteZo.Tests.Shared.Screens;
 using Xunit;
 
 namespace GalteZo.Contract.Tests
@@ -122,6 +125,24 @@ namespace GalteZo.Contract.Tests
             Assert.Equal("1=品名|0=品牌", data.RetrieveRow(memo.Rows[0]["declarememoid"].ToString()).Rows[0]["key"]);
             Assert.Null(data.DataContent("0000000000"));
             Assert.Null(data.DataContent(""));
+        }
+
+        [Fact]
+        public void DeclarationEditorOpensAMemoWhoseItemTextHeldTheListSeparator()
+        {
+            // FrmEditDeclarekey's 确定 saves an item text as typed, so "长|宽" comes back as two entries.
+            GetTongGuanData data = new GetTongGuanData();
+            DataTable memo = data.InsertRow();
+            memo.Rows[0]["goodno"] = "8471410000";
+            memo.Rows[0]["key"] = "1=长|宽|0=品牌";
+            Insert(memo.Rows[0], "ts_cus_declarememo");
+
+            using (Form frm = Open("GalteZo.GetDeclarekey", "FrmEditDeclarekey", memo.Rows[0]["declarememoid"].ToString(), new DataTable()))
+            {
+                DataGridViewRow[] rows = Field<DataGridView>(frm, "KeyList").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToArray();
+                Assert.Equal(new object[] { "长", "宽", "品牌" }, rows.Select(r => r.Cells["keytext"].Value).ToArray());
+                Assert.Equal(new object[] { "1", "", "0" }, rows.Select(r => r.Cells["ifneed"].Value).ToArray());
+            }
         }
 
         [Fact]
