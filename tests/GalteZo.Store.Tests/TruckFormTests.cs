@@ -35,5 +35,21 @@ namespace GalteZo.Store.Tests
                 Assert.Equal("C001", saved["csno"].ToString());
             }
         }
+
+        [Fact]
+        public void FrmTruck_AddressButtonsBeforeAPartyIsChosenOpenNothing()
+        {
+            GalteZo.Common.Client.GetBaseData.SysCode();
+            using (FrmTruck frm = new FrmTruck("报检单", (DataTable)null))
+            {
+                frm.Show();
+                // 反显 of the shipper and of the consignor on a new order, whose ids are still empty
+                foreach (string handler in new[] { "Btn_Fzd_Click", "Btn_Fxd_Click" })
+                {
+                    typeof(FrmTruck).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { frm, EventArgs.Empty });
+                }
+                Assert.Empty(frm.OwnedForms);
+            }
+        }
     }
 }
