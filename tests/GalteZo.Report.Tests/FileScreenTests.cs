@@ -92,5 +92,39 @@ namespace GalteZo.Report.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        /// <summary>The message box a run of act shows (closed), or null if none.</summary>
+        static string Said(Action act)
+        {
+            string said = null;
+            Drive<FrmMsg>(act, msg => { said = Field<Label>(msg, "Lbl_Show").Text; msg.Close(); return true; });
+            return said;
+        }
+
+        [Fact]
+        public void Upload_APathTypedIntoTheBox_IsSentUnderItsName()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "filetest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string local = Path.Combine(dir, "报价单.txt");
+            File.WriteAllText(local, "报价", Encoding.UTF8);
+            var files = new CallFileManageService();
+            try
+            {
+                using (Form up = Open(NS, "FrmUploadFile"))
+                {
+                    // typed (or pasted) into the box, not picked through 选择
+                    Field<Control>(up, "txt_path").Text = local;
+                    BackgroundWorker worker = Field<BackgroundWorker>(up, "backwork");
+                    Assert.Equal("文件上传成功！", Said(() => { Click(up, "btn_send_Click"); Pump(() => !worker.IsBusy); }));
+                }
+                Assert.True(files.FileExists("TORSAZO", "报价单.txt"));
+            }
+            finally
+            {
+                files.DelFile("TORSAZO", "报价单.txt");
+                Directory.Delete(dir, true);
+            }
+        }
     }
 }
