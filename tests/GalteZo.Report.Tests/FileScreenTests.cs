@@ -126,5 +126,33 @@ namespace GalteZo.Report.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void Open_AFileGoneFromTheServer_SaysTheDownloadFailed()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "filetest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string name = "旧合同-" + Guid.NewGuid().ToString("N") + ".txt";
+            File.WriteAllText(Path.Combine(dir, name), "旧合同", Encoding.UTF8);
+            var files = new CallFileManageService();
+            try
+            {
+                Assert.Equal(1, files.Decompress(files.Compress(Path.Combine(dir, name)), "TORSAZO", name));
+                using (Form list = Open(NS, "FrmFileList"))
+                {
+                    var worker = Field<BackgroundWorker>(list, "mywork");
+                    var grid = Field<DataGridView>(list, "MainList");
+                    Pump(() => !worker.IsBusy && grid.DataSource != null);
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => name.Equals(r.Cells["FileName"].Value)).Cells["FileName"];
+                    // another user deletes it while this list still shows it
+                    Assert.Equal(1, files.DelFile("TORSAZO", name));
+                    Assert.Equal("下载文件失败，该文件可能不存在!", Said(() => Click(list, "Btn_Open_Click")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
     }
 }
