@@ -66,6 +66,15 @@ namespace GalteZo.Financia.UI
         //子线程结果
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("AccAmt");
             if (FrmMessage != null)
@@ -391,6 +400,11 @@ namespace GalteZo.Financia.UI
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             BaseOp.Print(PrintSet, strReportname + ".frx", "", "");
         }
