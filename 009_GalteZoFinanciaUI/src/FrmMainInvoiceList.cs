@@ -99,6 +99,15 @@ namespace GalteZo.Financia.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             if (this.FrmMessage != null)
             {
@@ -322,6 +331,11 @@ namespace GalteZo.Financia.UI
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             BaseOp.Print(PrintSet, strReportname + "_1.frx", "", "");
         }
