@@ -85,6 +85,13 @@ namespace GalteZo.Financia.UI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+              if (e.Error != null)
+              {
+                  if (FrmMessage != null)
+                      FrmMessage.Close();
+                  BaseOp.Msg(e.Error.Message);
+                  return;
+              }
               // This runs back on the UI thread. The sum row is added after the new data is bound.
               MainList.DataSource=Mytable;
               MainList.ShowSum("debitamt");                 
