@@ -44,5 +44,21 @@ namespace GalteZo.Financia.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ShowTabFee_DeletingTheOnlyFeeDocument_BringsTheTotalToNought()
+        {
+            string expense = ExpenseBill("删除费用单客户", 0);
+            long feeMid = FeeDoc("N", expense);
+            new CallCommonService().ReturnDataTable("update tb_Fi_FeeM set sumamt = 30 where fee_mid = @id", new[] { "@id" }, new object[] { feeMid });
+
+            using (Form fees = Open(UI, "FrmShowTabFee", expense))
+            {
+                Assert.Equal("30.00", Field<Control>(fees, "Lbl_sumamt").Text);
+                Drive<FrmMsg>(() => Click(fees, "Btn_Del_Click"), msg => { msg.DialogResult = DialogResult.Yes; return true; });
+                Assert.Empty(Field<DataGridView>(fees, "Fee_M_List").Rows);
+                Assert.Equal("0.00", Field<Control>(fees, "Lbl_sumamt").Text);
+            }
+        }
     }
 }
