@@ -90,5 +90,25 @@ namespace GalteZo.Financia.Tests
                     })));
             }
         }
+
+        [Fact]
+        public void VoucherList_ThreeMonthMenu_LeavesOutAVoucherOfFourMonthsAgo_WhichTheHalfYearMenuLists()
+        {
+            string stamp = DateTime.Now.Ticks.ToString();
+            string[] recent = Voucher(10m, stamp + "管理费用6601", stamp + "库存现金1001"), old = Voucher(20m, stamp + "管理费用6601", stamp + "银行存款1002");
+            new CallCommonService().ReturnDataTable("update tb_Fi_CredenceM set Credence_Date = @d where CredenceID in (select CredenceID from tb_Fi_CredenceD where Credence_DID = @id)",
+                new[] { "@d", "@id" }, new object[] { DateTime.Now.AddMonths(-4).ToString("yyyy-MM-dd"), long.Parse(old[0]) });
+
+            using (Form list = Open(UI, "FrmCredenceDetailList"))
+            {
+                FinanciaScreenTests.Listed(list);
+                ToolStripMenuItem threeMonths = Field<ToolStripMenuItem>(list, "三天内数据ToolStripMenuItem"), halfYear = Field<ToolStripMenuItem>(list, "当天数据ToolStripMenuItem");
+                Assert.Equal(("三月内数据", "半年内数据"), (threeMonths.Text, halfYear.Text));
+                threeMonths.PerformClick();
+                Listed(Shown(list, "Credence_DID"), recent, old);
+                halfYear.PerformClick();
+                Listed(Shown(list, "Credence_DID"), recent.Concat(old).ToArray(), new string[0]);
+            }
+        }
     }
 }
