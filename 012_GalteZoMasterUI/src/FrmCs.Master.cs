@@ -283,6 +283,10 @@ namespace GalteZo.Master.UI
                 if (dl == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dl == DialogResult.Cancel)
                 {
