@@ -44,6 +44,15 @@ namespace GalteZo.Master.UI
 
     private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
+      if (e.Error != null)
+      {
+        if (FrmMessage != null)
+        {
+          FrmMessage.Close();
+        }
+        BaseOp.Msg(e.Error.Message);
+        return;
+      }
       MainList.DataSource = Mytable;
 
       if (FrmMessage != null)
