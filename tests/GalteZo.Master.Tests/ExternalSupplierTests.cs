@@ -60,6 +60,26 @@ namespace GalteZo.Master.Tests
 		}
 
 		[Fact]
+		public void ReplaceSupplier_WithItself_KeepsTheSupplier()
+		{
+			OparateClient logic = new OparateClient();
+			string name = Unique("原厂");
+			long csid = MasterJobTests.NewCustomer(logic, name);
+
+			using (Form list = SupplierList(name, csid))
+			{
+				Click(list, "Btn_Print_Click");
+				using (Form replace = list.OwnedForms.Single(f => f.GetType().Name == "FrmReplaceExternalsupplier"))
+				{
+					Tick<FrmFindExternalsupplier>(() => Click(replace, "Btn_FindCsno_Click"), name);
+					Click(replace, "Btn_OK_Click");
+				}
+			}
+
+			Assert.Single(logic.RetrieveCs(csid).Tables[0].Rows);
+		}
+
+		[Fact]
 		public void Supplier_AgentPick_FillsTheAgentRow()
 		{
 			OparateClient logic = new OparateClient();
