@@ -233,6 +233,22 @@ namespace GalteZo.Master.Tests
         }
 
         [Fact]
+        public void DeliveryAddress_ClosedWithYes_WhoseSaveIsRefused_StaysOpen()
+        {
+            long id = NewAddress(Unique("CS"), "北仓", "天津港东路1号", "通过");
+            using (Form frm = Open(UI, "FrmDeliveryAddressEdit", id, new DataTable()))
+            {
+                // The customer emptied: 保存 refuses it (请输入客户代码!).
+                Field<Control>(frm, "csname").Text = "";
+                Field<DataSet>(frm, "MySet").Tables[0].Rows[0]["csname"] = "";
+                frm.Close();
+                Assert.False(frm.IsDisposed);
+                Assert.True(frm.Visible);
+            }
+            Assert.Equal("华南贸易", new OparateAddress().RetrieveRow(id).Tables[0].Rows[0]["csname"]);
+        }
+
+        [Fact]
         public void DeliveryDetail_ShowsTheCustomersLine()
         {
             string csidn = Unique("CS");
