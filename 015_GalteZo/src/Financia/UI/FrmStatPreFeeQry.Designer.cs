@@ -196,7 +196,7 @@ namespace GalteZo.Financia.UI
             this.accdate_ed.DisabledBackColor = System.Drawing.Color.White;
             this.accdate_ed.DisabledForeColor = System.Drawing.Color.Black;
             this.accdate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.accdate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.accdate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.accdate_ed.Location = new System.Drawing.Point(323, 151);
             this.accdate_ed.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.accdate_ed.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
@@ -229,7 +229,7 @@ namespace GalteZo.Financia.UI
             this.accdate_bg.DisabledBackColor = System.Drawing.Color.White;
             this.accdate_bg.DisabledForeColor = System.Drawing.Color.Black;
             this.accdate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.accdate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.accdate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.accdate_bg.Location = new System.Drawing.Point(71, 151);
             this.accdate_bg.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.accdate_bg.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
