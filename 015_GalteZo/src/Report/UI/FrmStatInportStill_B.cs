@@ -743,6 +743,15 @@ namespace GalteZo.Report.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("thispay|exchangeamt|bsthispay_cw|CounterFee|stillamt");
             if (FrmMessage != null)
