@@ -65,6 +65,12 @@ namespace GalteZo.Report.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null) FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;//对应的显示
             MainList.ShowSum("筛选期金额合计.....");
 
