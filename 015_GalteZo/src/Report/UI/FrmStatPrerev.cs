@@ -61,9 +61,13 @@ namespace GalteZo.Report.UI
         }
         void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-
-            // Binds whatever the last worker run stored; if DoWork threw, Mytable still holds the
-            // previous result.
+            if (e.Error != null)
+            {
+                if (this.FrmMessage!=null)
+                    this.FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             //显示统计数据
             MainList.ShowSum("cny|fecny");
