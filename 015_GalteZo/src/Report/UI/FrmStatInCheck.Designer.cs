@@ -417,6 +417,15 @@ namespace GalteZo.Report.UI
 
 		private void MyWork_RunWorkerCompleted(object sender, global::System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				if (this.FrmMessage != null)
+				{
+					this.FrmMessage.Close();
+				}
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			this.MainList.DataSource = this.MySet.Tables[0];
 			this.MainList.ShowSum("wfgd,wkfpje,kcxj,ysje,yfje,yshkamt,yfhkamt,kcamt");
 			if (this.FrmMessage != null)
