@@ -134,6 +134,38 @@ namespace GalteZo.Report.Tests
             }
         }
 
+        /// <summary>The end day of "last month" as the program's own helper gives it (the month buttons' and the fee-profit dialog's default range).</summary>
+        static string LastMonthsLastDay()
+        {
+            return DateTime.Parse(BaseOp.PreMonthFirstDAyAndLastDay()[1]).ToString("yyyy-MM-dd");
+        }
+
+        /// <summary>The fee-profit list's 查询 with the dialog's default range (last month): a shipment declared on its last day is listed.</summary>
+        [Fact]
+        public void FeeProfit_DefaultRange_ListsTheShipmentDeclaredOnLastMonthsLastDay()
+        {
+            string last = LastMonthsLastDay();
+            BaseOp.ExcStr("insert into rpt_store (storeid, csname, contractno, declarationdate) values (9003, '测试月末公司', 'HT9003', '" + last + "');"
+                + " insert into rpt_fee (feeid, storeid, feetype, jsdw, feename, currency, amt, feerate, bsamt, feedate) values (9003, 9003, 'rev', '测试月末公司', '运费', 'CNY', 300, 1, 300, '" + last + "')");
+            try
+            {
+                using (Form f = Open(UI, "FrmStatFeeProfit"))
+                {
+                    Drive<GalteZo.Financia.UI.FrmStatFeeProfitQry>(() => Click(f, "Btn_Qry_Click"), dlg =>
+                    {
+                        Click(dlg, "Btn_Find_Click");
+                        return true;
+                    });
+                    Pump(() => !Field<BackgroundWorker>(f, "MyWork").IsBusy && Field<DataGridView>(f, "MainList").DataSource != null);
+                    Assert.Contains("9003", Col((DataTable)Field<DataGridView>(f, "MainList").DataSource, "storeid"));
+                }
+            }
+            finally
+            {
+                BaseOp.ExcStr("delete from rpt_fee where feeid = 9003; delete from rpt_store where storeid = 9003");
+            }
+        }
+
         [Fact]
         public void Prepayment_DateRange_ListsTheBillsPaidInIt()
         {
