@@ -166,6 +166,30 @@ namespace GalteZo.Report.Tests
             }
         }
 
+        /// <summary>The advance-payment list's 按付款日期查询 (last month): a payment written off on its last day is listed.</summary>
+        [Fact]
+        public void AdvancePayment_LastMonth_ListsThePaymentWrittenOffOnItsLastDay()
+        {
+            string last = LastMonthsLastDay();
+            BaseOp.ExcStr("insert into rpt_fee (feeid, storeid, feetype, jsdw, feename, currency, amt, feerate, bsamt, feedate) values (9004, 2, 'pay', '测试月末船务', '运费', 'CNY', 200, 1, 200, '" + last + "');"
+                + " insert into rpt_accbill (accbill_Mid, accbillno, feetype, billtype, accname, storeid, csname, accdate, currency, accamt, exchangerate, bsaccamt) values"
+                + " (9004, 'YF9004', 'pay', 'spdebt', '预付款', 2, '测试月末船务', '" + last + "', 'CNY', 500, 1, 500);"
+                + " insert into rpt_accbill_d values (9004, 9004, 9004, 200, 1, 200, '" + last + "')");
+            try
+            {
+                using (Form f = Open(UI, "FrmStatPreFeepay"))
+                {
+                    Click(f, "上月费用ToolStripMenuItem_Click");
+                    Pump(() => !Field<BackgroundWorker>(f, "MyWork").IsBusy && Field<DataGridView>(f, "MainList").DataSource != null);
+                    Assert.Contains("YF9004", Col((DataTable)Field<DataGridView>(f, "MainList").DataSource, "accbillno"));
+                }
+            }
+            finally
+            {
+                BaseOp.ExcStr("delete from rpt_accbill_d where accbill_Did = 9004; delete from rpt_accbill where accbill_Mid = 9004; delete from rpt_fee where feeid = 9004");
+            }
+        }
+
         [Fact]
         public void Prepayment_DateRange_ListsTheBillsPaidInIt()
         {
