@@ -79,6 +79,22 @@ namespace GalteZo.Report.Tests
                 Assert.Equal(shown, Col(Search(f, text), column));
         }
 
+        /// <summary>An advance receipt (1000) written off against two fees: its amount is totalled once.</summary>
+        [Fact]
+        public void AdvanceReceipts_Total_AddsEachBillsAmountOnce()
+        {
+            using (new Rows())
+            using (Form f = Open(UI, "FrmStatPreFeerev"))
+            {
+                BaseOp.ExcStr("insert into rpt_accbill (accbill_Mid, accbillno, feetype, billtype, accname, storeid, csname, accdate, currency, accamt, exchangerate, bsaccamt) values"
+                    + " (9104, 'YS9101', 'rev', 'csdebt', '预收款', 9101, '合计测试公司', '2026-02-06', 'CNY', 1000, 1, 1000);"
+                    + " insert into rpt_accbill_d values (9104, 9104, 9101, 600, 1, 600, '2026-02-20'), (9105, 9104, 9102, 300, 1, 300, '2026-02-20')");
+                DataTable t = Search(f, "合计测试公司");
+                Assert.Equal(new[] { "YS9101", "" }, Col(t, "accbillno"));
+                Assert.Equal(1000.0, Total(t, "accamt"));
+            }
+        }
+
         [Fact]
         public void OutCheck_TotalsTheAmountsNamedByHeaderText()
         {
