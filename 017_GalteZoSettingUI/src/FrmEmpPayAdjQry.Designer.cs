@@ -73,7 +73,7 @@ namespace GalteZo.Setting.UI
             this.PayAdjday_ed.DisabledBackColor = System.Drawing.Color.White;
             this.PayAdjday_ed.DisabledForeColor = System.Drawing.Color.Black;
             this.PayAdjday_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.PayAdjday_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.PayAdjday_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.PayAdjday_ed.Location = new System.Drawing.Point(282, 84);
             this.PayAdjday_ed.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.PayAdjday_ed.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
@@ -106,7 +106,7 @@ namespace GalteZo.Setting.UI
             this.PayAdjday_bg.DisabledBackColor = System.Drawing.Color.White;
             this.PayAdjday_bg.DisabledForeColor = System.Drawing.Color.Black;
             this.PayAdjday_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.PayAdjday_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.PayAdjday_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.PayAdjday_bg.Location = new System.Drawing.Point(71, 85);
             this.PayAdjday_bg.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.PayAdjday_bg.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
