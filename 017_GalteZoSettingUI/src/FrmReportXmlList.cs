@@ -90,6 +90,15 @@ namespace GalteZo.Setting.UI
         //当后台工作完成
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
 
             string CopCode = BaseOp.ReadIniData("上报", "CopCode", "");
