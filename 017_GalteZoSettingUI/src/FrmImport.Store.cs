@@ -311,6 +311,10 @@ namespace GalteZo.Setting.UI
                 if (dr == DialogResult.Yes)
                 {
                     Save(false);
+                    if (Mytable.GetChanges() != null)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dr == DialogResult.Cancel)
                 {
