@@ -131,10 +131,14 @@ namespace GalteZo.Setting.UI
         #region 关闭
         private void Btn_Close_Click(object sender, EventArgs e)
         {
-            // Only a Yes answer saves. The form closes whatever the answer or the save result.
+            // Only a Yes answer saves; a save that fails keeps the form open with its edits.
             if (this.isDataChanged == true && BaseOp.Msg(BaseOp.MES_SAVE, 2) == DialogResult.Yes)
             {
                 Btn_Save_Click(null, null);
+                if (this.isDataChanged)
+                {
+                    return;
+                }
             }
             this.Close();
         }
