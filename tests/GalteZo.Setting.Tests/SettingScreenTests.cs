@@ -241,5 +241,26 @@ namespace GalteZo.Setting.Tests
                 Assert.Equal("B" + code, Value("select s_Box from GalteZo_10_BaseMat_ComponentMsg where iText='L" + code + "'"));
             }
         }
+
+        /// <summary>Two organisations with a user of the same code: a port row of the second is backed up under its own organisation's and user's names.</summary>
+        [Fact]
+        public void DataBackup_NamesTheRowsOwnOrganisationAndUser()
+        {
+            long id = BaseOp.GetTableId("GalteZo_10_ItemCode_Port");
+            string code = "Q" + id, first = "A" + id, second = "B" + id, oper = "op" + id;
+            Insert("Sys_SetUp", "c_Organ", first, "c_Code", "ORGAN", "c_Memo", "甲公司" + id);
+            Insert("Sys_SetUp", "c_Organ", second, "c_Code", "ORGAN", "c_Memo", "乙公司" + id);
+            Insert("Sys_User", "c_Organ", first, "c_Code", oper, "n_Name", "甲操作员");
+            Insert("Sys_User", "c_Organ", second, "c_Code", oper, "n_Name", "乙操作员");
+            Insert("GalteZo_10_ItemCode_Port", "c_PortCode", code, "N_PortCode", "蛇口" + code, "c_Organ", second, "c_Oper", oper);
+            using (Form frm = Open(UI, "FrmMoveData"))
+            {
+                Control label = Field<Control>(frm, "Lbl_Show");
+                AnswerYes(frm, "Btn_Begin_Click");
+                Pump(() => label.Text == "数据备份完成");
+                Assert.Equal("乙公司" + id + "|乙操作员", Value(
+                    "select N_Organ || '|' || N_Oper from GalteZo_10_ItemCode_Port_Backup where c_PortCode='" + code + "'"));
+            }
+        }
     }
 }
