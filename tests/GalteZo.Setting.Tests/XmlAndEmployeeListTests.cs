@@ -62,6 +62,46 @@ namespace GalteZo.Setting.Tests
             Assert.Empty(errors);
         }
 
+        /// <summary>
+        /// The report setting opened from its list, its 客户名称 box emptied and the window closed: Enter on the
+        /// save question (是) and on the message of the empty box leaves the window open with the edit.
+        /// </summary>
+        [Fact]
+        public void ReportXml_ClosedWithABoxEmptied_AndSaveAnswered_StaysOpen()
+        {
+            long id = BaseOp.GetTableId("SysReportXml");
+            Insert("SysReportXml", "OprID", id, "CopCode", "R" + id, "CopName", "报关行" + id, "ICCode", "IC1", "EnterpriseCode", "E1",
+                "InterfaceID", "I1", "RegistrationCode", "G1", "OperName", "张三", "Certificate", "C1", "MyEnterpriseCode", "M1",
+                "WebAddress", "http://127.0.0.1", "MyCopCode", "K1", "MyCopName", "本公司", "isdel", "");
+            using (Form frm = Open(UI, "FrmReportXmlList"))
+            {
+                DataGridView list = Queried(frm);
+                list.CurrentCell = list["CopCode", RowOf(list, "CopCode", "R" + id)];
+                Click(frm, "Btn_Modify_Click");
+                using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == "FrmReportXml"))
+                {
+                    Control name = Field<Control>(edit, "CopName");
+                    name.Focus();
+                    name.Text = "";
+                    Field<Control>(edit, "CopCode").Focus();
+                    using (Timer timer = new Timer { Interval = 50 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (FrmMsg box in Application.OpenForms.OfType<FrmMsg>().Where(f => f.Visible).ToArray())
+                            {
+                                box.DialogResult = ((Button)box.AcceptButton).DialogResult;
+                            }
+                        };
+                        timer.Start();
+                        edit.Close();
+                    }
+                    Assert.False(edit.IsDisposed);
+                    Assert.Equal("", name.Text);
+                }
+            }
+        }
+
         [Theory]
         [InlineData("FrmSetImXmlList", "ImportXml")]
         [InlineData("FrmSetEdiXmlList", "EditXml")]
