@@ -62,6 +62,15 @@ namespace GalteZo.Store.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = this.Mytable;
             MainList.DataGridViewShowSum("matrixqty");
             if (this.FrmMessage != null)
