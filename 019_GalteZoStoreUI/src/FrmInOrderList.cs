@@ -155,6 +155,15 @@ namespace GalteZo.Store.UI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The table is bound before the sum row is drawn, because the sums are worked out from
             // the rows just bound.
             this.MainList.DataSource = this.Mytable;
@@ -391,6 +400,11 @@ namespace GalteZo.Store.UI
             if (FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             // Printing happens here, on the UI thread, after the wait form is closed, using the
             // ReportFile chosen by the button that started the worker.
