@@ -128,6 +128,15 @@ namespace GalteZo.Store.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // This runs on the UI thread after DoWork has returned, so Mytable is fully loaded
             // when the grid is bound.
             this.MainList.DataSource = Mytable;
@@ -359,6 +368,11 @@ namespace GalteZo.Store.UI
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             // ReportFile names the layout. It was set by the same button that set PrintType, so
             // the data set and the layout match.
