@@ -154,6 +154,12 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null) FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Runs on the UI thread once the query has finished. The totals line is rebuilt after
             // each rebind, and the wait window is closed only after the data is in place.
             MainList.DataSource = Mytable;
@@ -395,6 +401,11 @@ namespace GalteZo.Store.UI
         {
             //信息提示
             if (FrmMessage != null) FrmMessage.Close();
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // ReportFile and PrintSet both belong to the same click, since a second print cannot
             // start until this handler has run. The wait window is closed before the report opens
             // so it does not sit over the preview.
