@@ -46,6 +46,15 @@ namespace GalteZo.Store.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             //完成之后的操作
             MainList.DataSource = Mytable;
             MainList.DataGridViewShowSum("opqty,qty,Vol,grossweight,netweight,packtqty");
