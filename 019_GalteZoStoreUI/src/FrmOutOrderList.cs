@@ -132,6 +132,15 @@ namespace GalteZo.Store.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             this.MainList.DataGridViewShowSum("Btn_Export,b_find,curstatus");
             if (this.FrmMessage != null)
@@ -296,6 +305,11 @@ namespace GalteZo.Store.UI
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             GalteZo.Common.Client.BaseOp.Print(this.PrintSet, ReportFile, "", "");
 
