@@ -101,6 +101,15 @@ namespace GalteZo.Store.UI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.DataGridViewShowSum("informqty,opqty,netweight,vol,削重量,公吨,重抛,体积抛,净重抛,收体积,计费重,计费体积");
             if (FrmMessage != null)
@@ -323,6 +332,11 @@ namespace GalteZo.Store.UI
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
 
             BaseOp.Print(PrintSet, ReportFile, "", "");
