@@ -288,8 +288,8 @@ namespace GalteZo.Store.UI
         #region Form_FormClosing
         /// <summary>
         /// Edits are committed first so the prompt reflects them. The prompt appears only while
-        /// there are unsaved line edits and Save is visible. Yes runs the save, Cancel keeps the
-        /// form open, and No closes without saving.
+        /// there are unsaved line edits and Save is visible. Yes runs the save (a save not completed
+        /// keeps the form open), Cancel keeps the form open, and No closes without saving.
         /// </summary>
         private void Frm_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -300,6 +300,10 @@ namespace GalteZo.Store.UI
                 if (result == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
