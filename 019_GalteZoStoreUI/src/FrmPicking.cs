@@ -647,8 +647,12 @@ namespace GalteZo.Store.UI
                 if (ldr_dr == System.Windows.Forms.DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
-                // Cancel keeps the form open. No leaves without saving, and Yes closes even when
+                // Cancel keeps the form open. No leaves without saving, and Yes keeps it open when
                 // the save returned early on a validation failure.
                 if (ldr_dr == System.Windows.Forms.DialogResult.Cancel)
                 {
