@@ -323,6 +323,11 @@ namespace GalteZo.Store.UI
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                        AddBlankLine();
+                    }
                 }
                 else if (result == DialogResult.Cancel)
                 {
