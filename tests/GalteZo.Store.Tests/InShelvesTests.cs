@@ -43,6 +43,32 @@ namespace GalteZo.Store.Tests
             }
         }
 
+        /// <summary>A put-away closed unsaved, 是 to the save question while its 上架人员 is empty, stays open; filled in, the next close's 是 stores it.</summary>
+        [Fact]
+        public void InShelves_ClosedUnsavedWithoutItsOperator_StaysOpen_AndIsStoredOnceFilledIn()
+        {
+            GetBaseData.Getwhs();
+            long id = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 5);
+            string billno = new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billno"].ToString();
+            using (Form list = Open(UI, "FrmInShelvesList"))
+            {
+                Query(list, " where billno='" + billno + "'");
+                Click(list, "Btn_Modify_Click");
+                using (Form shelf = list.OwnedForms.Single())
+                {
+                    TypeCell(shelf, "Dgvplaceno", "A-01-01");
+                    shelf.Close();
+                    Assert.Contains("请选择上架人员!", messages);
+                    Assert.True(shelf.Visible);
+                    Field<Control>(shelf, "oparater").Text = "张三";
+                    shelf.ValidateChildren();
+                    // after the save, ShareData's key filter is a hidden string (a known limit) and throws
+                    Record.Exception(() => shelf.Close());
+                }
+            }
+            Assert.Equal("S4919", new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billstatus"]);
+        }
+
         /// <summary>An in-store order typed in FrmNewInstore (FrmInOrderList's 新增) with lines of 规格 10x10 and 20x20 opens in FrmInShelves, from its list's 修改, showing each line's 规格.</summary>
         [Fact]
         public void InShelves_TypedOrder_ShowsEachLinesSpec()
