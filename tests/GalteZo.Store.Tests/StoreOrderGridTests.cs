@@ -77,6 +77,28 @@ namespace GalteZo.Store.Tests
             }
         }
 
+        /// <summary>A new order with a goods line typed, closed unsaved, 是 to the save question while its customer is empty, stays open with the line; the head filled in, the next close's 是 stores the line.</summary>
+        [Fact]
+        public void NewOrder_ClosedUnsavedWithoutItsCustomer_StaysOpen_AndKeepsItsLine()
+        {
+            string orderno = StoreTestData.NewPdno(), pdno = StoreTestData.NewPdno();
+            using (Form list = Open(UI, "FrmInOrderList"))
+            {
+                Click(list, "Btn_New_Click");
+                using (Form order = list.OwnedForms.Single())
+                {
+                    TypeLine(order, pdno, "4");
+                    order.Close();
+                    Assert.Contains("请输入客户!", messages);
+                    Assert.True(order.Visible);
+                    TypeHead(order, orderno);
+                    order.Close();
+                }
+                long id = Convert.ToInt64(Query(list, " where orderno='" + orderno + "'").Single()["storeid"]);
+                Assert.Equal(new[] { pdno }, new OparateInStore().RetrieveRow(id).Tables[1].Rows.Cast<DataRow>().Select(r => r["pdno"].ToString()));
+            }
+        }
+
         /// <summary>The order's head as a user fills it: customer, order number, the first warehouse.</summary>
         static void TypeHead(Form arg_order, string arg_orderno)
         {
