@@ -184,6 +184,15 @@ namespace GalteZo.Common.Client
         }
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
 
             if (FrmMessage != null)
