@@ -131,6 +131,10 @@ namespace GalteZo.Common.Client
                 RowsFiletr();
             }
 
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
         }
         private void RowsFiletr()
         {
