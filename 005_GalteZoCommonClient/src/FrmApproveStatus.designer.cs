@@ -61,6 +61,10 @@ namespace GalteZo.Common.Client
             this.myloading.Active = false;
             this.lbl_show.Visible = false;
             this.myloading.Visible = false;
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
         }
 
         private void FrmApproveStatus_Load(object sender, EventArgs e)
