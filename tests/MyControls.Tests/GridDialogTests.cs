@@ -243,6 +243,26 @@ namespace MyControls.Tests
         }
 
         [Fact]
+        public void SetFilterContainsFiltersText()
+        {
+            Drive<FrmSetFilter>(() => typeof(MyDataGridView).GetMethod("ItemFilter_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { null, EventArgs.Empty }), dlg =>
+            {
+                AddCondition(dlg, "name", "b");
+                // The operator is picked from the operator list the column offers: 包含.
+                DataGridView list = dlg.MainList;
+                list.CurrentCell = list["operate_text", 0];
+                list.BeginEdit(true);
+                DataWindow picker = (DataWindow)list.EditingControl;
+                picker.SelectedIndex = picker.Items.Cast<DataRowView>().ToList().FindIndex(r => r["operate_name"].ToString() == "like");
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { EventArgs.Empty });
+                list.EndEdit();
+                Click(dlg, "Btn_Ok");
+            });
+
+            Assert.Equal(new[] { "b" }, Column("name"));
+        }
+
+        [Fact]
         public void ReturnWhereJoinsConditionsWithAndAndQuotesText()
         {
             string where = null;
