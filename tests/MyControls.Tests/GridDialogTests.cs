@@ -263,6 +263,20 @@ namespace MyControls.Tests
         }
 
         [Fact]
+        public void SetFilterSkipsAnEmptyFirstCondition()
+        {
+            Drive<FrmSetFilter>(() => typeof(MyDataGridView).GetMethod("ItemFilter_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { null, EventArgs.Empty }), dlg =>
+            {
+                // A row added and left without a column, then a full one under it.
+                Click(dlg, "Btn_Add");
+                AddCondition(dlg, "qty", "5");
+                Click(dlg, "Btn_Ok");
+            });
+
+            Assert.Equal(new[] { "b", "c" }, Column("name"));
+        }
+
+        [Fact]
         public void ReturnWhereJoinsConditionsWithAndAndQuotesText()
         {
             string where = null;
