@@ -309,6 +309,24 @@ namespace MyControls.Tests
         }
 
         [Fact]
+        public void ShiftClickUpwardMarksTheRowsFromTheClickedOneToTheFirst()
+        {
+            table.Columns.Add("selec", typeof(int));
+            grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = "selec", DataPropertyName = "selec", TrueValue = 1, FalseValue = 0 });
+            grid.SelectColName = "selec";
+            BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            // Shift held down, a click on the last row, then one on the first.
+            typeof(MyDataGridView).GetMethod("OnKeyDown", any).Invoke(grid, new object[] { new KeyEventArgs(Keys.ShiftKey) });
+            foreach (int row in new[] { 2, 0 })
+            {
+                grid.CurrentCell = grid["name", row];
+                typeof(MyDataGridView).GetMethod("OnCellClick", any).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+            }
+
+            Assert.Equal(new object[] { 1, 1, 1 }, table.Rows.Cast<DataRow>().Select(r => r["selec"]));
+        }
+
+        [Fact]
         public void ShowSumTotalsEachColumnOfTheList()
         {
             table.Columns.Add("amt", typeof(decimal));
