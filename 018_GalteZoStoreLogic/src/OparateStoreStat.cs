@@ -26,7 +26,7 @@ namespace GalteZo.Store.Logic
         /// The lines of the orders of one kind (@billtype). The screens' where text follows it
         /// (StoreSql.Where): their query dialog's conditions name the order A and the line B.
         /// </summary>
-        const string Lines = "select A.csname, A.csno, A.orderno, A.billno, A.oparano, A.informdate, A.indate, A.whsname, A.billstatus, B.pdno, B.pdname, ifnull(B.spec, B.pdspec) as spec, " +
+        const string Lines = "select A.csname, A.csno, A.orderno, A.billno, A.oparano, A.informdate, A.indate, A.oparadate, A.whsname, A.billstatus, B.pdno, B.pdname, ifnull(B.spec, B.pdspec) as spec, " +
             "B.informqty, B.qty, B.opqty, B.packtype, B.packtqty, B.vol, B.grossweight, B.netweight, B.placeno, B.batchno, B.remark, A.storeid, A.orderno as savepriceform " +
             "from wms_storedetail B join wms_store A on A.storeid=B.storeid and A.billtype=@billtype and ifnull(A.isdel,0)=0 and ifnull(B.isdel,0)=0";
 
