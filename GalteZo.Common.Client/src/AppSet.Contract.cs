@@ -1,6 +1,6 @@
 namespace GalteZo.Common.Client
 {
-	// The contract part's additions (issue 6): 003 FrmInContractQry closes a date it
+	// The contract part's additions: Contract.UI FrmInContractQry closes a date it
 	// puts in a where clause with these, the start or the end of that day.
 	public static partial class AppSet
 	{

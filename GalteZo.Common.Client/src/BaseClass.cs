@@ -2,7 +2,7 @@ namespace GalteZo.Common.Client
 {
 	/// <summary>
 	/// 公用常量: bill-type keys (单据头) of the finance bills, the company name and the save
-	/// messages the finance edit screens show. For 009 FrmExpenseEdit, the only caller (issue 7).
+	/// messages the finance edit screens show. For Financia.UI FrmExpenseEdit, the only caller.
 	/// </summary>
 	public static class BaseClass
 	{

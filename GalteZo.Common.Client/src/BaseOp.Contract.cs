@@ -4,8 +4,8 @@ using System.Globalization;
 
 namespace GalteZo.Common.Client
 {
-	// The contract and job parts' additions (issue 6): exchange rates and base
-	// currencies for the contract screen (003 FrmInContract) and the customs tax (010 OparateJob.ComputeTax).
+	// The contract and job parts' additions: exchange rates and base
+	// currencies for the contract screen (Contract.UI FrmInContract) and the customs tax (Job.Logic OparateJob.ComputeTax).
 	public static partial class BaseOp
 	{
 		/// <summary>

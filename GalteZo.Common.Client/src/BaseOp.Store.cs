@@ -3,8 +3,8 @@ using System.Windows.Forms;
 
 namespace GalteZo.Common.Client
 {
-	// The store parts' additions (issue 10): the two pickers 014's FrmTruck opens, and
-	// the run environment 019's FrmOutDifferent sets before it builds itself.
+	// The store parts' additions: the two pickers Receipts.UI's FrmTruck opens, and
+	// the run environment Store.UI's FrmOutDifferent sets before it builds itself.
 	public static partial class BaseOp
 	{
 		/// <summary>

@@ -2,7 +2,7 @@ using System.Data;
 
 namespace GalteZo.Common.Client
 {
-	// The job part's addition (issue 6): 010 OparateCustoms.RecomputeFee prices a
+	// The job part's addition: Job.Logic OparateCustoms.RecomputeFee prices a
 	// customer's fee for a job.
 	public partial class CallCommonService
 	{

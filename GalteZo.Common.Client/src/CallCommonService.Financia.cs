@@ -7,7 +7,7 @@ using GalteZo.SharpZipLib;
 
 namespace GalteZo.Common.Client
 {
-	// The finance part's additions (issue 7): the parameterised path with all result
+	// The finance part's additions: the parameterised path with all result
 	// tables, and saving a bill's tables with parameterised statements (new SQL takes its values as
 	// parameters).
 	public partial class CallCommonService

@@ -1,7 +1,7 @@
 namespace GalteZo.Common.Client
 {
 	/// <summary>
-	/// 文件服务调用：文件管理（007 FrmFileList）的重命名
+	/// 文件服务调用：文件管理（FileManage FrmFileList）的重命名
 	/// </summary>
 	public partial class CallFileManageService
 	{

@@ -6,7 +6,7 @@ using Aspose.Cells;
 namespace GalteZo.Common.Client
 {
 	/// <summary>
-	/// 数据导出 (issue 6: 002 OparateContract.Export / ExportStoredetail, 010 OparateCustoms):
+	/// 数据导出 (Contract.Logic OparateContract.Export / ExportStoredetail, Job.Logic OparateCustoms):
 	/// the export's template workbook has already been fetched to arg_file; the bill's head rows and then its
 	/// detail lines (each under a row of column names) are written below what the template's first sheet
 	/// holds, and the workbook is saved back to the same file.

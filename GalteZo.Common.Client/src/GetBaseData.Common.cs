@@ -4,7 +4,7 @@ namespace GalteZo.Common.Client
 {
 	/// <summary>
 	/// 基础数据(登录时加载):the loads are in GetBaseData.cs; these are the
-	/// tables 005's own files read.
+	/// tables Common.Client's own files read.
 	/// </summary>
 	public static partial class GetBaseData
 	{

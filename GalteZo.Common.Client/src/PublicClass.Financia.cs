@@ -3,7 +3,7 @@ using System.Data;
 
 namespace GalteZo.Common.Client
 {
-	// The finance part's addition (issue 7).
+	// The finance part's addition.
 	public static partial class PublicClass
 	{
 		/// <summary>

@@ -2,8 +2,8 @@ using System.Data;
 
 namespace GalteZo.Common.Client
 {
-	// The contract part's lookups (issue 6): 002 GetDefaultData fills a new bill's
-	// digest and assist fields from the handbook its hand number names; 003 FrmInContract fills the
+	// The contract part's lookups: Contract.Logic GetDefaultData fills a new bill's
+	// digest and assist fields from the handbook its hand number names; Contract.UI FrmInContract fills the
 	// trading party and the consignee from the trade code typed.
 	public static partial class SelectCs
 	{

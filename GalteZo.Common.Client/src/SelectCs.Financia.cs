@@ -2,7 +2,7 @@ using System.Data;
 
 namespace GalteZo.Common.Client
 {
-	// The finance screens' lookups (issue 7): the partners of tb_Fi_Partner (a view of client, db/schema/20_financia.sql).
+	// The finance screens' lookups: the partners of tb_Fi_Partner (a view of client, db/schema/20_financia.sql).
 	public static partial class SelectCs
 	{
 		/// <summary>往来单位 by its code or name; null when none.</summary>

@@ -2,12 +2,12 @@ using System.Data;
 
 namespace GalteZo.Common.Client
 {
-	// The store screens' lookup (issue 10): the customers of BASE_CS.
+	// The store screens' lookup: the customers of BASE_CS.
 	public static partial class SelectCs
 	{
 		/// <summary>
 		/// 客户 by its code or name and kind ("0" 客户): Id, Name, Number, Linker, CurName; null when none
-		/// (019 FrmImportFile).
+		/// (Store.UI FrmImportFile).
 		/// </summary>
 		public static DataRow ReturnUseCs(string arg_text, string arg_type)
 		{

@@ -1,6 +1,6 @@
 // Stand-in for the SMS gateway the client's SendMessage hands text messages to (an outside
 // messaging service that this project cannot reach): the message is written to the server's
-// operation log (sys_log) instead of being sent (issue 7).
+// operation log (sys_log) instead of being sent.
 namespace GalteZo.Common.Client
 {
 	/// <summary>短信发送</summary>

@@ -6,7 +6,7 @@ using GalteZo.Common.Client;
 namespace GalteZo.Financia.UI
 {
     /// <summary>
-    /// 查看利润 (added for 019 FrmOtheFeeList): the amounts of one fee bill (STORE row
+    /// 查看利润 (added for Store.UI FrmOtheFeeList): the amounts of one fee bill (STORE row
     /// arg_id: AMOUNT receivable, AMOUNT1 paid, AMOUNT2 single paid) and its profit, receivable less both.
     /// </summary>
     public class FrmProfitSee : FrmAutoSizeBase

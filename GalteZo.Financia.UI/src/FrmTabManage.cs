@@ -6,7 +6,7 @@ using GalteZo.Common.Client;
 namespace GalteZo.Financia.UI
 {
     /// <summary>
-    /// 页面管理 (added for 019 FrmOtheFeeList): the quick audit, reverse audit and
+    /// 页面管理 (added for Store.UI FrmOtheFeeList): the quick audit, reverse audit and
     /// single pay-back of a fee bill (STORE row arg_id). A tab shows the bill's row as the list holds it;
     /// 确定 sets the bill's status (LOGBILLSTATUS: 1 audited, -9 back to a new bill) and the list's row.
     /// arg_audit "1" audits, "0" reverses; arg_ddf "1" opens the bill for its single pay-back;

@@ -4,7 +4,7 @@ using System.Reflection;
 namespace GalteZo.Master.Logic
 {
     /// <summary>
-    /// 档案公共 (added for 019 FrmInDifferent): loads the assembly a screen's namespace
+    /// 档案公共 (added for Store.UI FrmInDifferent): loads the assembly a screen's namespace
     /// names, the way the main window loads screens (Assembly.Load(namespace)).
     /// </summary>
     public static class Master

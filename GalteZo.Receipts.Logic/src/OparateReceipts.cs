@@ -5,7 +5,7 @@ using GalteZo.Common.Client;
 namespace GalteZo.Receipts.Logic
 {
     /// <summary>
-    /// 车队回单 (014 FrmTruck): one truck order a row of receipts_truck; the factories a company
+    /// 车队回单 (Receipts.UI FrmTruck): one truck order a row of receipts_truck; the factories a company
     /// ships from are rows of receipts_factory.
     /// </summary>
     public class OparateReceipts

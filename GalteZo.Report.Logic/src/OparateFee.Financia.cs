@@ -9,7 +9,7 @@ using GalteZo.Common.Client;
 
 namespace GalteZo.Report.Logic
 {
-    // The members the finance screens call (issue 7): a bill's fee documents
+    // The members the finance screens call: a bill's fee documents
     // (tb_Fi_FeeM / tb_Fi_FeeD, FrmShowTabFee and FrmBillEdit) and the fee check (FrmFeeCheck).
     public partial class OparateFee
     {

@@ -9,9 +9,9 @@ namespace GalteZo.Setting.UI
 {
     /// <summary>
     /// Excel导入设置 (the rest of FrmImport, whose designer is FrmImport.cs): edits one import template
-    /// of 019 FrmImportFile. The template (FStoreImportTemplet) names, for each field of the order header
+    /// of Store.UI FrmImportFile. The template (FStoreImportTemplet) names, for each field of the order header
     /// (wms_store) or its lines (wms_storedetail), the Excel column (by the name in the sheet's first
-    /// row) it is read from; 019 ExcelToData reads it. Only ticked rows with a column are kept.
+    /// row) it is read from; Store.UI ExcelToData reads it. Only ticked rows with a column are kept.
     /// </summary>
     public partial class FrmImport
     {

@@ -23,7 +23,7 @@ create table standin_procedure (name nvarchar(100) not null primary key collate 
 create table standin_edi (ediid integer primary key autoincrement, service nvarchar(50), kind nvarchar(20),
 	filename nvarchar(200), enterprisecode nvarchar(50), copcode nvarchar(50), content text, receivetime datetime);
 
--- Organisation, departments, users and roles (016 OparateUserCs / OparateDept, the login) ---------
+-- Organisation, departments, users and roles (Setting.Logic OparateUserCs / OparateDept, the login) ---------
 create table orgss (orgid bigint not null primary key, orgcode nvarchar(20), orgname nvarchar(100), orgshortname nvarchar(50),
 	orgename nvarchar(100), orgfullename nvarchar(200), orgaddress nvarchar(200), orgtel nvarchar(50), orgfax nvarchar(50),
 	orgemail nvarchar(100), web_site nvarchar(100), orgbank nvarchar(100), orgaccountno nvarchar(50), orgcurrency nvarchar(20));
@@ -40,16 +40,16 @@ create table userrole (userroleid bigint not null primary key, rolename nvarchar
 	ifright bit default 1, zjgsid bigint);
 create table userdetail (userdetailid bigint not null primary key, userid bigint, userroleid bigint,
 	ifright bit default 1, zjgsid bigint);
--- What a user may see (002 OparateContract.4 filters by them).
+-- What a user may see (Contract.Logic OparateContract.4 filters by them).
 create table useracl (userid bigint not null, cscode nvarchar(50));
 create table userwhs (userid bigint not null, whscode nvarchar(50));
 create table userport (userid bigint not null, portcode nvarchar(50));
 create table userstoretype (userid bigint not null, storetype nvarchar(50));
 
--- Warehouses (018 OparateOtherFee and others join BASE_WAREHOUSE on WHID) -------------------------
+-- Warehouses (Store.Logic OparateOtherFee and others join BASE_WAREHOUSE on WHID) -------------------------
 create table base_warehouse (whid bigint not null primary key, whcode nvarchar(20), whname nvarchar(100), orgid bigint);
 
--- Approvals (005 Approval: [platform].gs_... ) -------------------------------------------------------
+-- Approvals (Common.Client Approval: [platform].gs_... ) -------------------------------------------------------
 -- Audit steps of a bill type: a role's relation (gs_audit_rel), its steps (gs_audit_info, ParentID =
 -- ID_gs_audit_rel), the users holding the role in an org (gs_audit_user), and the approval rows of each
 -- document (gs_approved_bills, MASTERID = the document's id).
@@ -62,24 +62,24 @@ create table gs_approved_bills (ID_gs_approved_bills integer primary key, MASTER
 	STATUS nvarchar(10), ISCHECK bigint, USERID bigint, USERNAME nvarchar(50), REMARK nvarchar(500), CREDATE datetime,
 	UPDATEDATE datetime, SUPFLAG nvarchar(10), AGENTID bigint, AGENTER nvarchar(50), ORGID bigint);
 
--- 审批跟踪 (005 FrmApproveStatus: approvestatus_sys): the approval rows of a document (TableID, Billtype) - who acted
--- (or is to act), when, with what result (STATUS of 005 Approval: 9 finished, 6 own approval, 2 sent back, 1 waiting)
+-- 审批跟踪 (Common.Client FrmApproveStatus: approvestatus_sys): the approval rows of a document (TableID, Billtype) - who acted
+-- (or is to act), when, with what result (STATUS of Common.Client Approval: 9 finished, 6 own approval, 2 sent back, 1 waiting)
 -- and remark; Ctime = when the step was sent.
 create view approvestatus_sys as select MASTERID as TableID, BILLTYPE as Billtype, ifnull(USERNAME, AUDITER) as auditer,
 	UPDATEDATE as approvetime, case STATUS when '9' then '通过' when '6' then '通过' when '2' then '退回' when '1' then '待审' else STATUS end
 	as auditsult, null as isAgent, CREDATE as Ctime, REMARK as auditmemo from gs_approved_bills;
--- 流转记录 (005 FrmMsgBox): a bill's approval rows (ParentID = MASTERID) and the names of their results (STATUS as above).
+-- 流转记录 (Common.Client FrmMsgBox): a bill's approval rows (ParentID = MASTERID) and the names of their results (STATUS as above).
 create view T_BH_Attr_BillAudit as select ID_gs_approved_bills as id, MASTERID as ParentID, BILLTYPE as billtype,
 	ifnull(USERNAME, AUDITER) as auditer, UPDATEDATE as approvetime, STATUS as auditsult, null as isAgent, REMARK as auditmemo,
 	null as customsid from gs_approved_bills;
 create view t_bh_sys_billauditresult (auditresult, auditname) as values ('9', '通过'), ('6', '通过'), ('2', '退回'), ('1', '待审');
 
--- Change history of a document (005 FrmModifyHistory: MAINID = the document's id, Bigtype = its kind, rowno = the revision) --
+-- Change history of a document (Common.Client FrmModifyHistory: MAINID = the document's id, Bigtype = its kind, rowno = the revision) --
 create table t_modify_history (id integer primary key, MAINID nvarchar(50), Bigtype nvarchar(50), rowno int, smalltype nvarchar(50),
 	sortno int, modifytext nvarchar(200), OriginalData nvarchar(500), CurrentData nvarchar(500), ModifiedCount int, ModifiedTime datetime,
 	ModifiedUser nvarchar(50), Computername nvarchar(100), memo nvarchar(500), MoveFileid bigint, storeid bigint, customsid bigint, isretr int);
 
--- The partner list of the customer pick (005 FrmFindAllcs: b_cs and the code tables it joins) -----------
+-- The partner list of the customer pick (Common.Client FrmFindAllcs: b_cs and the code tables it joins) -----------
 -- b_cs: the customers FrmCs / OparateClient save (client, 50_master.sql) under the pick's names; opecode = the
 -- user who created the customer. The pick's columns that client doesn't keep are empty.
 create view b_cs as select csid, orgid, csno as CsNo, csname as CsName, fullname as FullName, linkman as LinkMan, tel as LinkTel,
@@ -104,7 +104,7 @@ create table B_TaxType (taxnumber nvarchar(50) primary key, taxtypename nvarchar
 create table B_CSType (CSTypeID bigint, orgid bigint, CSTypeName nvarchar(50));
 create table B_SaleOrderWeb (SecNo nvarchar(20) primary key, SecName nvarchar(50));
 
--- The shared pick and attachment dialogs of 005 (issue 14) --------------------------------------
+-- The shared pick and attachment dialogs of Common.Client --------------------------------------
 -- 货品目录 (FrmCopyPd, the contract screen's product pick): the products of the master part (pdinfo,
 -- 50_master.sql) under the names the dialog shows and filters by; the product master keeps no
 -- delivery or seal number.
@@ -114,7 +114,7 @@ create view y_dp_gdsmt as select 0 as selec, pdid, orgid, csid, csname, pdno, cs
 -- 库存 (FrmSelectStorage, procedure p_sel_orgwhsst_by_cond): each stock row (wms_storage, 40_store.sql)
 -- with the in-store order and line it came from and its goods' maker's code and type (pdinfo), under
 -- the names the dialog and the picking screen read; useqty is what is not frozen and not held by saved out-store
--- orders not yet booked out (018 OparateOutStore's stock search, split and save check read it here).
+-- orders not yet booked out (Store.Logic OparateOutStore's stock search, split and save check read it here).
 create view v_orgwhsst as select 0 as selec, s.storageid, s.storageid as trackid, s.orgid, s.whsid, s.whsname, s.csid, s.csname,
 	s.pdid, s.pdno, s.pdname, s.spec, p.pdtype as type, d.unit as unitname, d.remark as pdemo, s.packtype, s.placeno,
 	s.batchno, s.batchno as lotno, s.produdate, s.produdate as producedate, s.ifbatchno, s.qty, s.qty as kcqty,

@@ -1,4 +1,4 @@
--- The exe (GalteZo, folder 004): the base data the login loads (005 GetBaseData.cs) and the
+-- The exe (folder GalteZo): the base data the login loads (Common.Client GetBaseData.cs) and the
 -- main window reads (BaseOp.SysCodeTable, CurrencyTable, FeeName, Account, BillReport, Syspara,
 -- MyWork, MyReport, UserRoleTable). Loaded after 00_core.sql.
 

@@ -1,4 +1,4 @@
--- Contract and job tables (002 OparateContract, 003 contract screens, GalteZo.Job.UI, 001 GetTongGuanData, 013 OparateOrder).
+-- Contract and job tables (Contract.Logic OparateContract, Contract.UI contract screens, GalteZo.Job.UI, GetDeclarekey GetTongGuanData, Order.Logic OparateOrder).
 -- biocontract is the contract the lists, RetrieveRow and AddHeadRow read (the columns the list queries name; billaudit, the
 -- approval state 审核, is read by isBillAudit and stored by Approve/Submit); wms_contract.isAuditing is the dispatch state
 -- 派工状态 (isAuditing/SetAuditing); Contract is the table UpdateSealNo and UpdateStatus name.
@@ -68,16 +68,16 @@ create table jobdetail (jobdetailid bigint not null primary key, jobid bigint, c
 create table billstatus (recid bigint not null primary key, refid bigint, storeid bigint, billtype nvarchar(50), opdate datetime,
 	opstatus nvarchar(50), computername nvarchar(100), netcardid nvarchar(50), opuserno nvarchar(50), opusername nvarchar(50),
 	memo nvarchar(200), tel nvarchar(50));
--- 报关大全 (001 FrmEditDeclarekey saves here; GetTongGuanData reads it by commodity code). The callers of DataContent
+-- 报关大全 (GetDeclarekey FrmEditDeclarekey saves here; GetTongGuanData reads it by commodity code). The callers of DataContent
 -- read the quoted columns by these names.
 create table ts_cus_declarememo (declarememoid bigint not null primary key, moduleid nvarchar(50), goodno nvarchar(20) collate nocase,
 	goodname nvarchar(200), supervise nvarchar(50), lawpacktype nvarchar(20), packtype2 nvarchar(20), "key" nvarchar(2000),
 	packtype nvarchar(20), unit2 nvarchar(20), qty1 nvarchar(20), qty2 nvarchar(20), amount nvarchar(20),
 	"Name(商品名称)" nvarchar(200), "Unit_of_quantity(法定第一单位)" nvarchar(20), Unit_of_quantity2 nvarchar(20));
--- 合同导入模板 (003 FrmSelectImport, ExcelToData.ImportContract); csid 0 = every customer.
+-- 合同导入模板 (Contract.UI FrmSelectImport, ExcelToData.ImportContract); csid 0 = every customer.
 create table contractimport (importid bigint not null primary key, csid bigint, importname nvarchar(100), jobtype nvarchar(50),
 	storetype nvarchar(50));
--- Orders (013 OparateOrder, through OrderService).
+-- Orders (Order.Logic OparateOrder, through OrderService).
 create table Sac_Order (JobID bigint not null primary key, JobNo nvarchar(50), JobType nvarchar(50), RefID bigint, JobStatus int,
 	OrgID bigint, ShopID nvarchar(50), PortID nvarchar(50), StoreType nvarchar(50), Auditor nvarchar(50), AuditFlag nvarchar(10),
 	AuditStatus nvarchar(20), AuditDate nvarchar(20), SaveTimes int, OpUserID bigint, OpUserName nvarchar(50), OpOrgID bigint);
@@ -89,11 +89,11 @@ create table Sac_OrderLog (RecID bigint not null primary key, RefID bigint, Stor
 	Memo nvarchar(200), Tel nvarchar(50));
 create table Sac_OrderRemind (JobID bigint, Stype nvarchar(10), Memo nvarchar(200));
 create table Sac_Remind (Userid bigint, Unitid bigint, OPOrgID bigint, OPStatus nvarchar(20), MEMO nvarchar(200));
--- 税率 (010 OparateJob.GetTaxRate, read by ComputeTax).
+-- 税率 (Job.Logic OparateJob.GetTaxRate, read by ComputeTax).
 create table tbTaxRate (hscode nvarchar(20) collate nocase, BuiltRate decimal(18,4), Coef decimal(18,4), ValueRate decimal(18,4));
 -- 手册 (SelectCs.Returnhandno: a hand number's code and name fill a new bill's digest / assist fields).
 create table handbook (handno nvarchar(50) not null, dcode nvarchar(50), dname nvarchar(100), orgid bigint);
--- 客户费用价格 (CallCommonService.GetFeeAmt, 010 OparateCustoms.RecomputeFee): a customer's price of a fee per
+-- 客户费用价格 (CallCommonService.GetFeeAmt, Job.Logic OparateCustoms.RecomputeFee): a customer's price of a fee per
 -- job type and unit (an empty unit prices every unit).
 create table csfeeprice (csid bigint not null, feenameid bigint not null, jobtype nvarchar(50), unit nvarchar(20),
 	currency nvarchar(20), prc decimal(18,4));

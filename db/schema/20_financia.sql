@@ -1,4 +1,4 @@
--- Finance part (issue 7): tables, views and procedures of GalteZo.Financia.Logic / GalteZo.Financia.UI.
+-- Finance part: tables, views and procedures of GalteZo.Financia.Logic / GalteZo.Financia.UI.
 -- SQLite; loaded after 00_core.sql. Dates are kept as text 'yyyy-MM-dd[ HH:mm:ss]'.
 
 -- 收付款单 (OparateExchange, FrmFinanciaEdit, FrmPaymentEdit) and their lines.
@@ -409,7 +409,7 @@ CREATE VIEW vi_Fi_FeeDetail AS
   FROM tb_Fi_FeeD d JOIN tb_Fi_FeeM m ON m.fee_mid = d.fee_mid
   WHERE ifnull(d.isdel, 'N') <> 'Y' AND ifnull(m.isdel, 'N') <> 'Y';
 
--- 往来单位 (SelectCs.ReturnUseCs / ReturnCs in 005 SelectCs.Financia.cs): the partners FrmCs / OparateClient save (client,
+-- 往来单位 (SelectCs.ReturnUseCs / ReturnCs in Common.Client SelectCs.Financia.cs): the partners FrmCs / OparateClient save (client,
 -- 50_master.sql) under the lookups' names; shortname and NAME_C are the partner's name (csname, FrmCs's 客户简称).
 CREATE VIEW tb_Fi_Partner AS SELECT csid AS partnerid, csno AS cscode, csname, csname AS shortname, csname AS NAME_C,
   ifnull(linkman, Link) AS cslinker, Tcsbank AS bankname, TcsAccountno AS accountno, currency FROM client WHERE ifnull(isdel, 0) = 0;

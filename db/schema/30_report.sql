@@ -1,4 +1,4 @@
--- Report part (issue 11): the tables the 015 report screens compute their rows from, through
+-- Report part: the tables the Report.UI screens compute their rows from, through
 -- GalteZo.Report.Logic.OparateFee (client SQL) and the ReportWebService methods StatCsFeeCheck,
 -- StatInCheck, StatOutCheck (stubs/Server/Services/ReportWebService.Report.cs).
 -- Dates are text 'yyyy-MM-dd'. Amounts: amt in the fee's currency, bsamt in the base currency.

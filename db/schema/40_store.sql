@@ -1,5 +1,5 @@
--- The store parts (GalteZo.Store.Logic / Store.UI, folders 018 and 019; GalteZo.Receipts.Logic with
--- 014's FrmTruck): in-store and out-store orders, stock, bins, checks, moves, freezes and thaws,
+-- The store parts (GalteZo.Store.Logic / Store.UI; GalteZo.Receipts.Logic with
+-- Receipts.UI's FrmTruck): in-store and out-store orders, stock, bins, checks, moves, freezes and thaws,
 -- the import templates and the truck receipts. Column names are the ones the screens bind and the
 -- lists show. Loaded after 00_core.sql.
 
@@ -65,7 +65,7 @@ create table FStoreImportTemplet (ImportTempletId bigint not null primary key, I
 create table FStoreImportTempletDetail (ImportTempletDetailId bigint not null primary key, ImportTempletId bigint,
 	fieldname nvarchar(50), excelcol nvarchar(100), isdetail int default 1, excelrow int, defvalue nvarchar(100));
 
--- 车队回单 (014 FrmTruck, GalteZo.Receipts.Logic): one row a truck order; factories of a company.
+-- 车队回单 (Receipts.UI FrmTruck, GalteZo.Receipts.Logic): one row a truck order; factories of a company.
 create table receipts_truck (truckopid bigint not null primary key, billtype nvarchar(20), trackno nvarchar(50),
 	consigid nvarchar(50), consigno nvarchar(50), consigname nvarchar(100), csno nvarchar(50), csname nvarchar(100),
 	companyid bigint, appointer nvarchar(50), customstype nvarchar(50), factory nvarchar(100), factoryid nvarchar(50),
@@ -88,7 +88,7 @@ create table receipts_factory (factoryid bigint not null primary key, companyid 
 	factory nvarchar(100), factoryloadaddr nvarchar(200), factoryrcpaddr nvarchar(200),
 	factorylinkinfo nvarchar(200), diff int default 0);
 
--- 其他费用 (018 OparateOtherFee, 019 FrmOtheFeeList / FrmOtheJob): bills of the STORE table with
+-- 其他费用 (Store.Logic OparateOtherFee, Store.UI FrmOtheFeeList / FrmOtheJob): bills of the STORE table with
 -- their customer (BASE_CS) and the user's rights (SYS_RelationsEx); VIEW_STORE is what the bill
 -- screen reads.
 create table STORE (STOREID bigint not null primary key, STORETYPE nvarchar(50), STOREDATE nvarchar(20),

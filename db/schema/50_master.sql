@@ -1,4 +1,4 @@
--- Master data (011 GalteZo.Master.Logic, 012 GalteZo.Master.UI): customers / external suppliers, products,
+-- Master data (GalteZo.Master.Logic, GalteZo.Master.UI): customers / external suppliers, products,
 -- address books, six-digit codes and seals. Loaded after 00_core.sql.
 
 -- 客户 (OparateClient; FrmCs, FrmExternalsupplier, FrmCsAuditList, FrmExternalsupplierList, FrmTaxpayer).

@@ -1,4 +1,4 @@
--- Tables of the settings part (016 GalteZo.Setting.Logic, 017 GalteZo.Setting.UI). SQLite syntax.
+-- Tables of the settings part (GalteZo.Setting.Logic, GalteZo.Setting.UI). SQLite syntax.
 
 -- 用户注册 (FrmUserReg through OparateUser).
 create table userreg (userregid bigint not null primary key, userid bigint, orgid bigint,
@@ -22,7 +22,7 @@ create table defaultdata (orgid bigint not null primary key,
 	declareciq nvarchar(100), MarkNo nvarchar(100), GoodsPlace nvarchar(100), arrive nvarchar(100),
 	shipport nvarchar(100));
 
--- Employees, departments and posts that the employee Logic classes join (016 OparateEmpMove/Check/PayAdj/Randp).
+-- Employees, departments and posts that the employee Logic classes join (Setting.Logic OparateEmpMove/Check/PayAdj/Randp).
 create table Employee (EmpID bigint not null primary key, EmpCode nvarchar(20) collate nocase, Title nvarchar(50), PYM nvarchar(20));
 create table calDepartment (DepID bigint not null primary key, DepName nvarchar(50));
 create table calPosition (PosID bigint not null primary key, PosName nvarchar(50));

@@ -9,7 +9,7 @@ insert into users (userid, usercode, username, password, logincount, ip, maclist
 insert into userrole (userroleid, rolename, roletype, ifright, zjgsid) values (1, '系统管理员', 0, 1, 1);
 insert into userdetail (userdetailid, userid, userroleid, ifright, zjgsid) values (1, 0, 1, 1, 1);
 insert into base_warehouse (whid, whcode, whname, orgid) values (1, 'WH01', '一号仓', 1);
--- 库存查询 (FrmSelectStorage): the stock rows of the organisation with stock free (useqty, as 018's SelectPd) that meet the condition the dialog writes
+-- 库存查询 (FrmSelectStorage): the stock rows of the organisation with stock free (useqty, as Store.Logic's SelectPd) that meet the condition the dialog writes
 -- (whsname = '..' and pdno like '..' ...); the third argument ('11') is not read here.
 insert into standin_procedure (name, params, body) values ('p_sel_orgwhsst_by_cond', '@cond,@orgid,@type',
 	'exec(''select * from v_orgwhsst where orgid = '' + @orgid + '' and useqty > 0 and '' + @cond + '' order by indate, storageid'')');

@@ -1,4 +1,4 @@
--- Base data rows for organisation 1 (the exe's login loads, 005 GetBaseData.cs).
+-- Base data rows for organisation 1 (the exe's login loads, Common.Client GetBaseData.cs).
 insert into syscode (codeid, typeid, typecode, namecode, codeno, codename, orderid, orgid) values (1, 1, 'fee_type', 'fee_type', '应收', '应收费用', 1, 1);
 insert into syscode (codeid, typeid, typecode, namecode, codeno, codename, orderid, orgid) values (2, 1, 'fee_type', 'fee_type', '应付', '应付费用', 2, 1);
 insert into currency (id, currency, currencyname, billtype, country, exchangerate, orgid) values (1, 'RMB', '人民币', 'RMB', '中国', 1, 1);

@@ -1,4 +1,4 @@
--- Finance part (issue 7): the procedures its screens run with exec, and the rows its quick filters need.
+-- Finance part: the procedures its screens run with exec, and the rows its quick filters need.
 -- 日报审核列表: the day-money reports not yet audited (P_DayMoneyAudit_List <userid>).
 insert into standin_procedure (name, params, body) values ('P_DayMoneyAudit_List', '@userid',
 	'select * from V_Financial_DayMoney where isnull(isAudit, 0) = 0 order by DayMoney_MID');

@@ -1,4 +1,4 @@
--- Report part (issue 11): three shipments with their fees, bills and write-offs.
+-- Report part: three shipments with their fees, bills and write-offs.
 insert into rpt_store values
  (1, 'out', '华东贸易有限公司', '海运', '一般贸易', '上海', 'FOB', '是', 'HT2024001', 'INV2024001', 'BL2024001', 'HX001', 'SB001',
   'CY001', 'TGHU1234567', '华东贸易有限公司', 'ACME LTD', '华东贸易有限公司', '华东贸易', '华东贸易有限公司', '上海港', 'PC001',

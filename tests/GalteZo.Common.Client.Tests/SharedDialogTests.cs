@@ -21,7 +21,7 @@ namespace GalteZo.Common.Client.Tests
 		}
 	}
 
-	/// <summary>The shared dialogs of 005 as their screens open them, against the stand-in server.</summary>
+	/// <summary>The shared dialogs of Common.Client as their screens open them, against the stand-in server.</summary>
 	// BaseOp.UrlPath is shared with the BaseOp tests: one at a time, each pointing it at its server.
 	[Collection("BaseOp")]
 	public partial class SharedDialogTests : IClassFixture<DialogServer>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GalteZo.Contract.Tests
 {
-	/// <summary>The approve button of the contract list (003 FrmInContractList) through 005 Approval's [platform] tables.</summary>
+	/// <summary>The approve button of the contract list (Contract.UI FrmInContractList) through Common.Client Approval's [platform] tables.</summary>
 	[Collection("server")]
 	public class ApprovalTests
 	{

@@ -8,7 +8,7 @@ using Xunit;
 namespace GalteZo.Contract.Tests
 {
     /// <summary>
-    /// The tip and audit lists' approve and send-back buttons (003) through 005 Approval: with no next approver
+    /// The tip and audit lists' approve and send-back buttons (Contract.UI) through Common.Client Approval: with no next approver
     /// configured an approval is final (no dialog); a send-back asks in FrmMsgBox, where the user cancels (one that
     /// goes through stops at Approval.AddRow's BaseOp.SaveSql, a hidden-string stop). Each state is read after a refresh.
     /// </summary>

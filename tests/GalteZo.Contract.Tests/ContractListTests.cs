@@ -10,7 +10,7 @@ using Xunit;
 namespace GalteZo.Contract.Tests
 {
     /// <summary>
-    /// 003's contract lists as a user works them: approve and dispatch from the in-list, the out-list's totals,
+    /// Contract.UI's contract lists as a user works them: approve and dispatch from the in-list, the out-list's totals,
     /// the audit and tip lists' columns and filters, and the query dialog on the in, out and invalid lists.
     /// </summary>
     [Collection("server")]

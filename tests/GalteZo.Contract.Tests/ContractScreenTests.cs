@@ -10,7 +10,7 @@ using Xunit;
 namespace GalteZo.Contract.Tests
 {
     /// <summary>
-    /// 003's contract lists, opened as the main window opens a screen (Assembly.Load + GetType, shown so
+    /// Contract.UI's contract lists, opened as the main window opens a screen (Assembly.Load + GetType, shown so
     /// Load runs) and driven through their own handlers, on contracts put into the stand-in's database.
     /// </summary>
     [Collection("server")]

@@ -11,7 +11,7 @@ namespace GalteZo.Contract.Tests
 {
     /// <summary>
     /// The contract lists' two states, 审核 (biocontract.billaudit) and 派工状态 (wms_contract.isAuditing), as the
-    /// approve and send-back buttons (through 005 Approval and its FrmMsgBox) and the lock set them.
+    /// approve and send-back buttons (through Common.Client Approval and its FrmMsgBox) and the lock set them.
     /// </summary>
     [Collection("server")]
     public class ContractStateTests

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GalteZo.Contract.Tests
 {
-    /// <summary>FrmInContract's number boxes (issue 54.3), on a contract opened by the in list's 修改.</summary>
+    /// <summary>FrmInContract's number boxes, on a contract opened by the in list's 修改.</summary>
     [Collection("server")]
     public class InContractHeadTests
     {

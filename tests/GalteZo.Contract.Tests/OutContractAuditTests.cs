@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GalteZo.Contract.Tests
 {
-    /// <summary>The out list's 审核 repeated on a contract it has approved (己审, issue 54.4).</summary>
+    /// <summary>The out list's 审核 repeated on a contract it has approved (己审).</summary>
     [Collection("server")]
     public class OutContractAuditTests
     {

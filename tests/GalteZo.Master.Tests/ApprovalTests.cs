@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GalteZo.Master.Tests
 {
-	/// <summary>The audit button of the customer audit list (012 FrmCsAuditList) through 005 Approval's [platform] tables.</summary>
+	/// <summary>The audit button of the customer audit list (Master.UI FrmCsAuditList) through Common.Client Approval's [platform] tables.</summary>
 	[Collection("server")]
 	public class ApprovalTests
 	{

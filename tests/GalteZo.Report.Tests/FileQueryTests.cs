@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GalteZo.Report.Tests
 {
-    /// <summary>The file list's query dialog (007 FrmFileList, FrmFileQry) on the files the stand-in keeps.</summary>
+    /// <summary>The file list's query dialog (FileManage FrmFileList, FrmFileQry) on the files the stand-in keeps.</summary>
     [Collection("server")]
     public class FileQueryTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace GalteZo.Report.Tests
 {
-    /// <summary>The file screens of 007 against the files the stand-in keeps (folder TORSAZO).</summary>
+    /// <summary>The file screens of FileManage against the files the stand-in keeps (folder TORSAZO).</summary>
     [Collection("server")]
     public class FileScreenTests
     {

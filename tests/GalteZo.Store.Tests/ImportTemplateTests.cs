@@ -11,7 +11,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>The import template FrmImportFile opens (017 FrmImport), saved and then used by the import of an .xls file.</summary>
+    /// <summary>The import template FrmImportFile opens (Setting.UI FrmImport), saved and then used by the import of an .xls file.</summary>
     [Collection("server")]
     public class ImportTemplateTests
     {

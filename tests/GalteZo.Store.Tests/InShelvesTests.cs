@@ -9,7 +9,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's shelving (FrmInShelvesList -> FrmInShelves) and its statistics (FrmInShelvesStat).</summary>
+    /// <summary>Store.UI's shelving (FrmInShelvesList -> FrmInShelves) and its statistics (FrmInShelvesStat).</summary>
     public partial class OutStoreScreenTests
     {
         /// <summary>An order shelved in FrmInShelves, opened from the list's 上架, keeps the 上架单号 the save drew; the list shows it.</summary>

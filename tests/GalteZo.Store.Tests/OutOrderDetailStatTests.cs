@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's out-line statistics (FrmOutOrderDetailStat).</summary>
+    /// <summary>Store.UI's out-line statistics (FrmOutOrderDetailStat).</summary>
     public partial class OutStoreScreenTests
     {
         /// <summary>

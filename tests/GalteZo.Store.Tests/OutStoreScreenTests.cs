@@ -13,7 +13,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's out-store order list and out-store confirm, opened the way the main window opens screens.</summary>
+    /// <summary>Store.UI's out-store order list and out-store confirm, opened the way the main window opens screens.</summary>
     [Collection("server")]
     public partial class OutStoreScreenTests : IDisposable
     {

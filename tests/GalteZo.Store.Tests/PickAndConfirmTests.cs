@@ -10,7 +10,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's pick (FrmPickingList -> FrmPicking -> FrmSelectStorage) and order screens, each job from the start.</summary>
+    /// <summary>Store.UI's pick (FrmPickingList -> FrmPicking -> FrmSelectStorage) and order screens, each job from the start.</summary>
     public partial class OutStoreScreenTests
     {
         /// <summary>An approved order's line picked from the stock row found by its maker's code (厂商代码) in the stock dialog, and the pick saved.</summary>

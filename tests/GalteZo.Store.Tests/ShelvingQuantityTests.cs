@@ -10,7 +10,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's receipt (FrmReiStoreList -> FrmReiStore) and the shelving of what it took in (FrmInShelvesList -> FrmInShelves).</summary>
+    /// <summary>Store.UI's receipt (FrmReiStoreList -> FrmReiStore) and the shelving of what it took in (FrmInShelvesList -> FrmInShelves).</summary>
     public partial class OutStoreScreenTests
     {
         /// <summary>A line notified as 6 and received as 5 opens in FrmInShelves with 应数量 and 上架数量 5; the shelving stores opqty 5.</summary>

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's order screens (FrmNewInstore / FrmNewOutstore) with their goods lines typed into the grid.</summary>
+    /// <summary>Store.UI's order screens (FrmNewInstore / FrmNewOutstore) with their goods lines typed into the grid.</summary>
     public partial class OutStoreScreenTests
     {
         /// <summary>A new order made from an order list is an order of that list's kind (CK out-store, RK in-store) and is listed there.</summary>

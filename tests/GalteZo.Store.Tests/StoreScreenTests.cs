@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's in-store order list, created the way the main window creates screens (Assembly.Load + GetType).</summary>
+    /// <summary>Store.UI's in-store order list, created the way the main window creates screens (Assembly.Load + GetType).</summary>
     [Collection("server")]
     public class StoreScreenTests
     {

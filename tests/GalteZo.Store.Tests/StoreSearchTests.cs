@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's store lists' search boxes (Enter) and date buttons, each against the names its where text gives (issue 65).</summary>
+    /// <summary>Store.UI's store lists' search boxes (Enter) and date buttons, each against the names its where text gives.</summary>
     public partial class OutStoreScreenTests
     {
         [Fact]

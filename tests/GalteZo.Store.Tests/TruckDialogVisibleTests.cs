@@ -4,7 +4,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>014's written dialogs of FrmBase shown as FrmTruck shows them: the user meets their grid and buttons, not the empty panel.</summary>
+    /// <summary>Receipts.UI's written dialogs of FrmBase shown as FrmTruck shows them: the user meets their grid and buttons, not the empty panel.</summary>
     [Collection("server")]
     public class TruckDialogVisibleTests
     {

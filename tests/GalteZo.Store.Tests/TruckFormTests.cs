@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>014's FrmTruck as the program opens it: a new order bound to its controls and saved by its button.</summary>
+    /// <summary>Receipts.UI's FrmTruck as the program opens it: a new order bound to its controls and saved by its button.</summary>
     [Collection("server")]
     public class TruckFormTests
     {

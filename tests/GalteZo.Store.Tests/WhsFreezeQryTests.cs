@@ -10,7 +10,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's freeze detail list (FrmWhsFreezeDetail) and its 查询 dialog.</summary>
+    /// <summary>Store.UI's freeze detail list (FrmWhsFreezeDetail) and its 查询 dialog.</summary>
     [Collection("server")]
     public class WhsFreezeQryTests
     {

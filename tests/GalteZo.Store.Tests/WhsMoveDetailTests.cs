@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>019's move detail list (FrmWhsMoveDetail) and its 查询 dialog (FrmWhsMoveDetailQry).</summary>
+    /// <summary>Store.UI's move detail list (FrmWhsMoveDetail) and its 查询 dialog (FrmWhsMoveDetailQry).</summary>
     public partial class OutStoreScreenTests
     {
         /// <summary>

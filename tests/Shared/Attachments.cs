@@ -10,7 +10,7 @@ using static GalteZo.Tests.Shared.Screens;
 namespace GalteZo.Tests.Shared
 {
 	/// <summary>
-	/// The attachment window (005 FrmAddFile, under FrmCsFiles and FrmContractFiles) as the tests work it. One source file,
+	/// The attachment window (Common.Client FrmAddFile, under FrmCsFiles and FrmContractFiles) as the tests work it. One source file,
 	/// linked into the test projects that open it.
 	/// </summary>
 	public static class Attachments

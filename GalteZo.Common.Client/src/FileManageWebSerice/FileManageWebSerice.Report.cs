@@ -1,4 +1,4 @@
-// Report part (issue 11): the proxy method 007 FrmFileList's rename reaches (stand-in:
+// Report part: the proxy method FileManage FrmFileList's rename reaches (stand-in:
 // stubs/Server/Services/FileManageWebService.cs RenameFile), in the form of the generated proxy.
 namespace GalteZo.Common.Client.FileManageWebSerice {
     using System.Web.Services.Protocols;

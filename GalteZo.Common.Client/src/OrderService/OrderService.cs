@@ -7,7 +7,7 @@ namespace GalteZo.Common.Client
 {
     /// <summary>
     /// Proxy of the application server's order service (OrderService.asmx), through which
-    /// 013 OparateOrder reads orders; it answers DataTable and DataSet as ASMX serializes them.
+    /// Order.Logic OparateOrder reads orders; it answers DataTable and DataSet as ASMX serializes them.
     /// </summary>
     [WebServiceBinding(Name = "OrderServiceSoap", Namespace = "http://tempuri.org/")]
     public partial class OrderService : SoapHttpClientProtocol

@@ -5,7 +5,7 @@ using GalteZo.Common.Client;
 namespace GalteZo.Import
 {
     /// <summary>
-    /// 模板导入 (019 FrmImportFile): reads the first sheet of an Excel file, whose first row names
+    /// 模板导入 (Store.UI FrmImportFile): reads the first sheet of an Excel file, whose first row names
     /// the columns, into an order. The template (FStoreImportTempletDetail) names for each field of
     /// the header or the lines the Excel column it comes from; a template without rows takes the
     /// columns named like the fields. The header takes its fields from the first row.

@@ -1,4 +1,4 @@
-// Stand-in for the application server's CommonWebService.asmx (proxy: 005 CommonWebSerice/CommonWebService.cs,
+// Stand-in for the application server's CommonWebService.asmx (proxy: Common.Client CommonWebSerice/CommonWebService.cs,
 // wrapper: CallCommonService). The SQL methods run the client's T-SQL on the stand-in's SQLite
 // database; keys, bill numbers, the clock, the version and the login come from the database too.
 // Other parts add their operations in CommonWebService.<Part>.cs.

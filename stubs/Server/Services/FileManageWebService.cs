@@ -1,4 +1,4 @@
-// Stand-in for the application server's FileManageWebService.asmx (proxy: 005 FileManageWebSerice/
+// Stand-in for the application server's FileManageWebService.asmx (proxy: Common.Client FileManageWebSerice/
 // FileManageWebService.cs, wrapper: CallFileManageService). Files live under the stand-in's files
 // folder (setting Files); a dir argument is a folder below it ("" = the folder itself), and no
 // path leaves it. File contents travel GZip-compressed, as the client sends and reads them.

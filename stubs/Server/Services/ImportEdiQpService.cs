@@ -1,4 +1,4 @@
-// Stand-in for the EDI import service ImportEdiQpService.asmx (proxy: 005 ImPortEDIService/, class
+// Stand-in for the EDI import service ImportEdiQpService.asmx (proxy: Common.Client ImPortEDIService/, class
 // ImportQpService; wrapper: CallImportEdiService). The EDI partner is outside this project: messages
 // are kept in standin_edi and the answers are what is held there (kinds 'return' and 'result').
 using System.Data;

@@ -1,4 +1,4 @@
-// Stand-in for the customs-declaration import service ImportQpService.asmx (proxy: 005 ImportQpService/,
+// Stand-in for the customs-declaration import service ImportQpService.asmx (proxy: Common.Client ImportQpService/,
 // wrapper: CallImportQpService). The customs system is outside this project: ReadXmlFromStr only
 // keeps the message in standin_edi, and ReturnFile answers the receipts held there for the
 // enterprise (kind 'return'; none arrive here, so the table is empty unless a test puts rows in).

@@ -1,5 +1,5 @@
-// Stand-in for the order service OrderService.asmx (proxy: 005 OrderService/OrderService.cs), which
-// 013 OparateOrder reads orders through: the client's T-SQL runs on the stand-in's database and the
+// Stand-in for the order service OrderService.asmx (proxy: Common.Client OrderService/OrderService.cs), which
+// Order.Logic OparateOrder reads orders through: the client's T-SQL runs on the stand-in's database and the
 // result travels as ASMX serializes a DataTable / DataSet.
 using System.Data;
 

@@ -1,4 +1,4 @@
-// Stand-in for the application server's ProceWebService.asmx (proxy: 005 ProceWebService/ProceWebService.cs,
+// Stand-in for the application server's ProceWebService.asmx (proxy: Common.Client ProceWebService/ProceWebService.cs,
 // wrapper: CallProceService). Parts add their operations in ProceWebService.<Part>.cs.
 using System;
 using System.Globalization;

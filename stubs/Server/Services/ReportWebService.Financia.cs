@@ -1,4 +1,4 @@
-// Part of the stand-in application server: the voucher prints of the finance part (issue 58). Caller: 009
+// Part of the stand-in application server: the voucher prints of the finance part. Caller: Financia.UI
 // FrmCredenceDetailList (单张打印, 连续打印 and 合并打印) through CallReportService; ids are the vouchers' CredenceIDs
 // joined by commas, and BaseOp.Print shows the answer's table in the print window. Rows come from the vouchers of
 // db/schema/20_financia.sql (tb_Fi_CredenceM, tb_Fi_CredenceD).

@@ -1,5 +1,5 @@
-// Part of the stand-in application server: the reports of the report part (issue 11) that the
-// application server computes itself. Callers: 015 FrmStatCsFeeCheck, FrmStatInCheck, FrmStatOutCheck
+// Part of the stand-in application server: the reports of the report part that the
+// application server computes itself. Callers: Report.UI FrmStatCsFeeCheck, FrmStatInCheck, FrmStatOutCheck
 // through CallReportService. Rows come from the report tables of db/schema/30_report.sql; the
 // year and month pick the shipments by declaration date ("" = any), the names match by substring.
 using System.Data;

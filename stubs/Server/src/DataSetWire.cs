@@ -1,5 +1,5 @@
 // Part of the stand-in application server (see stubs/Server/README.md).
-// The compressed DataSet form of the client (005 SharpZipLib/ByteToDataSet.cs):
+// The compressed DataSet form of the client (Common.Client SharpZipLib/ByteToDataSet.cs):
 // DataSet.WriteXml(stream, XmlWriteMode.WriteSchema) in UTF-8, then GZip. Files travel as GZip too.
 using System.Data;
 using System.IO;

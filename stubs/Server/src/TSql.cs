@@ -205,7 +205,7 @@ namespace GalteZo.StandInServer
 		}
 
 		// ---- rules ----------------------------------------------------------------------------
-		// dbo, and the platform schema of the approval tables (005 Approval: [platform].gs_approved_bills)
+		// dbo, and the platform schema of the approval tables (Common.Client Approval: [platform].gs_approved_bills)
 		static bool IsDbo(Tok t) { return (t.Kind == K.Word && (t.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) || t.Text.Equals("platform", StringComparison.OrdinalIgnoreCase)))
 			|| (t.Kind == K.Quoted && (t.Text.Equals("[dbo]", StringComparison.OrdinalIgnoreCase) || t.Text.Equals("[platform]", StringComparison.OrdinalIgnoreCase))); }
 
