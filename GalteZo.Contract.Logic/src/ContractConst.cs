@@ -1,7 +1,7 @@
 // The constants OparateContract reads as GalteZo.Common.Client.ConstDoc / Contract / Tables / Pm and
 // GalteZo.Common.Sql. No other assembly uses them, so they live here, internal to GalteZo.Contract.Logic,
 // in the namespaces their callers name. The column names are the biocontract columns the list queries
-// of OparateContract.4 select.
+// of OparateContract.RowsAndLists select.
 namespace GalteZo.Common.Client
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// GalteZo.BaseClass.Pledge: the job-type codes FrmInContract.5 compares Jobtype with. No other
+// GalteZo.BaseClass.Pledge: the job-type codes FrmInContract.CopyImportAndStock compares Jobtype with. No other
 // assembly names it, so it lives here, internal to GalteZo.Contract.UI.
 namespace GalteZo.BaseClass
 {

@@ -40,7 +40,7 @@ create table userrole (userroleid bigint not null primary key, rolename nvarchar
 	ifright bit default 1, zjgsid bigint);
 create table userdetail (userdetailid bigint not null primary key, userid bigint, userroleid bigint,
 	ifright bit default 1, zjgsid bigint);
--- What a user may see (Contract.Logic OparateContract.4 filters by them).
+-- What a user may see (Contract.Logic OparateContract.RowsAndLists filters by them).
 create table useracl (userid bigint not null, cscode nvarchar(50));
 create table userwhs (userid bigint not null, whscode nvarchar(50));
 create table userport (userid bigint not null, portcode nvarchar(50));
