@@ -44,7 +44,7 @@ namespace GalteZo.Contract.Logic
                     rint = DataExPort.ExportExcel(expid, arg_outset.Tables[0], arg_outset.Tables[1], filename);
                     // The prompt is shown only after a successful export, and because of the && it
                     // is not shown when rint is 0 or less.
-                    if (rint > 0 && BaseOp.Msg("导出已完成,是否现在打开.", 2) == DialogResult.Yes)
+                    if (rint > 0 && BaseOp.Msg("导出已完成,是否现在打开.", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                     {
                         Process.Start(filename);
                     }

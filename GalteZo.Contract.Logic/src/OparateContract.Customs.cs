@@ -205,7 +205,7 @@ namespace GalteZo.Contract.Logic
                     int w = DataExPort.ExportExcel((long)arg_exportid, ds.Tables[0], ds.Tables[1], excelold);
                     if (w > 0)
                     {
-                        if (BaseOp.Msg("是否现在打开该表？", 2) == DialogResult.Yes)
+                        if (BaseOp.Msg("是否现在打开该表？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                             Process.Start(excelold);
                         }

@@ -326,7 +326,7 @@ namespace GalteZo.Contract.UI
                         // failure.
                         if (excel.JobImportToExcel(fileName, set.Tables[0], set.Tables[2], "79") > 0)
                         {
-                            if (BaseOp.Msg("数据问题文件已生成" + Environment.NewLine + " 是否现在查阅?" + Environment.NewLine + " (选择否将关闭!)", 2) == DialogResult.Yes)
+                            if (BaseOp.Msg("数据问题文件已生成" + Environment.NewLine + " 是否现在查阅?" + Environment.NewLine + " (选择否将关闭!)", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                             {
                                 Process.Start(fileName);
                             }

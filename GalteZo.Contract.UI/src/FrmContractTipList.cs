@@ -285,7 +285,7 @@ namespace GalteZo.Contract.UI
                         int num2 = excel.JobImportToExcel(filename, set.Tables[0], set.Tables[2], "InAndOut");
                         if (num2 > 0)
                         {
-                            if (BaseOp.Msg("已导出，是否立刻打开？", 2) == DialogResult.Yes)
+                            if (BaseOp.Msg("已导出，是否立刻打开？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                             {
                                 Process.Start(filename);
                             }

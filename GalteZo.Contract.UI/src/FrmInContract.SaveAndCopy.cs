@@ -22,7 +22,7 @@ namespace GalteZo.Contract.UI
 			// still choose to save under a number that already exists.
 			if(PublicClass.IsDataChanged(MySet.Tables[0].Rows[0],"contractno") && contractno.Text != "" && Logic.IsExistcontractno(contractno.Text) > 0)
 			{
-				if(BaseOp.Msg("合同编号已存在,确定继续保存",2) == DialogResult.No)
+				if(BaseOp.Msg("合同编号已存在,确定继续保存",BaseOp.MsgType.YesNo) == DialogResult.No)
 				{
 					this.ActiveControl = contractno;
 					return;

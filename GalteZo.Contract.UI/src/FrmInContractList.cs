@@ -138,7 +138,7 @@ namespace GalteZo.Contract.UI
         {
             try
             {
-                if (MainList.RowCount > 0 && BaseOp.Msg("确认删除该合同?", 2) == DialogResult.Yes)
+                if (MainList.RowCount > 0 && BaseOp.Msg("确认删除该合同?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                 {
 
                     long ContractID = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["contractid"].Value.ToString());
@@ -335,7 +335,7 @@ namespace GalteZo.Contract.UI
                     int iReturn = dt.JobImportToExcel(strFilename, ds.Tables[0], ds.Tables[2], Billtype);
                     if (iReturn > 0)
                     {
-                        if (BaseOp.Msg("生成文件成功，是否打开?", 2) == DialogResult.Yes)
+                        if (BaseOp.Msg("生成文件成功，是否打开?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                             System.Diagnostics.Process.Start(strFilename);
                         }
@@ -606,7 +606,7 @@ namespace GalteZo.Contract.UI
 
         private void Btn_Stop_Click(object sender, System.EventArgs e)
         {
-            if (MainList.Rows.Count > 0 && BaseOp.Msg("是否确定终止合同?", 2) == DialogResult.Yes)
+            if (MainList.Rows.Count > 0 && BaseOp.Msg("是否确定终止合同?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 string strContractid = MainList["contractid", MainList.CurrentRow.Index].Value.ToString();
                 string strAuditing = Logic.isAuditing(long.Parse(strContractid));
@@ -661,7 +661,7 @@ namespace GalteZo.Contract.UI
 
         private void Btn_CancelZf_Click(object sender, EventArgs e)
         {
-            if (BaseOp.Msg("是否撤销合同作废?", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("是否撤销合同作废?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 try
                 {

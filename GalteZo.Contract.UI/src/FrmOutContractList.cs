@@ -166,7 +166,7 @@ namespace GalteZo.Contract.UI
             {
                 if (MainList.RowCount > 0)
                 {
-                    if (BaseOp.Msg("确定要删除当前单据操作么?", 2) == DialogResult.Yes)
+                    if (BaseOp.Msg("确定要删除当前单据操作么?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                     {
                         long dector = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["ContractID"].Value.ToString());
                         string dectorno = Logic.isBillAudit(dector);
@@ -376,7 +376,7 @@ namespace GalteZo.Contract.UI
                     int op = exceltool.JobImportToExcel(filename, tempDataSet.Tables[0], tempDataSet.Tables[2], Billtype);
                     if (op > 0)
                     {
-                        if (BaseOp.Msg("导出成功，是否打开？", 2) == DialogResult.Yes)
+                        if (BaseOp.Msg("导出成功，是否打开？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                             System.Diagnostics.Process.Start(filename);
                         }
@@ -652,7 +652,7 @@ namespace GalteZo.Contract.UI
         {
             if (MainList.Rows.Count > 0)
             {
-                if (BaseOp.Msg("确定要锁定当前选择的行吗？", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("确定要锁定当前选择的行吗？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                 {
                     string contractid = MainList["ContractID", MainList.CurrentRow.Index].Value.ToString();
 
@@ -714,7 +714,7 @@ namespace GalteZo.Contract.UI
 
         private void Btn_CancelZf_Click(object sender, EventArgs e)
         {
-            if (BaseOp.Msg("确定要撤销掌飞审核吗？", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("确定要撤销掌飞审核吗？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 try
                 {
