@@ -135,8 +135,7 @@ namespace GalteZo.Contract.Logic
         {
             // The stored procedure's result is returned as text. A NULL result would make ToString
             // fail.
-            string re = BaseOp.GetValue("exec p_delauditing @ContracDelID=" + arg_ContracDeid.ToString() + ",@ErrID=-1").ToString();
-            return re;
+            return BaseOp.GetValue("exec p_delauditing @ContracDelID=" + arg_ContracDeid.ToString() + ",@ErrID=-1").ToString();
         }
 
         /// <summary>
@@ -164,9 +163,7 @@ namespace GalteZo.Contract.Logic
             string sql = "update Contract set flag={0},approve={1} ,ifdel={2}";
             // The first argument fills both the where filter and the flag value.
             sql += " where contractid={0}";
-            string sql2 ="";
-            sql2 = string.Format(sql, SqlNumber(arg_ContractID), SqlNumber(arg_audit), SqlNumber(arg_del));
-            BaseOp.ExcStr(sql2);
+            BaseOp.ExcStr(string.Format(sql, SqlNumber(arg_ContractID), SqlNumber(arg_audit), SqlNumber(arg_del)));
 
             //更新集中签约记录单状态
             PublicClass.ContractStatus(long.Parse(arg_ContractID), 0, "解约", "");
@@ -184,9 +181,7 @@ namespace GalteZo.Contract.Logic
             string str = "select case when isnull(approve,0)=0 and isnull(auditdate,0)<>0  then '未审核' when isnull(approve,0)=0 and isnull(auditdate,0)=0 then '未提交' when isnull(approve,0)=1 then '审核通过'  when isnull(approve,0)=2 then '审核不通过'end as 审核状态,"
                          + "release as 预制,* from  ContracDelmst where (approve is not   null) and approve<> 1 "
                          + " and 1 = case when " + BaseOp.Userid.ToString() + "=2 then case when flag=1 then 1 else 0 end when flag=0 or flag=2 then 1 else 0 end";
-            DataTable dt = BaseOp.GetDt(str);
-
-            return dt;
+            return BaseOp.GetDt(str);
         }
         #endregion
 

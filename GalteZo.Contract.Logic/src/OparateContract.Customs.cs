@@ -68,12 +68,8 @@ namespace GalteZo.Contract.Logic
         {
             try
             {
-                string Str_TransactionDefine = "0";
-                decimal qty = 0;
                 string sqlstr = "select  sum(TPQTY) qty FROM v_pl_sto where TRACKID = " + arg_Trackid.ToString();
-                Str_TransactionDefine = BaseOp.GetValue(sqlstr);
-                qty = Convert.ToDecimal(Str_TransactionDefine);
-                return qty;
+                return Convert.ToDecimal(BaseOp.GetValue(sqlstr));
             }
             catch (Exception)
             {
@@ -84,8 +80,7 @@ namespace GalteZo.Contract.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable OverstepsStorage(long arg_storeid)
         {
-            DataTable dt = BaseOp.GetDt("select * from r_trackstoreuse where storeid = " + arg_storeid.ToString());
-            return dt;
+            return BaseOp.GetDt("select * from r_trackstoreuse where storeid = " + arg_storeid.ToString());
         }
         //清除舱单运单关系
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -117,8 +112,7 @@ namespace GalteZo.Contract.Logic
                 return "";
             }
             string Str_sqlstr = "select PLACENO from v_bb_track where trackid = " + trackId.ToString() ;
-            string Str_plano = BaseOp.GetValue(Str_sqlstr);
-            return Str_plano;
+            return BaseOp.GetValue(Str_sqlstr);
         }
         
         //按日统计场站操作量
@@ -202,7 +196,7 @@ namespace GalteZo.Contract.Logic
                 if (k > 0)
                 {
                     DataSet ds = ReturnDataSet(arg_storeid, tbstr, row);
-                    int w = DataExPort.ExportExcel((long)arg_exportid, ds.Tables[0], ds.Tables[1], excelold);
+                    int w = DataExPort.ExportExcel(arg_exportid, ds.Tables[0], ds.Tables[1], excelold);
                     if (w > 0)
                     {
                         if (BaseOp.Msg("是否现在打开该表？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
@@ -239,9 +233,7 @@ namespace GalteZo.Contract.Logic
             {
                 Str_DetailData = "select * from v_customsgoodstime where CLEARID = " + Arg_StoreID.ToString() + "  Order By BILLNO, BILLNOOUT";
             }
-            DataSet ds = new DataSet() ;
-            ds = BaseOp.GetDs(Str_MainData + Str_DetailData);
-            return ds;
+            return BaseOp.GetDs(Str_MainData + Str_DetailData);
         }
         //理单细单
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -318,7 +310,7 @@ namespace GalteZo.Contract.Logic
                 newrow["DECLAREITEM"] = arg_row["DECLAREITEM"];
                 newrow["SHIPSHORTNAME"] = arg_row["SHIPSHORTNAME"];
                 newrow["DREMARK"] = arg_row["DREMARK"];
-                newrow["CSCLID"] = (long)(arg_csid);
+                newrow["CSCLID"] = arg_csid;
                 newrow["CORGID"] = BaseOp.Orgid;
                 newrow["CSTYPE"] = "CS";
                 newrow["CSContractname"] = arg_csname;

@@ -20,7 +20,6 @@ namespace GalteZo.Contract.Logic
       /// <returns></returns>
       public DataTable SelectPd(long arg_csid,string arg_billtype,string arg_pdtype,string Arg_pdno,string arg_handno,string arg_whsname)
       {
-          DataTable dtSource = null;
           string strSql = "";
           strSql = @" exec T_SP_Deref " + arg_csid;
           //手册
@@ -55,8 +54,7 @@ namespace GalteZo.Contract.Logic
                   break;
           }
           strSql+=" set @whsname=''";
-          dtSource = BaseOp.GetDt(strSql);
-          return dtSource;
+          return BaseOp.GetDt(strSql);
 
       }
       public void SetItem(string arg_billtype, DataRow Arg_FromRow, DataRow Arg_ToRow)

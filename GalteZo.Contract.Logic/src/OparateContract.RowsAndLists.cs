@@ -12,7 +12,7 @@ namespace GalteZo.Contract.Logic
 	{
 		public DataSet AddRow(string arg_jobtype)
 		{
-			long tableID = Common.Client.BaseOp.GetTableId(Common.Client.Tables.ContractTable);
+			long rowID = Common.Client.BaseOp.GetTableId(Common.Client.Tables.ContractTable);
 			System.DateTime dt = Common.Client.BaseOp.GetServerDateTime();
 
 			DataSet myset = new DataSet();
@@ -39,7 +39,6 @@ namespace GalteZo.Contract.Logic
 
 			//新建一行
 			DataRow newRow = myTable.NewRow();
-			long rowID = tableID;
 
 			//赋值
 			newRow[Common.Client.Contract.Id] = rowID;
@@ -94,13 +93,12 @@ namespace GalteZo.Contract.Logic
 
             }
 			//主表
-			long tableID = Common.Client.BaseOp.GetTableId(Common.Client.Tables.ContractTable);
+			long rowID = Common.Client.BaseOp.GetTableId(Common.Client.Tables.ContractTable);
 			System.DateTime dt = Common.Client.BaseOp.GetServerDateTime();
 			GetDefaultData dft = new GetDefaultData();
 
 			//新建一行
 			DataRow newRow = arg_table.NewRow();
-			long rowID = tableID;
 
 			//赋值
 			newRow[Common.Client.Contract.Id] = rowID;
@@ -562,9 +560,7 @@ namespace GalteZo.Contract.Logic
 				// the screen's conditions name the contract c and its port d
 				(Arg_where.Trim() == "" ? "" : " and biocontract.id in (select c.id from biocontract c left join baseorg d on c.port = d.name where " + Arg_where + ")");
 
-			DataTable mytable = Common.Client.BaseOp.GetDt(strSql);
-
-			return mytable;
+			return Common.Client.BaseOp.GetDt(strSql);
 
 		}
 
@@ -702,9 +698,7 @@ namespace GalteZo.Contract.Logic
 			strSqlmaster = strSqlmaster + "select * from contractdetail where contractid='" +Arg_ContractID.ToString()+ "'";
 			strSqlmaster = strSqlmaster + "; select * from contractclause where contractid='" + Arg_ContractID.ToString() + "';";
 			strSqlmaster = strSqlmaster + "select * from contractfile where  contractid='"+Arg_ContractID.ToString()+"'";
-			DataSet ds = new DataSet();
-			ds = Common.Client.BaseOp.GetDs(strSqlmaster);
-			return ds;
+			return Common.Client.BaseOp.GetDs(strSqlmaster);
 
 		}
 
@@ -718,9 +712,7 @@ namespace GalteZo.Contract.Logic
 			strSqlmaster = strSqlmaster + "select * from contractdetail where contractid='" +Arg_ContractID.ToString()+ "'";
 			strSqlmaster = strSqlmaster + "; select * from contractclause where contractid='" + Arg_ContractID.ToString() + "';";
 			strSqlmaster = strSqlmaster + "select * from contractfile where  contractid='"+Arg_ContractID.ToString()+"'";
-			DataSet ds = new DataSet();
-			ds = Common.Client.BaseOp.GetDs(strSqlmaster);
-			return ds;
+			return Common.Client.BaseOp.GetDs(strSqlmaster);
 
 		}
 
@@ -739,9 +731,7 @@ namespace GalteZo.Contract.Logic
 			myrefstr.Append("select * from contractfile where  contractid={0}");
 			string mystrsql = string.Format(myrefstr.ToString(), Arg_ContractID);
 
-			DataSet ds = new DataSet();
-			ds = Common.Client.BaseOp.GetDs(mystrsql);
-			return ds;
+			return Common.Client.BaseOp.GetDs(mystrsql);
 
 		}
 

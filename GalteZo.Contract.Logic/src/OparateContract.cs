@@ -83,8 +83,7 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public string isBillAudit(long arg_Contractid)
         {
-            string temp = BaseOp.GetValue("select top 1 billaudit from biocontract where contractid=" + arg_Contractid.ToString() + "");
-            return temp;
+            return BaseOp.GetValue("select top 1 billaudit from biocontract where contractid=" + arg_Contractid.ToString() + "");
         }
         /// <summary>
         /// 单据是否正在审核中
@@ -94,8 +93,7 @@ namespace GalteZo.Contract.Logic
         public string isAuditing(long arg_Contractid)
         {
             // max() returns one row even when no contract matches, unlike top 1 in isBillAudit.
-            string temp = BaseOp.GetValue("select max(isAuditing) from wms_contract where contractid=" + arg_Contractid.ToString() + "");
-            return temp;
+            return BaseOp.GetValue("select max(isAuditing) from wms_contract where contractid=" + arg_Contractid.ToString() + "");
         }
 
         /// <summary>
@@ -105,8 +103,7 @@ namespace GalteZo.Contract.Logic
         /// <returns></returns>
         public string isPrePay(long arg_Contractid)
         {
-            string temp = BaseOp.GetValue("select max(isPrePay) from wms_contract where contractid=" + arg_Contractid.ToString() + "");
-            return temp;
+            return BaseOp.GetValue("select max(isPrePay) from wms_contract where contractid=" + arg_Contractid.ToString() + "");
         }
 
   

@@ -164,8 +164,7 @@ namespace GalteZo.Contract.UI
 
         private void dept_AfterSelector(object sender, MyControls.MyComBox.AfterSelectorEventArgs e)
         {
-            DataRowView rv = e.Row;
-            MySet.Tables[0].Rows[0]["DeclarationNo"] = rv["DeclarationNo"];
+            MySet.Tables[0].Rows[0]["DeclarationNo"] = e.Row["DeclarationNo"];
         }
 
         private void AddRow(string arg_Jobtype)

@@ -125,8 +125,7 @@ namespace GalteZo.Contract.UI
                     // The sort string from the dialog is applied first so that SetSortNo numbers
                     // rows in that order. Then the view is re-sorted by the new sortno so the grid
                     // shows the numbered order.
-                    string SortField = MySort.strSort;
-                    MySet.Tables[1].DefaultView.Sort = SortField;
+                    MySet.Tables[1].DefaultView.Sort = MySort.strSort;
                     SetSortNo();
                     MySet.Tables[1].DefaultView.Sort = "sortno";
                     // Commits any pending grid edit so the renumbered rows are written back to the
@@ -202,8 +201,7 @@ namespace GalteZo.Contract.UI
 
         private void Btn_Files_Click(object sender, EventArgs e)
         {
-            DataRow UploadRow = MySet.Tables[0].Rows[0];
-            FrmContractFiles Form = new FrmContractFiles(UploadRow);
+            FrmContractFiles Form = new FrmContractFiles(MySet.Tables[0].Rows[0]);
             Form.Owner = this;
             Form.Show();
         }

@@ -494,8 +494,7 @@ namespace GalteZo.Contract.UI
                 // address.
                 if (this.Jobtype == "i")
                 {
-                    string temp1 = mybillrows[0]["Addr"].ToString();
-                    this.tradeunit.Text = temp1;
+                    this.tradeunit.Text = mybillrows[0]["Addr"].ToString();
                 }
             }
         }
