@@ -23,13 +23,13 @@ namespace GalteZo.Contract.Logic
             int expid = 0;
             string filename = arg_filename;
             // Only the first permission row is used when a user has several.
-            DataRow[] tmpframe = GetBaseData.UserExport.Select("用户编号=" + BaseOp.Userid.ToString());
-            if (tmpframe.Length == 0)
+            DataRow[] exportRights = GetBaseData.UserExport.Select("用户编号=" + BaseOp.Userid.ToString());
+            if (exportRights.Length == 0)
             {
                 BaseOp.Msg("您未被授于模块导出数据的权限.");
                 return;
             }
-            expid = int.Parse(tmpframe[0]["模块编号"].ToString());
+            expid = int.Parse(exportRights[0]["模块编号"].ToString());
             //从服务器上取文件压缩包,并远程解压
             CallFileManageService fms = new CallFileManageService();
             byte[] buffer = fms.Compress("insert into KF100.dbo.ExportRequst (UserID,OrgID,ExportID,Runstatus)" +
@@ -147,9 +147,9 @@ namespace GalteZo.Contract.Logic
         public int DelApprove(long arg_ContracDelID, string arg_approve)
         {
             // The row must already carry an auditdate, otherwise 0 rows are affected.
-            string arg_sql = "update Contracdel set approve=" + SqlNumber(arg_approve) + " where (auditdate is not   null) "
+            string sql = "update Contracdel set approve=" + SqlNumber(arg_approve) + " where (auditdate is not   null) "
                             + " and contracdelid=" + arg_ContracDelID.ToString();
-            return BaseOp.ExcStr(arg_sql);
+            return BaseOp.ExcStr(sql);
         }
 
         /// <summary>

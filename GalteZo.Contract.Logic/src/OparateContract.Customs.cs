@@ -94,14 +94,14 @@ namespace GalteZo.Contract.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetDeclareitem(string arg_ciqno)
         {
-            string str_csqty = "";
+            string declareitem = "";
             string sqlstr = "SELECT DECLAREITEM FROM PL_CIQORDERDLIST WHERE CIQNO='" + (arg_ciqno ?? "").Replace("'", "''") + "'" ;
             DataTable dt = BaseOp.GetDt(sqlstr);
             if (dt.Rows.Count > 0)
             {
-                str_csqty = dt.Rows[0]["DECLAREITEM"] == DBNull.Value ? "" : dt.Rows[0]["DECLAREITEM"].ToString() ;
+                declareitem = dt.Rows[0]["DECLAREITEM"] == DBNull.Value ? "" : dt.Rows[0]["DECLAREITEM"].ToString() ;
             }
-            return str_csqty;
+            return declareitem;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string Getplaceno(string arg_trackID)

@@ -21,7 +21,7 @@ namespace GalteZo.Contract.Logic
 			DataTable myTable = new DataTable();
 			DataTable myDetailTable = new DataTable();
             DataTable myClauseTable = new DataTable();
-            DataTable MytablefFle = new DataTable();
+            DataTable myFileTable = new DataTable();
 
             GetDefaultData dft = new GetDefaultData();
 
@@ -29,13 +29,13 @@ namespace GalteZo.Contract.Logic
 			IniContract(myTable);
             IniContractDetail(myDetailTable);
             IniContractClause(myClauseTable);
-            IniContractfile(MytablefFle);
+            IniContractfile(myFileTable);
 
 			//添加表到DataSet
 			myset.Tables.Add(myTable);
 			myset.Tables.Add(myDetailTable);
             myset.Tables.Add(myClauseTable);
-            myset.Tables.Add(MytablefFle);
+            myset.Tables.Add(myFileTable);
 
 			//新建一行
 			DataRow newRow = myTable.NewRow();
@@ -82,14 +82,14 @@ namespace GalteZo.Contract.Logic
 		public DataRow AddHeadRow(DataTable arg_table,string arg_jobtype)
 		{
 
-            string firstfieid = GalteZo.Common.Client.ConstDoc.IniSaveTxt;
-            string secondfieid = GalteZo.Common.Client.ConstDoc.IniSave.ToString();
-            string thirdfieid = GalteZo.Common.Client.ConstDoc.IniSaveTxt;
+            string stateD = GalteZo.Common.Client.ConstDoc.IniSaveTxt;
+            string statusLogis = GalteZo.Common.Client.ConstDoc.IniSave.ToString();
+            string statusAf = GalteZo.Common.Client.ConstDoc.IniSaveTxt;
             if (arg_jobtype == GalteZo.Common.Client.ConstDoc.ContractAdd)
             {
-                 firstfieid = GalteZo.Common.Client.ConstDoc.IniSave.ToString();
-                 secondfieid = GalteZo.Common.Client.ConstDoc.IniSave.ToString();
-                 thirdfieid = GalteZo.Common.Client.ConstDoc.IniSave.ToString();
+                 stateD = GalteZo.Common.Client.ConstDoc.IniSave.ToString();
+                 statusLogis = GalteZo.Common.Client.ConstDoc.IniSave.ToString();
+                 statusAf = GalteZo.Common.Client.ConstDoc.IniSave.ToString();
 
             }
 			//主表
@@ -124,9 +124,9 @@ namespace GalteZo.Contract.Logic
 			newRow[Common.Client.Contract.Dupstatusstr] = GalteZo.Common.Client.ConstDoc.IniSave;
 			newRow[Common.Client.Contract.Outstatus] = GalteZo.Common.Client.ConstDoc.IniOut;
 			newRow[Common.Client.Contract.Outstatusstr] = GalteZo.Common.Client.ConstDoc.IniSave;
-			newRow[Common.Client.Contract.StateD] = firstfieid;
-			newRow[Common.Client.Contract.StatusLogis] = secondfieid;
-			newRow[Common.Client.Contract.StatusAf] = thirdfieid;
+			newRow[Common.Client.Contract.StateD] = stateD;
+			newRow[Common.Client.Contract.StatusLogis] = statusLogis;
+			newRow[Common.Client.Contract.StatusAf] = statusAf;
 			newRow[Common.Client.Contract.Maker] = GalteZo.Common.Client.ConstDoc.FlagNo;
 			newRow[Common.Client.Contract.Makerid] = GalteZo.Common.Client.ConstDoc.FlagNo;
 			newRow[Common.Client.Contract.Gomain] = GalteZo.Common.Client.ConstDoc.GomainValid;
