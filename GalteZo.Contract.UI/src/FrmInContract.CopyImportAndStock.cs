@@ -165,8 +165,8 @@ namespace GalteZo.Contract.UI
 					// does not fire on every value; every path below has to reattach them.
 					MySet.Tables[0].ColumnChanged -= StoreChanged;
 					MySet.Tables[1].ColumnChanged -= ContractDetailChanged;
-					ExcelToData Modal = new ExcelToData();
-					int flag = Modal.ImportContract(MainTab, MainList, long.Parse(customerid), Importid, Jobtype, MySet.Tables[0], MySet.Tables[1], ImportObj);
+					ExcelToData importer = new ExcelToData();
+					int flag = importer.ImportContract(MainTab, MainList, long.Parse(customerid), Importid, Jobtype, MySet.Tables[0], MySet.Tables[1], ImportObj);
 					// A result of 2 means the template does not match the document type; if the
 					// user declines, the handlers are restored before returning.
 					if (flag == 2 && BaseOp.Msg("所选模板和单据类型不匹配,是否继续操作?", MessageBoxButtons.OKCancel) != DialogResult.Yes)

@@ -210,15 +210,15 @@ namespace GalteZo.Contract.UI
 
         private void Btn_Jy_Click(object sender, EventArgs e)
         {
-            DataRow[] ds = GalteZo.Common.Client.BaseOp.SelectUseCs("Partner");
-            if (ds != null)
+            DataRow[] partners = GalteZo.Common.Client.BaseOp.SelectUseCs("Partner");
+            if (partners != null)
             {
                 // Only the first selected partner is used. A null result means the selection was
                 // cancelled and nothing changes.
-                this.tradeunit.Text = ds[0]["CsName"].ToString();
-                this.tradeunitno.Text = ds[0]["CsNo"].ToString();
+                this.tradeunit.Text = partners[0]["CsName"].ToString();
+                this.tradeunitno.Text = partners[0]["CsNo"].ToString();
 
-                MySet.Tables[0].Rows[0]["TradeUnitID"] = ds[0]["csid"];
+                MySet.Tables[0].Rows[0]["TradeUnitID"] = partners[0]["csid"];
 
 
                 this.ActiveControl = arrive;
@@ -228,13 +228,13 @@ namespace GalteZo.Contract.UI
 
         private void Btn_Sh_Click(object sender, EventArgs e)
         {
-            DataRow[] ds = GalteZo.Common.Client.BaseOp.SelectUseCs("Partner");
-            if (ds != null)
+            DataRow[] partners = GalteZo.Common.Client.BaseOp.SelectUseCs("Partner");
+            if (partners != null)
             {
-                this.consignee.Text = ds[0]["CsName"].ToString();
-                this.consigneeno.Text = ds[0]["CsNo"].ToString();
+                this.consignee.Text = partners[0]["CsName"].ToString();
+                this.consigneeno.Text = partners[0]["CsNo"].ToString();
 
-                MySet.Tables[0].Rows[0]["ConsigneeID"] = ds[0]["csid"];
+                MySet.Tables[0].Rows[0]["ConsigneeID"] = partners[0]["csid"];
 
                 this.ActiveControl = consigner;
             }
@@ -333,7 +333,7 @@ namespace GalteZo.Contract.UI
                 // The new row's ContractDetailID is saved first because the loop below overwrites
                 // every column, key columns included, with the source row's values. It is then put
                 // back into both ContractDetailID and ID.
-                long tmid = long.Parse(dr["ContractDetailID"].ToString());
+                long newDetailId = long.Parse(dr["ContractDetailID"].ToString());
 
                 foreach (DataColumn dc in MySet.Tables[1].Columns)
                 {
@@ -344,8 +344,8 @@ namespace GalteZo.Contract.UI
                 // ContractID, ContractDetailID and ID gives it its own keys under the current
                 // header.
                 dr["ContractID"] = headid;
-                dr["ContractDetailID"] = tmid;
-                dr["ID"] = tmid;
+                dr["ContractDetailID"] = newDetailId;
+                dr["ID"] = newDetailId;
 
                 SetSortNo2();
                 this.MyPdBinding.EndCurrentEdit();
@@ -464,22 +464,22 @@ namespace GalteZo.Contract.UI
                 // Only the first returned row is used. An empty but non-null table would throw
                 // here.
                 DataRow dr = dt.Rows[0];
-                DataRow tmdr = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
+                DataRow lineRow = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
 
                 lawpacktype.Text = dr["LawPackType"].ToString();
-                string tmpack = dr["PackType"].ToString();
+                string packType = dr["PackType"].ToString();
                 // Packing type "992" is treated as empty rather than copied into packtype2.
-                if (tmpack == "992")
+                if (packType == "992")
                 {
-                    tmpack = "";
+                    packType = "";
                 }
-                packtype2.Text = tmpack;
+                packtype2.Text = packType;
 
                 string unit2 = dr["Unit2"].ToString();
-                tmdr["Unit"] = unit2;
+                lineRow["Unit"] = unit2;
 
                 string qty1 = dr["Qty1"].ToString();
-                tmdr["GoodNo"] = qty1;
+                lineRow["GoodNo"] = qty1;
 
                 string qty2 = dr["Qty2"].ToString();
                 string amount = dr["Amount"].ToString();
@@ -488,13 +488,13 @@ namespace GalteZo.Contract.UI
                 // 1250.5. A value that fails to parse leaves the existing column unchanged.
                 if (Double.TryParse(qty2.Replace(",", ""), out qty))
                 {
-                    tmdr["Amount"] = qty;
+                    lineRow["Amount"] = qty;
                 }
                 // The declaration's Amount field is stored in the line's Weight column, while Qty2
                 // goes to Amount above.
                 if (Double.TryParse(amount.Replace(",", ""), out qty))
                 {
-                    tmdr["Weight"] = qty;
+                    lineRow["Weight"] = qty;
                 }
 
 
@@ -504,7 +504,7 @@ namespace GalteZo.Contract.UI
                     if (f.ShowDialog() == DialogResult.OK)
                     {
                         this.csspec.Text = f.Spec;
-                        tmdr["csspec"] = f.Spec;
+                        lineRow["csspec"] = f.Spec;
                     }
                 }
 

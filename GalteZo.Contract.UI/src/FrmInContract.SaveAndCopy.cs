@@ -205,8 +205,8 @@ namespace GalteZo.Contract.UI
 			// businessdate is overwritten with declaredate on every save.
 			MySet.Tables[0].Rows[0]["businessdate"] = MySet.Tables[0].Rows[0]["declaredate"];
 
-			string qy = MySet.Tables[0].Rows[0]["isBonded"].ToString();
-			if(qy == "是")
+			string isBonded = MySet.Tables[0].Rows[0]["isBonded"].ToString();
+			if(isBonded == "是")
 			{
 				MySet.Tables[0].Rows[0]["isBonded"] = "Y";
 			}
@@ -228,11 +228,11 @@ namespace GalteZo.Contract.UI
 				BaseOp.ExcStr(Sql);
 			}
 
-			int mm = Logic.SaveData(MySet);
+			int result = Logic.SaveData(MySet);
 
 			// On -1 the method returns before isDataChanged is cleared, so the form still counts
 			// as changed and can be saved again.
-			if(mm == -1)
+			if(result == -1)
 			{
 				BaseOp.Msg("关联单保存失败！");
 				return;
@@ -262,7 +262,7 @@ namespace GalteZo.Contract.UI
 			this.ActiveControl = contractno;
 
 			long newid = BaseOp.GetTableId("mycontractbill");
-			DateTime Dt = BaseOp.GetServerDateTime();
+			DateTime serverTime = BaseOp.GetServerDateTime();
 
 			isDataChanged = true;
 
@@ -298,14 +298,14 @@ namespace GalteZo.Contract.UI
 			MySet.Tables[0].Rows[0]["jcbdstatus"] = "Y";
 			MySet.Tables[0].Rows[0]["approvalstatus"] = "Y";
 			MySet.Tables[0].Rows[0]["jfpipattritm"] = "";
-			MySet.Tables[0].Rows[0]["createtime"] = Dt.ToString("yyyy-MM-dd HH:mm:ss");
-			MySet.Tables[0].Rows[0]["businessdate"] = Dt.ToString("yyyy-MM-dd HH:mm:ss");
+			MySet.Tables[0].Rows[0]["createtime"] = serverTime.ToString("yyyy-MM-dd HH:mm:ss");
+			MySet.Tables[0].Rows[0]["businessdate"] = serverTime.ToString("yyyy-MM-dd HH:mm:ss");
 			MySet.Tables[0].Rows[0]["jfpipattritm"] = "否";
 			MySet.Tables[0].Rows[0]["isApproval"] = DBNull.Value;
 			MySet.Tables[0].Rows[0]["ApprovalResult"] = DBNull.Value;
-			MySet.Tables[0].Rows[0]["businessdate"] = Dt.ToString("yyyy-MM-dd HH:mm:ss");
+			MySet.Tables[0].Rows[0]["businessdate"] = serverTime.ToString("yyyy-MM-dd HH:mm:ss");
 			MySet.Tables[0].Rows[0]["lastupdateby"] = BaseOp.Username;
-			MySet.Tables[0].Rows[0]["lastupdatetime"] = Dt.ToString("yyyy-MM-dd HH:mm:ss");
+			MySet.Tables[0].Rows[0]["lastupdatetime"] = serverTime.ToString("yyyy-MM-dd HH:mm:ss");
 
 			// The header fields are reset before DataBinds, so the form shows the blanked values
 			// before the lines are re-keyed.

@@ -21,8 +21,8 @@ namespace GalteZo.Contract.UI
             int index = 0;
             // The prompt uses AbortRetryIgnore, yet only a Yes result continues, so any answer
             // this dialog returns other than Yes leaves the rows untouched.
-            DialogResult yes = BaseOp.Msg("系统检索到附件栏存在新增的产品信息，是否将新增的商品同步库存" + Environment.NewLine + "（只同步没有匹配到商品的行）", MessageBoxButtons.AbortRetryIgnore);
-            if (yes == DialogResult.Yes)
+            DialogResult answer = BaseOp.Msg("系统检索到附件栏存在新增的产品信息，是否将新增的商品同步库存" + Environment.NewLine + "（只同步没有匹配到商品的行）", MessageBoxButtons.AbortRetryIgnore);
+            if (answer == DialogResult.Yes)
             {
                 // DataViewRowState.Added picks only rows not yet accepted; once the data set is
                 // accepted after a save, these rows no longer match.
@@ -34,8 +34,8 @@ namespace GalteZo.Contract.UI
                 }
                 // csid must be a saved header key; DBNull maps to 0, which means the header has
                 // not been saved yet and nothing is synced.
-                long bankid = MySet.Tables[0].Rows[0]["csid"] == DBNull.Value ? 0 : long.Parse(MySet.Tables[0].Rows[0]["csid"].ToString());
-                if (bankid == 0)
+                long csid = MySet.Tables[0].Rows[0]["csid"] == DBNull.Value ? 0 : long.Parse(MySet.Tables[0].Rows[0]["csid"].ToString());
+                if (csid == 0)
                 {
                     BaseOp.Msg("请先保存合同抬头信息");
                     MainTab.SelectTab(0);
@@ -50,7 +50,7 @@ namespace GalteZo.Contract.UI
                     string barcode = row["barcode"] == DBNull.Value ? "" : row["barcode"].ToString();
                     if (barcode != "")
                     {
-                        int i = Logic.UpdateStoreToPd(row, bankid, csname.Text);
+                        int i = Logic.UpdateStoreToPd(row, csid, csname.Text);
                         if (i >= 0)
                         {
                             row["sync"] = "N";
@@ -75,8 +75,8 @@ namespace GalteZo.Contract.UI
         private void Btn_SysnModifyData_Click(object sender, EventArgs e)
         {
             int index = 0;
-            DialogResult yes = BaseOp.Msg("系统检索到附件栏存在修改的数据，是否要同步库存", MessageBoxButtons.AbortRetryIgnore);
-            if (yes == DialogResult.Yes)
+            DialogResult answer = BaseOp.Msg("系统检索到附件栏存在修改的数据，是否要同步库存", MessageBoxButtons.AbortRetryIgnore);
+            if (answer == DialogResult.Yes)
             {
                 // ModifiedCurrent returns the current version of edited rows; added rows are not
                 // included, so new lines need the other button.
@@ -86,8 +86,8 @@ namespace GalteZo.Contract.UI
                 {
                     return;
                 }
-                long bankid = MySet.Tables[0].Rows[0]["csid"] == DBNull.Value ? 0 : long.Parse(MySet.Tables[0].Rows[0]["csid"].ToString());
-                if (bankid == 0)
+                long csid = MySet.Tables[0].Rows[0]["csid"] == DBNull.Value ? 0 : long.Parse(MySet.Tables[0].Rows[0]["csid"].ToString());
+                if (csid == 0)
                 {
                     BaseOp.Msg("请先保存合同抬头信息");
                     MainTab.SelectTab(0);
@@ -102,7 +102,7 @@ namespace GalteZo.Contract.UI
                     string barcode = row["barcode"] == DBNull.Value ? "" : row["barcode"].ToString();
                     if (barcode != "")
                     {
-                        int i = Logic.UpdateStoreToPd(row, bankid, csname.Text);
+                        int i = Logic.UpdateStoreToPd(row, csid, csname.Text);
                         if (i >= 0)
                         {
                             row["sync"] = "N";
@@ -201,24 +201,24 @@ namespace GalteZo.Contract.UI
 
         private void Btn_Files_Click(object sender, EventArgs e)
         {
-            FrmContractFiles Form = new FrmContractFiles(MySet.Tables[0].Rows[0]);
-            Form.Owner = this;
-            Form.Show();
+            FrmContractFiles filesForm = new FrmContractFiles(MySet.Tables[0].Rows[0]);
+            filesForm.Owner = this;
+            filesForm.Show();
         }
 
         private void consignerno_Enter(object sender, EventArgs e)
         {
             // The supplier lookup depends on the customer key, so the drop-down source is loaded
             // on entering the field, and only when csid is set.
-            string HeaderId = MySet.Tables[0].Rows[0]["csid"].ToString();
-            if (HeaderId != "")
+            string csid = MySet.Tables[0].Rows[0]["csid"].ToString();
+            if (csid != "")
             {
-                DataTable Dt = Logic.GetExternalsupplier(HeaderId);
+                DataTable suppliers = Logic.GetExternalsupplier(csid);
                 consignerno.DisplayField = "suppliercode";
                 consignerno.SetColName = "consignerno";
                 consignerno.SetFilterCol = "suppliercode";
                 consignerno.PopAutosize = false;
-                consignerno.Dt = Dt;
+                consignerno.Dt = suppliers;
             }
         }
         

@@ -517,7 +517,7 @@ namespace GalteZo.Contract.UI
             // Assumes the grid has a current row whenever it has any rows.
             int index = this.MainList.CurrentRow.Index;
             DataRow maindr = ((DataRowView)this.MainList.Rows[index].DataBoundItem).Row;
-            string Mylawname = maindr["lawname"] != null ? maindr["lawname"].ToString () : "";
+            string lawname = maindr["lawname"] != null ? maindr["lawname"].ToString () : "";
             string gname = this.Logic.GetDeclareitem(this.ciqno.Text);
             if (maindr["spec"] != null)
             {
@@ -527,7 +527,7 @@ namespace GalteZo.Contract.UI
             if (gname != "")
             {
 
-                using (FrmDeclarekey frm = new FrmDeclarekey(this.ciqno.Text, this.cspdname.Text, Mylawname, gname, this.csspec.Text))
+                using (FrmDeclarekey frm = new FrmDeclarekey(this.ciqno.Text, this.cspdname.Text, lawname, gname, this.csspec.Text))
                 {
                     if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
