@@ -1218,7 +1218,7 @@ namespace GalteZo.Common.Client
 				for (int i = 1; i <= worksheet.Cells.CurrentRegion.Columns.Count; i++)
 				{
 					Range range = (Range)worksheet.Cells[1, i];
-					dt.Columns.Add(((range as Microsoft.Office.Interop.Excel.Range).Text).ToString());
+					dt.Columns.Add(range.Text.ToString());
 				}
 				//将数据读入到DataTable中
 				for (int i = 2; i <= worksheet.Cells.CurrentRegion.Rows.Count; i++)//从第二行数据开始
@@ -1227,7 +1227,7 @@ namespace GalteZo.Common.Client
 					for (int j = 1; j <= worksheet.Cells.CurrentRegion.Columns.Count; j++)
 					{
 						Range range = (Range)worksheet.Cells[i, j];
-						row[j - 1] = ((range as Microsoft.Office.Interop.Excel.Range).Text).ToString();
+						row[j - 1] = range.Text.ToString();
 					}
 					dt.Rows.Add(row);
 				}

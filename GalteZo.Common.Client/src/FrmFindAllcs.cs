@@ -158,7 +158,7 @@ namespace GalteZo.Common.Client
                 FrmMessage = new FrmMessage();
                 FrmMessage.Show();
                 FrmMessage.Owner = this;
-                MyWork.RunWorkerAsync((object)Arg_where);
+                MyWork.RunWorkerAsync(Arg_where);
                 MyWork.WorkerReportsProgress = true;
             }
 

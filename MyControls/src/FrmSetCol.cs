@@ -106,7 +106,7 @@ namespace MyControls
 		{
 			try
 			{
-				DirectoryInfo folder = new DirectoryInfo((String)(FilePath));
+				DirectoryInfo folder = new DirectoryInfo(FilePath);
 				if (!folder.Exists)
 				{
 					folder.Create();
