@@ -592,7 +592,6 @@ namespace GalteZo.Common.Client
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DataRow AddRow(DataGridView arg_dgv, DataTable arg_table, string tablename, string keyname, bool arg_bool)
 		{
-			int i = arg_dgv.Rows.Count;  //行数
 			DataRow row = arg_table.NewRow();
 			row[keyname] = GetTableId(tablename);
 			row[vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(8442)] = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(3112);
@@ -659,8 +658,7 @@ namespace GalteZo.Common.Client
 		{
 			CallCommonService myService = new CallCommonService();
 			int iMyWork = 0;
-			string strOperAll = "";
-			strOperAll = InsertSql(arg_table, tablename, keyname) + UpdateSql(arg_table, tablename, keyname) + DeleteSql(arg_table, tablename, keyname);
+			string strOperAll = InsertSql(arg_table, tablename, keyname) + UpdateSql(arg_table, tablename, keyname) + DeleteSql(arg_table, tablename, keyname);
 			if (strOperAll.Length > 0)
 			{
 				try
@@ -961,11 +959,8 @@ namespace GalteZo.Common.Client
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void ExportToExcel(DataGridView dgv, string m_strTitle, bool arg_showtitle)
 		{
-			string strPath = "";
-			string strMyFile = "";
-			strPath = ReadIniData(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21920), vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21938), "");
-			strMyFile = strPath + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(12902) + m_strTitle + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21962);
-			bool bExistPath = false;
+			string strPath = ReadIniData(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21920), vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21938), "");
+			string strMyFile = strPath + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(12902) + m_strTitle + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21962);
 			if (strPath == "")
 			{
 				if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21974), 2) == DialogResult.Yes)
@@ -979,8 +974,7 @@ namespace GalteZo.Common.Client
 			}
 			else
 			{
-				bExistPath = Directory.Exists(strPath);
-				if (!bExistPath)
+				if (!Directory.Exists(strPath))
 				{
 					if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(22014), 2) == DialogResult.Yes)
 					{
@@ -1060,11 +1054,8 @@ namespace GalteZo.Common.Client
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string ExportToExcel(DataGridView dgv, string m_strTitle)
 		{
-			string strPath = "";
-			string strMyFile = "";
-			strPath = ReadIniData(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21920), vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21938), "");
-			strMyFile = strPath + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(12902) + m_strTitle + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21962);
-			bool bExistPath = false;
+			string strPath = ReadIniData(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21920), vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21938), "");
+			string strMyFile = strPath + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(12902) + m_strTitle + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21962);
 			if (strPath == "")
 			{
 				if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21974), 2) == DialogResult.Yes)
@@ -1078,8 +1069,7 @@ namespace GalteZo.Common.Client
 			}
 			else
 			{
-				bExistPath = Directory.Exists(strPath);
-				if (!bExistPath)
+				if (!Directory.Exists(strPath))
 				{
 					if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(22014), 2) == DialogResult.Yes)
 					{
@@ -1170,11 +1160,9 @@ namespace GalteZo.Common.Client
 			{
 				sheetNames[i] = schemaTable.Rows[i][vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(23308)].ToString();
 			}
-			OleDbDataAdapter myCommand = null;
-			DataTable dtExecl = new DataTable();
 			string strExcel = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(23332) + sheetNames[0] + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(23366);
-			myCommand = new OleDbDataAdapter(strExcel, connStr);
-			dtExecl = new DataTable();
+			OleDbDataAdapter myCommand = new OleDbDataAdapter(strExcel, connStr);
+			DataTable dtExecl = new DataTable();
 			myCommand.Fill(dtExecl);
 			DataTable dt = new DataTable();
 			foreach (DataGridViewColumn c in dgv.Columns)
@@ -1211,7 +1199,6 @@ namespace GalteZo.Common.Client
 			{
 				excel.Visible = false;
 				WorkbookClass workbook = (WorkbookClass)excel.Workbooks.Open(filePath, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
-				object objOpt = System.Type.Missing;
 				Sheets sheets = (Sheets)workbook.Worksheets;
 				Microsoft.Office.Interop.Excel.Worksheet worksheet = sheets[1] as Microsoft.Office.Interop.Excel.Worksheet;
 				//读取第一行创建列
@@ -1865,8 +1852,7 @@ namespace GalteZo.Common.Client
 					}
 				}
 			}
-			string strNew = new string(c);
-			return strNew;
+			return new string(c);
 		}
 		
 		/// <summary>
@@ -2217,8 +2203,7 @@ namespace GalteZo.Common.Client
 		/// <returns></returns>
 		public static bool isEnd(string arg_billtype,long arg_tableid)
 		{
-			int i = 0;
-			i = int.Parse(GetValue(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(25270) + arg_tableid + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(25394) + arg_billtype + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(25436)));
+			int i = int.Parse(GetValue(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(25270) + arg_tableid + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(25394) + arg_billtype + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(25436)));
 			if (i > 0)
 			{
 				return true;

@@ -52,7 +52,7 @@ namespace GalteZo.Common.Client
                 Service.UpdateStoreToPd(arg_storedetailid, arg_pdid, arg_pre_id);
                 ret = 1;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 ret = -1;
             }
@@ -72,7 +72,7 @@ namespace GalteZo.Common.Client
                 Service.HandBackupDataBase(arg_dir);
                 ret = 1;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 ret = -1;
             }

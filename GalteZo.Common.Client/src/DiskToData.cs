@@ -849,7 +849,7 @@ namespace GalteZo.Common.Client
             {
                 if (objValue == null)
                 {
-                    return (str = "");
+                    return "";
                 }
                 str = objValue.ToString();
             }
@@ -857,7 +857,7 @@ namespace GalteZo.Common.Client
             {
                 if (objValue == null)
                 {
-                    return (str = "");
+                    return "";
                 }
                 str = objValue.ToString();
             }
@@ -882,12 +882,11 @@ namespace GalteZo.Common.Client
         private string ToInt(string arg_data)
         {
             int num;
-            string str = "";
             // Uses the current culture. Decimal text such as "3.5" fails int.TryParse and becomes
             // "".
             if (!int.TryParse(arg_data, out num))
             {
-                return (str = "");
+                return "";
             }
             return num.ToString();
         }
@@ -896,12 +895,11 @@ namespace GalteZo.Common.Client
         private string ToDouble(string arg_data)
         {
             double num;
-            string str = "";
             // The result is formatted back with the current culture, so the decimal separator in
             // the returned text follows the machine's settings.
             if (!double.TryParse(arg_data, out num))
             {
-                return (str = "");
+                return "";
             }
             return num.ToString();
         }
@@ -910,7 +908,6 @@ namespace GalteZo.Common.Client
         private string ToDatetime(string arg_data)
         {
             DateTime time;
-            string str = "";
             // Tries the culture's own date formats first and falls back to dotted yyyy.MM.dd. For
             // example, "2019.03.07" becomes "2019-03-07". ParseExact throws on mismatch, and the
             // catch maps that to "".
@@ -918,14 +915,14 @@ namespace GalteZo.Common.Client
             {
                 try
                 {
-                    return (str = DateTime.ParseExact(arg_data, "yyyy.MM.dd", CultureInfo.CurrentCulture).ToString("yyyy-MM-dd"));
+                    return DateTime.ParseExact(arg_data, "yyyy.MM.dd", CultureInfo.CurrentCulture).ToString("yyyy-MM-dd");
                 }
                 catch (Exception)
                 {
-                    return (str = "");
+                    return "";
                 }
             }
-            return (str = time.ToString("yyyy-MM-dd"));
+            return time.ToString("yyyy-MM-dd");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -306,11 +306,10 @@ namespace GalteZo.Common.Client
 
         public DataTable InsertRow()
         {
-            DataSet dsInsert = new DataSet();
             // The condition is never true, so this returns an empty table carrying the memo schema
             // for a new row.
             string sqlText = "select * from fmc_declarememo where 1=0";
-            dsInsert = BaseOp.GetDs(sqlText);
+            DataSet dsInsert = BaseOp.GetDs(sqlText);
 
 
             // The key is reserved now, and the new row is only added to the returned table, not
@@ -328,9 +327,8 @@ namespace GalteZo.Common.Client
         }
         public DataTable RetrieveRow(string arg_Declarememoid )
         {
-            DataSet dsRetrieve = new DataSet();
             string sqlText = "select * from fmc_declarememo where declarememoid='" + SqlEscape(arg_Declarememoid) + "'";
-            dsRetrieve = BaseOp.GetDs(sqlText);
+            DataSet dsRetrieve = BaseOp.GetDs(sqlText);
             // Returns an empty table, not null, when no memo has this id.
             return dsRetrieve.Tables[0];
         }

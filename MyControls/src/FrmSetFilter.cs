@@ -601,9 +601,7 @@ namespace MyControls
         /// </summary>
         private bool isDatetime(string arg_data)
         {
-            // The starting value is always overwritten by TryParse. Only the returned bool is
-            // used.
-            DateTime Dt = DateTime.Parse("2018-05-01");
+            DateTime Dt;
             bool isNum = DateTime.TryParse(arg_data, out Dt);
             return isNum;
         }

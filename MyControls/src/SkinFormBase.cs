@@ -205,9 +205,8 @@ namespace MyControls
 
     private void SetWindowRegion()
     {
-      GraphicsPath FormPath = new GraphicsPath();
       Rectangle rect = new Rectangle(0, 0, Width, Height);
-      FormPath = GetRoundedRectPath(rect, 1);
+      GraphicsPath FormPath = GetRoundedRectPath(rect, 1);
       this.Region = new Region(FormPath);
     }
 
