@@ -44,13 +44,13 @@ namespace GalteZo.Common.Client
 		{
 			if (arg_buttons == MessageBoxButtons.YesNo)
 			{
-				return Msg(arg_msg, 2);
+				return Msg(arg_msg, MsgType.YesNo);
 			}
 			if (arg_buttons == MessageBoxButtons.YesNoCancel)
 			{
-				return Msg(arg_msg, 3);
+				return Msg(arg_msg, MsgType.YesNoCancel);
 			}
-			return Msg(arg_msg, 1);
+			return Msg(arg_msg, MsgType.OK);
 		}
 	}
 }

@@ -963,7 +963,7 @@ namespace GalteZo.Common.Client
 			string strMyFile = strPath + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(12902) + m_strTitle + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21962);
 			if (strPath == "")
 			{
-				if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21974), 2) == DialogResult.Yes)
+				if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21974), MsgType.YesNo) == DialogResult.Yes)
 				{
 					using (FrmSetMyWork frm = new FrmSetMyWork(true))
 					{
@@ -976,7 +976,7 @@ namespace GalteZo.Common.Client
 			{
 				if (!Directory.Exists(strPath))
 				{
-					if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(22014), 2) == DialogResult.Yes)
+					if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(22014), MsgType.YesNo) == DialogResult.Yes)
 					{
 						using (FrmSetMyWork frm = new FrmSetMyWork(true))
 						{
@@ -1041,7 +1041,7 @@ namespace GalteZo.Common.Client
 				Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(23028) + Environment.NewLine + ex.Message);
 				return;
 			}
-			if (Msg(m_strTitle + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(23064), 2) == DialogResult.Yes)
+			if (Msg(m_strTitle + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(23064), MsgType.YesNo) == DialogResult.Yes)
 			{
 				System.Diagnostics.Process.Start(strMyFile);
 			}
@@ -1058,7 +1058,7 @@ namespace GalteZo.Common.Client
 			string strMyFile = strPath + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(12902) + m_strTitle + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21962);
 			if (strPath == "")
 			{
-				if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21974), 2) == DialogResult.Yes)
+				if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21974), MsgType.YesNo) == DialogResult.Yes)
 				{
 					using (FrmSetMyWork frm = new FrmSetMyWork(true))
 					{
@@ -1071,7 +1071,7 @@ namespace GalteZo.Common.Client
 			{
 				if (!Directory.Exists(strPath))
 				{
-					if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(22014), 2) == DialogResult.Yes)
+					if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(22014), MsgType.YesNo) == DialogResult.Yes)
 					{
 						using (FrmSetMyWork frm = new FrmSetMyWork(true))
 						{
@@ -1392,7 +1392,7 @@ namespace GalteZo.Common.Client
 			string strFile = strMyFile + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(12902) + arg_Filename + System.DateTime.Now.ToString(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(23386)) + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(23414);
 			if (strMyFile == "")
 			{
-				if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21974), 2) == DialogResult.Yes)
+				if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21974), MsgType.YesNo) == DialogResult.Yes)
 				{
 					using (FrmSetMyWork frm = new FrmSetMyWork(true))
 					{
@@ -1404,7 +1404,7 @@ namespace GalteZo.Common.Client
 			}
 			if (!Directory.Exists(strMyFile))
 			{
-				if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(22014), 2) == DialogResult.Yes)
+				if (Msg(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(22014), MsgType.YesNo) == DialogResult.Yes)
 				{
 					using (FrmSetMyWork frm = new FrmSetMyWork(true))
 					{

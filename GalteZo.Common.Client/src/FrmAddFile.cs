@@ -268,7 +268,7 @@ namespace GalteZo.Common.Client
             if (GridList.Rows.Count > 0)
             {
                 strFilename = GridList["filename", this.GridList.CurrentRow.Index].Value.ToString();
-                if (BaseOp.Msg("确定要删除该附件吗?" + strFilename, 2) == DialogResult.Yes)
+                if (BaseOp.Msg("确定要删除该附件吗?" + strFilename, BaseOp.MsgType.YesNo) == DialogResult.Yes)
                 {
                     Op.DelFile(strDir, strFilename);
                     // The list is reloaded from the server, as after an upload.

@@ -402,7 +402,7 @@ namespace GalteZo.Common.Client
             if (this.GridList.Rows.Count > 0)
             {
                 strFilename = GridList["filesname", GridList.CurrentRow.Index].Value.ToString();
-                if (BaseOp.Msg("是否删除" + strFilename, 2) == DialogResult.Yes)
+                if (BaseOp.Msg("是否删除" + strFilename, BaseOp.MsgType.YesNo) == DialogResult.Yes)
                 {
                     // The server file is removed before the database row; the row and grid entry
                     // are removed only when the delete statement reports affected rows.
