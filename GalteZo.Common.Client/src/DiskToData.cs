@@ -13,7 +13,7 @@ namespace GalteZo.Common.Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportCs(DataTable arg_dt, string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             Workbook workbook = new Workbook(arg_Filname);
             // The loop upper bound is MaxDataRow plus a margin of 6. The real stop is the first
             // empty name in column 0, so the bound only caps runaway reads. Row 0 is skipped as
@@ -28,8 +28,8 @@ namespace GalteZo.Common.Client
                 // exception.
                 for (int i = 1; i <= maxDataRow; i++)
                 {
-                    string str = this.GetValue(workbook, 0, i, 0, "d");
-                    if (string.IsNullOrEmpty(str))
+                    string name = this.GetValue(workbook, 0, i, 0, "d");
+                    if (string.IsNullOrEmpty(name))
                     {
                         break;
                     }
@@ -54,13 +54,13 @@ namespace GalteZo.Common.Client
                     // The code prefix takes at most two initial letters of the name, followed by
                     // the id padded to 8 digits. For example, letters "AB" and id 42 give
                     // "AB00000042". A shorter letter string is used as is.
-                    string firstLetter = BaseOp.GetFirstLetter(str.Trim());
+                    string firstLetter = BaseOp.GetFirstLetter(name.Trim());
                     if (firstLetter.Length >= 2)
                     {
                         firstLetter = firstLetter.Substring(0, 2);
                     }
                     row["inputno"] = firstLetter + tableId.ToString("00000000");
-                    row["sstname"] = str;
+                    row["sstname"] = name;
                     string str3 = this.GetValue(workbook, 0, i, 1, "d");
                     row["SST202con"] = str3;
                     row["sstaddr"] = this.GetValue(workbook, 0, i, 2, "d");
@@ -68,26 +68,26 @@ namespace GalteZo.Common.Client
                     row["SST202mob"] = this.GetValue(workbook, 0, i, 4, "d");
                     row["SST202fax"] = this.GetValue(workbook, 0, i, 5, "d");
                     row["SST202fidx"] = BaseOp.GetFirstLetter(str3);
-                    string str4 = this.GetValue(workbook, 0, i, 6, "d");
+                    string currency = this.GetValue(workbook, 0, i, 6, "d");
                     // A blank currency cell falls back to the organisation currency, so sfr240fac
                     // is never left empty.
-                    if (str4.Trim() == "")
+                    if (currency.Trim() == "")
                     {
-                        str4 = BaseOp.Orgcurrency;
+                        currency = BaseOp.Orgcurrency;
                     }
-                    row["sfr240fac"] = str4;
+                    row["sfr240fac"] = currency;
                     row["SST202mail"] = this.GetValue(workbook, 0, i, 7, "d");
                     row["SST202addr8"] = this.GetValue(workbook, 0, i, 8, "d");
                     row["SST202addr2"] = this.GetValue(workbook, 0, i, 9, "d");
                     row["SFR021remark"] = this.GetValue(workbook, 0, i, 10, "d");
                     row["SST202remark"] = this.GetValue(workbook, 0, i, 11, "d");
-                    num = BaseOp.SaveData(arg_dt, "SST202", "sstid");
+                    result = BaseOp.SaveData(arg_dt, "SST202", "sstid");
                 }
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
@@ -95,13 +95,13 @@ namespace GalteZo.Common.Client
                 Progress.Position(maxDataRow);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportTrand(DataTable arg_dt, string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             Workbook workbook = new Workbook(arg_Filname);
             int maxDataRow = workbook.Worksheets[0].Cells.MaxDataRow + 6;
             Progress.Progressbar(maxDataRow, true);
@@ -135,13 +135,13 @@ namespace GalteZo.Common.Client
                     row["SST207mob"] = this.GetValue(workbook, 0, i, 7, "d");
                     row["SST207fax"] = this.GetValue(workbook, 0, i, 8, "d");
                     row["SST207remark"] = this.GetValue(workbook, 0, i, 9, "d");
-                    num = BaseOp.SaveData(arg_dt, "SST207", "SST207id");
+                    result = BaseOp.SaveData(arg_dt, "SST207", "SST207id");
                 }
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
@@ -149,7 +149,7 @@ namespace GalteZo.Common.Client
                 Progress.Position(maxDataRow);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -157,20 +157,20 @@ namespace GalteZo.Common.Client
         {
             // The progress scale is fixed at 300, which also caps the number of detail lines read.
             // The bar starts at 60 and detail lines show as 100 + i.
-            int num = 0;
-            int num4 = 300;
-            long num5 = 0L;
+            int result = 0;
+            int lineLimit = 300;
+            long headerId = 0L;
             string str = "";
-            Progress.Progressbar(num4, true);
+            Progress.Progressbar(lineLimit, true);
             Progress.Position(60);
             Application.DoEvents();
             // Expects arg_Store to already hold the header row. An empty table throws
             // IndexOutOfRange before the try, so the caller gets the exception rather than -1.
             DataRow row = arg_Store.Rows[0];
-            num5 = Convert.ToInt64(row["SFR201id"]);
+            headerId = Convert.ToInt64(row["SFR201id"]);
             try
             {
-                string str2;
+                string truckType;
                 Workbook workbook = new Workbook(arg_Filname);
                 // The header comes from row 1 of the first sheet. Optional typed cells (date, int,
                 // number) are assigned only when they convert, leaving the existing column value
@@ -195,13 +195,13 @@ namespace GalteZo.Common.Client
                     row["SFR201trnums"] = str;
                 }
                 row["SFR201cname"] = this.GetValue(workbook, 0, 1, 11, "d");
-                str2 = this.GetValue(workbook, 0, 1, 12, "d");
-                if (str2 != "")
+                truckType = this.GetValue(workbook, 0, 1, 12, "d");
+                if (truckType != "")
                 {
                     // Normalises container notation such as "3x20'" to "3 * 20'" before storing.
-                    str2 = this.ReplaceTruckType(str2);
+                    truckType = this.ReplaceTruckType(truckType);
                 }
-                row["SFR201trtype"] = str2;
+                row["SFR201trtype"] = truckType;
                 str = this.GetValue(workbook, 0, 1, 13, "n");
                 if (str != "")
                 {
@@ -216,7 +216,7 @@ namespace GalteZo.Common.Client
                 row["SFR201tvol2"] = this.GetValue(workbook, 0, 1, 16, "d");
                 // Detail lines come from the second sheet, starting at row 1. Reading stops at the
                 // first row whose weight in column 6 is empty or not numeric.
-                for (int i = 1; i <= num4; i++)
+                for (int i = 1; i <= lineLimit; i++)
                 {
                     str = this.GetValue(workbook, 1, i, 6, "n");
                     if (string.IsNullOrEmpty(str))
@@ -226,84 +226,84 @@ namespace GalteZo.Common.Client
                     Progress.Position(100 + i);
                     Application.DoEvents();
                     long tableId = BaseOp.GetTableId("SFR205");
-                    DataRow row3 = arg_StoreDetail.NewRow();
-                    arg_StoreDetail.Rows.Add(row3);
+                    DataRow detailRow = arg_StoreDetail.NewRow();
+                    arg_StoreDetail.Rows.Add(detailRow);
                     // Every detail line is tied to the header id read before the loop. The new id
                     // is also used as SFR205ctrl.
-                    row3["SFR201id"] = num5;
-                    row3["SFR205id"] = tableId;
-                    row3["SFR205ctrl"] = tableId;
-                    row3["SFR205cdefine"] = 0;
-                    row3["SFR205itemctrl"] = 0;
-                    row3["OrgID"] = "1";
-                    row3["SFR205tseq"] = this.GetValue(workbook, 1, i, 0, "d");
-                    row3["SST212no"] = this.GetValue(workbook, 1, i, 1, "d");
-                    row3["SFR205whsno"] = this.GetValue(workbook, 1, i, 2, "d");
-                    row3["SFR205whsare"] = this.GetValue(workbook, 1, i, 3, "d");
-                    row3["SST212name"] = this.GetValue(workbook, 1, i, 4, "d");
-                    row3["SFR205const"] = this.GetValue(workbook, 1, i, 5, "d");
-                    row3["SFR205weight"] = this.GetValue(workbook, 1, i, 6, "n");
-                    row3["SFR205num"] = this.GetValue(workbook, 1, i, 7, "d");
+                    detailRow["SFR201id"] = headerId;
+                    detailRow["SFR205id"] = tableId;
+                    detailRow["SFR205ctrl"] = tableId;
+                    detailRow["SFR205cdefine"] = 0;
+                    detailRow["SFR205itemctrl"] = 0;
+                    detailRow["OrgID"] = "1";
+                    detailRow["SFR205tseq"] = this.GetValue(workbook, 1, i, 0, "d");
+                    detailRow["SST212no"] = this.GetValue(workbook, 1, i, 1, "d");
+                    detailRow["SFR205whsno"] = this.GetValue(workbook, 1, i, 2, "d");
+                    detailRow["SFR205whsare"] = this.GetValue(workbook, 1, i, 3, "d");
+                    detailRow["SST212name"] = this.GetValue(workbook, 1, i, 4, "d");
+                    detailRow["SFR205const"] = this.GetValue(workbook, 1, i, 5, "d");
+                    detailRow["SFR205weight"] = this.GetValue(workbook, 1, i, 6, "n");
+                    detailRow["SFR205num"] = this.GetValue(workbook, 1, i, 7, "d");
                     str = this.GetValue(workbook, 1, i, 8, "n");
                     if (str != "")
                     {
-                        row3["SFR205unit"] = str;
+                        detailRow["SFR205unit"] = str;
                     }
-                    row3["SFR205tvol2"] = this.GetValue(workbook, 1, i, 9, "d");
+                    detailRow["SFR205tvol2"] = this.GetValue(workbook, 1, i, 9, "d");
                     str = this.GetValue(workbook, 1, i, 10, "n");
                     if (str != "")
                     {
-                        row3["SFR205tns"] = str;
+                        detailRow["SFR205tns"] = str;
                     }
                     str = this.GetValue(workbook, 1, i, 11, "n");
                     if (str != "")
                     {
-                        row3["SFR205cps"] = str;
+                        detailRow["SFR205cps"] = str;
                     }
                     str = this.GetValue(workbook, 1, i, 12, "n");
                     if (str != "")
                     {
-                        row3["SFR205ups"] = str;
+                        detailRow["SFR205ups"] = str;
                     }
-                    row3["SFR205squb"] = this.GetValue(workbook, 1, i, 13, "d");
-                    row3["SFR205wet"] = this.GetValue(workbook, 1, i, 14, "d");
-                    row3["SST212code"] = this.GetValue(workbook, 1, i, 15, "d");
-                    row3["SST207remark"] = this.GetValue(workbook, 1, i, 16, "d");
+                    detailRow["SFR205squb"] = this.GetValue(workbook, 1, i, 13, "d");
+                    detailRow["SFR205wet"] = this.GetValue(workbook, 1, i, 14, "d");
+                    detailRow["SST212code"] = this.GetValue(workbook, 1, i, 15, "d");
+                    detailRow["SST207remark"] = this.GetValue(workbook, 1, i, 16, "d");
                     // DBNull counts as 0. The three per-weight ratios below divide by this weight.
                     // For example, ups 50 over weight 20 gives fps 2.5.
-                    decimal num9 = (row3["SFR205weight"] == DBNull.Value) ? 0M : Convert.ToDecimal(row3["SFR205weight"].ToString());
-                    decimal num10 = (row3["SFR205ups"] == DBNull.Value) ? 0M : Convert.ToDecimal(row3["SFR205ups"].ToString());
-                    decimal num11 = (row3["SFR205tns"] == DBNull.Value) ? 0M : Convert.ToDecimal(row3["SFR205tns"].ToString());
-                    decimal num8 = (row3["SFR205cps"] == DBNull.Value) ? 0M : Convert.ToDecimal(row3["SFR205cps"].ToString());
-                    if (num9 != 0M)
+                    decimal weight = (detailRow["SFR205weight"] == DBNull.Value) ? 0M : Convert.ToDecimal(detailRow["SFR205weight"].ToString());
+                    decimal ups = (detailRow["SFR205ups"] == DBNull.Value) ? 0M : Convert.ToDecimal(detailRow["SFR205ups"].ToString());
+                    decimal tns = (detailRow["SFR205tns"] == DBNull.Value) ? 0M : Convert.ToDecimal(detailRow["SFR205tns"].ToString());
+                    decimal cps = (detailRow["SFR205cps"] == DBNull.Value) ? 0M : Convert.ToDecimal(detailRow["SFR205cps"].ToString());
+                    if (weight != 0M)
                     {
-                        row3["SFR205fps"] = num10 / num9;
-                        row3["SFR205hps"] = num11 / num9;
-                        row3["SST212Tel1"] = num8 / num9;
+                        detailRow["SFR205fps"] = ups / weight;
+                        detailRow["SFR205hps"] = tns / weight;
+                        detailRow["SST212Tel1"] = cps / weight;
                     }
                 }
                 // Runs after all lines are read, so the trip count from the name overrides any
                 // value taken from column 10.
                 this.ComputDetail(arg_Store);
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
             {
-                Progress.Position(num4);
+                Progress.Position(lineLimit);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportAllPd(DataTable arg_pd, string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             string str = "";
             Workbook workbook = new Workbook(arg_Filname);
             // Unlike the customer import, nothing is saved here. Rows stay in arg_pd for the
@@ -316,8 +316,8 @@ namespace GalteZo.Common.Client
                 for (int i = 1; i <= maxDataRow; i++)
                 {
                     DataTable table;
-                    string str2 = this.GetValue(workbook, 0, i, 1, "d");
-                    if (string.IsNullOrEmpty(str2))
+                    string name = this.GetValue(workbook, 0, i, 1, "d");
+                    if (string.IsNullOrEmpty(name))
                     {
                         break;
                     }
@@ -330,15 +330,15 @@ namespace GalteZo.Common.Client
                     row["SST212ctrl"] = 0;
                     row["OrgID"] = "1";
                     row["SST202orgid"] = BaseOp.Orgid;
-                    string str3 = this.GetValue(workbook, 0, i, 0, "d");
+                    string code = this.GetValue(workbook, 0, i, 0, "d");
                     // A blank code column is filled with the name's initials plus the raw id,
                     // without padding.
-                    if (string.IsNullOrEmpty(str3))
+                    if (string.IsNullOrEmpty(code))
                     {
-                        str3 = BaseOp.GetFirstLetter(str2) + tableId.ToString();
+                        code = BaseOp.GetFirstLetter(name) + tableId.ToString();
                     }
-                    row["SST212no"] = str3;
-                    row["SST212name"] = str2;
+                    row["SST212no"] = code;
+                    row["SST212name"] = name;
                     string str4 = this.GetValue(workbook, 0, i, 2, "d");
                     row["SST212capital"] = str4;
                     row["SST207name"] = this.GetValue(workbook, 0, i, 3, "d");
@@ -390,25 +390,25 @@ namespace GalteZo.Common.Client
                         table = new GetDeclare().DataContent(str4);
                         if ((table != null) && (table.Rows.Count > 0))
                         {
-                            DataRow row3 = table.Rows[0];
-                            row["SST212dect1"] = row3["DeclareCustomsNo"];
-                            row["SST212dect2"] = row3["CustomDeclarationNo"];
-                            string str5 = row3["UscCode"].ToString();
+                            DataRow declareRow = table.Rows[0];
+                            row["SST212dect1"] = declareRow["DeclareCustomsNo"];
+                            row["SST212dect2"] = declareRow["CustomDeclarationNo"];
+                            string uscCode = declareRow["UscCode"].ToString();
                             // A "----" code is stored as empty text.
-                            if (str5 == "----")
+                            if (uscCode == "----")
                             {
-                                str5 = "";
+                                uscCode = "";
                             }
-                            row["SST212dectcode"] = str5;
-                            row["SST212dectename"] = row3["CustomDeclarationName"];
+                            row["SST212dectcode"] = uscCode;
+                            row["SST212dectename"] = declareRow["CustomDeclarationName"];
                         }
                     }
                 }
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
@@ -416,27 +416,27 @@ namespace GalteZo.Common.Client
                 Progress.Position(maxDataRow);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportWhsPd(DataTable arg_pd, string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             // The fixed limit 0x259 (601) is both the progress range and the maximum row read.
             // Later rows are ignored.
-            int num3 = 0x259;
+            int rowLimit = 0x259;
             string str = "";
-            Progress.Progressbar(num3, true);
+            Progress.Progressbar(rowLimit, true);
             Progress.Position(10);
             Application.DoEvents();
             try
             {
                 Workbook workbook = new Workbook(arg_Filname);
-                for (int i = 1; i <= num3; i++)
+                for (int i = 1; i <= rowLimit; i++)
                 {
-                    string str2 = this.GetValue(workbook, 0, i, 1, "d");
-                    if (string.IsNullOrEmpty(str2))
+                    string name = this.GetValue(workbook, 0, i, 1, "d");
+                    if (string.IsNullOrEmpty(name))
                     {
                         break;
                     }
@@ -450,15 +450,15 @@ namespace GalteZo.Common.Client
                     row["SST212fare"] = 0;
                     row["OrgID"] = "1";
                     row["SST202orgid"] = BaseOp.Orgid;
-                    string str3 = this.GetValue(workbook, 0, i, 0, "d");
-                    if (string.IsNullOrEmpty(str3))
+                    string code = this.GetValue(workbook, 0, i, 0, "d");
+                    if (string.IsNullOrEmpty(code))
                     {
                         // With no code, only the initials are used, so two names with the same
                         // initials get the same SST212no.
-                        str3 = BaseOp.GetFirstLetter(str2);
+                        code = BaseOp.GetFirstLetter(name);
                     }
-                    row["SST212no"] = str3;
-                    row["SST212name"] = str2;
+                    row["SST212no"] = code;
+                    row["SST212name"] = name;
                     row["SST212tname"] = this.GetValue(workbook, 0, i, 2, "d");
                     row["SST212bank"] = this.GetValue(workbook, 0, i, 3, "d");
                     row["SST212remark"] = this.GetValue(workbook, 0, i, 4, "d");
@@ -513,38 +513,38 @@ namespace GalteZo.Common.Client
                     }
                     row["SFR021remark"] = this.GetValue(workbook, 0, i, 22, "d");
                 }
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
             {
-                Progress.Position(num3);
+                Progress.Position(rowLimit);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportZone(DataTable arg_table, long arg_whsid, string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             // The limit 0x1f5 (501) caps zone rows, and every zone is attached to arg_whsid.
-            int num3 = 0x1f5;
+            int rowLimit = 0x1f5;
             string str = "";
-            Progress.Progressbar(num3, true);
+            Progress.Progressbar(rowLimit, true);
             Progress.Position(10);
             Application.DoEvents();
             try
             {
                 Workbook workbook = new Workbook(arg_Filname);
-                for (int i = 1; i <= num3; i++)
+                for (int i = 1; i <= rowLimit; i++)
                 {
-                    string str2 = this.GetValue(workbook, 0, i, 1, "d");
-                    if (string.IsNullOrEmpty(str2))
+                    string name = this.GetValue(workbook, 0, i, 1, "d");
+                    if (string.IsNullOrEmpty(name))
                     {
                         break;
                     }
@@ -575,39 +575,39 @@ namespace GalteZo.Common.Client
                     }
                     row["SFR021remark"] = this.GetValue(workbook, 0, i, 5, "d");
                 }
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
             {
-                Progress.Position(num3);
+                Progress.Position(rowLimit);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportBin(DataTable arg_table, long arg_whsid, long arg_zoneID, string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             // Each bin is tied to both the given zone and warehouse ids. The 501-row cap matches
             // the zone import.
-            int num3 = 0x1f5;
+            int rowLimit = 0x1f5;
             string str = "";
-            Progress.Progressbar(num3, true);
+            Progress.Progressbar(rowLimit, true);
             Progress.Position(10);
             Application.DoEvents();
             try
             {
                 Workbook workbook = new Workbook(arg_Filname);
-                for (int i = 1; i <= num3; i++)
+                for (int i = 1; i <= rowLimit; i++)
                 {
-                    string str2 = this.GetValue(workbook, 0, i, 1, "d");
-                    if (string.IsNullOrEmpty(str2))
+                    string name = this.GetValue(workbook, 0, i, 1, "d");
+                    if (string.IsNullOrEmpty(name))
                     {
                         break;
                     }
@@ -634,25 +634,25 @@ namespace GalteZo.Common.Client
                     }
                     row["SFR021remark"] = this.GetValue(workbook, 0, i, 3, "d");
                 }
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
             {
-                Progress.Position(num3);
+                Progress.Position(rowLimit);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportSysCode(DataTable arg_table, string arg_Filname, string arg_codetype)
         {
-            int num = 0;
+            int result = 0;
             Workbook workbook = new Workbook(arg_Filname);
             // Uses MaxDataRow with no margin and has no empty-row stop, so every row up to the
             // last used one becomes a code, blanks included.
@@ -683,11 +683,11 @@ namespace GalteZo.Common.Client
                     }
                     row["LbContrl"] = this.GetValue(workbook, 0, i, 2, "d");
                 }
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
@@ -695,13 +695,13 @@ namespace GalteZo.Common.Client
                 Progress.Position(maxDataRow);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportEmpWork(DataTable arg_Emp, string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             string str = "";
             Workbook workbook = new Workbook(arg_Filname);
             Cells cells = workbook.Worksheets[0].Cells;
@@ -808,11 +808,11 @@ namespace GalteZo.Common.Client
                     }
                 }
                 // Saved once at the end, so a failure partway leaves nothing saved from this file.
-                num = BaseOp.SaveData(arg_Emp, "SFR666", "SFR666id");
+                result = BaseOp.SaveData(arg_Emp, "SFR666", "SFR666id");
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg("文件转入数据出现错误:" + exception.Message);
             }
             finally
@@ -820,7 +820,7 @@ namespace GalteZo.Common.Client
                 Progress.Position(count);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -881,27 +881,27 @@ namespace GalteZo.Common.Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string ToInt(string arg_data)
         {
-            int num;
+            int value;
             // Uses the current culture. Decimal text such as "3.5" fails int.TryParse and becomes
             // "".
-            if (!int.TryParse(arg_data, out num))
+            if (!int.TryParse(arg_data, out value))
             {
                 return "";
             }
-            return num.ToString();
+            return value.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string ToDouble(string arg_data)
         {
-            double num;
+            double value;
             // The result is formatted back with the current culture, so the decimal separator in
             // the returned text follows the machine's settings.
-            if (!double.TryParse(arg_data, out num))
+            if (!double.TryParse(arg_data, out value))
             {
                 return "";
             }
-            return num.ToString();
+            return value.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -989,9 +989,9 @@ namespace GalteZo.Common.Client
             if (rowArray.Length > 0)
             {
                 // The parent id must fit in an int. A null value makes int.Parse throw.
-                int num2 = int.Parse(rowArray[0]["SFR021ParentID"].ToString());
+                int parentId = int.Parse(rowArray[0]["SFR021ParentID"].ToString());
                 StringBuilder builder = new StringBuilder("select count(*) from sfr020 where ");
-                builder.Append(num2);
+                builder.Append(parentId);
                 builder.Append(" and sfr020num='");
                 builder.Append(EscapeSql(placeno));
                 builder.Append("'");
@@ -1029,7 +1029,7 @@ namespace GalteZo.Common.Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportData(DataTable arg_dt, string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             Workbook workbook = new Workbook(arg_Filname);
             int maxDataRow = workbook.Worksheets[0].Cells.MaxDataRow + 6;
             Progress.Progressbar(maxDataRow, true);
@@ -1166,13 +1166,13 @@ namespace GalteZo.Common.Client
                         row["SFR201ext12"] = str10;
                     }
                     row["SFR201remark"] = this.GetValue(workbook, 0, i, 0x1b, "d");
-                    num = BaseOp.SaveData(arg_dt, "SFR201", "SFR201id");
+                    result = BaseOp.SaveData(arg_dt, "SFR201", "SFR201id");
                 }
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
@@ -1180,13 +1180,13 @@ namespace GalteZo.Common.Client
                 Progress.Position(maxDataRow);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportFee(string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             Workbook workbook = new Workbook(arg_Filname);
             int maxDataRow = workbook.Worksheets[0].Cells.MaxDataRow + 6;
             Progress.Progressbar(maxDataRow, true);
@@ -1287,11 +1287,11 @@ namespace GalteZo.Common.Client
                         this.SaveData(ds);
                     }
                 }
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
@@ -1299,13 +1299,13 @@ namespace GalteZo.Common.Client
                 Progress.Position(maxDataRow);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveData(DataSet Arg_Set)
         {
-            int num = 0;
+            int result = 0;
             string saveCmString = "";
             // Header and line SQL are sent in one batch. Changes are accepted only when the batch
             // reports affected rows, so a 0 result leaves them pending.
@@ -1313,19 +1313,19 @@ namespace GalteZo.Common.Client
             saveCmString = saveCmString + BaseOp.SaveSql(Arg_Set.Tables[1], "JFL202", "JFL202id");
             if (saveCmString.Length > 0)
             {
-                num = BaseOp.ExcStr(saveCmString);
-                if (num > 0)
+                result = BaseOp.ExcStr(saveCmString);
+                if (result > 0)
                 {
                     Arg_Set.AcceptChanges();
                 }
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int UpdateContractno(string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             Workbook workbook = new Workbook(arg_Filname);
             int maxDataRow = workbook.Worksheets[0].Cells.MaxDataRow + 6;
             Progress.Progressbar(maxDataRow, true);
@@ -1347,11 +1347,11 @@ namespace GalteZo.Common.Client
                     format = string.Format(format, EscapeSql(str));
                     BaseOp.ExcStr(format);
                 }
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
             finally
@@ -1359,13 +1359,13 @@ namespace GalteZo.Common.Client
                 Progress.Position(maxDataRow);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImportFee(string arg_feetype, string arg_ifGen, string arg_fromtype, string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             try
             {
                 string wk = "";
@@ -1467,14 +1467,14 @@ namespace GalteZo.Common.Client
                 // The message form is closed only on success. An exception leaves it open.
                 NewFrm.Close();
                 BaseOp.Msg("处理完成，共处理[ " + j.ToString() + " ]行提单的总账。");
-                num = 1;
+                result = 1;
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg(exception.Message);
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1507,25 +1507,25 @@ namespace GalteZo.Common.Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveFee(DataSet Arg_Set)
         {
-            int num = 0;
+            int result = 0;
             string saveCmString = "";
             saveCmString = BaseOp.SaveSql(Arg_Set.Tables[0], "sfr240", "sfr240id");
             saveCmString = saveCmString + BaseOp.SaveSql(Arg_Set.Tables[1], "JFL202", "JFL202id");
             if (saveCmString.Length > 0)
             {
-                num = BaseOp.ExcStr(saveCmString);
-                if (num > 0)
+                result = BaseOp.ExcStr(saveCmString);
+                if (result > 0)
                 {
                     Arg_Set.AcceptChanges();
                 }
             }
-            return num;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int ImporItemDecalre(string arg_Filname)
         {
-            int num = 0;
+            int result = 0;
             Workbook workbook = new Workbook(arg_Filname);
             Cells cells = workbook.Worksheets[0].Cells;
             DataTable table = cells.ExportDataTable(0, 0, cells.MaxDataRow + 1, cells.MaxDataColumn + 1, true);
@@ -1584,10 +1584,10 @@ namespace GalteZo.Common.Client
                     string cmdText = string.Format(str14, args);
                     // An update that touches no rows means the invoice is new, so the same values
                     // are inserted with a fresh id.
-                    num = BaseOp.ExcStr(cmdText);
-                    if (num == 0)
+                    result = BaseOp.ExcStr(cmdText);
+                    if (result == 0)
                     {
-                        long num5 = BaseOp.GetTableId("OPT_DECLARE_GOODS");
+                        long goodsId = BaseOp.GetTableId("OPT_DECLARE_GOODS");
                         string str15 = @"
                     insert into [T_PRM_DECLAREGOODS] (sys$uid,invoiceno,GOODSNO,goodsname,goodstaxno,
                     goodstype,markno,goodsmodel,sex,coo,
@@ -1595,7 +1595,7 @@ namespace GalteZo.Common.Client
                     ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}',
                     {10},'{11}',{12},{13},'{14}')";
                         object[] objArray2 = new object[] {
-                            num5.ToString(), EscapeSql(str), EscapeSql(str), EscapeSql(str3), EscapeSql(str4), EscapeSql(columnName), "", EscapeSql(str6),
+                            goodsId.ToString(), EscapeSql(str), EscapeSql(str), EscapeSql(str3), EscapeSql(str4), EscapeSql(columnName), "", EscapeSql(str6),
                             EscapeSql(str7), EscapeSql(str8), SqlNumber(str9), EscapeSql(str10), SqlNumber(str11), SqlNumber(str12), EscapeSql(str13)
                         };
                         str15 = string.Format(str15, objArray2);
@@ -1605,7 +1605,7 @@ namespace GalteZo.Common.Client
             }
             catch (Exception exception)
             {
-                num = -1;
+                result = -1;
                 BaseOp.Msg("文件转入数据出现错误:" + exception.Message);
             }
             finally
@@ -1613,7 +1613,7 @@ namespace GalteZo.Common.Client
                 Progress.Position(count);
                 Progress.Progressbar(0, false);
             }
-            return num;
+            return result;
         }
 
         private static string SqlNumber(string arg_value)
