@@ -69,10 +69,10 @@ namespace MyControls
 		private void CreateTable(DataTable arg_table)
 		{
 
-			string Text = "";
-			string Name = "";
-			int Order = 0;
-			int Width = 0;
+			string colText = "";
+			string colName = "";
+			int colOrder = 0;
+			int colWidth = 0;
 
 			arg_table.Columns.Add("Text", System.Type.GetType("System.String"));
 			arg_table.Columns.Add("Name", System.Type.GetType("System.String"));
@@ -81,22 +81,22 @@ namespace MyControls
 			arg_table.Columns.Add("Width", System.Type.GetType("System.Int32"));
 			foreach (DataGridViewColumn col in MyView.Columns)
 			{
-				Text = col.HeaderText;
-				Name = col.Name;
-				Order = col.DisplayIndex;
-				Width = col.Width;
+				colText = col.HeaderText;
+				colName = col.Name;
+				colOrder = col.DisplayIndex;
+				colWidth = col.Width;
 				// Only columns that are visible and have a header become rows. Hidden or untitled
 				// columns never appear in the default list.
-				if (col.Visible && Text!="")
+				if (col.Visible && colText!="")
 				{
 					DataRow row = arg_table.NewRow();
-					row["Text"] = Text;
-					row["Name"] = Name;
+					row["Text"] = colText;
+					row["Name"] = colName;
 					// Visible is stored as 1/0 to match the check box column's TrueValue "1" and
 					// FalseValue "0".
 					row["Visible"] = 1;
-					row["Order"] = Order;
-					row["Width"] = Width;
+					row["Order"] = colOrder;
+					row["Width"] = colWidth;
 					arg_table.Rows.Add(row);
 				}
 			}
