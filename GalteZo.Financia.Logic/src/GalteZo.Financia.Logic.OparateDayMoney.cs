@@ -17,8 +17,7 @@ namespace GalteZo.Financia.Logic
 		//--查询记录是否已审批
 		public string isAuditing(Int64 arg_DayMoney_Mid)
 		{
-			string v_value=BaseOp.GetValue("select isAudit from T_DayMoney where DayMoney_Mid="+arg_DayMoney_Mid.ToString()+"");
-			return v_value;
+			return BaseOp.GetValue("select isAudit from T_DayMoney where DayMoney_Mid="+arg_DayMoney_Mid.ToString()+"");
 		}
 	
 		//--取得插入行生成的数据集返回。
@@ -57,8 +56,7 @@ namespace GalteZo.Financia.Logic
         public DataTable DayMoneyAuditList(string Arg_where)
         {
             string ms_Str = "exec P_DayMoneyAudit_List " + BaseOp.Userid.ToString() +"";
-            DataTable dt = BaseOp.GetDt(ms_Str);
-            return dt;
+            return BaseOp.GetDt(ms_Str);
         }
 		//--完成返回单行记录集。
 		public DataSet RetrieveRow(string Arg_DayMoney_MID,string arg_orgid,string arg_date)
@@ -72,10 +70,7 @@ namespace GalteZo.Financia.Logic
 			//--稽查员
             ms_STR = ms_STR + " Select * from V_Financial_BillClose Where  orgid=" + SqlNumber(arg_orgid) + " and jcrq = '" + SqlText(arg_date) + "'";
 
-			DataSet MSet = new DataSet();
-			MSet = BaseOp.GetDs(ms_STR) ;
-
-			return MSet;
+			return BaseOp.GetDs(ms_STR);
 		}
         //日报过账显示
         public DataSet RetrieveRow(string arg_orgid, string arg_date)
@@ -89,10 +84,7 @@ namespace GalteZo.Financia.Logic
 			//--稽查员
             ms_STR = ms_STR + " Select * from V_Financial_BillClose Where  orgid=" + SqlNumber(arg_orgid) + " and jcrq = '" + SqlText(arg_date) + "'";
 
-            DataSet MSet = new DataSet();
-            MSet = BaseOp.GetDs(ms_STR);
-
-            return MSet;
+            return BaseOp.GetDs(ms_STR);
         }
 
         /// <summary>
@@ -104,10 +96,7 @@ namespace GalteZo.Financia.Logic
             //--结算员
             ms_STR = ms_STR + " Select * from V_Financial_BillClose Where  orgid=" + SqlNumber(arg_orgid) + " and cwrq = '" + SqlText(arg_date) + "'";
 
-            DataSet MSet = new DataSet();
-            MSet = BaseOp.GetDs(ms_STR);
-
-            return MSet;
+            return BaseOp.GetDs(ms_STR);
         }
 		
 
@@ -167,8 +156,7 @@ namespace GalteZo.Financia.Logic
 		//--查询结算单号记录是否已审批
 		public string isBillAudit(Int64 arg_Contractid)
 		{
-			string v_value=BaseOp.GetValue("select isAudit from T_BillClose where ContractID="+arg_Contractid.ToString()+"");
-			return v_value;
+			return BaseOp.GetValue("select isAudit from T_BillClose where ContractID="+arg_Contractid.ToString()+"");
 		}
 
 		//--完成审批处理

@@ -180,9 +180,7 @@ public DataSet RetrieveRow(long Arg_BackMoneyID)
                                                                ",wi.collectdept,wi.collectdeptcode , wi.collectdeptname ,wi.isprovideforcashflow ,wi.auditstate ,wi.billstate  from collectreg wi where wi.collectregid =");
 			strSqlStatement.Append(Arg_BackMoneyID);
 
-			DataSet ds = new DataSet();
-			ds = GalteZo.Common.Client.BaseOp.GetDs(strSqlStatement.ToString());
-			return ds;
+			return GalteZo.Common.Client.BaseOp.GetDs(strSqlStatement.ToString());
 		}
 
 		

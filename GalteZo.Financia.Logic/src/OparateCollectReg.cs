@@ -198,9 +198,7 @@ namespace GalteZo.Financia.Logic
         {
             string strSql = " select * from  cr_register where  idra =" + Arg_CollectRegID.ToString();
             strSql = strSql + " declare @Arg_CollectRegID int select @Arg_CollectRegID="+ Arg_CollectRegID.ToString() + "select * from  cr_registerbody where  [idra] = @Arg_CollectRegID";
-            DataSet myDataset = new DataSet();
-            myDataset = BaseOp.GetDs(strSql);
-            return myDataset;
+            return BaseOp.GetDs(strSql);
         }
 
 
@@ -212,9 +210,7 @@ namespace GalteZo.Financia.Logic
         {
             string strSql = "select * from  cr_register where  idra =" + Arg_CollectRegID.ToString();
             strSql = strSql + " declare @Arg_CollectRegID int select @Arg_CollectRegID=" + Arg_CollectRegID.ToString() + "select * from  cr_registerbody where  [idra] = @Arg_CollectRegID";
-            DataSet myDataset = new DataSet();
-            myDataset = BaseOp.GetDs(strSql);
-            return myDataset;
+            return BaseOp.GetDs(strSql);
         }
 
 

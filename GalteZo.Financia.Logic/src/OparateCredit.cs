@@ -194,9 +194,7 @@ namespace GalteZo.Financia.Logic
                      + " Where CreditID = " + Arg_CreditID.ToString() + " Order by FID ";
             St = St + " Select * From CREDITACCESSORY  " + " Where CreditID = " + Arg_CreditID.ToString() + " Order by Clause ";
 
-            DataSet Arg_CustomerSet = new DataSet();
-            Arg_CustomerSet= BaseOp.GetDs(St);
-            return Arg_CustomerSet;
+            return BaseOp.GetDs(St);
         }
 
         public int  DelBill(long Arg_CreditID)

@@ -92,11 +92,7 @@ namespace GalteZo.Financia.Logic
             string sql = "select * from ssm_customs_declaration_doc a where a.customs_declaration_doc_id = " + Arg_TableId.ToString();
             sql = sql + " select * from ssm_customs_declaration_doc_detail a where a.customs_declaration_doc_id = " + Arg_TableId.ToString() + " order by item_no ";
 
-            DataSet Set = new DataSet();
-
-            Set = BaseOp.GetDs(sql);
-
-            return Set;
+            return BaseOp.GetDs(sql);
         }
 
         public Int32 SaveData(DataSet Arg_Set)

@@ -192,9 +192,7 @@ namespace GalteZo.Financia.Logic
             Lo_Where = "select * from tb_Fi_AccBill where Accbill_MID=" + arg_Accbill_MID.ToString();
             Lo_Where = Lo_Where + " select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
             Lo_Where = Lo_Where + " select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
-            DataSet Lo_ListSet = new DataSet();
-            Lo_ListSet = BaseOp.GetDs(Lo_Where);
-            return Lo_ListSet;
+            return BaseOp.GetDs(Lo_Where);
         }
         public DataSet RetrieveRow_CarryFee(long arg_Accbill_MID)
         {
@@ -202,9 +200,7 @@ namespace GalteZo.Financia.Logic
             Lo_Where = "select * from tb_Fi_AccBill where Accbill_MID=" + arg_Accbill_MID.ToString();
             Lo_Where = Lo_Where + " select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
             Lo_Where = Lo_Where + " select * from tb_Fi_AccbillItem where Accbill_MID=" + arg_Accbill_MID.ToString() + " order by Accbill_MItemID";
-            DataSet Lo_ListSet = new DataSet();
-            Lo_ListSet = BaseOp.GetDs(Lo_Where);
-            return Lo_ListSet;
+            return BaseOp.GetDs(Lo_Where);
         }
         /// <summary>
         /// 单据保存
@@ -470,9 +466,7 @@ namespace GalteZo.Financia.Logic
         public DataSet SelectDeposit()
         {
             string Lo_Sql = StringResources.StringLookup.D75ygOBQH(10640);
-            DataSet Lo_ListSet = new DataSet();
-            Lo_ListSet = BaseOp.GetDs(Lo_Sql);
-            return Lo_ListSet;
+            return BaseOp.GetDs(Lo_Sql);
         }
         public void CreateYsYfSubject(string arg_billtype, string arg_csid, string arg_csname)
         {

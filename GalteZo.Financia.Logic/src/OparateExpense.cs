@@ -106,9 +106,7 @@ namespace GalteZo.Financia.Logic
         {
             string msql = "/*f22f68e8e24abd3d85bbccf81c5dc5e5|OparateExpense|RetrieveRow*/ select * from Grd_Accexpense_M where Accbill_MID=" + Arg_Accbill_MID.ToString();
             string dsql = "/*f22f68e8e24abd3d85bbccf81c5dc5e5|OparateExpense|RetrieveRow*/ select * from Grd_Accexpense_D where Accbill_MID=" + Arg_Accbill_MID.ToString();
-            DataSet MDataSet = new DataSet();
-            MDataSet = BaseOp.GetDs(msql + dsql);
-            return MDataSet;
+            return BaseOp.GetDs(msql + dsql);
         }
         #endregion
 

@@ -64,9 +64,7 @@ namespace GalteZo.Financia.Logic
             strSql += ") A left join "
                         + "(SELECT DM5001,DM5004,DM5007 FROM TMTDM5 ) B ON A.DM6009=B.DM5001 LEFT JOIN "
                         + "(select DJ6001,DJ6004 from TMTDJ6 where (DJ6005=" + BaseOp.Userid.ToString() + " or DJ6009=" + BaseOp.Userid.ToString() + ") group by DJ6001,DJ6004,DJ6005) C ON A.DM6012=C.DJ6001";           
-            DataSet ds = new DataSet();
-            ds = BaseOp.GetDs(strSql);
-            return ds;
+            return BaseOp.GetDs(strSql);
         }
         public int SaveData(DataSet Arg_Set)
         {

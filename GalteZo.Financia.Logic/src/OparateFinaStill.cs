@@ -132,9 +132,7 @@ namespace GalteZo.Financia.Logic
                             union all
                             select orgid sorg, orgcode sorgcode, deptname sdept , deptid from usr
                             ) w on w.orgid = a.Exchdeptid LEFT JOIN ( SELECT depid, max( depname ) deptname FROM orgpersonrelation where dr = 0 GROUP BY depid ) org ON w.orgid = org.depid where a.FinaStillID = " + Arg_FinaStillID.ToString() + ";";
-            DataSet _Set = new DataSet();
-            _Set = BaseOp.GetDs(tsql);
-            return _Set;
+            return BaseOp.GetDs(tsql);
         }
         /// <summary>
         /// 删除单据

@@ -109,9 +109,7 @@ namespace GalteZo.Financia.Logic
         {
             string str = "select * from Accbill_M where Accbill_MID=" + Arg_Accbill_MID.ToString();
             string str1 = "select * from Accbill_D where Accbill_MID='" + Arg_Accbill_MID.ToString() + "'";
-            DataSet Accbill = new DataSet();
-            Accbill = GalteZo.Common.Client.BaseOp.GetDs(str + str1);
-            return Accbill;
+            return GalteZo.Common.Client.BaseOp.GetDs(str + str1);
         }
         public int SaveData(DataSet Arg_Set)
         {

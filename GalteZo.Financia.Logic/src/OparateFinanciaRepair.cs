@@ -123,9 +123,7 @@ namespace GalteZo.Financia.Logic
         {
             string str = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11612) + Arg_Accbill_MID.ToString();
             string str2 = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11716) + Arg_Accbill_MID.ToString() + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10126);
-            DataSet set = new DataSet();
-            set = BaseOp.GetDs(str + str2);
-            return set;
+            return BaseOp.GetDs(str + str2);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -104,11 +104,7 @@ namespace GalteZo.Financia.Logic
             string sql = "select * from sys_financial_document a where a.financial_doc_id = " + Arg_TableId.ToString();
             sql = sql + " select * from sys_financial_document_sub_level a where a.financial_doc_id = " + Arg_TableId.ToString() + " order by item_no ";
 
-            DataSet Set = new DataSet();
-
-            Set = BaseOp.GetDs(sql);
-
-            return Set;
+            return BaseOp.GetDs(sql);
         }
 
         public Int32 SaveData(DataSet Arg_Set)

@@ -17,8 +17,7 @@ namespace GalteZo.Financia.Logic
     [MethodImpl(MethodImplOptions.NoInlining)]
     public string isAuditing(long arg_Guarantee_Mid)
     {
-      string str = BaseOp.GetValue(StringResources.StringLookup.D75ygOBQH(22346) + arg_Guarantee_Mid.ToString() + StringResources.StringLookup.D75ygOBQH(310));
-      return str;
+      return BaseOp.GetValue(StringResources.StringLookup.D75ygOBQH(22346) + arg_Guarantee_Mid.ToString() + StringResources.StringLookup.D75ygOBQH(310));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -122,9 +121,7 @@ namespace GalteZo.Financia.Logic
     {
       string str1 = StringResources.StringLookup.D75ygOBQH(23144) + Arg_Guarantee_MID.ToString();
       string str2 = StringResources.StringLookup.D75ygOBQH(23242) + Arg_Guarantee_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2502);
-      DataSet dataSet = new DataSet();
-      DataSet strX = BaseOp.GetDs(str1 + str2);
-      return strX;
+      return BaseOp.GetDs(str1 + str2);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -158,8 +155,7 @@ namespace GalteZo.Financia.Logic
     {
       string strX = StringResources.StringLookup.D75ygOBQH(23366) + Arg_Guarantee_MID.ToString();
       string str = strX + StringResources.StringLookup.D75ygOBQH(23478) + Arg_Guarantee_MID.ToString();
-      int num3 = BaseOp.ExcStr(str);
-      return num3;
+      return BaseOp.ExcStr(str);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -286,15 +282,13 @@ namespace GalteZo.Financia.Logic
     public int InvCount(long arg_Guarantee_MID)
     {
       string strX = StringResources.StringLookup.D75ygOBQH(3840) + arg_Guarantee_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2502);
-      int num = int.Parse(BaseOp.GetValue(strX));
-      return num;
+      return int.Parse(BaseOp.GetValue(strX));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public DataTable SelectJob(string arg_where)
     {
-      DataTable dataTable = BaseOp.GetDt(StringResources.StringLookup.D75ygOBQH(23824) + BaseOp.Orgid.ToString() + arg_where + StringResources.StringLookup.D75ygOBQH(23930));
-      return dataTable;
+      return BaseOp.GetDt(StringResources.StringLookup.D75ygOBQH(23824) + BaseOp.Orgid.ToString() + arg_where + StringResources.StringLookup.D75ygOBQH(23930));
     }
   }
 }

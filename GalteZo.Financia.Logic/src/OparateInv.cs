@@ -125,9 +125,7 @@ namespace  GalteZo.Financia.Logic
             strsql = strsql + " Select * from F_Inv_D where Inv_MID =" + Arg_Inv_MID.ToString() + "";
             strsql = strsql + " Select * from F_Inv_SpD where Inv_MID =" + Arg_Inv_MID.ToString() + "";
             strsql = strsql + " Select * from F_Inv_Account where Inv_MID =" + Arg_Inv_MID.ToString() + "";
-            DataSet ds = new DataSet();
-            ds = BaseOp.GetDs(strsql);
-            return ds;
+            return BaseOp.GetDs(strsql);
 
         }
         /// <summary>

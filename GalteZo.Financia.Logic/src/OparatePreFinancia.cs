@@ -129,9 +129,7 @@ namespace GalteZo.Financia.Logic
             sqlstr += "; select * from dbo.accbill_d where Accbill_ID =" + arg_Accbill_MID.ToString() + " order by Accbill_D_ID";
             sqlstr += "; select * from dbo.accbill_d_jie where Accbill_ID =" + arg_Accbill_MID.ToString();
             sqlstr += "; select * from dbo.accbill_d_daike where Accbill_ID =" + arg_Accbill_MID.ToString() + " order by Accbill_D_ID";
-            DataSet ds= new DataSet();
-              ds= BaseOp.GetDs(sqlstr);
-            return ds;
+            return BaseOp.GetDs(sqlstr);
         }
 
          //增加保存方法
@@ -504,9 +502,7 @@ where (c.demo1 <>'33' or c.demo1 is null)
          public DataSet SelectDeposit()
         {
             string sqlstr = "select * from dbo.accbill_d_daike_view where org_currstillamt >0";
-            DataSet ds = new DataSet();
-            ds = BaseOp.GetDs(sqlstr);
-            return ds;
+            return BaseOp.GetDs(sqlstr);
         }
 
          //调用存储过程创建月初余额

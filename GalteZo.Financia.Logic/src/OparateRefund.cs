@@ -17,8 +17,7 @@ namespace GalteZo.Financia.Logic
 
         public string isAuditing(long Arg_RefundID)
         {
-            string strTemp = BaseOp.GetValue("select Auditing from T_REFUNDMOVE where ID=" + Arg_RefundID.ToString() + " and Auditing in('1','2')");
-            return strTemp;
+            return BaseOp.GetValue("select Auditing from T_REFUNDMOVE where ID=" + Arg_RefundID.ToString() + " and Auditing in('1','2')");
         }
 
         public void IniRefund(DataTable arg_table)
@@ -172,9 +171,7 @@ namespace GalteZo.Financia.Logic
         {
 
             string sqlTemp = "select * from t_refundrow where ID=" + Arg_RefundID.ToString();
-            DataSet dstemp = new DataSet();
-            dstemp = BaseOp.GetDs(sqlTemp);
-            return dstemp;
+            return BaseOp.GetDs(sqlTemp);
         }
 
         public int DelBill(long Arg_RefundID)
