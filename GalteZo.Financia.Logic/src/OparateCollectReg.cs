@@ -245,8 +245,7 @@ namespace GalteZo.Financia.Logic
         public int SaveData(DataSet Arg_Set)
         {
             int myreturn = 0;
-            string myStrSql = "";
-            myStrSql = BaseOp.SaveSql(Arg_Set.Tables[0], "cr_register", "idra");
+            string myStrSql = BaseOp.SaveSql(Arg_Set.Tables[0], "cr_register", "idra");
             myStrSql += BaseOp.SaveSql(Arg_Set.Tables[1], "cr_registerfile", "cfilename");
             if (myStrSql.Length > 0)
             {
@@ -266,8 +265,7 @@ namespace GalteZo.Financia.Logic
         public int SaveYeData(DataSet Arg_Set)
         {
             int myreturn = 0;
-            string myStrSql = "";
-            myStrSql = BaseOp.SaveSql(Arg_Set.Tables[0], "cr_register", "idra");
+            string myStrSql = BaseOp.SaveSql(Arg_Set.Tables[0], "cr_register", "idra");
             myStrSql += BaseOp.SaveSql(Arg_Set.Tables[1], "cr_registerfile", "cfilename");
             if (myStrSql.Length > 0)
             {

@@ -537,8 +537,7 @@ namespace GalteZo.Financia.Logic
             DataRow row = null;
             string Lo_Sql = "select * from tb_Fi_AccBill where Accbill_MID=" + arg_accbill_mid.ToString() + " ";
             Lo_Sql = Lo_Sql + "select  * from tb_Sys_Organization where Org_MID=" + arg_accbill_mid.ToString() + " ";
-            DataSet Lo_ListSet = new DataSet();
-            Lo_ListSet = BaseOp.GetDs(Lo_Sql);
+            DataSet Lo_ListSet = BaseOp.GetDs(Lo_Sql);
             if (Lo_ListSet.Tables[1].Rows.Count == 0)
             {
                 row = Lo_ListSet.Tables[1].NewRow();
@@ -747,8 +746,7 @@ namespace GalteZo.Financia.Logic
         private int SaveGathering(DataSet Arg_Set)
         {
             int flag = 0;
-            string all_item = "";
-            all_item = BaseOp.SaveSql(Arg_Set.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+            string all_item = BaseOp.SaveSql(Arg_Set.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
             all_item += BaseOp.SaveSql(Arg_Set.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
             if (all_item.Length > 0)
             {
@@ -768,8 +766,7 @@ namespace GalteZo.Financia.Logic
             {
                 string Lo_kh = Lo_dt.Rows[0]["Accbill_csid"].ToString();
                 string Lo_Jobno = BaseOp.GetValue("select Accbill_kh from vi_financial where kh_csid=" + Lo_kh);
-                string Lo_qcamt = "";
-                Lo_qcamt = Lo_dt.Compute("sum(Confirmamt)", "").ToString();
+                string Lo_qcamt = Lo_dt.Compute("sum(Confirmamt)", "").ToString();
                 string Lo_Sql = StringResources.StringLookup.D75ygOBQH(14464) + arg_accbill_mid.ToString() + StringResources.StringLookup.D75ygOBQH(14668);
                 Lo_Sql = Lo_Sql + StringResources.StringLookup.D75ygOBQH(14748) + arg_accbill_mid.ToString() + StringResources.StringLookup.D75ygOBQH(15132);
                 DataSet ds = BaseOp.GetDs(Lo_Sql);
@@ -816,8 +813,7 @@ namespace GalteZo.Financia.Logic
                         Lr_Row["Accbill_Fcost"] = dr_1["Confirmamt"];
                         Lr_Row["Accbill_BillState"] = "未审核";
                     }
-                    string arg = "";
-                    arg = BaseOp.SaveSql(ls_ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+                    string arg = BaseOp.SaveSql(ls_ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
                     arg += BaseOp.SaveSql(ls_ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
                     if (arg.Length > 0)
                     {
@@ -859,8 +855,7 @@ namespace GalteZo.Financia.Logic
                             Lr_Row["Accbill_BillState"] = "未审核";
                         }
                     }
-                    string arg = "";
-                    arg = BaseOp.SaveSql(ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+                    string arg = BaseOp.SaveSql(ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
                     arg += BaseOp.SaveSql(ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
                     if (arg.Length > 0)
                     {
@@ -945,8 +940,7 @@ namespace GalteZo.Financia.Logic
             DataTable Lo_Dt = BaseOp.GetDt("select  *,Csfcost as Accbill_Orgfee  from vi_fi_Acccashbill where Accbill_MID=" + arg_accbill_mid);
             if (Lo_Dt.Rows.Count > 0)
             {
-                string Lo_Orgfee = "";
-                Lo_Orgfee = Lo_Dt.Compute("sum(Accbill_Orgfee)", "").ToString();
+                string Lo_Orgfee = Lo_Dt.Compute("sum(Accbill_Orgfee)", "").ToString();
 
                 string Lo_Sql = StringResources.StringLookup.D75ygOBQH(16114) + arg_accbill_mid.ToString() + StringResources.StringLookup.D75ygOBQH(14668);
                 Lo_Sql = Lo_Sql + StringResources.StringLookup.D75ygOBQH(14748) + arg_accbill_mid.ToString() + StringResources.StringLookup.D75ygOBQH(15132);
@@ -994,8 +988,7 @@ namespace GalteZo.Financia.Logic
                         Lr_Row["Accbill_Fcost"] = Dr_1["Accbill_Fcost"];
                         Lr_Row["Accbill_BillState"] = "未审核";
                     }
-                    string Lo_sql = "";
-                    Lo_sql = BaseOp.SaveSql(ls_ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+                    string Lo_sql = BaseOp.SaveSql(ls_ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
                     Lo_sql += BaseOp.SaveSql(ls_ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
                     if (Lo_sql.Length > 0)
                     {
@@ -1036,8 +1029,7 @@ namespace GalteZo.Financia.Logic
                             Lr_Row["Accbill_BillState"] = "未审核";
                         }
                     }
-                    string Lo_sql = "";
-                    Lo_sql = BaseOp.SaveSql(ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
+                    string Lo_sql = BaseOp.SaveSql(ds.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
                     Lo_sql += BaseOp.SaveSql(ds.Tables[1], "tb_Fi_AccBillItem", "Accbill_MItemID");
                     if (Lo_sql.Length > 0)
                     {

@@ -26,8 +26,7 @@ namespace GalteZo.Financia.Logic
         {
             string sql = " select * from Grd_Accexpense_M ";
             string wheresql = " where Accbill_MID=0 ";
-            DataSet ds = new DataSet();
-            ds = BaseOp.GetDs(sql + wheresql + " select * from Grd_Accexpense_D where 1=2");
+            DataSet ds = BaseOp.GetDs(sql + wheresql + " select * from Grd_Accexpense_D where 1=2");
             System.Data.DataRow dr = ds.Tables[0].NewRow();
             Int64 TABLE_ID = BaseOp.GetTableId("Grd_Accexpense_M");
             dr["Accbill_MID"] = TABLE_ID;
@@ -596,8 +595,7 @@ namespace GalteZo.Financia.Logic
         public int SaveFee(DataSet Arg_Set)
         {
             int X = 0;
-            string Msql = "";
-            Msql = BaseOp.SaveSql(Arg_Set.Tables[0], "Grd_Fi_Trx_Hdr", "trx_hdr_id");
+            string Msql = BaseOp.SaveSql(Arg_Set.Tables[0], "Grd_Fi_Trx_Hdr", "trx_hdr_id");
             Msql += BaseOp.SaveSql(Arg_Set.Tables[1], "Grd_Fi_Trx_Item", "trx_hdr_id,trx_item_id");
             if (Msql.Length > 0)
             {

@@ -150,8 +150,7 @@ namespace GalteZo.Financia.Logic
         public int SaveData(DataSet Arg_Set)
         {
             int Int_Result = 0;
-            string Str_prftsql = "";
-            Str_prftsql = BaseOp.SaveSql(Arg_Set.Tables[0], "finastill", "FinaStillID");
+            string Str_prftsql = BaseOp.SaveSql(Arg_Set.Tables[0], "finastill", "FinaStillID");
             Str_prftsql += BaseOp.SaveSql(Arg_Set.Tables[1], "FinaStillFile", "FinaStillFileID");
             if (Str_prftsql.Length > 0)
             {

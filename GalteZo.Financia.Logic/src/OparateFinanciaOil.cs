@@ -101,8 +101,7 @@ namespace GalteZo.Financia.Logic
         }
         public DataTable RetrieveList(string Arg_billtype, string Arg_where)
         {
-            string str = "";
-            str = "select * from Accbill_M where billtype='" + (Arg_billtype ?? "").Replace("'", "''") + "' " + Arg_where + " order by Accbill_MID desc";
+            string str = "select * from Accbill_M where billtype='" + (Arg_billtype ?? "").Replace("'", "''") + "' " + Arg_where + " order by Accbill_MID desc";
             return GalteZo.Common.Client.BaseOp.GetDt(str);
         }
         public DataSet RetrieveRow(long Arg_Accbill_MID)

@@ -39,8 +39,7 @@ namespace  GalteZo.Financia.Logic
 
 
 
-            DataSet ds = new DataSet();
-            ds = BaseOp.GetDs(strsql);
+            DataSet ds = BaseOp.GetDs(strsql);
             DataRow row = ds.Tables[0].NewRow();
 
             NewID = BaseOp.GetTableId("F_Inv_M");
@@ -221,8 +220,7 @@ namespace  GalteZo.Financia.Logic
 
         public DataTable GetBankInfo(string arg_csid)
         {
-            string sql = "";
-            sql = "select csid,csname,yhzh,khyh from f_csinfo where csid = " + SqlNumber(arg_csid) + " Order by yhzh asc";
+            string sql = "select csid,csname,yhzh,khyh from f_csinfo where csid = " + SqlNumber(arg_csid) + " Order by yhzh asc";
             return BaseOp.GetDt(sql);
 
         }

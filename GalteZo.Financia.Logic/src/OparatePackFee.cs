@@ -8,9 +8,7 @@ public class OparatePackFee
 	[MethodImpl(MethodImplOptions.NoInlining)]
 public int IfExistbillno(string Arg_billno)
 {
-	int functionReturnValue = 0;
-	functionReturnValue = int.Parse(BaseOp.GetValue("select count(store_id)  from fl_packfee_m where store_no='"+(Arg_billno ?? "").Replace("'","''")+"'" ));
-	return functionReturnValue;
+	return int.Parse(BaseOp.GetValue("select count(store_id)  from fl_packfee_m where store_no='"+(Arg_billno ?? "").Replace("'","''")+"'" ));
 }
 	[MethodImpl(MethodImplOptions.NoInlining)]
 public void  IniStore(DataTable arg_table)
@@ -177,9 +175,7 @@ public DataSet RetrieveRow(long Arg_StoreID)
 	string strSql = "select a.*,b.organize_name,c.warehouse_name from fl_packfee_m a,cbo_organize b,cbo_warehouse c Where b.organize_id=a.yhr_name and a.wh_ID=c.wh_id(+) and a.store_id="+Arg_StoreID.ToString()+";";
 	strSql=strSql+"select * from FL_PACKFEE_M where store_ID="+Arg_StoreID.ToString()+";";
 	strSql=strSql+"select * from FL_Packfee_D where store_ID="+Arg_StoreID.ToString()+" order by fee_id desc ;";
-	DataSet tmpSet = new DataSet();
-	tmpSet = BaseOp.GetDs(strSql);
-	return  tmpSet;
+	return BaseOp.GetDs(strSql);
 }
 	[MethodImpl(MethodImplOptions.NoInlining)]
 public string CanIfDele(long arg_StoreID)

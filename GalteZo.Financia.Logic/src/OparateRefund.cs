@@ -185,8 +185,7 @@ namespace GalteZo.Financia.Logic
         public int SaveData(DataSet Arg_Set)
         {
             int intAns = 0;
-            string strTemp = "";
-            strTemp = BaseOp.SaveSql(Arg_Set.Tables[0], "t_refundrow", "ID");
+            string strTemp = BaseOp.SaveSql(Arg_Set.Tables[0], "t_refundrow", "ID");
             if (strTemp.Length > 0)
             {
                 intAns = BaseOp.ExcStr(strTemp);

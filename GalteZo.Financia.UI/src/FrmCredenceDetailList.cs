@@ -310,8 +310,7 @@ namespace GalteZo.Financia.UI
             if (BaseOp.Msg("你确定要删除该行记录？", 2) == DialogResult.Yes)
             {
                 //单据ID
-                long id = 0;
-                id = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["CredenceID"].Value.ToString());
+                long id = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["CredenceID"].Value.ToString());
 
 
                 //最终用来判断的 凭证类型

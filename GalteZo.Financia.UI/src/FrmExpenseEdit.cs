@@ -459,8 +459,7 @@ namespace GalteZo.Financia.UI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void IniDDW()  // DataDropDownWindow 初始化
         {
-            DataTable zp_table = null;
-            zp_table = GalteZo.Common.Client.GetBaseData.UserDept;
+            DataTable zp_table = GalteZo.Common.Client.GetBaseData.UserDept;
             this.dept.DisplayField = "dept";
             this.dept.SetFilterCol = "dept";
             this.dept.SetColName = "dept";
@@ -670,8 +669,7 @@ namespace GalteZo.Financia.UI
         //搜索业务员
         private void pic_oparater_Click(object sender, EventArgs e)
         {
-            DataRow[] dr = null;
-            dr = BaseOp.SelectDriver("客户");
+            DataRow[] dr = BaseOp.SelectDriver("客户");
             if (dr != null)
             {
                 this.payee.Text = dr[0]["Opername"].ToString();

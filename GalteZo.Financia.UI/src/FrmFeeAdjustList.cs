@@ -145,8 +145,7 @@ namespace GalteZo.Financia.UI
                     }
                     if (BaseOp.Msg("确认删除单据吗", 2) == DialogResult.Yes)
                     {
-                        long mingxid = 0;
-                        mingxid = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["accbill_MID"].Value.ToString());
+                        long mingxid = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["accbill_MID"].Value.ToString());
                         string Writeoff = MainList.Rows[MainList.CurrentRow.Index].Cells["AccType"].Value.ToString();
                         Logic.DelAdjustBill(mingxid, Writeoff);
                         string Accbillno = MainList["accbillno", MainList.CurrentRow.Index].Value.ToString();

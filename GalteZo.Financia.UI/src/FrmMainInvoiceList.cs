@@ -164,8 +164,7 @@ namespace GalteZo.Financia.UI
 
             if (BaseOp.Msg("正要删除数据记录吗?", 2) == DialogResult.Yes)
             {
-                long IdValue = 0;
-                IdValue = long.Parse(this.MainList.Rows[this.MainList.CurrentRow.Index].Cells["Inv_Mid"].Value.ToString());
+                long IdValue = long.Parse(this.MainList.Rows[this.MainList.CurrentRow.Index].Cells["Inv_Mid"].Value.ToString());
                 string out1 = MainList["Auditing", this.MainList.CurrentRow.Index].Value.ToString();
 
                 if (out1 == "未审" || out1 == "退审")

@@ -116,8 +116,7 @@ namespace GalteZo.Financia.UI
                     // Despite the variable name, this holds the fee_mid of the selected document,
                     // and that is the value passed to CanIfDele and DeleFeeRowList.
                     selected_fee_did = long.Parse(this.Fee_M_List.Rows[CURRENT_ROW].Cells["fee_mid"].Value.ToString());
-                    string Message = "";
-                    Message = this.Logic.CanIfDele(selected_fee_did);
+                    string Message = this.Logic.CanIfDele(selected_fee_did);
                     // A document that already has a tax certificate is never deleted; only the
                     // "isGenFee" answer blocks it.
                     if (Message == "isGenFee")
