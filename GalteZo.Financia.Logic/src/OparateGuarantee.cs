@@ -186,7 +186,7 @@ namespace GalteZo.Financia.Logic
       DataRow[] Arg_SelectRow)
     {
       int num = 0;
-      DataRow row = (DataRow) null;
+      DataRow row = null;
       long tableId = 0;
       Progress.Progressbar(Arg_SelectRow.Length, true);
       Application.DoEvents();
@@ -224,7 +224,7 @@ namespace GalteZo.Financia.Logic
       DataRow[] Arg_SelectRow)
     {
       int num1 = 0;
-      DataRow row = (DataRow) null;
+      DataRow row = null;
       long tableId = 0;
       Progress.Progressbar(Arg_SelectRow.Length, true);
       Application.DoEvents();
