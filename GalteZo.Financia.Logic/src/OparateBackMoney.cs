@@ -73,7 +73,6 @@ public DataSet InsertRow()
 			DataSet ds = new DataSet();
 			DataTable  dt = new DataTable();
 			this.IniCollectReg(dt);
-			DataTable dt_detail = new DataTable();
 
 			ds.Tables.Add(dt);
 

@@ -592,8 +592,6 @@ namespace GalteZo.Financia.Logic
         #region 自动无需往来核销
         public long AutoGathering(string arg_accbill_mid)
         {
-            int flag = 0;
-            int flag1 = 0;
             long return_accbill_mid = 0;
             string Lo_jobno = "";
             string Lo_billno = "";
@@ -631,9 +629,9 @@ namespace GalteZo.Financia.Logic
                     }
                     else
                     {
-                        flag = UpdateGathering(ds, Lo_csid, Lo_csname, Lo_remark, Lo_total, Lo_amt, Lo_amt2);
+                        UpdateGathering(ds, Lo_csid, Lo_csname, Lo_remark, Lo_total, Lo_amt, Lo_amt2);
                     }
-                    flag = SaveGathering(ds);
+                    SaveGathering(ds);
 
                     string str3 = StringResources.StringLookup.D75ygOBQH(13550) + Lo_billno + StringResources.StringLookup.D75ygOBQH(13768);
                     str3 = str3 + StringResources.StringLookup.D75ygOBQH(13908) + Lo_billno + StringResources.StringLookup.D75ygOBQH(13768);
@@ -654,9 +652,9 @@ namespace GalteZo.Financia.Logic
                     }
                     else
                     {
-                        flag1 = UpdateGathering(ds2, Lo_csid, Lo_csname, Lo_remark, Lo_total, Lo_amt, Lo_amt2);
+                        UpdateGathering(ds2, Lo_csid, Lo_csname, Lo_remark, Lo_total, Lo_amt, Lo_amt2);
                     }
-                    flag = SaveGathering(ds2);
+                    SaveGathering(ds2);
                 }
                 return_accbill_mid = BeComeGathering(arg_accbill_mid);
                 if (return_accbill_mid > 0)

@@ -62,7 +62,6 @@ namespace GalteZo.Financia.Logic
             DataSet bill = new DataSet();
             DataTable hrow = new DataTable();
             IniFinaStill(hrow);
-            DataTable temp = new DataTable();
             bill.Tables.Add(hrow);
             DataRow newrow = hrow.NewRow();
             DataTable brow = new DataTable();

@@ -111,7 +111,6 @@ namespace GalteZo.Financia.UI
             // Commits the checkbox being edited. Without this, the last toggle is not yet in the
             // cell and is lost from the saved list.
             MainList.EndEdit();
-            var sql = "";
             for (int i = 0; i < MainList.Rows.Count; i++)
             {
                 var vv = MainList["Visible", i].Value.ToString();

@@ -122,7 +122,7 @@ namespace GalteZo.Financia.UI
                     FrmOrderApplyAdd.Owner = this;
                     FrmOrderApplyAdd.Show();
                 }
-                catch (Exception error)
+                catch (Exception)
                 { }
             }
         }
@@ -156,7 +156,7 @@ namespace GalteZo.Financia.UI
                     }
                 }
             }
-            catch (Exception error)
+            catch (Exception)
             {
 
             }
@@ -380,7 +380,7 @@ namespace GalteZo.Financia.UI
                     }
                 }
             }
-            catch (Exception er)
+            catch (Exception)
             {
 
 
@@ -425,7 +425,7 @@ namespace GalteZo.Financia.UI
                     }
                 }
             }
-            catch (Exception er)
+            catch (Exception)
             { }
         }
         #endregion

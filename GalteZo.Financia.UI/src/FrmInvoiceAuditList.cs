@@ -103,7 +103,7 @@ namespace GalteZo.Financia.UI
                     fmquot.Show();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -287,7 +287,7 @@ namespace GalteZo.Financia.UI
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
         }
         /// <summary>
@@ -307,7 +307,7 @@ namespace GalteZo.Financia.UI
                     fm.Show();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
         }
         #endregion
