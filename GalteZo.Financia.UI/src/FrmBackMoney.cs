@@ -271,7 +271,7 @@ private void RetrieveRow(Int64 arg_sailid) {
 			// without asking. Yes saves, No discards, and Cancel keeps the form open.
 			if (BoolDataChanged && this.Btn_Save.Enabled) {
 
-				DialogResult result = BaseOp.Msg("文件已改动是否保存修改？", 3);
+				DialogResult result = BaseOp.Msg("文件已改动是否保存修改？", BaseOp.MsgType.YesNoCancel);
 				if (result == DialogResult.Yes) {
 					Btn_Save_Click(sender, e);
 					if (BoolDataChanged) {

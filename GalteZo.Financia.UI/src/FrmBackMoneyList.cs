@@ -126,7 +126,7 @@ namespace GalteZo.Financia.UI
             {
                 return;
             }
-            if (BaseOp.Msg("是否删除本条数据？", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("是否删除本条数据？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 long ArgBackMoneyID = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["BackMoneyID"].Value.ToString());
                 string Strauditing = Logic.isAuditing(ArgBackMoneyID);
@@ -327,7 +327,7 @@ namespace GalteZo.Financia.UI
                 //逻辑：选中未确认的表单，点反审
                 if (MainList.Rows.Count > 0)
                 {
-                    if (BaseOp.Msg("是否反审核本条数据", 2) != DialogResult.Yes)
+                    if (BaseOp.Msg("是否反审核本条数据", BaseOp.MsgType.YesNo) != DialogResult.Yes)
                     {
                         return;
                     }

@@ -149,7 +149,7 @@ namespace GalteZo.Financia.UI
 
         private void Btn_Retstore_Click(object sender, EventArgs e)
         {
-            if (BaseOp.Msg("是否确定恢复设置吗?", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("是否确定恢复设置吗?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 int i;
                 // Deleting the row makes the next load find no saved list, so every column starts

@@ -307,7 +307,7 @@ namespace GalteZo.Financia.UI
                 return;
             }
 
-            if (BaseOp.Msg("你确定要删除该行记录？", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("你确定要删除该行记录？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 //单据ID
                 long id = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["CredenceID"].Value.ToString());

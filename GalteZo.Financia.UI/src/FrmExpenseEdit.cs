@@ -564,7 +564,7 @@ namespace GalteZo.Financia.UI
             {
                 if (this.Btn_Save.Enabled)
                 {
-                    DialogResult dr = BaseOp.Msg(BaseClass.离开存盘, 3);
+                    DialogResult dr = BaseOp.Msg(BaseClass.离开存盘, BaseOp.MsgType.YesNoCancel);
                     if (dr == DialogResult.Yes)
                     {
                         this.Btn_Save_Click(sender, e);
@@ -625,7 +625,7 @@ namespace GalteZo.Financia.UI
         //清空数据--按统计中的不同条件 ,费用单
         private void Btn_Del_Click(object sender, EventArgs e)
         {
-            if (BaseOp.Msg("当前单据与基础表中业务数据挂接不能删除(基础数据和业务数据正相关)；但可以清空基础表中的业务数据(基础数据和业务数据负相关)*，如果基础数据已经在业务中使用，但当前数据是错误的，那么请清空业务数据。确认要清空单据数据吗?", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("当前单据与基础表中业务数据挂接不能删除(基础数据和业务数据正相关)；但可以清空基础表中的业务数据(基础数据和业务数据负相关)*，如果基础数据已经在业务中使用，但当前数据是错误的，那么请清空业务数据。确认要清空单据数据吗?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 if (Logic.DelBill(this.Accbill_MID) > 0)
                     this.Btn_New_Click(sender, e);
@@ -685,7 +685,7 @@ namespace GalteZo.Financia.UI
             int i = this.GridList.Rows.Count;
             if (i > 0)
             {
-                if (BaseOp.Msg("已经存在费用明细，需要先删除当前费用明细，才能搜索客户资源!\r\n单击【确认】删除当前费用明细;\r\n单击【取消】保留当前费用明细", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("已经存在费用明细，需要先删除当前费用明细，才能搜索客户资源!\r\n单击【确认】删除当前费用明细;\r\n单击【取消】保留当前费用明细", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                 {
                     int ii;
                     for (ii = 0; ii < i; ii++)

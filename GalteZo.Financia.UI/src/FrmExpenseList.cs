@@ -138,7 +138,7 @@ namespace GalteZo.Financia.UI
                     string isaud = Logic.isAuditing(id);
                     if (isaud == "0" || isaud == "3")
                     {
-                        if (BaseOp.Msg("是否要删除此数据记录", 2) == DialogResult.Yes)
+                        if (BaseOp.Msg("是否要删除此数据记录", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                             Logic.DelBill(id);
                             string accbillno = this.MainList["accbillno", this.MainList.CurrentRow.Index].Value.ToString();
@@ -339,7 +339,7 @@ namespace GalteZo.Financia.UI
         {
             if (this.MainList.Rows.Count > 0)
             {
-                if (BaseOp.Msg("是否要驳回此单？", 2) != DialogResult.Yes)
+                if (BaseOp.Msg("是否要驳回此单？", BaseOp.MsgType.YesNo) != DialogResult.Yes)
                 {
                     return;
                 }

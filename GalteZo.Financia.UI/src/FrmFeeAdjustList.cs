@@ -143,7 +143,7 @@ namespace GalteZo.Financia.UI
                         BaseOp.Msg("单据已审核,不允许删除！");
                         return;
                     }
-                    if (BaseOp.Msg("确认删除单据吗", 2) == DialogResult.Yes)
+                    if (BaseOp.Msg("确认删除单据吗", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                     {
                         long mingxid = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["accbill_MID"].Value.ToString());
                         string Writeoff = MainList.Rows[MainList.CurrentRow.Index].Cells["AccType"].Value.ToString();

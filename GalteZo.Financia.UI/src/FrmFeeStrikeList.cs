@@ -119,7 +119,7 @@ namespace GalteZo.Financia.UI {
                         BaseOp.Msg("这返费记录已批准，不允许删除！");
                         return;
                     }
-                    if (BaseOp.Msg("确定删除当前记录吗?", 2) == DialogResult.Yes) {
+                    if (BaseOp.Msg("确定删除当前记录吗?", BaseOp.MsgType.YesNo) == DialogResult.Yes) {
                         long mid = 0;
                         // The ID is read again from the same current row as the status check
                         // above.

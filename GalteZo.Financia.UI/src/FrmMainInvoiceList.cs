@@ -162,7 +162,7 @@ namespace GalteZo.Financia.UI
                 return;
             }
 
-            if (BaseOp.Msg("正要删除数据记录吗?", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("正要删除数据记录吗?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 long IdValue = long.Parse(this.MainList.Rows[this.MainList.CurrentRow.Index].Cells["Inv_Mid"].Value.ToString());
                 string out1 = MainList["Auditing", this.MainList.CurrentRow.Index].Value.ToString();
@@ -394,7 +394,7 @@ namespace GalteZo.Financia.UI
         {
             if (this.MainList.Rows.Count > 0)
             {
-                if (BaseOp.Msg("正要反审该条记录吗?", 2) != DialogResult.Yes)
+                if (BaseOp.Msg("正要反审该条记录吗?", BaseOp.MsgType.YesNo) != DialogResult.Yes)
                 {
                     return;
                 }

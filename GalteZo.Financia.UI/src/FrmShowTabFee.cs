@@ -110,7 +110,7 @@ namespace GalteZo.Financia.UI
                     return;
                 }
                 // Both conditions must hold: the grid has rows and the user answers Yes.
-                if (this.Fee_M_List.RowCount > 0 && BaseOp.Msg("确定要删除?", 2) == DialogResult.Yes)
+                if (this.Fee_M_List.RowCount > 0 && BaseOp.Msg("确定要删除?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                 {
                     CURRENT_ROW = this.Fee_M_List.CurrentRow.Index;
                     // Despite the variable name, this holds the fee_mid of the selected document,
