@@ -70,13 +70,13 @@ namespace GalteZo.Financia.Logic
     {
       long tableId = 0;
       DataSet dataSet = new DataSet();
-      DataTable table1 = new DataTable();
-      DataTable table2 = new DataTable();
-      this.IniGuarantee_M(table1);
-      this.IniGuarantee_D(table2);
-      dataSet.Tables.Add(table1);
-      dataSet.Tables.Add(table2);
-      DataRow row = table1.NewRow();
+      DataTable headTable = new DataTable();
+      DataTable detailTable = new DataTable();
+      this.IniGuarantee_M(headTable);
+      this.IniGuarantee_D(detailTable);
+      dataSet.Tables.Add(headTable);
+      dataSet.Tables.Add(detailTable);
+      DataRow row = headTable.NewRow();
       DateTime serverDateTime = BaseOp.GetServerDateTime();
       tableId = BaseOp.GetTableId(StringResources.StringLookup.D75ygOBQH(22842));
       row[(StringResources.StringLookup.D75ygOBQH(22868))] = tableId;
@@ -88,54 +88,54 @@ namespace GalteZo.Financia.Logic
       row[(StringResources.StringLookup.D75ygOBQH(948))] = BaseOp.Username;
       row[(StringResources.StringLookup.D75ygOBQH(718))] = StringResources.StringLookup.D75ygOBQH(1680);
       row[(StringResources.StringLookup.D75ygOBQH(570))] = BaseOp.Deptid;
-      table1.Rows.Add(row);
+      headTable.Rows.Add(row);
       return dataSet;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private string CreateWhere(string arg_where)
     {
-      string str1 = "";
+      string rangeWhere = "";
       string feerang = BaseOp.Feerang;
       if (feerang != null)
       {
         if (feerang == StringResources.StringLookup.D75ygOBQH(1690))
-          str1 = str1 + StringResources.StringLookup.D75ygOBQH(1730) + BaseOp.Userid.ToString();
+          rangeWhere = rangeWhere + StringResources.StringLookup.D75ygOBQH(1730) + BaseOp.Userid.ToString();
         else if (feerang == StringResources.StringLookup.D75ygOBQH(1702))
-          str1 = str1 + StringResources.StringLookup.D75ygOBQH(1762) + BaseOp.Orgid.ToString();
+          rangeWhere = rangeWhere + StringResources.StringLookup.D75ygOBQH(1762) + BaseOp.Orgid.ToString();
         else if (feerang == StringResources.StringLookup.D75ygOBQH(1716))
-          str1 = str1 + StringResources.StringLookup.D75ygOBQH(1794) + BaseOp.Deptid.ToString();
+          rangeWhere = rangeWhere + StringResources.StringLookup.D75ygOBQH(1794) + BaseOp.Deptid.ToString();
       }
-      return arg_where + str1;
+      return arg_where + rangeWhere;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public DataTable RetrieveList(string Arg_where)
     {
-      string strX = StringResources.StringLookup.D75ygOBQH(22922) + this.CreateWhere(Arg_where) + StringResources.StringLookup.D75ygOBQH(23052);
-      return BaseOp.GetDt(strX);
+      string sql = StringResources.StringLookup.D75ygOBQH(22922) + this.CreateWhere(Arg_where) + StringResources.StringLookup.D75ygOBQH(23052);
+      return BaseOp.GetDt(sql);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public DataSet RetrieveRow(long Arg_Guarantee_MID)
     {
-      string str1 = StringResources.StringLookup.D75ygOBQH(23144) + Arg_Guarantee_MID.ToString();
-      string str2 = StringResources.StringLookup.D75ygOBQH(23242) + Arg_Guarantee_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2502);
-      return BaseOp.GetDs(str1 + str2);
+      string headSql = StringResources.StringLookup.D75ygOBQH(23144) + Arg_Guarantee_MID.ToString();
+      string detailSql = StringResources.StringLookup.D75ygOBQH(23242) + Arg_Guarantee_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2502);
+      return BaseOp.GetDs(headSql + detailSql);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int SaveData(DataSet Arg_Set)
     {
-      string strX = "";
+      string sql = "";
       int num = 0;
-      strX = BaseOp.SaveSql(Arg_Set.Tables[0], StringResources.StringLookup.D75ygOBQH(22842), StringResources.StringLookup.D75ygOBQH(22468));
-      strX += BaseOp.SaveSql(Arg_Set.Tables[1], StringResources.StringLookup.D75ygOBQH(23340), StringResources.StringLookup.D75ygOBQH(22618));
-      if (strX.Length > 0)
+      sql = BaseOp.SaveSql(Arg_Set.Tables[0], StringResources.StringLookup.D75ygOBQH(22842), StringResources.StringLookup.D75ygOBQH(22468));
+      sql += BaseOp.SaveSql(Arg_Set.Tables[1], StringResources.StringLookup.D75ygOBQH(23340), StringResources.StringLookup.D75ygOBQH(22618));
+      if (sql.Length > 0)
       {
         try
         {
-          num = BaseOp.ExcStr(strX);
+          num = BaseOp.ExcStr(sql);
           if (num > 0)
           {
             Arg_Set.AcceptChanges();
@@ -190,17 +190,17 @@ namespace GalteZo.Financia.Logic
       long tableId = 0;
       Progress.Progressbar(Arg_SelectRow.Length, true);
       Application.DoEvents();
-      foreach (DataRow dataRow1 in Arg_SelectRow)
+      foreach (DataRow selectRow in Arg_SelectRow)
       {
-        DataRow[] dataRowArray1 = Arg_Table.Select(StringResources.StringLookup.D75ygOBQH(15598) + dataRow1[(StringResources.StringLookup.D75ygOBQH(13532))].ToString() + StringResources.StringLookup.D75ygOBQH(2502));
-        if (dataRowArray1.Length == 0)
+        DataRow[] foundRows = Arg_Table.Select(StringResources.StringLookup.D75ygOBQH(15598) + selectRow[(StringResources.StringLookup.D75ygOBQH(13532))].ToString() + StringResources.StringLookup.D75ygOBQH(2502));
+        if (foundRows.Length == 0)
         {
           ++num;
           Progress.Position(num);
           Application.DoEvents();
           if (num == 1)
           {
-            this.SetItem(dataRow1, Arg_Currentrow);
+            this.SetItem(selectRow, Arg_Currentrow);
           }
           else
           {
@@ -208,7 +208,7 @@ namespace GalteZo.Financia.Logic
             row = Arg_Table.NewRow();
             row[(StringResources.StringLookup.D75ygOBQH(22868))] = Arg_Currentrow[(StringResources.StringLookup.D75ygOBQH(22868))];
             row[(StringResources.StringLookup.D75ygOBQH(23590))] = tableId;
-            this.SetItem(dataRow1, row);
+            this.SetItem(selectRow, row);
             Arg_Table.Rows.InsertAt(row, Arg_index + 1);
           }
         }
@@ -223,24 +223,24 @@ namespace GalteZo.Financia.Logic
       long arg_Guarantee_Mid,
       DataRow[] Arg_SelectRow)
     {
-      int num1 = 0;
+      int count = 0;
       DataRow row = null;
       long tableId = 0;
       Progress.Progressbar(Arg_SelectRow.Length, true);
       Application.DoEvents();
-      foreach (DataRow dataRow1 in Arg_SelectRow)
+      foreach (DataRow selectRow in Arg_SelectRow)
       {
-        ++num1;
-        Progress.Position(num1);
+        ++count;
+        Progress.Position(count);
         Application.DoEvents();
-        DataRow[] dataRowArray1 = Arg_Table.Select(StringResources.StringLookup.D75ygOBQH(23620) + dataRow1[(StringResources.StringLookup.D75ygOBQH(1222))].ToString() + StringResources.StringLookup.D75ygOBQH(9730));
-        if (dataRowArray1.Length == 0)
+        DataRow[] foundRows = Arg_Table.Select(StringResources.StringLookup.D75ygOBQH(23620) + selectRow[(StringResources.StringLookup.D75ygOBQH(1222))].ToString() + StringResources.StringLookup.D75ygOBQH(9730));
+        if (foundRows.Length == 0)
         {
           tableId = BaseOp.GetTableId(StringResources.StringLookup.D75ygOBQH(23590));
           row = Arg_Table.NewRow();
           row[(StringResources.StringLookup.D75ygOBQH(22868))] = arg_Guarantee_Mid;
           row[(StringResources.StringLookup.D75ygOBQH(23590))] = tableId;
-          this.SetItem(dataRow1, row);
+          this.SetItem(selectRow, row);
           Arg_Table.Rows.Add(row);
         }
       }
@@ -260,29 +260,29 @@ namespace GalteZo.Financia.Logic
       items[5] = BaseOp.Orgid.ToString();
       items[6] = arg_where;
       items[7] = StringResources.StringLookup.D75ygOBQH(3452);
-      string strX = string.Concat(items);
-      return BaseOp.GetDt(strX);
+      string sql = string.Concat(items);
+      return BaseOp.GetDt(sql);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int Opcash(long Arg_Guarantee_MID, string arg_cash)
     {
-      string strX = StringResources.StringLookup.D75ygOBQH(23642) + (arg_cash ?? "").Replace("'", "''") + StringResources.StringLookup.D75ygOBQH(23704) + Arg_Guarantee_MID.ToString();
-      return BaseOp.ExcStr(strX);
+      string sql = StringResources.StringLookup.D75ygOBQH(23642) + (arg_cash ?? "").Replace("'", "''") + StringResources.StringLookup.D75ygOBQH(23704) + Arg_Guarantee_MID.ToString();
+      return BaseOp.ExcStr(sql);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int Approve(long arg_Guarantee_MID, string arg_approve)
     {
-      string strX = StringResources.StringLookup.D75ygOBQH(23752) + (arg_approve ?? "").Replace("'", "''") + StringResources.StringLookup.D75ygOBQH(23704) + arg_Guarantee_MID.ToString();
-      return BaseOp.ExcStr(strX);
+      string sql = StringResources.StringLookup.D75ygOBQH(23752) + (arg_approve ?? "").Replace("'", "''") + StringResources.StringLookup.D75ygOBQH(23704) + arg_Guarantee_MID.ToString();
+      return BaseOp.ExcStr(sql);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int InvCount(long arg_Guarantee_MID)
     {
-      string strX = StringResources.StringLookup.D75ygOBQH(3840) + arg_Guarantee_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2502);
-      return int.Parse(BaseOp.GetValue(strX));
+      string sql = StringResources.StringLookup.D75ygOBQH(3840) + arg_Guarantee_MID.ToString() + StringResources.StringLookup.D75ygOBQH(2502);
+      return int.Parse(BaseOp.GetValue(sql));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
