@@ -66,13 +66,13 @@ namespace GalteZo.Financia.Logic
         {
             long tableId = 0L;
             DataSet set = new DataSet();
-            DataTable table = new DataTable();
-            DataTable table2 = new DataTable();
-            this.IniAccbill_M(table);
-            this.IniAccbill_D(table2);
-            set.Tables.Add(table);
-            set.Tables.Add(table2);
-            DataRow row = table.NewRow();
+            DataTable headTable = new DataTable();
+            DataTable detailTable = new DataTable();
+            this.IniAccbill_M(headTable);
+            this.IniAccbill_D(detailTable);
+            set.Tables.Add(headTable);
+            set.Tables.Add(detailTable);
+            DataRow row = headTable.NewRow();
             tableId = BaseOp.GetTableId(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11478));
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9302)] = tableId;
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9102)] = Arg_billtype;
@@ -87,7 +87,7 @@ namespace GalteZo.Financia.Logic
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8036)] = BaseOp.GetServerDate();
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8240)] = BaseOp.Username;
             row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8374)] = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9620);
-            table.Rows.Add(row);
+            headTable.Rows.Add(row);
             if (Arg_billtype == X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9630))
             {
                 DataRow[] rowArray = BaseOp.Account.Select(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9636));
@@ -121,9 +121,9 @@ namespace GalteZo.Financia.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataSet RetrieveRow(long Arg_Accbill_MID)
         {
-            string str = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11612) + Arg_Accbill_MID.ToString();
-            string str2 = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11716) + Arg_Accbill_MID.ToString() + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10126);
-            return BaseOp.GetDs(str + str2);
+            string headSql = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11612) + Arg_Accbill_MID.ToString();
+            string detailSql = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11716) + Arg_Accbill_MID.ToString() + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10126);
+            return BaseOp.GetDs(headSql + detailSql);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -183,24 +183,24 @@ namespace GalteZo.Financia.Logic
         {
             int num = 0;
             DataRow row = null;
-            DataRow[] rowArray = null;
+            DataRow[] foundRows = null;
             long tableId = 0L;
-            foreach (DataRow row2 in Arg_SelectRow)
+            foreach (DataRow selectRow in Arg_SelectRow)
             {
-                rowArray = Arg_Table.Select(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10596) + row2[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10616)].ToString() + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10126));
-                if (rowArray.Length == 0)
+                foundRows = Arg_Table.Select(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10596) + selectRow[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10616)].ToString() + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10126));
+                if (foundRows.Length == 0)
                 {
                     num++;
                     if (num == 1)
                     {
-                        this.SetPdItem(row2, Arg_Currentrow);
+                        this.SetPdItem(selectRow, Arg_Currentrow);
                         continue;
                     }
                     tableId = BaseOp.GetTableId(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9276));
                     row = Arg_Table.NewRow();
                     row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9302)] = Arg_Currentrow[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9302)];
                     row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9276)] = tableId;
-                    this.SetPdItem(row2, row);
+                    this.SetPdItem(selectRow, row);
                     Arg_Table.Rows.InsertAt(row, Arg_index + 1);
                 }
             }
@@ -210,21 +210,21 @@ namespace GalteZo.Financia.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ComputBillAmt(DataSet arg_dataset)
         {
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            DataTable table = arg_dataset.Tables[0];
-            DataTable table2 = arg_dataset.Tables[1];
-            object obj2 = table2.Compute(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10634), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10668));
-            num2 = (obj2 == DBNull.Value) ? 0.0 : double.Parse(obj2.ToString());
-            object obj3 = table.Rows[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9206)];
-            num = (obj3 == DBNull.Value) ? 0.0 : double.Parse(obj3.ToString());
-            if (num == 0.0)
+            double exchangeRate = 0.0;
+            double detailSum = 0.0;
+            double billAmt = 0.0;
+            DataTable headTable = arg_dataset.Tables[0];
+            DataTable detailTable = arg_dataset.Tables[1];
+            object sumValue = detailTable.Compute(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10634), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10668));
+            detailSum = (sumValue == DBNull.Value) ? 0.0 : double.Parse(sumValue.ToString());
+            object rateValue = headTable.Rows[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9206)];
+            exchangeRate = (rateValue == DBNull.Value) ? 0.0 : double.Parse(rateValue.ToString());
+            if (exchangeRate == 0.0)
             {
-                num = 1.0;
+                exchangeRate = 1.0;
             }
-            num3 = num2 / num;
-            table.Rows[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9190)] = num3.ToString(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10690));
+            billAmt = detailSum / exchangeRate;
+            headTable.Rows[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9190)] = billAmt.ToString(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(10690));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
