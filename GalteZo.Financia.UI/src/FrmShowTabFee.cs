@@ -96,7 +96,7 @@ namespace GalteZo.Financia.UI
 
         private void Btn_Del_Click(object sender, EventArgs e)
         {
-            long selected_fee_did = 0;
+            long selected_fee_mid = 0;
             int CURRENT_ROW = 0;
             try
             {
@@ -113,10 +113,10 @@ namespace GalteZo.Financia.UI
                 if (this.Fee_M_List.RowCount > 0 && BaseOp.Msg("确定要删除?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                 {
                     CURRENT_ROW = this.Fee_M_List.CurrentRow.Index;
-                    // Despite the variable name, this holds the fee_mid of the selected document,
-                    // and that is the value passed to CanIfDele and DeleFeeRowList.
-                    selected_fee_did = long.Parse(this.Fee_M_List.Rows[CURRENT_ROW].Cells["fee_mid"].Value.ToString());
-                    string Message = this.Logic.CanIfDele(selected_fee_did);
+                    // The fee_mid of the selected document is the value passed to CanIfDele and
+                    // DeleFeeRowList.
+                    selected_fee_mid = long.Parse(this.Fee_M_List.Rows[CURRENT_ROW].Cells["fee_mid"].Value.ToString());
+                    string Message = this.Logic.CanIfDele(selected_fee_mid);
                     // A document that already has a tax certificate is never deleted; only the
                     // "isGenFee" answer blocks it.
                     if (Message == "isGenFee")
@@ -125,7 +125,7 @@ namespace GalteZo.Financia.UI
                         return;
                     }
 
-                    this.Logic.DeleFeeRowList(selected_fee_did);
+                    this.Logic.DeleFeeRowList(selected_fee_mid);
                     // The document number is read before the grid row is removed, because after
                     // RemoveAt the current row is a different document. A null number is logged as
                     // an empty string.
