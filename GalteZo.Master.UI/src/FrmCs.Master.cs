@@ -10,7 +10,7 @@ using MyControls;
 namespace GalteZo.Master.UI
 {
     /// <summary>
-    /// 往来客户 (FrmCs): the part of the class that neither FrmCs.cs (handlers) nor FrmCs.2.cs
+    /// 往来客户 (FrmCs): the part of the class that neither FrmCs.cs (handlers) nor FrmCs.Designer.cs
     /// (designer layout) holds - the controls, the data set and its loading, editing and saving,
     /// written like FrmExternalsupplier. Tables of MySet by position (OparateClient): 0 customer,
     /// 1 contacts (MainList), 2 banks (CsbankList), 3 currencies (CurList), 4 suppliers (CsSupply).
