@@ -20,10 +20,10 @@ namespace GalteZo.Master.UI
                 return;
             }
 
-            string iD = ((DataGridView)CsbankList).Columns[e.ColumnIndex].Name;
+            string iD = CsbankList.Columns[e.ColumnIndex].Name;
             if (iD == "btn_Sel")
             {
-                ((DataGridView)CsbankList)["ManageState", ((DataGridView)CsbankList).CurrentRow.Index].Value = "有效";
+                ((DataGridView)CsbankList)["ManageState", CsbankList.CurrentRow.Index].Value = "有效";
             }
         }
 
@@ -35,23 +35,23 @@ namespace GalteZo.Master.UI
                 return;
             }
 
-            string iD = ((DataGridView)CsSupply).Columns[e.ColumnIndex].Name;
+            string iD = CsSupply.Columns[e.ColumnIndex].Name;
             if (iD == "Btn_SelectCs")
             {
                 // The finder is disposed when the block ends, so SelectRow is read before leaving
                 // the using.
                 using (FrmFindExternalsupplier frmFindExternalsupplier = new FrmFindExternalsupplier("false"))
                 {
-                    if (((Form)frmFindExternalsupplier).ShowDialog() == DialogResult.OK)
+                    if (frmFindExternalsupplier.ShowDialog() == DialogResult.OK)
                     {
                         // Only the first selected row is used even if the finder returns several;
                         // a null selection leaves the row's supplier cells unchanged.
                         DataRow[] selectRow = frmFindExternalsupplier.SelectRow;
                         if (selectRow != null)
                         {
-                            ((DataGridView)CsSupply)["Supplyid", ((DataGridView)CsSupply).CurrentRow.Index].Value = selectRow[0]["_id"].ToString();
-                            ((DataGridView)CsSupply)["Supplyno", ((DataGridView)CsSupply).CurrentRow.Index].Value = selectRow[0]["编号"].ToString();
-                            ((DataGridView)CsSupply)["Supplyname", ((DataGridView)CsSupply).CurrentRow.Index].Value = selectRow[0]["客户名称"].ToString();
+                            ((DataGridView)CsSupply)["Supplyid", CsSupply.CurrentRow.Index].Value = selectRow[0]["_id"].ToString();
+                            ((DataGridView)CsSupply)["Supplyno", CsSupply.CurrentRow.Index].Value = selectRow[0]["编号"].ToString();
+                            ((DataGridView)CsSupply)["Supplyname", CsSupply.CurrentRow.Index].Value = selectRow[0]["客户名称"].ToString();
                         }
                     }
                 }
@@ -74,7 +74,7 @@ namespace GalteZo.Master.UI
         {
             // This must be the same text that CsbankList_CellClick writes, or active entries would
             // not turn red.
-            if (((DataGridView)MainList).Columns[e.ColumnIndex].Name == "ManageState_SDF" && e.Value != null && e.Value.ToString() == "有效")
+            if (MainList.Columns[e.ColumnIndex].Name == "ManageState_SDF" && e.Value != null && e.Value.ToString() == "有效")
             {
                 e.CellStyle.ForeColor = Color.Red;
                 // Setting the selection colour as well keeps an active entry red while its row is
@@ -86,7 +86,7 @@ namespace GalteZo.Master.UI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void CsbankList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (((DataGridView)CsbankList).Columns[e.ColumnIndex].Name == "ManageState" && e.Value != null && e.Value.ToString() == "有效")
+            if (CsbankList.Columns[e.ColumnIndex].Name == "ManageState" && e.Value != null && e.Value.ToString() == "有效")
             {
                 e.CellStyle.ForeColor = Color.Red;
                 e.CellStyle.SelectionForeColor = Color.Red;
@@ -100,8 +100,8 @@ namespace GalteZo.Master.UI
             // single record the form is editing; an empty table would throw here.
             DataRow CurrRow = this.MySet.Tables[0].Rows[0];
             FrmCsFiles frmCsFiles = new FrmCsFiles(CurrRow);
-            ((Form)frmCsFiles).Owner = (Form)this;
-            ((Control)frmCsFiles).Show();
+            frmCsFiles.Owner = this;
+            frmCsFiles.Show();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
