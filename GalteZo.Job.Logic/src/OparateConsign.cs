@@ -33,8 +33,7 @@ namespace GalteZo.Job.Logic
             selectsql += "select * from consignCsdetail where 1>2";
             
 
-            DataSet Ds = new DataSet();
-            Ds = BaseOp.GetDs(selectsql);
+            DataSet Ds = BaseOp.GetDs(selectsql);
             DataRow newrow = Ds.Tables[0].NewRow();
             long GetID = BaseOp.GetTableId("opConsign");
             newrow["Consignid"] = GetID;
@@ -132,9 +131,7 @@ namespace GalteZo.Job.Logic
             selectsql = selectsql + " select * from opRoadBillDetail where Consignid=" + Arg_Consignid.ToString() + " order by ConsignDetailid\r\n";
             selectsql = selectsql + " select * from consignCsdetail where Consignid=" + Arg_Consignid.ToString() + "";
 
-            DataSet Ds = new DataSet();
-            Ds = BaseOp.GetDs(selectsql);
-            return Ds;
+            return BaseOp.GetDs(selectsql);
         }
         #endregion
         /// <summary>

@@ -398,9 +398,7 @@ namespace GalteZo.Job.Logic
 			cmdTxt = cmdTxt + ""+ StringResources.Lookup.Get(23274) + Arg_CustomsID.ToString() + ""+ StringResources.Lookup.Get(23024);
 			cmdTxt = cmdTxt + ""+ StringResources.Lookup.Get(23398) + Arg_CustomsID.ToString() + ""+ StringResources.Lookup.Get(23196);
 			cmdTxt = cmdTxt + ""+ StringResources.Lookup.Get(23494) + arg_storeID.ToString() + ""+ StringResources.Lookup.Get(1758);
-			DataSet result = new DataSet();
-			result = BaseOp.GetDs(cmdTxt);
-			return result;
+			return BaseOp.GetDs(cmdTxt);
 		}
 
 		public string isCanDele(long arg_StoreID)
@@ -804,9 +802,7 @@ namespace GalteZo.Job.Logic
 		{
 			string cmdTxt = ""+ StringResources.Lookup.Get(27854) + arg_storeID.ToString();
 			cmdTxt = cmdTxt + ""+ StringResources.Lookup.Get(27950) + arg_storeID.ToString() + ""+ StringResources.Lookup.Get(28090);
-			DataSet result = new DataSet();
-			result = BaseOp.GetDs(cmdTxt);
-			return result;
+			return BaseOp.GetDs(cmdTxt);
 		}
 
 		public void AutoComputeFee(long arg_storID, long arg_csid)
@@ -985,9 +981,7 @@ namespace GalteZo.Job.Logic
 			{
 				text2 = ""+ StringResources.Lookup.Get(29768) + Arg_StoreID.ToString() + ""+ StringResources.Lookup.Get(28090);
 			}
-			DataSet result = new DataSet();
-			result = BaseOp.GetDs(text + text2);
-			return result;
+			return BaseOp.GetDs(text + text2);
 		}
 
 		public int BackFee(long Arg_StoreID, long arg_refid)

@@ -29,8 +29,7 @@ namespace GalteZo.Job.Logic
 
             selectsql += " select * from opRoadBillCostdetail where 1>2";
 
-            DataSet Ds = new DataSet();
-            Ds = BaseOp.GetDs(selectsql);
+            DataSet Ds = BaseOp.GetDs(selectsql);
             long GetID = BaseOp.GetTableId("opRoadBill");
             dated = BaseOp.GetServerDateTime();
 
@@ -110,9 +109,7 @@ namespace GalteZo.Job.Logic
             selectsql = selectsql + " select * from opRoadBillCostdetail where RoadBillID=" + Arg_RoadBillID.ToString() + "\r\n";
 
 
-            DataSet Ds = new DataSet();
-            Ds = BaseOp.GetDs(selectsql);
-            return Ds;
+            return BaseOp.GetDs(selectsql);
         }
         #endregion
         #region 删除

@@ -25,9 +25,7 @@ namespace GalteZo.Job.Logic
                         sign1 as ''
                        from potomssendfileview where 1=0;";
             
-            DataSet ds = new DataSet();
-
-            ds = BaseOp.GetDs(strsql);
+            DataSet ds = BaseOp.GetDs(strsql);
             DateTime Dat = BaseOp.GetServerDateTime();
 
             DataRow dr = ds.Tables[0].NewRow();
@@ -84,10 +82,7 @@ namespace GalteZo.Job.Logic
             sql += "select * from tbSendFileDetail where pintid=" + Arg_SendFileid.ToString() + " Order by Sortno;";
             sql += "select sortno,sendResult as '回执结果',isnull(fsendmsg,'') as '回执备注' from TbSendFileResult where pIntid=" + Arg_SendFileid.ToString() + " Order by Sortno;";
 
-            DataSet ds = new DataSet();
-            ds = BaseOp.GetDs(sql);
-
-            return ds;
+            return BaseOp.GetDs(sql);
         }
 
         public int SaveData(DataSet Arg_Set)

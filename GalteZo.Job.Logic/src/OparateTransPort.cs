@@ -27,8 +27,7 @@ namespace GalteZo.Job.Logic
             string strSql = "Select TransPortid,Attribute,Orgid,Createname,Createtime,Lastupdatetime,Lastupdateby,Deptid,Userid,Auditingflag,Transportno";
             strSql += " From gcst_transport";
             strSql += " Where TransPortid = -1";
-            DataSet Set = new DataSet();
-            Set = BaseOp.GetDs(strSql);
+            DataSet Set = BaseOp.GetDs(strSql);
             DataRow NewRow = Set.Tables[0].NewRow();
 
             long id = BaseOp.GetTableId("gcst_transport");
@@ -124,9 +123,7 @@ namespace GalteZo.Job.Logic
                 + " From gcst_transport Where TransPortid=" + Arg_TransPortid.ToString();
             strsql = strsql + "; Select * From gcst_transportitem Where TransPortid=" + Arg_TransPortid.ToString() + " ";
             strsql += " Order By EntryID";
-            DataSet Set = new DataSet();
-            Set = BaseOp.GetDs(string.Format(strsql ,Arg_TransPortid));
-            return Set;
+            return BaseOp.GetDs(string.Format(strsql ,Arg_TransPortid));
         }
 
         /// <summary>

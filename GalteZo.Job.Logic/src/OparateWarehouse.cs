@@ -21,8 +21,7 @@ namespace GalteZo.Job.Logic
 		{
 			string strSql = "SELECT * FROM tblWarehouse where 1=2 ";
 			strSql += "SELECT * FROM tblWarehouseDetail where 1=2";
-			DataSet ds = new DataSet();
-			ds = BaseOp.GetDs(strSql);
+			DataSet ds = BaseOp.GetDs(strSql);
 
 			DataRow wtord;
 			wtord = ds.Tables[0].NewRow();
@@ -128,9 +127,7 @@ namespace GalteZo.Job.Logic
 			string strSql = "SELECT * FROM tblWarehouse where Warehouseid =" + Arg_Warehouseid.ToString();
 			strSql = strSql + " Select * From tblWarehouseDetail where Warehouseid  ='" + Arg_Warehouseid.ToString() + "'";
 
-			DataSet ds = new DataSet();
-			ds = BaseOp.GetDs(strSql);
-			return ds;
+			return BaseOp.GetDs(strSql);
 		}
 		#endregion
 

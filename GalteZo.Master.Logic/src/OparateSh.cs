@@ -80,9 +80,7 @@ namespace GalteZo.Master.Logic
         public DataSet RetrieveSh(long Arg_Shid)
         {
             string Str_SQL = "select * from builddoor where shid=" + Arg_Shid.ToString();
-            DataSet Dts_Result = new DataSet();
-            Dts_Result = BaseOp.GetDs(Str_SQL);
-            return Dts_Result;
+            return BaseOp.GetDs(Str_SQL);
         }
 
         public int SaveData(DataSet Arg_Set)
