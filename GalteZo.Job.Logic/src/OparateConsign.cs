@@ -204,8 +204,7 @@ namespace GalteZo.Job.Logic
         /// <param name="arg_Consignid">托运单ID</param>
         public string isAuditing(long arg_Consignid)
         {
-            string isApprove = BaseOp.GetValue("select isApproved from opConsign where Consignid=" + arg_Consignid.ToString() + " and isnull(isApproved,0)>0  and isnull(isApproved,0)<10");
-            return isApprove;
+            return BaseOp.GetValue("select isApproved from opConsign where Consignid=" + arg_Consignid.ToString() + " and isnull(isApproved,0)>0  and isnull(isApproved,0)<10");
         }
         #endregion
         #region 审核
@@ -284,9 +283,7 @@ namespace GalteZo.Job.Logic
         {
             string sql = " select  convert(numeric(18,0),count (distinct companyname)) as dataCount  from opconsigndetail where consignid='" + SqlText(Consignid) + "'";
 
-            DataTable Dt = BaseOp.GetDt(sql);
-
-            return Dt;
+            return BaseOp.GetDt(sql);
         }
         #region 打印
         /// <summary>

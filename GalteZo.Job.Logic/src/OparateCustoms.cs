@@ -744,8 +744,7 @@ namespace GalteZo.Job.Logic
 					""+ StringResources.Lookup.Get(26482)
 				});
 			}
-			int result = BaseOp.ExcStr(text);
-			return result;
+			return BaseOp.ExcStr(text);
 		}
 
 		public DataTable CustomsFeeList(string Arg_where)
@@ -1013,15 +1012,13 @@ namespace GalteZo.Job.Logic
 
 		public string isAuditing(long arg_storeid)
 		{
-			string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(30258) + arg_storeid.ToString() + ""+ StringResources.Lookup.Get(7590));
-			return valu;
+			return BaseOp.GetValue(""+ StringResources.Lookup.Get(30258) + arg_storeid.ToString() + ""+ StringResources.Lookup.Get(7590));
 		}
 
 		public DataTable CustomsAuditList(string Arg_where)
 		{
 			string cmdTxt = ""+ StringResources.Lookup.Get(30364) + BaseOp.Userid.ToString() + ""+ StringResources.Lookup.Get(31212);
-			DataTable result = BaseOp.GetDt(cmdTxt);
-			return result;
+			return BaseOp.GetDt(cmdTxt);
 		}
 
 		public void RecomputeFee(string arg_storeid, string arg_csid)
@@ -1071,8 +1068,7 @@ namespace GalteZo.Job.Logic
 		public DataTable CustomsDelAuditList(string Arg_where)
 		{
 			string cmdTxt = ""+ StringResources.Lookup.Get(36296) + BaseOp.Userid.ToString() + ""+ StringResources.Lookup.Get(37156);
-			DataTable result = BaseOp.GetDt(cmdTxt);
-			return result;
+			return BaseOp.GetDt(cmdTxt);
 		}
 
 		public int DelApprove(long arg_CustomsDelid, string arg_approve)
@@ -1083,8 +1079,7 @@ namespace GalteZo.Job.Logic
 
 		public string DelisAuditing(long arg_CustomsDelid)
 		{
-			string valu = BaseOp.GetValue(""+ StringResources.Lookup.Get(37334) + arg_CustomsDelid.ToString() + ""+ StringResources.Lookup.Get(7590));
-			return valu;
+			return BaseOp.GetValue(""+ StringResources.Lookup.Get(37334) + arg_CustomsDelid.ToString() + ""+ StringResources.Lookup.Get(7590));
 		}
 
 		public void UpdateStatus(string arg_storeid, string arg_approve)

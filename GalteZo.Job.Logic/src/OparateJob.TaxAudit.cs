@@ -234,8 +234,7 @@ namespace GalteZo.Job.Logic
 		public int NotApprove(string arg_storeid)
 		{
 			// Removes every glk_accountgroup row of the store, not just the two opening vouchers.
-			int result = BaseOp.ExcStr("   delete from glk_accountgroup where pk_store =" + SqlId(arg_storeid));
-			return result;
+			return BaseOp.ExcStr("   delete from glk_accountgroup where pk_store =" + SqlId(arg_storeid));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -243,8 +242,7 @@ namespace GalteZo.Job.Logic
 		{
 			// pk_store is copied into pk_storeapp, so repeating the copy for the same store
 			// inserts the same pk_storeapp value again.
-			int result = BaseOp.ExcStr("insert into store_app (pk_storeapp,pk_accountperiod,pk_department,pk_store,pk_store_show,source_type \r\n                            ,creditor,publisher,pk_prepared,d_createdate,username,userid,pk_auditor,approved) \r\n                            select pk_store,pk_accountperiod,pk_department,pk_store,pk_store_show,source_type \r\n                            ,creditor,publisher,pk_prepared,d_createdate,username,userid,pk_auditor,approved  from store where pk_store =" + SqlId(arg_storeid));
-			return result;
+			return BaseOp.ExcStr("insert into store_app (pk_storeapp,pk_accountperiod,pk_department,pk_store,pk_store_show,source_type \r\n                            ,creditor,publisher,pk_prepared,d_createdate,username,userid,pk_auditor,approved) \r\n                            select pk_store,pk_accountperiod,pk_department,pk_store,pk_store_show,source_type \r\n                            ,creditor,publisher,pk_prepared,d_createdate,username,userid,pk_auditor,approved  from store where pk_store =" + SqlId(arg_storeid));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -252,8 +250,7 @@ namespace GalteZo.Job.Logic
 		{
 			// The long parameter is concatenated directly; the returned text is whatever
 			// tax_is_audit holds.
-			string result = BaseOp.GetValue("select tax_is_audit from store_work where pk_store_work=" + arg_storeid + "");
-			return result;
+			return BaseOp.GetValue("select tax_is_audit from store_work where pk_store_work=" + arg_storeid + "");
 		}
 	}
 }

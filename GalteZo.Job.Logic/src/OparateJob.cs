@@ -406,9 +406,7 @@ namespace GalteZo.Job.Logic
 
             // Only the first table of the report service's result is returned. arg_where is passed
             // through unchanged.
-            System.Data.DataTable objTable = ptService.JobStatus(arg_where).Tables[0];
-
-            return objTable;
+            return ptService.JobStatus(arg_where).Tables[0];
         }
 
 

@@ -172,8 +172,7 @@ namespace GalteZo.Job.Logic
         /// <param name="arg_RoadBillid">运单ID</param>
         public string isAuditing(long arg_RoadBillid)
         {
-            string isApprove = BaseOp.GetValue("select isApproved from opRoadBill where RoadBillid=" + arg_RoadBillid.ToString() + " and isnull(isApproved,0)>0  and isnull(isApproved,0)<10");
-            return isApprove;
+            return BaseOp.GetValue("select isApproved from opRoadBill where RoadBillid=" + arg_RoadBillid.ToString() + " and isnull(isApproved,0)>0  and isnull(isApproved,0)<10");
         }
         #endregion
         #region 审核

@@ -115,9 +115,7 @@ namespace GalteZo.Job.Logic
 
         public string isAuditing(long arg_SendFileid)
         {
-            string sql = BaseOp.GetValue(@"select case isnull(sign1,'')='' when 1 then '待审核' else sign1 end from tbsendFile Where IntId=" + arg_SendFileid.ToString() + "");
-
-            return sql;
+            return BaseOp.GetValue(@"select case isnull(sign1,'')='' when 1 then '待审核' else sign1 end from tbsendFile Where IntId=" + arg_SendFileid.ToString() + "");
         }
 
         public int Approve(long arg_SendFileid, string arg_approve)

@@ -195,8 +195,7 @@ namespace GalteZo.Job.Logic
 		/// </summary>
 		public string isAuditing(long arg_Warehouseid)
 		{
-			string Li_Result = BaseOp.GetValue("select top 1  status from tblWarehouse where Warehouseid=" + arg_Warehouseid.ToString() + "");
-			return Li_Result;
+			return BaseOp.GetValue("select top 1  status from tblWarehouse where Warehouseid=" + arg_Warehouseid.ToString() + "");
 		}
 		#endregion
 

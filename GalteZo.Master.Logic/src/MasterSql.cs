@@ -28,8 +28,7 @@ namespace GalteZo.Master.Logic
             string[] names;
             object[] values;
             Split(pairs, out names, out values);
-            DataTable dt = new CallCommonService().ReturnDataTable(sql, names, values);
-            return dt;
+            return new CallCommonService().ReturnDataTable(sql, names, values);
         }
 
         /// <summary>多条查询(以分号分开),每条一个结果表</summary>
@@ -38,8 +37,7 @@ namespace GalteZo.Master.Logic
             string[] names;
             object[] values;
             Split(pairs, out names, out values);
-            DataSet ds = new CallCommonService().ReturnDataSet(sql, names, values);
-            return ds;
+            return new CallCommonService().ReturnDataSet(sql, names, values);
         }
 
         /// <summary>第一行第一列的值(无行时为 null)</summary>
