@@ -946,7 +946,7 @@ namespace GalteZo.Job.Logic
 				if (callFileManageService.Decompress(array, text3) > 0)
 				{
 					DataSet dataSet = ReturnDataSet(arg_storeid, text, text2);
-					int num = DataExPort.ExportExcel((long)arg_exportid, dataSet.Tables[0], dataSet.Tables[1], text3);
+					int num = DataExPort.ExportExcel(arg_exportid, dataSet.Tables[0], dataSet.Tables[1], text3);
 					if (num > 0 && BaseOp.Msg(""+ StringResources.Lookup.Get(29394), 2) == DialogResult.Yes)
 					{
 						Process.Start(text3);
