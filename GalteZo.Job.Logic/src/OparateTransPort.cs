@@ -434,7 +434,7 @@ namespace GalteZo.Job.Logic
 
                     }
                 }
-                catch (Exception error)
+                catch (Exception)
                 {
                     result = -1;
                 }

@@ -322,7 +322,7 @@ namespace GalteZo.Master.UI
                 return true;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
