@@ -947,7 +947,7 @@ namespace GalteZo.Job.Logic
 				{
 					DataSet dataSet = ReturnDataSet(arg_storeid, text, text2);
 					int num = DataExPort.ExportExcel(arg_exportid, dataSet.Tables[0], dataSet.Tables[1], text3);
-					if (num > 0 && BaseOp.Msg(""+ StringResources.Lookup.Get(29394), 2) == DialogResult.Yes)
+					if (num > 0 && BaseOp.Msg(""+ StringResources.Lookup.Get(29394), BaseOp.MsgType.YesNo) == DialogResult.Yes)
 					{
 						Process.Start(text3);
 						return;

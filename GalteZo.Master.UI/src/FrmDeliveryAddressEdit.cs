@@ -1963,7 +1963,7 @@ namespace GalteZo.Master.UI
             // No prompt is shown when Save is disabled, so a locked record closes without asking.
             if (this.isDataChanged && this.Btn_Save.Enabled)
             {
-                DialogResult result = GalteZo.Common.Client.BaseOp.Msg("数据已经改变,是否保存?", 3);
+                DialogResult result = GalteZo.Common.Client.BaseOp.Msg("数据已经改变,是否保存?", GalteZo.Common.Client.BaseOp.MsgType.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);

@@ -111,7 +111,7 @@ namespace GalteZo.Master.UI
       long csid = 0;
       if (MainList.Rows.Count > 0)
       {
-        if (BaseOp.Msg("пҝҪШІпҝҪпҝҪпҝҪТҙпҝҪпҝҪпҝҪпҝҪпҝҪпҝҪ,пҝҪпҝҪпҝҪпҝҪпҝҪпҝҪГҙпҝҪпҝҪ?", 2) == System.Windows.Forms.DialogResult.Yes)
+        if (BaseOp.Msg("пҝҪШІпҝҪпҝҪпҝҪТҙпҝҪпҝҪпҝҪпҝҪпҝҪпҝҪ,пҝҪпҝҪпҝҪпҝҪпҝҪпҝҪГҙпҝҪпҝҪ?", BaseOp.MsgType.YesNo) == System.Windows.Forms.DialogResult.Yes)
         {
           csid = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
 
@@ -243,7 +243,7 @@ namespace GalteZo.Master.UI
         {
           return;
         }
-        if (BaseOp.Msg("пҝҪКјпҝҪпҝҪпҝҪТҙпҝҪпҝҪпҝҪ,пҝҪпҝҪпҝҪпҝҪпҝҪпҝҪГҙпҝҪпҝҪ?", 2) == System.Windows.Forms.DialogResult.Yes)
+        if (BaseOp.Msg("пҝҪКјпҝҪпҝҪпҝҪТҙпҝҪпҝҪпҝҪ,пҝҪпҝҪпҝҪпҝҪпҝҪпҝҪГҙпҝҪпҝҪ?", BaseOp.MsgType.YesNo) == System.Windows.Forms.DialogResult.Yes)
         {
           csid = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
 
@@ -268,7 +268,7 @@ namespace GalteZo.Master.UI
         {
           return;
         }
-        if (BaseOp.Msg("пҝҪКјпҝҪпҝҪпҝҪТҙпҝҪпҝҪпҝҪ,пҝҪпҝҪпҝҪпҝҪпҝҪГҙпҝҪпҝҪ?", 2) == System.Windows.Forms.DialogResult.Yes)
+        if (BaseOp.Msg("пҝҪКјпҝҪпҝҪпҝҪТҙпҝҪпҝҪпҝҪ,пҝҪпҝҪпҝҪпҝҪпҝҪГҙпҝҪпҝҪ?", BaseOp.MsgType.YesNo) == System.Windows.Forms.DialogResult.Yes)
         {
           csid = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
 

@@ -810,7 +810,7 @@ namespace GalteZo.Master.UI
 			
 			if (MainList.CurrentRow != null)
 			{
-				if (BaseOp.Msg(StringLookup.Get(58020), 2) ==System.Windows.Forms.DialogResult.Yes)
+				if (BaseOp.Msg(StringLookup.Get(58020), BaseOp.MsgType.YesNo) ==System.Windows.Forms.DialogResult.Yes)
 				{
 					BaseOp.DeleteRow(MainList);
 				}

@@ -230,7 +230,7 @@ namespace GalteZo.Master.UI
 			// screen. A negative value does neither and just resets the dialog.
 			int Flag = myExcel.ImportPd(Mytable,filepath,csid, csname);
 			if (Flag == 0) {
-				if (BaseOp.Msg("没有设置Intput格式,是否现在去定义Input格式?",2) == DialogResult.Yes) {
+				if (BaseOp.Msg("没有设置Intput格式,是否现在去定义Input格式?", BaseOp.MsgType.YesNo) == DialogResult.Yes) {
 					Btn_SetImportPd_Click(null,null);
 				}
 				// The file path is kept here so the import can be retried once the layout is

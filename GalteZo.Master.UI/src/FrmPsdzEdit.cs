@@ -158,7 +158,7 @@ namespace GalteZo.Master.UI
             // without saving, Cancel keeps the form open.
             if (isDataChanged && Btn_Save.Enabled)
             {
-                DialogResult dr = BaseOp.Msg("刚修改的资料还没有保存，是否保存并退出？", 3);
+                DialogResult dr = BaseOp.Msg("刚修改的资料还没有保存，是否保存并退出？", BaseOp.MsgType.YesNoCancel);
                 if (dr == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);

@@ -179,7 +179,7 @@ namespace GalteZo.Master.UI
                 // The prompt is only shown while saving is allowed.
                 if (Btn_Save.Enabled == true)
                 {
-                    DialogResult r = BaseOp.Msg("数据已经改变，是否需要保存?", 3);
+                    DialogResult r = BaseOp.Msg("数据已经改变，是否需要保存?", BaseOp.MsgType.YesNoCancel);
 
                     if (r == DialogResult.Yes)
                     {

@@ -42,7 +42,7 @@ namespace GalteZo.Master.UI
                 return;
             }
             int res;
-            if (BaseOp.Msg("原生产商为【" + OldCsname + "】，你本次要更换的生产商为【" + NewCsname + "】，确认要切换生产商？", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("原生产商为【" + OldCsname + "】，你本次要更换的生产商为【" + NewCsname + "】，确认要切换生产商？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 res = UpdateCs();
                 // Only a positive count is reported as success; zero or a negative value shows the

@@ -55,7 +55,7 @@ namespace GalteZo.Master.UI
                 BaseOp.Msg("请先选择需要替换的外协!");
                 return;
             }
-            else if (BaseOp.Msg("确认修改 " + OldCsname + " 为 " + NewCsname + " ?", 2) == DialogResult.Yes)
+            else if (BaseOp.Msg("确认修改 " + OldCsname + " 为 " + NewCsname + " ?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 var result = UpdateCs();
 

@@ -625,7 +625,7 @@ namespace GalteZo.Master.UI
 		{
 			if (this.MainList.Rows.Count > 0)
 			{
-				if (BaseOp.Msg("是否确认清空数据", 2) == System.Windows.Forms.DialogResult.Yes)
+				if (BaseOp.Msg("是否确认清空数据", BaseOp.MsgType.YesNo) == System.Windows.Forms.DialogResult.Yes)
 				{
 					// The row count is captured first, and the row at index 0 is removed each
 					// time, because every removal shifts the remaining rows up.
