@@ -71,9 +71,9 @@ namespace GalteZo.Master.UI
 
     private void Btn_Add_Click(object sender, EventArgs e)
     {
-      var dr = new FrmExternalsupplier(Billtype, Mytable);
-      dr.Owner = this;
-      dr.Show();
+      var frm = new FrmExternalsupplier(Billtype, Mytable);
+      frm.Owner = this;
+      frm.Show();
 
     }
 
@@ -89,9 +89,9 @@ namespace GalteZo.Master.UI
         {
           csid = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
 
-          var dr = new FrmExternalsupplier(csid, Billtype, Mytable,Btn_StopLink.Visible,Btn_StopBank.Visible);
-          dr.Owner = this;
-          dr.Show();
+          var frm = new FrmExternalsupplier(csid, Billtype, Mytable,Btn_StopLink.Visible,Btn_StopBank.Visible);
+          frm.Owner = this;
+          frm.Show();
         }
       }
       catch (Exception)
@@ -226,9 +226,9 @@ namespace GalteZo.Master.UI
         rid = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
 
 
-        var dr = new FrmCs(rid, Billtype, Mytable, true);
-        dr.Owner = this;
-        dr.Show();
+        var frm = new FrmCs(rid, Billtype, Mytable, true);
+        frm.Owner = this;
+        frm.Show();
 
       }
 
@@ -373,9 +373,9 @@ namespace GalteZo.Master.UI
         csid = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
 
 
-        var dr = new FrmExternalsupplier(csid, Billtype, Mytable, Btn_StopLink.Visible,false);
-        dr.Owner = this;
-        dr.Show();
+        var frm = new FrmExternalsupplier(csid, Billtype, Mytable, Btn_StopLink.Visible,false);
+        frm.Owner = this;
+        frm.Show();
 
       }
     }
@@ -389,9 +389,9 @@ namespace GalteZo.Master.UI
         csid = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
 
  
-        var dr = new FrmExternalsupplier(csid, Billtype, Mytable, false, Btn_StopBank.Visible);
-        dr.Owner = this;
-        dr.Show();
+        var frm = new FrmExternalsupplier(csid, Billtype, Mytable, false, Btn_StopBank.Visible);
+        frm.Owner = this;
+        frm.Show();
 
       }
     }
