@@ -32,20 +32,20 @@ namespace GalteZo.Job.Logic
 			{
 				if (dt.Rows.Count > 0)
 				{
-					string value = dt.Rows[0]["creditor"].ToString();
-					string value2 = dt.Rows[0]["ccredittypeid"].ToString();
-					string value3 = dt.Rows[0]["taxpaycoderela"].ToString();
-					string value4 = dt.Rows[0]["businessend"].ToString();
-					string value5 = dt.Rows[0]["businesslicenceusefulenddate"].ToString();
+					string creditor = dt.Rows[0]["creditor"].ToString();
+					string creditType = dt.Rows[0]["ccredittypeid"].ToString();
+					string taxpayCodeRela = dt.Rows[0]["taxpaycoderela"].ToString();
+					string businessEnd = dt.Rows[0]["businessend"].ToString();
+					string licenceEnd = dt.Rows[0]["businesslicenceusefulenddate"].ToString();
 					// An empty licence end date is written as "0" so both money columns always get
 					// a value.
-					if (value5 == string.Empty)
+					if (licenceEnd == string.Empty)
 					{
-						value5 = "0";
+						licenceEnd = "0";
 					}
-					if (value4 == string.Empty)
+					if (businessEnd == string.Empty)
 					{
-						value4 = "0";
+						businessEnd = "0";
 					}
 					// The OR clause is not bound to voucher_id, so any undeleted 库存现金 row of this
 					// store also counts as an existing opening voucher and sends control to the
@@ -71,12 +71,12 @@ namespace GalteZo.Job.Logic
 						dataRow["pk_currency"] = "592100";
 						dataRow["pk_rate_group"] = "0";
 						dataRow["pk_operate_user"] = "0";
-						dataRow["creditor"] = value;
-						dataRow["ccredittypeid"] = value2;
-						dataRow["taxpaycoderela"] = value3;
+						dataRow["creditor"] = creditor;
+						dataRow["ccredittypeid"] = creditType;
+						dataRow["taxpaycoderela"] = taxpayCodeRela;
 						dataRow["voucher_code"] = BaseOp.GetBillNo("60");
-						dataRow["local_money_debit"] = value5;
-						dataRow["local_money_credit"] = value5;
+						dataRow["local_money_debit"] = licenceEnd;
+						dataRow["local_money_credit"] = licenceEnd;
 						dataRow["d_billdate"] = BaseOp.GetServerDateTime();
 						// The "hh" format gives a 12-hour clock with no AM/PM marker, so 14:05 is
 						// stored as 02:05.
@@ -96,8 +96,8 @@ namespace GalteZo.Job.Logic
 						row["express_id"] = "337";
 						row["serial_no"] = 1;
 						row["express_name"] = "成立税务账套";
-						row["local_money_debit"] = value5;
-						row["local_money_credit"] = value5;
+						row["local_money_debit"] = licenceEnd;
+						row["local_money_credit"] = licenceEnd;
 						// The detail creation date is a fixed placeholder, not the server time
 						// used for the header.
 						row["create_date"] = "1900-01-01 00:00:00";
@@ -106,10 +106,10 @@ namespace GalteZo.Job.Logic
 					}
 					else
 					{
-						ds.Tables[0].Rows[0]["local_money_debit"] = value5;
-						ds.Tables[0].Rows[0]["local_money_credit"] = value5;
-						ds.Tables[1].Rows[0]["local_money_debit"] = value5;
-						ds.Tables[1].Rows[0]["local_money_credit"] = value5;
+						ds.Tables[0].Rows[0]["local_money_debit"] = licenceEnd;
+						ds.Tables[0].Rows[0]["local_money_credit"] = licenceEnd;
+						ds.Tables[1].Rows[0]["local_money_debit"] = licenceEnd;
+						ds.Tables[1].Rows[0]["local_money_credit"] = licenceEnd;
 						text = "";
 						// After the update branch saves and AcceptChanges runs, the shared save
 						// below finds no pending rows; if that earlier save affects no rows, the
@@ -157,12 +157,12 @@ namespace GalteZo.Job.Logic
 						dataRow2["pk_currency"] = "592100";
 						dataRow2["pk_rate_group"] = "0";
 						dataRow2["pk_operate_user"] = "0";
-						dataRow2["creditor"] = value;
-						dataRow2["ccredittypeid"] = value2;
-						dataRow2["taxpaycoderela"] = value3;
+						dataRow2["creditor"] = creditor;
+						dataRow2["ccredittypeid"] = creditType;
+						dataRow2["taxpaycoderela"] = taxpayCodeRela;
 						dataRow2["voucher_code"] = BaseOp.GetBillNo("61");
-						dataRow2["local_money_debit"] = value4;
-						dataRow2["local_money_credit"] = value4;
+						dataRow2["local_money_debit"] = businessEnd;
+						dataRow2["local_money_credit"] = businessEnd;
 						dataRow2["d_billdate"] = BaseOp.GetServerDateTime();
 						dataRow2["billdate"] = BaseOp.GetServerDateTime().ToString("yyyy/MM/dd hh:mm:ss");
 						dataRow2["userid"] = BaseOp.Userid;
@@ -180,18 +180,18 @@ namespace GalteZo.Job.Logic
 						row2["express_id"] = "341";
 						row2["serial_no"] = 1;
 						row2["express_name"] = "成立税务账套";
-						row2["local_money_debit"] = value4;
-						row2["local_money_credit"] = value4;
+						row2["local_money_debit"] = businessEnd;
+						row2["local_money_credit"] = businessEnd;
 						row2["create_date"] = "1900-01-01 00:00:00";
 						row2["pk_operate_user"] = "0";
 						ds2.Tables[1].Rows.Add(row2);
 					}
 					else
 					{
-						ds2.Tables[0].Rows[0]["local_money_debit"] = value4;
-						ds2.Tables[0].Rows[0]["local_money_credit"] = value4;
-						ds2.Tables[1].Rows[0]["local_money_debit"] = value4;
-						ds2.Tables[1].Rows[0]["local_money_credit"] = value4;
+						ds2.Tables[0].Rows[0]["local_money_debit"] = businessEnd;
+						ds2.Tables[0].Rows[0]["local_money_credit"] = businessEnd;
+						ds2.Tables[1].Rows[0]["local_money_debit"] = businessEnd;
+						ds2.Tables[1].Rows[0]["local_money_credit"] = businessEnd;
 						text = "";
 						text = BaseOp.SaveSql(ds2.Tables[0], "voucher_info", "pk_voucher_info");
 						text += BaseOp.SaveSql(ds2.Tables[1], "voucher_detail", "pk_voucher_detail");
