@@ -333,8 +333,7 @@ namespace GalteZo.FileManage
         }
         private string FileHashName(string MyFile)
         {
-              string hashName = "MD5";
-            using (HashAlgorithm halgorithm = HashAlgorithm.Create(hashName))
+            using (HashAlgorithm halgorithm = HashAlgorithm.Create("MD5"))
             {
                 // FileMode.Open throws if the file is missing.
                 using (Stream stream = new FileStream(MyFile, FileMode.Open))

@@ -63,7 +63,7 @@ namespace GalteZo.FileManage
                 // textbox path when sending.
                 this.filesize = fi.Length;
                 // Integer division, so 1,500 bytes shows as 1Kb.
-                this.Lbl_fielsize.Text = "文件大小；" + Convert.ToInt64(fi.Length / 1024).ToString() + "Kb";
+                this.Lbl_fielsize.Text = "文件大小；" + (fi.Length / 1024).ToString() + "Kb";
 
             }
         }

@@ -15,12 +15,10 @@ namespace GalteZo.FileManage
 
 		public DataSet InsertRow()
 		{
-			long itemp = 0;
 			string strComm = "select * from vdcerdoc where 1=2";
 			DataSet aDataSet = BaseOp.GetDs(strComm);
 			DataRow aRow = aDataSet.Tables[0].NewRow();
-			itemp = BaseOp.GetTableId("vdcerdoc");
-			aRow["tableid"] = itemp;
+			aRow["tableid"] = BaseOp.GetTableId("vdcerdoc");
 			aRow["delflag"] = 0;
 			aRow["timestamp"] = "";
 			aRow["billstate"] = 1;
@@ -55,9 +53,7 @@ namespace GalteZo.FileManage
 		public DataSet RetrieveRow(long Arg_TableId)
 		{
 			var sql = "select * from vdcerdoc where tableid=" + Arg_TableId.ToString();
-			var ds = new DataSet();
-			ds = BaseOp.GetDs(sql);
-			return ds;
+			return BaseOp.GetDs(sql);
 		}
 
 		public int SaveData(DataSet Arg_Set)

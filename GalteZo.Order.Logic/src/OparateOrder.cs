@@ -155,8 +155,7 @@ namespace GalteZo.Order.Logic
         /// <returns></returns>
         public DataTable RetrieveFileList(string Arg_where)
         {
-            string Str = "";
-            Str = "Exec rps_GetFilesList " + BaseOp.Userid.ToString() + Arg_where + "";
+            string Str = "Exec rps_GetFilesList " + BaseOp.Userid.ToString() + Arg_where + "";
 
             return CallOrderService.ReturnDataTable(Str);
         }
@@ -169,11 +168,10 @@ namespace GalteZo.Order.Logic
         {
             try
             {
-                string Str = "";
-                Str = "Exec rps_GetJobListCount " + BaseOp.Userid.ToString();
+                string Str = "Exec rps_GetJobListCount " + BaseOp.Userid.ToString();
                 return CallOrderService.ReturnDataTable(Str);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -189,9 +187,7 @@ namespace GalteZo.Order.Logic
         {
             string Str = "SELECT * FROM Sac_Order(NOLOCK) WHERE  JobID=" + Arg_JobID.ToString() + "  ";
             Str = Str + " SELECT * FROM Sac_OrderItems WHERE JobID=" + Arg_JobID.ToString() + " ORDER BY RecID ";
-            DataSet myds = new DataSet();
-            myds = CallOrderService.ReturnDataSet(Str);
-            return myds;
+            return CallOrderService.ReturnDataSet(Str);
         }
 
         /// <summary>

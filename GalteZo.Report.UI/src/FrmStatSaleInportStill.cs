@@ -92,10 +92,9 @@ namespace GalteZo.Report.UI
         {
             if (!MyWork.IsBusy)
             {
-                FrmMessage fm = new FrmMessage();
-                FrmMessage = fm;
-                fm.Show();
-                fm.Owner = this;
+                FrmMessage = new FrmMessage();
+                FrmMessage.Show();
+                FrmMessage.Owner = this;
                 MyWork.RunWorkerAsync(arg_where);
                 MyWork.WorkerReportsProgress = true;
             }
