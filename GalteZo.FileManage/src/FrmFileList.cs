@@ -215,7 +215,7 @@ namespace GalteZo.FileManage
                 // opening.
                 if (i > 0)
                 {
-                    if (BaseOp.Msg("文件下载成功，是否打开?",2)==DialogResult.Yes)
+                    if (BaseOp.Msg("文件下载成功，是否打开?", BaseOp.MsgType.YesNo)==DialogResult.Yes)
                     {
                         System.Diagnostics.Process.Start(localFile);
                     }
@@ -232,7 +232,7 @@ namespace GalteZo.FileManage
             if (MainList.Rows.Count > 0)
             {
                 strFilename = MainList["FileName", MainList.CurrentRow.Index].Value.ToString();
-                if (BaseOp.Msg("是否删除文件【"+strFilename, 2) == DialogResult.Yes)
+                if (BaseOp.Msg("是否删除文件【"+strFilename, BaseOp.MsgType.YesNo) == DialogResult.Yes)
                 {
                     Bussiness.DelFile("TORSAZO", strFilename);
                     // The row is removed from the grid even though DelFile's result is not
@@ -298,7 +298,7 @@ namespace GalteZo.FileManage
                 string md5 = FileHashName(localFile);
                 if (md5 != mymd5)
                 {
-                    if (BaseOp.Msg(MyFileNmae + "文件修改，是否上传?", 2) == DialogResult.Yes)
+                    if (BaseOp.Msg(MyFileNmae + "文件修改，是否上传?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                     {
                         byte[] downbytes = Bussiness.Compress(localFile);
                         Bussiness.Decompress(downbytes, "TORSAZO", MyFileNmae);
