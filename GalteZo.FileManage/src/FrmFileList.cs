@@ -198,22 +198,22 @@ namespace GalteZo.FileManage
             {
                 frmloading.Close();
             }
-            int i = 0;
+            int result = 0;
             if (e.Error != null)
             {
                 BaseOp.Msg("下载文件失败，该文件可能不存在!");
             }
             else if (bytefile != null)
             {
-                // A null path skips the write, leaves i at 0 and reports failure.
+                // A null path skips the write, leaves result at 0 and reports failure.
                 string localFile = GetLocalPath(strPath, strFilename);
                 if (localFile != null)
                 {
-                    i = Bussiness.Decompress(bytefile, localFile);
+                    result = Bussiness.Decompress(bytefile, localFile);
                 }
                 // Decompress returning a value above 0 means success; the file is then offered for
                 // opening.
-                if (i > 0)
+                if (result > 0)
                 {
                     if (BaseOp.Msg("文件下载成功，是否打开?", BaseOp.MsgType.YesNo)==DialogResult.Yes)
                     {
@@ -268,14 +268,14 @@ namespace GalteZo.FileManage
                 {
                     System.IO.Directory.CreateDirectory(@"C:\Windows\Temp\FileManage");
                 }
-                String MyFileNmae =MainList["FileName", MainList.CurrentRow.Index].Value.ToString();
-                string localFile = GetLocalPath(@"C:\Windows\Temp\FileManage", MyFileNmae);
+                String fileName =MainList["FileName", MainList.CurrentRow.Index].Value.ToString();
+                string localFile = GetLocalPath(@"C:\Windows\Temp\FileManage", fileName);
                 if (localFile == null)
                 {
                     BaseOp.Msg("下载文件失败，该文件可能不存在!");
                     return;
                 }
-                byte[] bytes= Bussiness.Compress("TORSAZO", MyFileNmae);
+                byte[] bytes= Bussiness.Compress("TORSAZO", fileName);
                 if (Bussiness.Decompress(bytes, localFile) <= 0)
                 {
                     BaseOp.Msg("下载文件失败，该文件可能不存在!");
@@ -284,7 +284,7 @@ namespace GalteZo.FileManage
                 // The hash is taken before the file is opened so it can be compared after the
                 // external program exits; any byte change, even with the same size, prompts an
                 // upload.
-                string mymd5 = FileHashName(localFile);
+                string md5Before = FileHashName(localFile);
                 // Blocks the UI thread until the launched process exits.
                 using (System.Diagnostics.Process proc = System.Diagnostics.Process.Start(localFile))
                 {
@@ -295,13 +295,13 @@ namespace GalteZo.FileManage
                 }
                
                 // The second hash is read only after WaitForExit returns.
-                string md5 = FileHashName(localFile);
-                if (md5 != mymd5)
+                string md5After = FileHashName(localFile);
+                if (md5After != md5Before)
                 {
-                    if (BaseOp.Msg(MyFileNmae + "文件修改，是否上传?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
+                    if (BaseOp.Msg(fileName + "文件修改，是否上传?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                     {
                         byte[] downbytes = Bussiness.Compress(localFile);
-                        Bussiness.Decompress(downbytes, "TORSAZO", MyFileNmae);
+                        Bussiness.Decompress(downbytes, "TORSAZO", fileName);
                     }
                 }
             }

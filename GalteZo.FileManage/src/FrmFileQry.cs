@@ -70,9 +70,9 @@ namespace GalteZo.FileManage
 		private void FrmFileQry_Load(object sender, EventArgs e)
 		{
 			base.ActiveControl = FileName;
-			string[] array = BaseOp.ThisMonthFirstDAyAndLastDay();
-			Filemodifytime_bg.Text = array[0];
-			Filemodifytime_ed.Text = array[1];
+			string[] monthDays = BaseOp.ThisMonthFirstDAyAndLastDay();
+			Filemodifytime_bg.Text = monthDays[0];
+			Filemodifytime_ed.Text = monthDays[1];
 		}
 
 		/// <summary>
