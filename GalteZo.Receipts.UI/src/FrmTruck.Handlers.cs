@@ -49,32 +49,32 @@ namespace GalteZo.Receipts.UI
 
 		private void Btn_FindCsno_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.BaseOp.SelectCs("窗口查询", "consigufind");
-			if (array != null)
+			global::System.Data.DataRow[] picked = global::GalteZo.Common.Client.BaseOp.SelectCs("窗口查询", "consigufind");
+			if (picked != null)
 			{
-				long value = long.Parse(array[0]["consigid"].ToString());
-				this.MySet.Tables[0].Rows[0]["consigid"] = value;
-				this.MySet.Tables[0].Rows[0]["consigno"] = array[0]["consigno"];
-				this.MySet.Tables[0].Rows[0]["consigname"] = array[0]["consigname"];
+				long consigId = long.Parse(picked[0]["consigid"].ToString());
+				this.MySet.Tables[0].Rows[0]["consigid"] = consigId;
+				this.MySet.Tables[0].Rows[0]["consigno"] = picked[0]["consigno"];
+				this.MySet.Tables[0].Rows[0]["consigname"] = picked[0]["consigname"];
 				this.MySet.Tables[0].Rows[0]["factory"] = "";
 				this.MySet.Tables[0].Rows[0]["factoryloadaddr"] = "";
 				this.MySet.Tables[0].Rows[0]["factoryrcpaddr"] = "";
 				this.MySet.Tables[0].Rows[0]["factoryid"] = "";
 				this.MySet.Tables[0].Rows[0]["factorylinkinfo"] = "";
 				this.factory.Items.Clear();
-				this.TableFactory = this.Logic.Factoryinfo(value);
+				this.TableFactory = this.Logic.Factoryinfo(consigId);
 				foreach (global::System.Data.DataRow dataRow in this.TableFactory.Rows)
 				{
 					this.factory.Items.Add(dataRow["factory"]);
 				}
-				global::System.Data.DataRow[] array2 = this.TableFactory.Select("diff=1");
-				if (array2.Length > 0)
+				global::System.Data.DataRow[] defaultFactory = this.TableFactory.Select("diff=1");
+				if (defaultFactory.Length > 0)
 				{
-					this.MySet.Tables[0].Rows[0]["factory"] = array2[0]["factory"];
-					this.MySet.Tables[0].Rows[0]["factoryloadaddr"] = array2[0]["factoryloadaddr"];
-					this.MySet.Tables[0].Rows[0]["factoryrcpaddr"] = array2[0]["factoryrcpaddr"];
-					this.MySet.Tables[0].Rows[0]["factoryid"] = array2[0]["factoryid"];
-					this.MySet.Tables[0].Rows[0]["factorylinkinfo"] = array2[0]["factorylinkinfo"];
+					this.MySet.Tables[0].Rows[0]["factory"] = defaultFactory[0]["factory"];
+					this.MySet.Tables[0].Rows[0]["factoryloadaddr"] = defaultFactory[0]["factoryloadaddr"];
+					this.MySet.Tables[0].Rows[0]["factoryrcpaddr"] = defaultFactory[0]["factoryrcpaddr"];
+					this.MySet.Tables[0].Rows[0]["factoryid"] = defaultFactory[0]["factoryid"];
+					this.MySet.Tables[0].Rows[0]["factorylinkinfo"] = defaultFactory[0]["factorylinkinfo"];
 				}
 				this.MyBinding.EndCurrentEdit();
 			}
@@ -84,8 +84,8 @@ namespace GalteZo.Receipts.UI
 		{
 			try
 			{
-				string text = this.MySet.Tables[0].Rows[0]["factory"].ToString();
-				if (text != this.factory.Text)
+				string boundFactory = this.MySet.Tables[0].Rows[0]["factory"].ToString();
+				if (boundFactory != this.factory.Text)
 				{
 					this.ChangeLinkInfo(this.factory.Text);
 				}
@@ -97,18 +97,18 @@ namespace GalteZo.Receipts.UI
 
 		private void ChangeLinkInfo(string arg_factory)
 		{
-			global::System.Data.DataRow[] array = this.TableFactory.Select("factory='" + (arg_factory ?? "").Replace("'", "''") + "'");
+			global::System.Data.DataRow[] matches = this.TableFactory.Select("factory='" + (arg_factory ?? "").Replace("'", "''") + "'");
 			this.MySet.Tables[0].Rows[0]["factoryloadaddr"] = "";
 			this.MySet.Tables[0].Rows[0]["factoryrcpaddr"] = "";
 			this.MySet.Tables[0].Rows[0]["factoryid"] = "";
 			this.MySet.Tables[0].Rows[0]["factorylinkinfo"] = "";
-			if (array.Length > 0)
+			if (matches.Length > 0)
 			{
-				this.MySet.Tables[0].Rows[0]["factory"] = array[0]["factory"];
-				this.MySet.Tables[0].Rows[0]["factoryloadaddr"] = array[0]["factoryloadaddr"];
-				this.MySet.Tables[0].Rows[0]["factoryrcpaddr"] = array[0]["factoryrcpaddr"];
-				this.MySet.Tables[0].Rows[0]["factoryid"] = array[0]["factoryid"];
-				this.MySet.Tables[0].Rows[0]["factorylinkinfo"] = array[0]["factorylinkinfo"];
+				this.MySet.Tables[0].Rows[0]["factory"] = matches[0]["factory"];
+				this.MySet.Tables[0].Rows[0]["factoryloadaddr"] = matches[0]["factoryloadaddr"];
+				this.MySet.Tables[0].Rows[0]["factoryrcpaddr"] = matches[0]["factoryrcpaddr"];
+				this.MySet.Tables[0].Rows[0]["factoryid"] = matches[0]["factoryid"];
+				this.MySet.Tables[0].Rows[0]["factorylinkinfo"] = matches[0]["factorylinkinfo"];
 			}
 			else
 			{
@@ -119,49 +119,49 @@ namespace GalteZo.Receipts.UI
 
 		private void pictureBox1_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.BaseOp.SelectCs("窗口查询", "shipperfind", "receipts_consignor");
-			if (array != null)
+			global::System.Data.DataRow[] picked = global::GalteZo.Common.Client.BaseOp.SelectCs("窗口查询", "shipperfind", "receipts_consignor");
+			if (picked != null)
 			{
-				this.MySet.Tables[0].Rows[0]["consignorid"] = array[0]["consignorid"];
-				this.MySet.Tables[0].Rows[0]["consignor"] = array[0]["consignor"];
+				this.MySet.Tables[0].Rows[0]["consignorid"] = picked[0]["consignorid"];
+				this.MySet.Tables[0].Rows[0]["consignor"] = picked[0]["consignor"];
 				this.MyBinding.EndCurrentEdit();
 			}
 		}
 
 		private void pictureBox4_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.BaseOp.SelectCs("窗口查询", "signingincharge", "receipts_signin");
-			if (array != null)
+			global::System.Data.DataRow[] picked = global::GalteZo.Common.Client.BaseOp.SelectCs("窗口查询", "signingincharge", "receipts_signin");
+			if (picked != null)
 			{
-				this.MySet.Tables[0].Rows[0]["signinid"] = array[0]["signinid"];
-				this.MySet.Tables[0].Rows[0]["signin"] = array[0]["signin"];
+				this.MySet.Tables[0].Rows[0]["signinid"] = picked[0]["signinid"];
+				this.MySet.Tables[0].Rows[0]["signin"] = picked[0]["signin"];
 				this.MyBinding.EndCurrentEdit();
 			}
 		}
 
 		private void pictureBox3_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.BaseOp.SelectDriver("driverfind");
-			if (array != null)
+			global::System.Data.DataRow[] picked = global::GalteZo.Common.Client.BaseOp.SelectDriver("driverfind");
+			if (picked != null)
 			{
-				this.MySet.Tables[0].Rows[0]["driverid"] = array[0]["driverid"];
-				this.MySet.Tables[0].Rows[0]["driver"] = array[0]["drivername"];
+				this.MySet.Tables[0].Rows[0]["driverid"] = picked[0]["driverid"];
+				this.MySet.Tables[0].Rows[0]["driver"] = picked[0]["drivername"];
 				this.MyBinding.EndCurrentEdit();
 			}
 		}
 
 		private void pictureBox2_Click(object sender, global::System.EventArgs e)
 		{
-			global::System.Data.DataRow[] array = global::GalteZo.Common.Client.BaseOp.SelectVoiture("carlicenseno");
-			if (array != null)
+			global::System.Data.DataRow[] picked = global::GalteZo.Common.Client.BaseOp.SelectVoiture("carlicenseno");
+			if (picked != null)
 			{
-				this.MySet.Tables[0].Rows[0]["carid"] = array[0]["carid"];
-				this.MySet.Tables[0].Rows[0]["carlicenseno"] = array[0]["carlicenseno"];
-				this.MySet.Tables[0].Rows[0]["carlicenselicense"] = array[0]["carlicenselicense"];
-				this.MySet.Tables[0].Rows[0]["carlicensetrade"] = array[0]["carlicensetrade"];
-				this.MySet.Tables[0].Rows[0]["carlicensename"] = array[0]["carlicensename"];
-				this.MySet.Tables[0].Rows[0]["oil"] = array[0]["oil"];
-				this.MySet.Tables[0].Rows[0]["carcardno"] = array[0]["carcardno"];
+				this.MySet.Tables[0].Rows[0]["carid"] = picked[0]["carid"];
+				this.MySet.Tables[0].Rows[0]["carlicenseno"] = picked[0]["carlicenseno"];
+				this.MySet.Tables[0].Rows[0]["carlicenselicense"] = picked[0]["carlicenselicense"];
+				this.MySet.Tables[0].Rows[0]["carlicensetrade"] = picked[0]["carlicensetrade"];
+				this.MySet.Tables[0].Rows[0]["carlicensename"] = picked[0]["carlicensename"];
+				this.MySet.Tables[0].Rows[0]["oil"] = picked[0]["oil"];
+				this.MySet.Tables[0].Rows[0]["carcardno"] = picked[0]["carcardno"];
 				this.MyBinding.EndCurrentEdit();
 			}
 		}
