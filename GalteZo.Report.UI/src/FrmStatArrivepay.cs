@@ -182,22 +182,21 @@ namespace GalteZo.Report.UI
         /// </summary>
         private void DistinctRow()
         {
-            string strcntrno="";
-            int istrcount = 0;
-            string strlinnenumber = "csname;declarationdate;contractno;invoiceno;billno;invoicecur;reccstname;seaportcaption;declaredate;billcur;Sumcost;arrivedate;owname";
+            string lastClientId="";
+            int groupNo = 0;
+            string clearedColumns = "csname;declarationdate;contractno;invoiceno;billno;invoicecur;reccstname;seaportcaption;declaredate;billcur;Sumcost;arrivedate;owname";
             for (int rowcount = 0; rowcount < Mytable.Rows.Count; rowcount++)
             {
-                string Strnewid = Mytable.Rows[rowcount]["clientid"].ToString();
-                if (strcntrno != Strnewid)
+                string clientId = Mytable.Rows[rowcount]["clientid"].ToString();
+                if (lastClientId != clientId)
                 {
-                    strcntrno = Strnewid;
-                    istrcount++;
-                    Mytable.Rows[rowcount]["sortno"] = istrcount;
+                    lastClientId = clientId;
+                    groupNo++;
+                    Mytable.Rows[rowcount]["sortno"] = groupNo;
                 }
                 else
                 {
-                    string[] linnearry = strlinnenumber.Split(';');
-                    foreach (string strcolumn in linnearry)
+                    foreach (string strcolumn in clearedColumns.Split(';'))
                     {
                         Mytable.Rows[rowcount][strcolumn] = DBNull.Value;
                     }

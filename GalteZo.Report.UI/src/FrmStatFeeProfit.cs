@@ -151,22 +151,22 @@ namespace GalteZo.Report.UI
         /// </summary>
         private void DistinctRow()
         {
-            string strSheetno = "";
-            int j = 0;
-            string str = "sortno;taxrefund;storetype;supervisetype;scottare;invoiceno;";
+            string lastStoreId = "";
+            int groupNo = 0;
+            string clearedColumns = "sortno;taxrefund;storetype;supervisetype;scottare;invoiceno;";
             //去除完全相同的行
             for (int i = 0; i < Mytable.Rows.Count; i++)
             { 
-                string cell = Mytable.Rows[i]["storeid"].ToString();
-                if (strSheetno != cell)
+                string storeId = Mytable.Rows[i]["storeid"].ToString();
+                if (lastStoreId != storeId)
                 {
-                    strSheetno = cell;
-                    j++; 
-                    Mytable.Rows[i]["sortno"] = j;
+                    lastStoreId = storeId;
+                    groupNo++; 
+                    Mytable.Rows[i]["sortno"] = groupNo;
                 }
                 else
                 {
-                    string[] strarray = str.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] strarray = clearedColumns.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                     foreach (string s in strarray)
                     {
                         Mytable.Rows[i][s] = System.DBNull.Value;

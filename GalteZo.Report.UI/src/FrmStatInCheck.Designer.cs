@@ -461,32 +461,32 @@ namespace GalteZo.Report.UI
 
 		private void DistinctRow()
 		{
-			string text = "";
-			int i = 0;
-			string str = "csdh,csname,cur,wfgd,wkfpje,kcxj,ysje,yfje,kcamt,yshkamt,yfhkamt,kcce,ysce,yfce";
+			string lastSupplier = "";
+			int groupNo = 0;
+			string clearedColumns = "csdh,csname,cur,wfgd,wkfpje,kcxj,ysje,yfje,kcamt,yshkamt,yfhkamt,kcce,ysce,yfce";
 			global::GalteZo.Common.Client.Progress.Progressbar(this.MainList.Rows.Count, true);
 			global::System.Windows.Forms.Application.DoEvents();
-			for (int j = 0; j < this.MainList.Rows.Count; j++)
+			for (int i = 0; i < this.MainList.Rows.Count; i++)
 			{
-				string text2 = (this.MainList["supper", j].Value == global::System.DBNull.Value) ? "" : this.MainList["supper", j].Value.ToString();
-				if (text != text2)
+				string supplier = (this.MainList["supper", i].Value == global::System.DBNull.Value) ? "" : this.MainList["supper", i].Value.ToString();
+				if (lastSupplier != supplier)
 				{
-					text = text2;
-					i++;
-					this.MainList["Column11", j].Value = i;
+					lastSupplier = supplier;
+					groupNo++;
+					this.MainList["Column11", i].Value = groupNo;
 				}
 				else
 				{
-					string[] array = str.Split(new char[]
+					string[] array = clearedColumns.Split(new char[]
 					{
 						';'
 					});
 					foreach (string columnName in array)
 					{
-						this.MainList[columnName, j].Value = global::System.DBNull.Value;
+						this.MainList[columnName, i].Value = global::System.DBNull.Value;
 					}
 				}
-				global::GalteZo.Common.Client.Progress.Position(j);
+				global::GalteZo.Common.Client.Progress.Position(i);
 				global::System.Windows.Forms.Application.DoEvents();
 			}
 			global::GalteZo.Common.Client.Progress.Progressbar(0, false);

@@ -123,9 +123,9 @@ namespace GalteZo.Report.UI
         /// </summary>
         private void DistinctRow()
         {
-            string str = "";
-            int seek = 0;
-            string c = "Column1,Column7,Column10,Column13,Column20,Column11,Column12,Column16,Column18,Column19,Column22";
+            string lastDeliveryNo = "";
+            int groupNo = 0;
+            string clearedColumns = "Column1,Column7,Column10,Column13,Column20,Column11,Column12,Column16,Column18,Column19,Column22";
             Common.Client.Progress.Progressbar(MainList.Rows.Count, true);
             Application.DoEvents();
             for (int i = 0; i < MainList.Rows.Count; i++)
@@ -133,23 +133,22 @@ namespace GalteZo.Report.UI
                 
                 // DBNull becomes an empty string, so adjacent rows with no delivery number fall
                 // into one group.
-                string dh = MainList["deliveryno", i].Value == DBNull.Value ? "" : MainList["deliveryno", i].Value.ToString();
+                string deliveryNo = MainList["deliveryno", i].Value == DBNull.Value ? "" : MainList["deliveryno", i].Value.ToString();
 
                 // Grouping compares each row only with the previous one, so rows must already be
-                // ordered by delivery number; seek numbers each new group from 1.
-                if (str != dh)
+                // ordered by delivery number; groupNo numbers each new group from 1.
+                if (lastDeliveryNo != deliveryNo)
                 {
-                    str = dh;
-                    seek++;
-                    MainList["xh", i].Value = seek;
+                    lastDeliveryNo = deliveryNo;
+                    groupNo++;
+                    MainList["xh", i].Value = groupNo;
                 }
                 else
                 {
 
-                    string[] s = c.Split(',');
-                    foreach (string d in s)
+                    foreach (string column in clearedColumns.Split(','))
                     {
-                        MainList[d, i].Value = DBNull.Value;
+                        MainList[column, i].Value = DBNull.Value;
                     }
                 }
 

@@ -716,24 +716,24 @@ namespace GalteZo.Report.UI
 
         private void DistinctRow()
         {
-            string strid="";
-            int Number = 0;
-            string Columns = "port;Sumcost;storeid;carryno;scottare;contractno;invoiceno;declaredate;declarationdate;invoiceno";
+            string lastStoreId="";
+            int groupNo = 0;
+            string clearedColumns = "port;Sumcost;storeid;carryno;scottare;contractno;invoiceno;declaredate;declarationdate;invoiceno";
 
             Progress.Progressbar(MainList.Rows.Count, true);
             Application.DoEvents();
             for (int i = 0; i < MainList.Rows.Count; i++)
             {
-                string InvoiceCode = MainList["storeid", i].Value == DBNull.Value ? "" : MainList["storeid", i].Value.ToString();
-                if (strid != InvoiceCode)
+                string storeId = MainList["storeid", i].Value == DBNull.Value ? "" : MainList["storeid", i].Value.ToString();
+                if (lastStoreId != storeId)
                 {
-                    strid = InvoiceCode;
-                    Number++;
-                    MainList["sortno", i].Value = Number;
+                    lastStoreId = storeId;
+                    groupNo++;
+                    MainList["sortno", i].Value = groupNo;
                 }
                 else
                 {
-                    foreach (string column in Columns.Split(';'))
+                    foreach (string column in clearedColumns.Split(';'))
                     {
                         MainList[column, i].Value = DBNull.Value;
                     }

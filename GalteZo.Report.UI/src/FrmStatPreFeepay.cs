@@ -165,10 +165,10 @@ namespace GalteZo.Report.UI
         /// </summary>
         private void DistinctRow()
         {
-            string strTemp = "";
-            int iRow = 0;
-            Decimal decTemp = 0;
-            string[] Stridx = FeesubcoutList.KillColumn.Split(';');
+            string lastBillId = "";
+            int groupNo = 0;
+            Decimal balance = 0;
+            string[] clearedColumns = FeesubcoutList.KillColumn.Split(';');
             Progress.Progressbar(MainList.Rows.Count, true);
             // Keeps the window painting while the loop runs on the UI thread.
             Application.DoEvents();
@@ -176,30 +176,30 @@ namespace GalteZo.Report.UI
             {
                 // A null bill id reads as "", so leading rows with no id continue the initial
                 // group instead of starting one.
-                string str = MainList["accbill_Mid", i].Value == DBNull.Value ? "" : MainList["accbill_Mid", i].Value.ToString();
-                if (strTemp != str)
+                string billId = MainList["accbill_Mid", i].Value == DBNull.Value ? "" : MainList["accbill_Mid", i].Value.ToString();
+                if (lastBillId != billId)
                 {
-                    strTemp = str;
-                    iRow++;
-                    MainList["sortno", i].Value = iRow;
+                    lastBillId = billId;
+                    groupNo++;
+                    MainList["sortno", i].Value = groupNo;
                     // The balance restarts from the bill's own foreign amount. Later rows of the
                     // bill subtract from this carried value, never from their own bsaccamt.
-                    decTemp = MainList["bsaccamt", i].Value == DBNull.Value ? 0 : Convert.ToDecimal(MainList["bsaccamt", i].Value);
-                    Decimal itemp = MainList["bsthispay", i].Value == DBNull.Value ? 0 : Convert.ToDecimal(MainList["bsthispay", i].Value);
-                    decTemp = decTemp - itemp;
-                    MainList["bsstill", i].Value = decTemp; 
+                    balance = MainList["bsaccamt", i].Value == DBNull.Value ? 0 : Convert.ToDecimal(MainList["bsaccamt", i].Value);
+                    Decimal thispay = MainList["bsthispay", i].Value == DBNull.Value ? 0 : Convert.ToDecimal(MainList["bsthispay", i].Value);
+                    balance = balance - thispay;
+                    MainList["bsstill", i].Value = balance; 
                 }
                 else
                 {
-                    foreach (string StrTemp1 in Stridx)
+                    foreach (string column in clearedColumns)
                     {                     
                         // Repeated bill rows have the columns named in FeesubcoutList.KillColumn
                         // blanked, so the bill-level fields show only on its first row.
-                        MainList[StrTemp1, i].Value = DBNull.Value;
+                        MainList[column, i].Value = DBNull.Value;
                     }             
-                    Decimal itemp = MainList["bsthispay", i].Value == DBNull.Value ? 0 : Convert.ToDecimal(MainList["bsthispay", i].Value);
-                    decTemp = decTemp - itemp;
-                    MainList["bsstill", i].Value = decTemp; 
+                    Decimal thispay = MainList["bsthispay", i].Value == DBNull.Value ? 0 : Convert.ToDecimal(MainList["bsthispay", i].Value);
+                    balance = balance - thispay;
+                    MainList["bsstill", i].Value = balance; 
                     
                 }
                 Progress.Position(i);

@@ -704,18 +704,18 @@ namespace GalteZo.Report.UI
         /// </summary>
         private void DistinctRow()
         {
-            string colname = "";
+            string lastBillId = "";
             int sortno = 0;//序号
             decimal totalAcc = 0;//差异
-            string hidecol = "sortno;Writeoff;csname;cslinker;accbillno;accdate;currency;accamt;exchangerate;bsaccamt";
+            string clearedColumns = "sortno;Writeoff;csname;cslinker;accbillno;accdate;currency;accamt;exchangerate;bsaccamt";
             Progress.Progressbar(MainList.Rows.Count, true);
             Application.DoEvents();
             for (int i = 0; i < MainList.Rows.Count; i++)
             {
-                string checkstr = MainList["accbill_Mid", i].Value == System.DBNull.Value ? "" : MainList["accbill_Mid", i].Value.ToString();
-                if (colname != checkstr)
+                string billId = MainList["accbill_Mid", i].Value == System.DBNull.Value ? "" : MainList["accbill_Mid", i].Value.ToString();
+                if (lastBillId != billId)
                 {
-                    colname = checkstr;
+                    lastBillId = billId;
                     sortno += 1;
                     MainList["sortno", i].Value = sortno;
                     totalAcc = MainList["bsaccamt", i].Value == System.DBNull.Value ? 0 : Convert.ToDecimal(MainList["bsaccamt", i].Value);
@@ -725,7 +725,7 @@ namespace GalteZo.Report.UI
                 }
                 else
                 {
-                    foreach (string item in hidecol.Split(';'))
+                    foreach (string item in clearedColumns.Split(';'))
                     {
                         MainList[item, i].Value = System.DBNull.Value;
                     }

@@ -145,25 +145,25 @@ namespace GalteZo.Report.UI
         //合并重复的行
         private void DistinctRow()
         {
-            string tmpno = "";
-            int intno = 0;
+            string lastStoreId = "";
+            int groupNo = 0;
             string[] arr;
-            string header = "port;storeid;declarationdate;declaredate;carryno;scottare;contractno;invoiceno;billcur;currency;feerate;jsdw;consignee;tradeunit";
+            string clearedColumns = "port;storeid;declarationdate;declaredate;carryno;scottare;contractno;invoiceno;billcur;currency;feerate;jsdw;consignee;tradeunit";
 
             Progress.Progressbar(this.MainList.Rows.Count, true);
             Application.DoEvents();
             for (int i = 0; i < this.MainList.Rows.Count; i++)
             {
-                string thisno = this.MainList["storeid",i].Value==DBNull.Value?"0":this.MainList["storeid", i].Value.ToString();
-                if (tmpno != thisno)
+                string storeId = this.MainList["storeid",i].Value==DBNull.Value?"0":this.MainList["storeid", i].Value.ToString();
+                if (lastStoreId != storeId)
                 {
-                    tmpno = thisno;
-                    intno = intno + 1;
-                    this.MainList["sortno", i].Value = intno;
+                    lastStoreId = storeId;
+                    groupNo = groupNo + 1;
+                    this.MainList["sortno", i].Value = groupNo;
                 }
                 else // 合并重复列中重复内容
                 {
-                    arr = header.Split(';');
+                    arr = clearedColumns.Split(';');
                     foreach (string col in arr)
                     {
                         this.MainList[col, i].Value = DBNull.Value;
