@@ -20,9 +20,7 @@ namespace GalteZo.Setting.Logic
             string sSql = @"select a.transid zzc_1,a.transcode zzc_2,a.transname ,a.balancecode, b.balancetype,b.banlancename ";
             sSql = sSql + @"from dbo.billtranset a inner join dbo.balancetype b on   a.balancecode=b.balancecode and b.zjgsid=" + BaseOp.Orgid.ToString();
             sSql += " order by  a.transcode";
-            DataSet Arg_Set = new DataSet();
-            Arg_Set = BaseOp.GetDs(sSql);
-            return Arg_Set;
+            return BaseOp.GetDs(sSql);
         }
         /// <summary>
         /// 保存数据
@@ -32,8 +30,7 @@ namespace GalteZo.Setting.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveData(DataSet Arg_Set)
         {
-            int irtn = 0;
-            return irtn;
+            return 0;
         }
     }
 }

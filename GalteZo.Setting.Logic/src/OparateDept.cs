@@ -20,12 +20,10 @@ namespace GalteZo.Setting.Logic
 		#region 返回空的表
 		public DataSet InsertRow()
 		{
-			long Varl_TableId = 0;
 			string Vsql = "select * from Dept_T where DEPT_ID=0";
 			DataSet Var_Set = BaseOp.GetDs(Vsql);
 			DataRow VR1 = Var_Set.Tables[0].NewRow();
-			Varl_TableId = BaseOp.GetTableId("Dept_T");
-			VR1["DEPT_ID"] = Varl_TableId;
+			VR1["DEPT_ID"] = BaseOp.GetTableId("Dept_T");
 			VR1["IsUse"] = "Y";
 			VR1["Remark"] = "";
 			if (BaseOp.Userid!=0)
@@ -54,10 +52,7 @@ namespace GalteZo.Setting.Logic
 		{
 			string vstr = "select * from Dept_T where Dept_Id = " + Arg_TableId.ToString();
 
-			DataSet Var_Set = new DataSet();
-			Var_Set = BaseOp.GetDs(vstr);
-
-			return Var_Set;
+			return BaseOp.GetDs(vstr);
 		}
 		#endregion
 		#region 根据可识别的数据集返回保存是否成功

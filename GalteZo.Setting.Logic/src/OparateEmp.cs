@@ -20,12 +20,10 @@ namespace GalteZo.Setting.Logic
         
         public DataSet InsertEmpRow()
         {
-            long Varl_TableId = 0;
             string Vsql = "select * from Employee_T where 1=2";
             DataSet Var_Set = BaseOp.GetDs(Vsql);
             DataRow VR1 = Var_Set.Tables[0].NewRow();
-            Varl_TableId = BaseOp.GetTableId("Employee_T");
-            VR1["Employee_ID"] = Varl_TableId;
+            VR1["Employee_ID"] = BaseOp.GetTableId("Employee_T");
             VR1["Remark"] = "";
             VR1["FreeSI"]= "0.000000";
             VR1["CNTotalRate"]= "0.000000";
@@ -70,9 +68,7 @@ ltrim(str(cast((convert(float,CONVERT(datetime,EndContDate)) - convert(float,CON
 		public DataSet RetrieveEmpRow(long Arg_TableId)
 		{
 			string vstr = "select * from Employee_T where Employee_ID = " + Arg_TableId.ToString();
-            DataSet Var_Set = new DataSet();
-            Var_Set = BaseOp.GetDs(vstr);
-            return Var_Set;
+            return BaseOp.GetDs(vstr);
 		}
 
 		#endregion

@@ -47,11 +47,7 @@ namespace GalteZo.Setting.Logic
         {
             String SqlRetrieveRow = " Select * from MovMaster Where MovID=" + Arg_TableId.ToString();
 
-            DataSet CommonDs = new DataSet();
-
-            CommonDs = BaseOp.GetDs(SqlRetrieveRow);
-
-            return CommonDs;
+            return BaseOp.GetDs(SqlRetrieveRow);
         }
 
         public int SavData(DataSet Arg_Set)

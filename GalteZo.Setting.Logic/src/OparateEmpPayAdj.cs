@@ -46,11 +46,7 @@ namespace GalteZo.Setting.Logic
         {
             String SqlRetrieveRow = " Select * from PaySalChgMaster Where PaySalChgID=" + Arg_TableId.ToString();
 
-            DataSet CommonDs = new DataSet();
-
-            CommonDs = BaseOp.GetDs(SqlRetrieveRow);
-
-            return CommonDs;
+            return BaseOp.GetDs(SqlRetrieveRow);
         }
 
         public int SaveData(DataSet Arg_Set)

@@ -45,11 +45,7 @@ namespace GalteZo.Setting.Logic
         {
             String SqlRetrieveRow = " Select * from RandpChg Where RadpID=" + Arg_TableId.ToString();
 
-            DataSet CommonDs = new DataSet();
-
-            CommonDs = BaseOp.GetDs(SqlRetrieveRow);
-
-            return CommonDs;
+            return BaseOp.GetDs(SqlRetrieveRow);
         }
 
         public Int32 SaveData(DataSet Arg_Set)

@@ -36,9 +36,7 @@ namespace GalteZo.Setting.Logic
         public DataSet RetrieveRow(long Arg_TableId)
         {
             string fSql = TextLookup.KX0HrYNeb(16980) + Arg_TableId.ToString();
-            DataSet fDs = new DataSet();
-            fDs = GalteZo.Common.Client.BaseOp.GetDs(fSql);
-            return fDs;
+            return GalteZo.Common.Client.BaseOp.GetDs(fSql);
         }
 
 

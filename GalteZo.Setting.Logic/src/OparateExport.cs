@@ -101,10 +101,7 @@ namespace GalteZo.Setting.Logic
 			string vstr = "select B.*,  A.CommonName as BilDefFlag  from BAYEXPORT_T as B left join v_GetComDict as A on A.CodeMaskForSTr='BilDefFlag' and A.CodeValueInt=B.DEFFLAG where BAYEXPORTID = " + Arg_exportID.ToString() + ";";
 			vstr =  vstr +" select * from BAYEXPORTDETAIL_T where BAYEXPORTID = " + Arg_exportID.ToString()+ " order by BAYEXPORTDETAILID " ;
 
-			DataSet Var_Set = new DataSet();
-			Var_Set = BaseOp.GetDs(vstr);
-
-			return Var_Set;
+			return BaseOp.GetDs(vstr);
 		}
 
 		#endregion
@@ -116,12 +113,10 @@ namespace GalteZo.Setting.Logic
 
 		public int DelBill(long arg_ExportID)
 		{
-			int Vresult;
 			string vstr = "delete from BAYEXPORT_T where BAYEXPORTID =" + arg_ExportID.ToString();
 			vstr = vstr + "delete from BAYEXPORTDETAIL_T where BAYEXPORTID =" + arg_ExportID.ToString();
 
-			Vresult = BaseOp.ExcStr(vstr);
-			return Vresult;
+			return BaseOp.ExcStr(vstr);
 		}
 		#endregion
 

@@ -89,9 +89,7 @@ namespace GalteZo.Setting.Logic
         {
             string sSql = @"select a.* from dbo.import a where a.importid= " + Arg_ImportID.ToString() + " ";
             sSql = sSql + @"select a.* from dbo.importdetail a where a.zzc_1= " + Arg_ImportID.ToString() + @" order by itemno";
-            DataSet dtmp = new DataSet();
-            dtmp = BaseOp.GetDs(sSql);
-            return dtmp;
+            return BaseOp.GetDs(sSql);
         }
         /// <summary>
         /// 删除单据
@@ -101,12 +99,10 @@ namespace GalteZo.Setting.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int DelBill(long arg_ImportID)
         {
-            int irtn;
             string sSql;
             sSql = @"delete from dbo.importdetail where zzc_1=" + arg_ImportID.ToString();
             sSql = sSql + @" delete from dbo.import  where importid=" + arg_ImportID.ToString();
-            irtn = BaseOp.ExcStr(sSql);
-            return irtn;
+            return BaseOp.ExcStr(sSql);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

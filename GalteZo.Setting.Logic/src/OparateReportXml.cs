@@ -10,25 +10,20 @@ namespace GalteZo.Setting.Logic
     {
         public int InXmlisExist(string arg_CopCode)
         {
-            int ReturnValue = 0;
-            ReturnValue =
+            return
             int.Parse(BaseOp.GetValue("Select Count(1) as Total From SysReportXml where XmlName='"
                 + (arg_CopCode ?? "").Replace("'", "''") + "'"));
-            return ReturnValue;
         }
 
         public DataSet InXmlInsertRow()
         {
-            long CompID = 0;
-
             string SqlInsertStr = "Select * From SysReportXml where 1<>1";
 
             DataSet CommonDs = BaseOp.GetDs(SqlInsertStr);
 
             DataRow CommonRow = CommonDs.Tables[0].NewRow();
-            CompID = BaseOp.GetTableId("SysReportXml");
 
-            CommonRow["OprID"] = CompID;
+            CommonRow["OprID"] = BaseOp.GetTableId("SysReportXml");
             CommonRow["Constant32"] = "0";
             CommonDs.Tables[0].Rows.Add(CommonRow);
             return CommonDs;
@@ -45,11 +40,7 @@ namespace GalteZo.Setting.Logic
         {
             String SqlRetrieveRow = " Select * from SysReportXml Where OprID=" + Arg_TableId.ToString();
 
-            DataSet CommonDs = new DataSet();
-
-            CommonDs = BaseOp.GetDs(SqlRetrieveRow);
-
-            return CommonDs;
+            return BaseOp.GetDs(SqlRetrieveRow);
         }
 
         public int InXmlSave(DataSet Arg_Set)
@@ -79,25 +70,20 @@ namespace GalteZo.Setting.Logic
 
         public int ImXmlisExist(string arg_CopCode)
         {
-            int ReturnValue = 0;
-            ReturnValue =
+            return
             int.Parse(BaseOp.GetValue("Select Count(1) as Total From ImportXml where XmlName='"
                 + (arg_CopCode ?? "").Replace("'", "''") + "'"));
-            return ReturnValue;
         }
 
         public DataSet ImXmlInsertRow()
         {
-            long CompID = 0;
-
             string SqlInsertStr = "Select * From ImportXml where 1<>1";
 
             DataSet CommonDs = BaseOp.GetDs(SqlInsertStr);
 
             DataRow CommonRow = CommonDs.Tables[0].NewRow();
-            CompID = BaseOp.GetTableId("SysReportXml");
 
-            CommonRow["OprID"] = CompID;
+            CommonRow["OprID"] = BaseOp.GetTableId("SysReportXml");
             CommonRow["Constant32"] = "0";
             CommonDs.Tables[0].Rows.Add(CommonRow);
             return CommonDs;
@@ -114,11 +100,7 @@ namespace GalteZo.Setting.Logic
         {
             String SqlRetrieveRow = " Select * from ImportXml Where OprID=" + Arg_TableId.ToString();
 
-            DataSet CommonDs = new DataSet();
-
-            CommonDs = BaseOp.GetDs(SqlRetrieveRow);
-
-            return CommonDs;
+            return BaseOp.GetDs(SqlRetrieveRow);
         }
 
         public int ImXmlSave(DataSet Arg_Set)
@@ -148,25 +130,20 @@ namespace GalteZo.Setting.Logic
 
         public int EdiXmlisExist(string arg_CopCode)
         {
-            int ReturnValue = 0;
-            ReturnValue =
+            return
             int.Parse(BaseOp.GetValue("Select Count(1) as Total From EditXml where XmlName='"
                 + (arg_CopCode ?? "").Replace("'", "''") + "'"));
-            return ReturnValue;
         }
 
         public DataSet EdiXmlInsertRow()
         {
-            long CompID = 0;
-
             string SqlInsertStr = "Select * From EditXml where 1<>1";
 
             DataSet CommonDs = BaseOp.GetDs(SqlInsertStr);
 
             DataRow CommonRow = CommonDs.Tables[0].NewRow();
-            CompID = BaseOp.GetTableId("SysReportXml");
 
-            CommonRow["OprID"] = CompID;
+            CommonRow["OprID"] = BaseOp.GetTableId("SysReportXml");
             CommonRow["Constant32"] = "0";
             CommonDs.Tables[0].Rows.Add(CommonRow);
             return CommonDs;
@@ -183,11 +160,7 @@ namespace GalteZo.Setting.Logic
         {
             String SqlRetrieveRow = " Select * from EditXml Where OprID=" + Arg_TableId.ToString();
 
-            DataSet CommonDs = new DataSet();
-
-            CommonDs = BaseOp.GetDs(SqlRetrieveRow);
-
-            return CommonDs;
+            return BaseOp.GetDs(SqlRetrieveRow);
         }
 
         public int EdiXmlSave(DataSet Arg_Set)

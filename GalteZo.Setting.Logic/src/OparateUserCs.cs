@@ -40,15 +40,12 @@ namespace GalteZo.Setting.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataSet AddRow()
         {
-            long llongid = 0;
-            DataSet Dstmp = new DataSet();
             string sSql = @"select zzc_1=convert(bigint,0),usercode=space(20),username=space(50),password=space(20),logincount=convert(int,0),ip=space(20),maclist=space(500),logdate=space(20),users.* from users where 1<>1";
             sSql = sSql + @" select zzc_1=convert(bigint,0),userid=convert(bigint,0),userroleid=convert(bigint,0),ifright=convert(bit,1),userdetail.* from userdetail where 1<>1";
             sSql = sSql + @" select userroleid zzc_1,rolename,roletype from userrole where ifright=1";
-            Dstmp = BaseOp.GetDs(sSql);
+            DataSet Dstmp = BaseOp.GetDs(sSql);
             DataRow dr = Dstmp.Tables[0].NewRow();
-            llongid = BaseOp.GetTableId("Users");
-            dr["zzc_1"] = llongid;
+            dr["zzc_1"] = BaseOp.GetTableId("Users");
             dr["password"] = "";
             dr["logincount"] = 0;
             dr["ip"] = "";
@@ -76,15 +73,13 @@ namespace GalteZo.Setting.Logic
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int DelBill(long arg_userroleid)
         {
-            int irtn;
             string sSql;
             sSql = "delete from dbo.userroleauthorcombut where userroleauthorcombut.userroleid=" + arg_userroleid.ToString() + "";
             sSql = sSql + " delete from dbo.userroleauthorcom where userroleauthorcom.userroleid=" + arg_userroleid.ToString();
             sSql = sSql + @" delete from dbo.userroleauthormodsec where userroleauthormodsec.userroleid=" + arg_userroleid.ToString();
             sSql = sSql + @" delete from dbo.userroleauthormodfir where userroleauthormodfir.userroleid=" + arg_userroleid.ToString();
             sSql = sSql + @" delete from userroleauthormodver where userroleauthormodver.userroleid=" + arg_userroleid.ToString();
-            irtn = BaseOp.ExcStr(sSql);
-            return irtn;
+            return BaseOp.ExcStr(sSql);
         }
         //保存数据
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -202,8 +197,7 @@ namespace GalteZo.Setting.Logic
                string sSql;
                sSql = @"select a.userroleid,a.rolename,zzc_1=convert(int,0) from dbo.userrole a 
                            where a.roletype<1 and a.ifright=1 and a.zjgsid=" + BaseOp.Orgid.ToString() + Arg_where + " order by rolename";
-               DataTable dtemp = BaseOp.GetDt(sSql);
-               return dtemp;
+               return BaseOp.GetDt(sSql);
            }
        }
        #endregion
