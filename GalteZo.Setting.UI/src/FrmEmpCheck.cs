@@ -84,8 +84,7 @@ namespace GalteZo.Setting.UI
             // construction are not counted as user edits.
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
 
-            DataTable Temp = null;
-            Temp = GetBaseData.UserDept;
+            DataTable Temp = GetBaseData.UserDept;
             //部门
             dept.DisplayField = "dept";
             dept.SetFilterCol = "dept";
@@ -99,7 +98,6 @@ namespace GalteZo.Setting.UI
             // The handler detaches itself while it runs and reattaches before returning, so any
             // column write made inside it cannot re-enter this handler.
             MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(Frm_ColumnChanged);
-            string dataColumn = e.Column.ColumnName;
 
             isDataChanged = true;//设置记录数据是否变更状态
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);

@@ -81,14 +81,12 @@ namespace GalteZo.Setting.UI
             // does not count as a change.
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
 
-            DataTable dt = null;
-            dt = GetBaseData.UserDept;
+            DataTable dt = GetBaseData.UserDept;
             dept.DisplayField = "dept";
             dept.SetFilterCol = "dept";
             dept.SetColName = "dept";
             dept.Dt = dt;
-            dt = BaseOp.CodeView("Duty").ToTable();
-            duty.Dt = dt;
+            duty.Dt = BaseOp.CodeView("Duty").ToTable();
             
         }
 
@@ -98,7 +96,6 @@ namespace GalteZo.Setting.UI
             // Detaching before the work and reattaching after keeps any row edit made in here from
             // re-raising this event; the net effect is one subscription, as before.
             MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(Frm_ColumnChanged);
-            string itemname = e.Column.ColumnName;
             isDataChanged = true;
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
             

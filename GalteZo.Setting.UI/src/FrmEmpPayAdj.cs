@@ -123,15 +123,12 @@ namespace GalteZo.Setting.UI
         }
         /// <summary>
         /// Any change to any column marks the form dirty, including the employee fields filled in
-        /// by Btn_Sh_Click. The handler is detached and reattached around its body, and the column
-        /// name it reads is not used.
+        /// by Btn_Sh_Click. The handler is detached and reattached around its body.
         /// </summary>
         private void Frm_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
         {
             //先解除对象集的监听
             MySet.Tables[0].ColumnChanged -= new System.Data.DataColumnChangeEventHandler(this.Frm_ColumnChanged);
-            DataColumn dc = e.Column;
-            string curName = dc.ColumnName;
             this.isDataChanged = true;
             //重新监听
             MySet.Tables[0].ColumnChanged += new System.Data.DataColumnChangeEventHandler(this.Frm_ColumnChanged);

@@ -31,8 +31,7 @@ namespace GalteZo.Setting.UI
             TableList = arg_table;
             // Only the first row is read. A flag of "S" makes the record read-only by disabling
             // the whole field group and the save button.
-            string strFlag = MySet.Tables[0].Rows[0]["Flag"].ToString();
-            if (strFlag == "S") { GroupMain.Enabled = false; Btn_save.Enabled = false; }
+            if (MySet.Tables[0].Rows[0]["Flag"].ToString() == "S") { GroupMain.Enabled = false; Btn_save.Enabled = false; }
         }
 
         private void Insertrow()
@@ -80,7 +79,6 @@ namespace GalteZo.Setting.UI
             // The handler is detached while it runs and reattached afterwards, so changes made
             // inside it do not re-enter it.
             MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(Frm_ColumnChanged);
-            string strColName = e.Column.ColumnName;
             isDataChanged = true;
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
         }

@@ -124,8 +124,7 @@ namespace GalteZo.Setting.UI
                     // The table name comes from data, so quotes are doubled for the N'' literal
                     // and closing brackets are doubled for the [ ] identifier.
                     insertSQL += "c_Oper,(select top 1 n_Name from Sys_User where  c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code=c_Oper) as N_Oper,N'" + SourceTable.Replace("'", "''") + "',c_PortCode,N_PortCode as PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID  from [" + SourceTable.Replace("]", "]]") + "] ";
-                    string strSQL = insertSQL;
-                    BaseOp.ExcStr(strSQL);
+                    BaseOp.ExcStr(insertSQL);
                     //使指定的进度条在进度区域中前进一步。
                     MyProgress.Value = index;
                     //用于重绘界面
@@ -140,8 +139,7 @@ namespace GalteZo.Setting.UI
                     insertSQL += "(s_Organ,N_Organ,s_Oper,N_Oper,c_SourceTable,c_PortCode,PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID)";
                     insertSQL += " select c_Organ,(select top 1 c_Memo from Sys_SetUp where c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code='ORGAN') as N_Organ,";
                     insertSQL += "c_Oper,(select top 1 n_Name from Sys_User where  c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code=c_Oper) as N_Oper,N'" + SourceTable.Replace("'", "''") + "',c_PortCode,N_PortCode as PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID  from [" + SourceTable.Replace("]", "]]") + "] ";
-                    string strSQL = insertSQL;
-                    BaseOp.ExcStr(strSQL);
+                    BaseOp.ExcStr(insertSQL);
                     //使指定的进度条在进度区域中前进一步。
                     MyProgress.Value = index + PortTable_Count;
                     //用于重绘界面
@@ -156,8 +154,7 @@ namespace GalteZo.Setting.UI
                     insertSQL += "(s_Organ,N_Organ,s_Oper,N_Oper,c_SourceTable,c_PortCode,PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID)";
                     insertSQL += " select c_Organ,(select top 1 c_Memo from Sys_SetUp where c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code='ORGAN') as N_Organ,";
                     insertSQL += "c_Oper,(select top 1 n_Name from Sys_User where  c_Organ=[" + SourceTable.Replace("]", "]]") + "].c_Organ and c_Code=c_Oper) as N_Oper,N'" + SourceTable.Replace("'", "''") + "',c_PortCode,N_PortCode as PortName,c_State,c_Up,c_Load,c_Type,Num_ID,ISZERO,Note,InputState,OID  from [" + SourceTable.Replace("]", "]]") + "] ";
-                    string strSQL = insertSQL;
-                    BaseOp.ExcStr(strSQL);
+                    BaseOp.ExcStr(insertSQL);
                     //使指定的进度条在进度区域中前进一步。
                     MyProgress.Value = index + WhsIn_Count + PortTable_Count;
                     //用于重绘界面

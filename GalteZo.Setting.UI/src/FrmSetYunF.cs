@@ -63,8 +63,7 @@ namespace GalteZo.Setting.UI
             dw.PopAutosize = true;
             dw.Dt = dt1;
 
-            dt1 = BaseOp.CodeView("货币").ToTable();
-            cur.Dt = dt1;
+            cur.Dt = BaseOp.CodeView("货币").ToTable();
 
             // Subscribed only after the table is filled and bound, so loading never sets
             // isDataChanged.

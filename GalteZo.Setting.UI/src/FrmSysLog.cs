@@ -22,12 +22,10 @@ namespace GalteZo.Setting.UI
         /// </summary>
         public string Gettext(string strfile)
         {
-            String strline = "";
             StreamReader sr = new StreamReader(strfile, System.Text.Encoding.UTF8);
             String strallline = sr.ReadToEnd();
             sr.Close();
-            strline = strallline;
-            return strline;
+            return strallline;
         }
 
         private void Btn_OpenLog_Click(object sender, EventArgs e)
@@ -58,7 +56,7 @@ namespace GalteZo.Setting.UI
                     BaseOp.Msg("没有信息");
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 BaseOp.Msg("不能找到Log.txt 文件！");
             }
@@ -77,7 +75,7 @@ namespace GalteZo.Setting.UI
                     txtLog.Text = "";
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 BaseOp.Msg("不能找到Log.txt 文件！");
             }
