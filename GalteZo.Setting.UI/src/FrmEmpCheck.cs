@@ -155,7 +155,7 @@ namespace GalteZo.Setting.UI
         {
             if (isDataChanged)
             {
-                DialogResult dr = BaseOp.Msg("是否保存对单据的更改?", 3);
+                DialogResult dr = BaseOp.Msg("是否保存对单据的更改?", BaseOp.MsgType.YesNoCancel);
                 if (dr == DialogResult.Yes)
                 {
                     // If a required field is empty or the save fails, the edits are still pending

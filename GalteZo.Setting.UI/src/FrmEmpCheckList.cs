@@ -93,7 +93,7 @@ namespace GalteZo.Setting.UI
         {
             if (MainList.Rows.Count > 0)
             {
-                if (BaseOp.Msg(CommDefine.m_SureDelete, 2) == DialogResult.Yes)
+                if (BaseOp.Msg(CommDefine.m_SureDelete, ConstMsgType.MsgType_Question) == DialogResult.Yes)
                 {
                     string isAuditing = MainList["isAuditing", MainList.CurrentRow.Index].Value.ToString();
                     if (isAuditing == "")

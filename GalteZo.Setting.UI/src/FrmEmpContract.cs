@@ -315,7 +315,7 @@ namespace GalteZo.Setting.UI
         {
             if (MainList.Rows.Count > 0)
             {
-                if (BaseOp.Msg("确定审批通过该合同记录吗?", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("确定审批通过该合同记录吗?", ConstMsgType.MsgType_Question) == DialogResult.Yes)
                 {
                     var dr = ((DataRowView) MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
                     // The update below goes by the stored id. A new or edited row would not match
@@ -377,7 +377,7 @@ namespace GalteZo.Setting.UI
         {
             if (MainList.Rows.Count > 0)
             {
-                if (BaseOp.Msg("确定撤销该合同记录吗?", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("确定撤销该合同记录吗?", ConstMsgType.MsgType_Question) == DialogResult.Yes)
                 {
                     var id = MainList["EmpContractID", MainList.CurrentRow.Index].Value.ToString();
                     // Revoking also clears FinanceOtherMan.

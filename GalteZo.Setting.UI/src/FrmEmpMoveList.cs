@@ -128,7 +128,7 @@ namespace GalteZo.Setting.UI
         {
             if (MainList.Rows.Count > 0)
             {
-                if (BaseOp.Msg("是否确定要删除此行?", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("是否确定要删除此行?", ConstMsgType.MsgType_Question) == DialogResult.Yes)
                 {
                     string isAuditing = MainList["isAuditing", MainList.CurrentRow.Index].Value.ToString();
                     if (isAuditing == "1")

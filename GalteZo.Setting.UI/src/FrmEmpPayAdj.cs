@@ -184,7 +184,7 @@ namespace GalteZo.Setting.UI
         {
             if (isDataChanged)
             {
-                DialogResult Res = BaseOp.Msg("数据已改动，是否存储？", 3);
+                DialogResult Res = BaseOp.Msg("数据已改动，是否存储？", BaseOp.MsgType.YesNoCancel);
                 if (Res == DialogResult.Yes)
                 {
                     // The save runs; if validation or the save fails, the data stays marked as

@@ -93,7 +93,7 @@ namespace GalteZo.Setting.UI
         {
             if (MainList.Rows.Count > 0)
             {
-                if (BaseOp.Msg("确定要删除选中的记录吗？", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("确定要删除选中的记录吗？", ConstMsgType.MsgType_Question) == DialogResult.Yes)
                 {
                     string status = this.MainList["isAuditing", this.MainList.CurrentRow.Index].Value.ToString();
                     if (status == "是")

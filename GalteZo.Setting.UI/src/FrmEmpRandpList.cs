@@ -86,7 +86,7 @@ namespace GalteZo.Setting.UI
         {
             if (MainList.Rows.Count > 0)
             {
-                if (BaseOp.Msg("确定要删除此记录吗?", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("确定要删除此记录吗?", ConstMsgType.MsgType_Question) == DialogResult.Yes)
                 {
                     string Isaudit = MainList["isAuditing", MainList.CurrentRow.Index].Value.ToString();
                     if (Isaudit == "审核通过")

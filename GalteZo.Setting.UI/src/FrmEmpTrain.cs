@@ -127,7 +127,7 @@ namespace GalteZo.Setting.UI
             {
                 // Yes saves before closing, and Cancel keeps the form open. Any other answer
                 // closes without saving.
-                DialogResult reuslt = BaseOp.Msg("数据还未保存,确定要关闭窗口", 3);
+                DialogResult reuslt = BaseOp.Msg("数据还未保存,确定要关闭窗口", BaseOp.MsgType.YesNoCancel);
                 if (reuslt == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);

@@ -94,7 +94,7 @@ namespace GalteZo.Setting.UI
         {
             if (this.MainList.Rows.Count > 0)
             {
-                if (BaseOp.Msg("是否确定删除当前记录?", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("是否确定删除当前记录?", ConstMsgType.MsgType_Question) == DialogResult.Yes)
                 {
                     string Isaudit = MainList["isAuditing", MainList.CurrentRow.Index].Value.ToString();
                     if (Isaudit == "是")

@@ -150,7 +150,7 @@ namespace GalteZo.Setting.UI
             if (this.MainList.RowCount > 0)
             {
 
-                if (BaseOp.Msg("确定要删除选中的配置信息吗?", 2) == System.Windows.Forms.DialogResult.Yes)
+                if (BaseOp.Msg("确定要删除选中的配置信息吗?", ConstMsgType.MsgType_Question) == System.Windows.Forms.DialogResult.Yes)
                 {
 
                     long sid = long.Parse(this.MainList.Rows[this.MainList.CurrentRow.Index].Cells["ReportXmlid"].Value.ToString());

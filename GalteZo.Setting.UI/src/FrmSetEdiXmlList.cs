@@ -101,7 +101,7 @@ namespace GalteZo.Setting.UI
         {
             if (MainList.RowCount > 0)
             {
-                if (BaseOp.Msg("确定要删除选定的记录吗？", 2) == System.Windows.Forms.DialogResult.Yes)
+                if (BaseOp.Msg("确定要删除选定的记录吗？", ConstMsgType.MsgType_Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     long RepeortXmlid = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["ReportXmlid"].Value.ToString());
                     BaseOp.DeleteRow(MainList, "ReportXml", "ReportXmlid", RepeortXmlid);

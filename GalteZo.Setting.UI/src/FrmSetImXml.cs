@@ -117,7 +117,7 @@ namespace GalteZo.Setting.UI {
             // the focused box.
             MyBinding.EndCurrentEdit();
             if (MySet.HasChanges())
-                if (BaseOp.Msg("数据改变了,确认要离开吗?", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("数据改变了,确认要离开吗?", ConstMsgType.MsgType_Question) == DialogResult.Yes)
                     Btn_Save_Click(sender, e);
         }
 

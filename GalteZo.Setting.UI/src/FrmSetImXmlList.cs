@@ -145,7 +145,7 @@ namespace GalteZo.Setting.UI
         {
             if (MainList.RowCount > 0)
             {
-                if (BaseOp.Msg("您确定要删除吗?", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("您确定要删除吗?", ConstMsgType.MsgType_Question) == DialogResult.Yes)
                 {
                     long RowId = long.Parse(MainList.Rows[MainList.CurrentRow.Index].
                         Cells["ReportXmlid"].Value.ToString());

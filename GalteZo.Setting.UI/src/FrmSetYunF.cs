@@ -131,7 +131,7 @@ namespace GalteZo.Setting.UI
         private void Btn_Close_Click(object sender, EventArgs e)
         {
             // Only a Yes answer saves; a save that fails keeps the form open with its edits.
-            if (this.isDataChanged == true && BaseOp.Msg(BaseOp.MES_SAVE, 2) == DialogResult.Yes)
+            if (this.isDataChanged == true && BaseOp.Msg(BaseOp.MES_SAVE, ConstMsgType.MsgType_Question) == DialogResult.Yes)
             {
                 Btn_Save_Click(null, null);
                 if (this.isDataChanged)

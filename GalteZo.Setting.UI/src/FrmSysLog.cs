@@ -69,7 +69,7 @@ namespace GalteZo.Setting.UI
             {
                 // The server log is deleted only after the user answers Yes, and the text box is
                 // cleared only once DelFile returns without throwing.
-                if (BaseOp.Msg("确认直线删除日志？", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("确认直线删除日志？", ConstMsgType.MsgType_Question) == DialogResult.Yes)
                 {
                     cf.DelFile("Out", "Out.log");
                     txtLog.Text = "";

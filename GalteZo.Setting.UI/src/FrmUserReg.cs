@@ -81,7 +81,7 @@ namespace GalteZo.Setting.UI
             MyBinding.EndCurrentEdit();
             if (DataChange)
             {
-                DialogResult result = BaseOp.Msg("当前数据发生了变化，是否保存?", 3);
+                DialogResult result = BaseOp.Msg("当前数据发生了变化，是否保存?", BaseOp.MsgType.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
