@@ -51,19 +51,19 @@ namespace GalteZo.Setting.Logic
 			long Varl_TableId = 0;
 			DateTime VDate ;
 			DataSet Var_Set = new DataSet();
-			DataTable Var_masertable =  new DataTable();
+			DataTable Var_mastertable =  new DataTable();
 			DataTable Var_detailtable = new DataTable();
 			
 			//调用DataTable新列设置函数
-			IniExport(Var_masertable);
+			IniExport(Var_mastertable);
 			IniExportdetail(Var_detailtable);
 			
 		
 			//DataSet加入表--主表、从表
-			Var_Set.Tables.Add(Var_masertable);
+			Var_Set.Tables.Add(Var_mastertable);
 			Var_Set.Tables.Add(Var_detailtable);
 
-			DataRow VR1 = Var_masertable.NewRow();
+			DataRow VR1 = Var_mastertable.NewRow();
 			Varl_TableId = BaseOp.GetTableId("BAYEXPORT_T");
 			VDate = BaseOp.GetServerDateTime();
 			VR1["BAYEXPORTID"] = Varl_TableId;
@@ -76,7 +76,7 @@ namespace GalteZo.Setting.Logic
 			VR1["Remark"] = "";
 			
 			
-			Var_masertable.Rows.Add(VR1);
+			Var_mastertable.Rows.Add(VR1);
  
 			return Var_Set;
 		}

@@ -276,17 +276,17 @@ private void Btn_Close_Click(object sender, System.EventArgs e)
         [MethodImpl(MethodImplOptions.NoInlining)]
 private void Btn_Sh_Click(object sender, EventArgs e)
         {
-            DataRow[] dw = BaseOp.SelectUser("审批人", "Y");
-            if (dw != null)
+            DataRow[] drSelected = BaseOp.SelectUser("审批人", "Y");
+            if (drSelected != null)
             {
                 // The row the picker returns fills the approver, the user number and name, and the
                 // outgoing department and duty all together, so these fields always describe the
                 // same person. Only the first selected row is used.
-                MySet.Tables[0].Rows[0]["Checkman"] = dw[0]["userno"];
-                MySet.Tables[0].Rows[0]["userno"] = dw[0]["userno"];
-                MySet.Tables[0].Rows[0]["username"] = dw[0]["username"]; ;
-                MySet.Tables[0].Rows[0]["Bdept"] = dw[0]["Dept"];  //部门             
-                MySet.Tables[0].Rows[0]["Bduty"] = dw[0]["Duty"];  //职务   
+                MySet.Tables[0].Rows[0]["Checkman"] = drSelected[0]["userno"];
+                MySet.Tables[0].Rows[0]["userno"] = drSelected[0]["userno"];
+                MySet.Tables[0].Rows[0]["username"] = drSelected[0]["username"]; ;
+                MySet.Tables[0].Rows[0]["Bdept"] = drSelected[0]["Dept"];  //部门             
+                MySet.Tables[0].Rows[0]["Bduty"] = drSelected[0]["Duty"];  //职务   
                 this.ActiveControl = this.Stype;
 
                 // Pushes the values just written to the row through the binding so the read-only

@@ -191,10 +191,10 @@ namespace GalteZo.Setting.UI
 
         private void Btn_SelfQry_Click(object sender, EventArgs e)
         {
-            string DW = MainList.ReturnWhere();
-            if (DW != "")
+            string strWhere = MainList.ReturnWhere();
+            if (strWhere != "")
             {
-                BeginWork(DW);
+                BeginWork(strWhere);
             }
         }
 

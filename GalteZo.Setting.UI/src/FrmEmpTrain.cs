@@ -127,8 +127,8 @@ namespace GalteZo.Setting.UI
             {
                 // Yes saves before closing, and Cancel keeps the form open. Any other answer
                 // closes without saving.
-                DialogResult reuslt = BaseOp.Msg("数据还未保存,确定要关闭窗口", BaseOp.MsgType.YesNoCancel);
-                if (reuslt == DialogResult.Yes)
+                DialogResult result = BaseOp.Msg("数据还未保存,确定要关闭窗口", BaseOp.MsgType.YesNoCancel);
+                if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
                     if (isDataChanged)
@@ -136,7 +136,7 @@ namespace GalteZo.Setting.UI
                         e.Cancel = true;
                     }
                 }
-                if (reuslt == DialogResult.Cancel)
+                if (result == DialogResult.Cancel)
                 {
                     e.Cancel = true;
                 }

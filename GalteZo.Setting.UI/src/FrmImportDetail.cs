@@ -11,7 +11,7 @@ namespace GalteZo.Setting.UI
 {
     public partial class FrmImportDetail : FrmBase
     {
-        DataTable Mytatble;
+        DataTable Mytable;
         bool lastSaveOk;
         public FrmImportDetail()
         {
@@ -25,8 +25,8 @@ namespace GalteZo.Setting.UI
         {
             // All mappings are stored under import ID 0. Save writes back with the same filter, so
             // the two strings must stay in step.
-            Mytatble = BaseOp.GetDt("select * from im_importdetail where importid='0'");
-            MainList.DataSource = Mytatble;
+            Mytable = BaseOp.GetDt("select * from im_importdetail where importid='0'");
+            MainList.DataSource = Mytable;
         }
         private void GetExcelCol()
         {
@@ -75,13 +75,13 @@ namespace GalteZo.Setting.UI
 
         private void IsInsert(DataRow arg_row)
         {
-            string exenm = arg_row["fieldname"].ToString();
+            string fieldname = arg_row["fieldname"].ToString();
             // An item whose fieldname is already in the table is skipped. This is why pressing
             // read again after a load adds only the missing fields and never duplicates them.
-            DataRow[] dr = Mytatble.Select("fieldname='" + exenm + "'");
+            DataRow[] dr = Mytable.Select("fieldname='" + fieldname + "'");
             if (dr.Length == 0)
             {
-                Mytatble.Rows.Add(arg_row);
+                Mytable.Rows.Add(arg_row);
             }
         }
 
@@ -91,7 +91,7 @@ namespace GalteZo.Setting.UI
         /// </summary>
         private void AddItem(string display, string fieldname, string codetype, string stype)
         {
-            DataRow dr = Mytatble.NewRow();
+            DataRow dr = Mytable.NewRow();
             dr["display"] = display;
             dr["fieldname"] = fieldname;
             dr["codetype"] = codetype;
@@ -236,9 +236,9 @@ namespace GalteZo.Setting.UI
         {
             lastSaveOk = false;
 
-            // This pushes any pending grid edit into Mytatble so the checks below and the save see
+            // This pushes any pending grid edit into Mytable so the checks below and the save see
             // it.
-            this.BindingContext[Mytatble].EndCurrentEdit();
+            this.BindingContext[Mytable].EndCurrentEdit();
             for (int i = 0; i < MainList.Rows.Count; i++)
             {
 
@@ -282,7 +282,7 @@ namespace GalteZo.Setting.UI
             }
 
             // SaveData reports failure with -1. In that case the form keeps its unsaved changes.
-            if (BaseOp.SaveData(Mytatble, "im_importdetail", "ImportID='0'") == -1)
+            if (BaseOp.SaveData(Mytable, "im_importdetail", "ImportID='0'") == -1)
             {
                 BaseOp.Msg("数据保存不成功");
                 return;
@@ -299,7 +299,7 @@ namespace GalteZo.Setting.UI
         private void FrmImportDetail_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Cancel keeps the form open. No closes it without saving.
-            if (Mytatble.DataSet.HasChanges())
+            if (Mytable.DataSet.HasChanges())
             {
                 DialogResult dr = BaseOp.Msg("窗口信息未保存，是否保存？", MessageBoxButtons.YesNoCancel);
                 if (dr == DialogResult.Yes)

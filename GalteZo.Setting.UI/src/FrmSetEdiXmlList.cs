@@ -103,8 +103,8 @@ namespace GalteZo.Setting.UI
             {
                 if (BaseOp.Msg("确定要删除选定的记录吗？", ConstMsgType.MsgType_Question) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    long RepeortXmlid = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["ReportXmlid"].Value.ToString());
-                    BaseOp.DeleteRow(MainList, "ReportXml", "ReportXmlid", RepeortXmlid);
+                    long ReportXmlid = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["ReportXmlid"].Value.ToString());
+                    BaseOp.DeleteRow(MainList, "ReportXml", "ReportXmlid", ReportXmlid);
                 }
             }
         }

@@ -90,7 +90,7 @@ namespace GalteZo.Setting.UI
             // after binding.
             MainList.DataSource = Mytable;
 
-            string Enterpris = BaseOp.ReadIniData("SETINIT", "Enterprise", "");
+            string Enterprise = BaseOp.ReadIniData("SETINIT", "Enterprise", "");
             string imxml = BaseOp.ReadIniData("SETINIT", "imxml", "");
             for (int i = 0; i < MainList.Rows.Count; i++)
             {
@@ -100,7 +100,7 @@ namespace GalteZo.Setting.UI
                 // A row is flagged only when both its CopCode and MyEnterpriseCode equal the two
                 // keys Btn_Default_Click writes. Empty cells read as "", so with both keys unset,
                 // rows with both cells empty are flagged.
-                if (COPCode == Enterpris && imxml == MyEnterprise)
+                if (COPCode == Enterprise && imxml == MyEnterprise)
                 {
                     MainList["def", i].Value = "默认";
                 }
