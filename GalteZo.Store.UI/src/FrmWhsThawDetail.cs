@@ -480,7 +480,7 @@ namespace GalteZo.Store.UI
 		private void FrmAuditingList_Load(object sender, EventArgs e)
 		{
       this.MainList.SetCol();
-			GalteZo.Common.Client.BaseOp.ButtonRole((System.Windows.Forms.Form)this);
+			GalteZo.Common.Client.BaseOp.ButtonRole(this);
       this.ActiveControl = this.MainList;
 
 		}
