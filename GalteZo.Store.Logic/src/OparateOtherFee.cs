@@ -46,8 +46,7 @@ namespace GalteZo.Store.Logic
             long nextBillMm = 0;
             System.DateTime currentServerDateTime;
             string ArgsSelSql = "Select * from STORE where STOREID=-1";
-            System.Data.DataSet curSet = new System.Data.DataSet();
-            curSet = GalteZo.Common.Client.BaseOp.GetDs(ArgsSelSql);
+            System.Data.DataSet curSet = GalteZo.Common.Client.BaseOp.GetDs(ArgsSelSql);
             System.Data.DataRow dr = curSet.Tables[0].NewRow();
             nextBillMm = GalteZo.Common.Client.BaseOp.GetTableId("STORE");
             currentServerDateTime = GalteZo.Common.Client.BaseOp.GetServerDateTime();
@@ -78,9 +77,7 @@ namespace GalteZo.Store.Logic
         public System.Data.DataSet RetrieveRow(long Arg_StoreID)
         {
             string ArgsSelSql = "Select * From VIEW_STORE  where STOREID=" + Arg_StoreID.ToString() + " and BILLTYPE in('OtherCompareMMEMMSTYPE4','OtherCompareMMEMMSTYPE5') ";
-            System.Data.DataSet curSet = new System.Data.DataSet();
-            curSet = GalteZo.Common.Client.BaseOp.GetDs(ArgsSelSql);
-            return curSet;
+            return GalteZo.Common.Client.BaseOp.GetDs(ArgsSelSql);
         }
 
         /// <summary>
@@ -135,10 +132,8 @@ namespace GalteZo.Store.Logic
         /// <returns></returns>
         public int DelOtheBill(long arg_storeid)
         {
-            int UpdateValue;
             string SqlStr = "Update STORE set logbillstatus=-1  where STOREID=" + arg_storeid.ToString() + "";
-            UpdateValue = GalteZo.Common.Client.BaseOp.ExcStr(SqlStr);
-            return UpdateValue;
+            return GalteZo.Common.Client.BaseOp.ExcStr(SqlStr);
         }
 
         /// <summary>
@@ -149,7 +144,6 @@ namespace GalteZo.Store.Logic
         /// <returns></returns>
         public int OtheFeeRefered(long arg_StoreID, string arg_stype)
         {
-            int UpdateValue;
             string SqlStr = "";
             if (arg_stype == "FINE")
             {
@@ -159,8 +153,7 @@ namespace GalteZo.Store.Logic
             {
                 SqlStr = "Update Store set StateType2='ReferedBackFee'  where STOREID=" + arg_StoreID.ToString() + "";
             }
-            UpdateValue = GalteZo.Common.Client.BaseOp.ExcStr(SqlStr);
-            return UpdateValue;
+            return GalteZo.Common.Client.BaseOp.ExcStr(SqlStr);
         }
     }
 }

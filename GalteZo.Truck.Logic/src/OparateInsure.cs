@@ -67,11 +67,7 @@ namespace GalteZo.Truck.Logic
             lv_sql = "SELECT a.*,b.ORG_NAME RIGHT_ORG FROM TM_INSURE_HEADER a," +
                      "COM_ORG_SET b WHERE a.RIGHT_ORGID=b.ORG_ID AND a.INSURE_ID=" + Arg_insureid.ToString();
 
-            DataSet dtset = new DataSet();
-
-            dtset = GalteZo.Common.Client.BaseOp.GetDs(lv_sql);
-
-            return dtset;
+            return GalteZo.Common.Client.BaseOp.GetDs(lv_sql);
         }
 
         public int SaveData(DataSet Arg_Set)
