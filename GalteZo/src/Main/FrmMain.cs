@@ -833,15 +833,13 @@ namespace GalteZo.Main
 			string text = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(6518), "");
 			// A path containing the marker is loaded as an embedded resource. Any other path is
 			// loaded from disk. A missing file keeps the designer background.
-			bool flag = text.Contains(StringTable.Get(6552));
-			if (flag)
+			if (text.Contains(StringTable.Get(6552)))
 			{
 				base.BackgroundImage = AssemblyHelper.GetImage(text);
 			}
 			else
 			{
-				bool flag2 = File.Exists(text);
-				if (flag2)
+				if (File.Exists(text))
 				{
 					base.BackgroundImage = new Bitmap(text);
 				}
@@ -874,8 +872,7 @@ namespace GalteZo.Main
 		}
 		public void ShowProgress(int arg_maxnum, bool arg_bool)
 		{
-			bool arg_bool2 = arg_bool;
-			if (arg_bool2)
+			if (arg_bool)
 			{
 				this.Progress.PositionMax = arg_maxnum;
 				this.Progress.Position = 0;
@@ -912,8 +909,7 @@ namespace GalteZo.Main
 			try
 			{
 				PublicClass.SetLogOut();
-				bool flag = Directory.Exists(StringTable.Get(22388));
-				if (flag)
+				if (Directory.Exists(StringTable.Get(22388)))
 				{
 					Directory.Delete(StringTable.Get(22388), true);
 				}
@@ -943,8 +939,7 @@ namespace GalteZo.Main
 			try
 			{
 				int selectedIndex = this.MyTabList.SelectedIndex;
-				bool flag = selectedIndex > 0;
-				if (flag)
+				if (selectedIndex > 0)
 				{
 					// The previous tab is selected before the current one is removed, so the
 					// selection never points at a page that is gone. Index 0, the home tab, is
@@ -970,8 +965,7 @@ namespace GalteZo.Main
 			// its parameterless constructor. An empty Tag does nothing.
 			text = ((myFlatButton.Tag == null) ? "" : myFlatButton.Tag.ToString());
 			string[] array = text.Split(StringTable.Get(254).ToCharArray());
-			bool flag = text != "";
-			if (flag)
+			if (text != "")
 			{
 				strnamespace = array[0];
 				text2 = array[1];
@@ -983,8 +977,7 @@ namespace GalteZo.Main
 			}
 			// CheckOpen returns true both when the window is already open and when the role check
 			// refuses it. Only false leads to creating a new form.
-			bool flag2 = this.CheckOpen(text2);
-			if (!flag2)
+			if (!this.CheckOpen(text2))
 			{
 				Assembly assembly = Assembly.Load(strnamespace);
 				Type type = assembly.GetType(strnamespace + StringTable.Get(22416) + text2);
@@ -992,8 +985,7 @@ namespace GalteZo.Main
 				this.AddOwnedForm(form);
 				// Forms whose flag matches are docked into a new tab. All other forms open as
 				// separate owned windows.
-				bool flag3 = text3 == StringTable.Get(294);
-				if (flag3)
+				if (text3 == StringTable.Get(294))
 				{
 					this.Addtab(form);
 				}
@@ -1011,8 +1003,7 @@ namespace GalteZo.Main
 			string text3 = "";
 			text = ((control.Tag == null) ? "" : control.Tag.ToString());
 			string[] array = text.Split(StringTable.Get(254).ToCharArray());
-			bool flag = text != "";
-			if (flag)
+			if (text != "")
 			{
 				strnamespace = array[0];
 				text2 = array[1];
@@ -1024,15 +1015,13 @@ namespace GalteZo.Main
 			}
 			// Unlike ButtonItem_Click, this path applies no role check and does not bump the usage
 			// counter.
-			bool flag2 = this.IfOpenWin(text2);
-			if (!flag2)
+			if (!this.IfOpenWin(text2))
 			{
 				Assembly assembly = Assembly.Load(strnamespace);
 				Type type = assembly.GetType(strnamespace + StringTable.Get(22416) + text2);
 				Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
 				this.AddOwnedForm(form);
-				bool flag3 = text3 == StringTable.Get(294);
-				if (flag3)
+				if (text3 == StringTable.Get(294))
 				{
 					this.Addtab(form);
 				}
@@ -1058,8 +1047,7 @@ namespace GalteZo.Main
 		}
 		private void Btn_MyMail_Click(object sender, EventArgs e)
 		{
-			bool flag = this.IfOpenWin(StringTable.Get(2936));
-			if (!flag)
+			if (!this.IfOpenWin(StringTable.Get(2936)))
 			{
 				FrmMessageList frmMessageList = new FrmMessageList();
 				this.AddOwnedForm(frmMessageList);
@@ -1071,8 +1059,7 @@ namespace GalteZo.Main
 		{
 			// Skipping the tick while a run is still in progress means slow queries never overlap.
 			// A tick that arrives during a run is simply dropped.
-			bool flag = !this.MyWork.IsBusy;
-			if (flag)
+			if (!this.MyWork.IsBusy)
 			{
 				this.MyWork.RunWorkerAsync();
 			}
@@ -1087,8 +1074,7 @@ namespace GalteZo.Main
 		{
 			// The count appears in the title only when it is above zero. Otherwise the plain title
 			// is restored.
-			bool flag = this.MyWorkCount > 0;
-			if (flag)
+			if (this.MyWorkCount > 0)
 			{
 				base.Text = StringTable.Get(22440) + this.MyWorkCount.ToString() + StringTable.Get(22448);
 			}
@@ -1097,8 +1083,7 @@ namespace GalteZo.Main
 				base.Text = StringTable.Get(22238);
 			}
 			string text = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(278), "");
-			bool flag2 = text != "";
-			if (flag2)
+			if (text != "")
 			{
 				// The ini value is in seconds and is scaled to milliseconds. For example, "30"
 				// gives 30000 ms. int.Parse throws if the value is not numeric.
@@ -1118,15 +1103,13 @@ namespace GalteZo.Main
 				// Every toolbar control needs a non-null Tag, or ToString throws here.
 				string text = control.Tag.ToString();
 				// The close and home buttons are always shown, whatever the roles say.
-				bool flag = text == StringTable.Get(20926) || text == StringTable.Get(20266);
-				if (!flag)
+				if (!(text == StringTable.Get(20926) || text == StringTable.Get(20266)))
 				{
 					DataRow[] array = null;
 					array = BaseOp.UserRoleTable.Select(StringTable.Get(22460) + text + StringTable.Get(22488));
 					// A module is hidden only when there are no role rows and the user id is
 					// positive, so ids of zero or less see every module.
-					bool flag2 = array.Length == 0 && BaseOp.Userid > 0L;
-					if (flag2)
+					if (array.Length == 0 && BaseOp.Userid > 0L)
 					{
 						control.Visible = false;
 					}
@@ -1141,8 +1124,7 @@ namespace GalteZo.Main
 			// SelectTab can find the same name.
 			foreach (Form form in base.OwnedForms)
 			{
-				bool flag = form.Name == arg_winname;
-				if (flag)
+				if (form.Name == arg_winname)
 				{
 					// A window that is already open is brought forward and its tab selected,
 					// instead of creating a second copy.
@@ -1152,31 +1134,26 @@ namespace GalteZo.Main
 				}
 			}
 			// A user id of zero or less skips the role check entirely.
-			bool flag2 = BaseOp.Userid <= 0L;
-			if (flag2)
+			if (BaseOp.Userid <= 0L)
 			{
 				return false;
 			}
 			DataRow[] array = BaseOp.UserRoleTable.Select(StringTable.Get(22496) + arg_winname + StringTable.Get(22520));
-			bool flag3 = array.Length == 0;
-			if (flag3)
+			if (array.Length == 0)
 			{
 				result = true;
 			}
-			bool flag4 = array.Length != 0;
-			if (flag4)
+			if (array.Length != 0)
 			{
 				// Access requires the role row's column text to contain the window name. A missing
 				// row is also refused, with a message.
 				text = array[0][StringTable.Get(22526)].ToString();
-				bool flag5 = !text.Contains(arg_winname);
-				if (flag5)
+				if (!text.Contains(arg_winname))
 				{
 					result = true;
 				}
 			}
-			bool flag6 = result;
-			if (flag6)
+			if (result)
 			{
 				BaseOp.Msg(StringTable.Get(22538));
 				return true;
@@ -1187,8 +1164,7 @@ namespace GalteZo.Main
 		{
 			foreach (Form form in base.OwnedForms)
 			{
-				bool flag = form.Name == arg_winname;
-				if (flag)
+				if (form.Name == arg_winname)
 				{
 					form.Activate();
 					this.SelectTab(arg_winname);
@@ -1265,8 +1241,7 @@ namespace GalteZo.Main
 		}
 		private void Btn_Logout_Click(object sender, EventArgs e)
 		{
-			bool flag = BaseOp.Msg(StringTable.Get(22566), 2) == DialogResult.Yes;
-			if (flag)
+			if (BaseOp.Msg(StringTable.Get(22566), 2) == DialogResult.Yes)
 			{
 				PublicClass.SetLogOut();
 				FrmLogin frmLogin = new FrmLogin();
@@ -1290,8 +1265,7 @@ namespace GalteZo.Main
 		}
 		private void Btn_Close_Click(object sender, EventArgs e)
 		{
-			bool flag = BaseOp.Msg(StringTable.Get(22588), 2) == DialogResult.Yes;
-			if (flag)
+			if (BaseOp.Msg(StringTable.Get(22588), 2) == DialogResult.Yes)
 			{
 				Application.Exit();
 			}
@@ -1300,8 +1274,7 @@ namespace GalteZo.Main
 		{
 			string text = BaseOp.GetSysparaValue(StringTable.Get(4680));
 			string text2 = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(4690), "");
-			bool flag = text2 != "";
-			if (flag)
+			if (text2 != "")
 			{
 				text = text2;
 			}
@@ -1319,11 +1292,9 @@ namespace GalteZo.Main
 			string text = this.MyTabList.SelectedTab.Text;
 			// The home tab is recognised by its text. Because ItemClicked renames TabMain, the
 			// refresh fires only while TabMain shows the home view.
-			bool flag = text == StringTable.Get(20266);
-			if (flag)
+			if (text == StringTable.Get(20266))
 			{
-				bool flag2 = BaseOp.WorkRefresh != null;
-				if (flag2)
+				if (BaseOp.WorkRefresh != null)
 				{
 					BaseOp.WorkRefresh();
 				}
@@ -1367,8 +1338,7 @@ namespace GalteZo.Main
 		}
 		private void GetTipCount(int arg_count)
 		{
-			bool flag = arg_count > 0;
-			if (flag)
+			if (arg_count > 0)
 			{
 				base.Text = StringTable.Get(22440) + arg_count.ToString() + StringTable.Get(22448);
 			}
@@ -1392,19 +1362,16 @@ namespace GalteZo.Main
 			string text = "";
 			using (FrmChangPic frmChangPic = new FrmChangPic())
 			{
-				bool flag = frmChangPic.ShowDialog() == DialogResult.OK;
-				if (flag)
+				if (frmChangPic.ShowDialog() == DialogResult.OK)
 				{
 					text = frmChangPic.StrPicFileName;
-					bool flag2 = text.Contains(StringTable.Get(6552));
-					if (flag2)
+					if (text.Contains(StringTable.Get(6552)))
 					{
 						base.BackgroundImage = AssemblyHelper.GetImage(text);
 					}
 					else
 					{
-						bool flag3 = File.Exists(text);
-						if (flag3)
+						if (File.Exists(text))
 						{
 							base.BackgroundImage = new Bitmap(text);
 						}
@@ -1426,8 +1393,7 @@ namespace GalteZo.Main
 			// This keeps a per-Tag open count in Workdt and saves it with its schema after every
 			// change.
 			DataRow[] array = GetBaseData.Workdt.Select(StringTable.Get(22610) + arg_namespace + StringTable.Get(22520));
-			bool flag = array.Length == 0;
-			if (flag)
+			if (array.Length == 0)
 			{
 				DataRow dataRow = GetBaseData.Workdt.NewRow();
 				// The row is added before its fields are filled in. It still ends up with all four
@@ -1448,8 +1414,7 @@ namespace GalteZo.Main
 		private void ShowCompany()
 		{
 			string text = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(6500), "");
-			bool flag = text.Length > 0;
-			if (flag)
+			if (text.Length > 0)
 			{
 				string text2 = text + StringTable.Get(4054);
 				this.Text = text2;
@@ -1457,20 +1422,17 @@ namespace GalteZo.Main
 				// Short company names get a larger font and are shifted right. Length 4 matches
 				// the designer's defaults. Other lengths keep whatever font and location are
 				// already set.
-				bool flag2 = text.Length == 2;
-				if (flag2)
+				if (text.Length == 2)
 				{
 					this.Lbl_CompanyName.Font = new Font(StringTable.Get(176), 20f);
 					this.Lbl_CompanyName.Location = new Point(17, 5);
 				}
-				bool flag3 = text.Length == 3;
-				if (flag3)
+				if (text.Length == 3)
 				{
 					this.Lbl_CompanyName.Font = new Font(StringTable.Get(176), 19f);
 					this.Lbl_CompanyName.Location = new Point(11, 5);
 				}
-				bool flag4 = text.Length == 4;
-				if (flag4)
+				if (text.Length == 4)
 				{
 					this.Lbl_CompanyName.Font = new Font(StringTable.Get(176), 18f);
 					this.Lbl_CompanyName.Location = new Point(7, 5);
