@@ -830,18 +830,18 @@ namespace GalteZo.Main
 		{
 			this.ShowCompany();
 			base.WindowState = FormWindowState.Maximized;
-			string text = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(6518), "");
+			string picFile = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(6518), "");
 			// A path containing the marker is loaded as an embedded resource. Any other path is
 			// loaded from disk. A missing file keeps the designer background.
-			if (text.Contains(StringTable.Get(6552)))
+			if (picFile.Contains(StringTable.Get(6552)))
 			{
-				base.BackgroundImage = AssemblyHelper.GetImage(text);
+				base.BackgroundImage = AssemblyHelper.GetImage(picFile);
 			}
 			else
 			{
-				if (File.Exists(text))
+				if (File.Exists(picFile))
 				{
-					base.BackgroundImage = new Bitmap(text);
+					base.BackgroundImage = new Bitmap(picFile);
 				}
 			}
 			BaseOp.MainForm = this;
@@ -956,20 +956,20 @@ namespace GalteZo.Main
 		private void ButtonItem_Click(object sender, EventArgs e)
 		{
 			MyFlatButton myFlatButton = (MyFlatButton)sender;
-			string text = "";
+			string tag = "";
 			string strnamespace = "";
-			string text2 = "";
-			string text3 = "";
+			string className = "";
+			string hostFlag = "";
 			// The Tag holds three parts: the assembly name, the class name, and a hosting flag.
 			// The type is looked up as assembly name + separator + class name and created through
 			// its parameterless constructor. An empty Tag does nothing.
-			text = ((myFlatButton.Tag == null) ? "" : myFlatButton.Tag.ToString());
-			string[] array = text.Split(StringTable.Get(254).ToCharArray());
-			if (text != "")
+			tag = ((myFlatButton.Tag == null) ? "" : myFlatButton.Tag.ToString());
+			string[] parts = tag.Split(StringTable.Get(254).ToCharArray());
+			if (tag != "")
 			{
-				strnamespace = array[0];
-				text2 = array[1];
-				text3 = array[2];
+				strnamespace = parts[0];
+				className = parts[1];
+				hostFlag = parts[2];
 			}
 			else
 			{
@@ -977,37 +977,37 @@ namespace GalteZo.Main
 			}
 			// CheckOpen returns true both when the window is already open and when the role check
 			// refuses it. Only false leads to creating a new form.
-			if (!this.CheckOpen(text2))
+			if (!this.CheckOpen(className))
 			{
 				Assembly assembly = Assembly.Load(strnamespace);
-				Type type = assembly.GetType(strnamespace + StringTable.Get(22416) + text2);
+				Type type = assembly.GetType(strnamespace + StringTable.Get(22416) + className);
 				Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
 				this.AddOwnedForm(form);
 				// Forms whose flag matches are docked into a new tab. All other forms open as
 				// separate owned windows.
-				if (text3 == StringTable.Get(294))
+				if (hostFlag == StringTable.Get(294))
 				{
 					this.Addtab(form);
 				}
 				form.Show();
 				// Each successful open bumps the usage counter for this Tag.
-				this.SetCount(myFlatButton.Name, myFlatButton.Text, text);
+				this.SetCount(myFlatButton.Name, myFlatButton.Text, tag);
 			}
 		}
 		private void ButtonItem_Open(object sender, EventArgs e)
 		{
 			Control control = (Control)sender;
-			string text = "";
+			string tag = "";
 			string strnamespace = "";
-			string text2 = "";
-			string text3 = "";
-			text = ((control.Tag == null) ? "" : control.Tag.ToString());
-			string[] array = text.Split(StringTable.Get(254).ToCharArray());
-			if (text != "")
+			string className = "";
+			string hostFlag = "";
+			tag = ((control.Tag == null) ? "" : control.Tag.ToString());
+			string[] parts = tag.Split(StringTable.Get(254).ToCharArray());
+			if (tag != "")
 			{
-				strnamespace = array[0];
-				text2 = array[1];
-				text3 = array[2];
+				strnamespace = parts[0];
+				className = parts[1];
+				hostFlag = parts[2];
 			}
 			else
 			{
@@ -1015,13 +1015,13 @@ namespace GalteZo.Main
 			}
 			// Unlike ButtonItem_Click, this path applies no role check and does not bump the usage
 			// counter.
-			if (!this.IfOpenWin(text2))
+			if (!this.IfOpenWin(className))
 			{
 				Assembly assembly = Assembly.Load(strnamespace);
-				Type type = assembly.GetType(strnamespace + StringTable.Get(22416) + text2);
+				Type type = assembly.GetType(strnamespace + StringTable.Get(22416) + className);
 				Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
 				this.AddOwnedForm(form);
-				if (text3 == StringTable.Get(294))
+				if (hostFlag == StringTable.Get(294))
 				{
 					this.Addtab(form);
 				}
@@ -1082,12 +1082,12 @@ namespace GalteZo.Main
 			{
 				base.Text = StringTable.Get(22238);
 			}
-			string text = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(278), "");
-			if (text != "")
+			string interval = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(278), "");
+			if (interval != "")
 			{
 				// The ini value is in seconds and is scaled to milliseconds. For example, "30"
 				// gives 30000 ms. int.Parse throws if the value is not numeric.
-				this.MyTimer.Interval = 1000 * int.Parse(text);
+				this.MyTimer.Interval = 1000 * int.Parse(interval);
 			}
 			else
 			{
@@ -1101,15 +1101,15 @@ namespace GalteZo.Main
 			foreach (Control control in this.MainToolBar.Controls)
 			{
 				// Every toolbar control needs a non-null Tag, or ToString throws here.
-				string text = control.Tag.ToString();
+				string tag = control.Tag.ToString();
 				// The close and home buttons are always shown, whatever the roles say.
-				if (!(text == StringTable.Get(20926) || text == StringTable.Get(20266)))
+				if (!(tag == StringTable.Get(20926) || tag == StringTable.Get(20266)))
 				{
-					DataRow[] array = null;
-					array = BaseOp.UserRoleTable.Select(StringTable.Get(22460) + text + StringTable.Get(22488));
+					DataRow[] rows = null;
+					rows = BaseOp.UserRoleTable.Select(StringTable.Get(22460) + tag + StringTable.Get(22488));
 					// A module is hidden only when there are no role rows and the user id is
 					// positive, so ids of zero or less see every module.
-					if (array.Length == 0 && BaseOp.Userid > 0L)
+					if (rows.Length == 0 && BaseOp.Userid > 0L)
 					{
 						control.Visible = false;
 					}
@@ -1119,7 +1119,7 @@ namespace GalteZo.Main
 		public bool CheckOpen(string arg_winname)
 		{
 			bool result = false;
-			string text = "";
+			string roleText = "";
 			// Owned forms are matched by Form.Name. Addtab names the tab page after the form, so
 			// SelectTab can find the same name.
 			foreach (Form form in base.OwnedForms)
@@ -1138,17 +1138,17 @@ namespace GalteZo.Main
 			{
 				return false;
 			}
-			DataRow[] array = BaseOp.UserRoleTable.Select(StringTable.Get(22496) + arg_winname + StringTable.Get(22520));
-			if (array.Length == 0)
+			DataRow[] rows = BaseOp.UserRoleTable.Select(StringTable.Get(22496) + arg_winname + StringTable.Get(22520));
+			if (rows.Length == 0)
 			{
 				result = true;
 			}
-			if (array.Length != 0)
+			if (rows.Length != 0)
 			{
 				// Access requires the role row's column text to contain the window name. A missing
 				// row is also refused, with a message.
-				text = array[0][StringTable.Get(22526)].ToString();
-				if (!text.Contains(arg_winname))
+				roleText = rows[0][StringTable.Get(22526)].ToString();
+				if (!roleText.Contains(arg_winname))
 				{
 					result = true;
 				}
@@ -1289,10 +1289,10 @@ namespace GalteZo.Main
 		}
 		private void MyTabList_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			string text = this.MyTabList.SelectedTab.Text;
+			string tabText = this.MyTabList.SelectedTab.Text;
 			// The home tab is recognised by its text. Because ItemClicked renames TabMain, the
 			// refresh fires only while TabMain shows the home view.
-			if (text == StringTable.Get(20266))
+			if (tabText == StringTable.Get(20266))
 			{
 				if (BaseOp.WorkRefresh != null)
 				{
@@ -1305,36 +1305,36 @@ namespace GalteZo.Main
 			// This is called from the background worker, so everything it calls runs off the UI
 			// thread. MyWorkList holds entries separated by ';', and each known entry adds its own
 			// pending count.
-			string text = StringTable.Get(300) + BaseOp.Userid.ToString();
-			BaseOp.ExcStr(text);
-			int num = 0;
+			string sql = StringTable.Get(300) + BaseOp.Userid.ToString();
+			BaseOp.ExcStr(sql);
+			int count = 0;
 			string myWorkList = GetBaseData.MyWorkList;
 			char[] separator = new char[] { ';' };
-			string[] array = myWorkList.Split(separator);
-			foreach (string text2 in array)
+			string[] entries = myWorkList.Split(separator);
+			foreach (string entry in entries)
 			{
-				if (text2 == StringTable.Get(392))
+				if (entry == StringTable.Get(392))
 				{
-					num += GetBaseData.GetHtShTip();
+					count += GetBaseData.GetHtShTip();
 				}
-				else if (text2 == StringTable.Get(412))
+				else if (entry == StringTable.Get(412))
 				{
-					num += GetBaseData.GetJdShTip();
+					count += GetBaseData.GetJdShTip();
 				}
-				else if (text2 == StringTable.Get(432))
+				else if (entry == StringTable.Get(432))
 				{
-					num += GetBaseData.GetBgdShTip();
+					count += GetBaseData.GetBgdShTip();
 				}
-				else if (text2 == StringTable.Get(474))
+				else if (entry == StringTable.Get(474))
 				{
-					num += GetBaseData.GetEmailTip();
+					count += GetBaseData.GetEmailTip();
 				}
-				else if (text2 == StringTable.Get(568))
+				else if (entry == StringTable.Get(568))
 				{
-					num += GetBaseData.GetFkTxTip();
+					count += GetBaseData.GetFkTxTip();
 				}
 			}
-			return num;
+			return count;
 		}
 		private void GetTipCount(int arg_count)
 		{
@@ -1359,26 +1359,26 @@ namespace GalteZo.Main
 		}
 		private void Menu_ChangePic_Click(object sender, EventArgs e)
 		{
-			string text = "";
+			string picFile = "";
 			using (FrmChangPic frmChangPic = new FrmChangPic())
 			{
 				if (frmChangPic.ShowDialog() == DialogResult.OK)
 				{
-					text = frmChangPic.StrPicFileName;
-					if (text.Contains(StringTable.Get(6552)))
+					picFile = frmChangPic.StrPicFileName;
+					if (picFile.Contains(StringTable.Get(6552)))
 					{
-						base.BackgroundImage = AssemblyHelper.GetImage(text);
+						base.BackgroundImage = AssemblyHelper.GetImage(picFile);
 					}
 					else
 					{
-						if (File.Exists(text))
+						if (File.Exists(picFile))
 						{
-							base.BackgroundImage = new Bitmap(text);
+							base.BackgroundImage = new Bitmap(picFile);
 						}
 					}
 					// The chosen name is saved to the ini so FrmMain_Load restores it at the next
 					// start.
-					BaseOp.WriteIniData(StringTable.Get(260), StringTable.Get(6518), text);
+					BaseOp.WriteIniData(StringTable.Get(260), StringTable.Get(6518), picFile);
 				}
 			}
 		}
@@ -1392,8 +1392,8 @@ namespace GalteZo.Main
 		{
 			// This keeps a per-Tag open count in Workdt and saves it with its schema after every
 			// change.
-			DataRow[] array = GetBaseData.Workdt.Select(StringTable.Get(22610) + arg_namespace + StringTable.Get(22520));
-			if (array.Length == 0)
+			DataRow[] rows = GetBaseData.Workdt.Select(StringTable.Get(22610) + arg_namespace + StringTable.Get(22520));
+			if (rows.Length == 0)
 			{
 				DataRow dataRow = GetBaseData.Workdt.NewRow();
 				// The row is added before its fields are filled in. It still ends up with all four
@@ -1406,33 +1406,33 @@ namespace GalteZo.Main
 			}
 			else
 			{
-				int num = int.Parse(array[0][StringTable.Get(7436)].ToString());
-				array[0][StringTable.Get(7436)] = num + 1;
+				int count = int.Parse(rows[0][StringTable.Get(7436)].ToString());
+				rows[0][StringTable.Get(7436)] = count + 1;
 			}
 			GetBaseData.Workdt.WriteXml(GetBaseData.MyWorkFile, XmlWriteMode.WriteSchema);
 		}
 		private void ShowCompany()
 		{
-			string text = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(6500), "");
-			if (text.Length > 0)
+			string companyName = BaseOp.ReadIniData(StringTable.Get(260), StringTable.Get(6500), "");
+			if (companyName.Length > 0)
 			{
-				string text2 = text + StringTable.Get(4054);
-				this.Text = text2;
-				this.Lbl_CompanyName.Text = text2;
+				string title = companyName + StringTable.Get(4054);
+				this.Text = title;
+				this.Lbl_CompanyName.Text = title;
 				// Short company names get a larger font and are shifted right. Length 4 matches
 				// the designer's defaults. Other lengths keep whatever font and location are
 				// already set.
-				if (text.Length == 2)
+				if (companyName.Length == 2)
 				{
 					this.Lbl_CompanyName.Font = new Font(StringTable.Get(176), 20f);
 					this.Lbl_CompanyName.Location = new Point(17, 5);
 				}
-				if (text.Length == 3)
+				if (companyName.Length == 3)
 				{
 					this.Lbl_CompanyName.Font = new Font(StringTable.Get(176), 19f);
 					this.Lbl_CompanyName.Location = new Point(11, 5);
 				}
-				if (text.Length == 4)
+				if (companyName.Length == 4)
 				{
 					this.Lbl_CompanyName.Font = new Font(StringTable.Get(176), 18f);
 					this.Lbl_CompanyName.Location = new Point(7, 5);
