@@ -10,13 +10,13 @@ namespace GalteZo.Store.UI
     internal static class ClientHelper
     {
         /// <summary>冻结单的单据类型 (the kind FrmWhsThawDetail names as well)</summary>
-        internal static readonly string IntSrvDate = "WhsFreeze";
+        internal static readonly string FreezeBillType = "WhsFreeze";
 
-        /// <summary>服务器日期 (read by LordenorSetting)</summary>
+        /// <summary>服务器日期 (read by ReadServerDate)</summary>
         internal static DateTime ServerDate = DateTime.Today;
 
         /// <summary>取得服务器日期 (before InitializeComponent).</summary>
-        internal static void LordenorSetting()
+        internal static void ReadServerDate()
         {
             ServerDate = BaseOp.GetServerDateTime().Date;
         }

@@ -65,7 +65,7 @@ namespace GalteZo.Store.UI
         public FrmWhsFreezeDetail()
         {
             //最好放在初始化窗体之前，否则ClientHelper.BaseForm会为空
-            ClientHelper.LordenorSetting();
+            ClientHelper.ReadServerDate();
 
             Logic = new OparateStoreStat();
             InitializeComponent();
@@ -106,7 +106,7 @@ namespace GalteZo.Store.UI
         #region 后台工作
         private void MyWork_DoWork(object sender, DoWorkEventArgs e)
         {
-            Mytable = Logic.WhsMoveDetail(ClientHelper.IntSrvDate, e.Argument.ToString());
+            Mytable = Logic.WhsMoveDetail(ClientHelper.FreezeBillType, e.Argument.ToString());
 
         }
 
@@ -157,7 +157,7 @@ namespace GalteZo.Store.UI
 
         private void Btn_Qry_Click(object sender, EventArgs e)
         {
-            using (FrmWhsFreezeDetailQry qry = new FrmWhsFreezeDetailQry(ClientHelper.IntSrvDate))
+            using (FrmWhsFreezeDetailQry qry = new FrmWhsFreezeDetailQry(ClientHelper.FreezeBillType))
             {
                 if (qry.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
