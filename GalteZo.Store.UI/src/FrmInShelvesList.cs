@@ -432,27 +432,27 @@ namespace GalteZo.Store.UI
                           CsName = MainList["csname", MainList.CurrentRow.Index].Value.ToString();
                     DataTable ExtTable =  Logic.BillPrint(ID).Tables[0]  ;
 
-                    string FilePatha ;
+                    string fileName ;
 
                     // For example, folder D:\Exp, bill IN001 and customer ABC give
                     // D:\Exp\IN001ABC.xlsx.
-                    FilePatha = FilePath + @"\" + OrderNo + CsName + @".xlsx";
+                    fileName = FilePath + @"\" + OrderNo + CsName + @".xlsx";
 
 
                     DataToExcel excelperc = new DataToExcel();
                     // The export sheet is named 入库清单. The data comes from BillPrint, the same data
                     // as the list print.
-                    int reument = excelperc.StoreImportToExcel(FilePatha, ExtTable,"入库清单","0");
+                    int result = excelperc.StoreImportToExcel(fileName, ExtTable,"入库清单","0");
                    
                     // A count of zero or less counts as failure and shows the failure message.
-                    if (reument > 0)
+                    if (result > 0)
                     {
 
                         if (GalteZo.Common.Client.BaseOp.Msg("导出成功,是否立即打开？", 2) == DialogResult.Yes)
                         {
                             // Opens the file with whatever program Windows has registered for
                             // .xlsx.
-                            System.Diagnostics.Process.Start(FilePatha);
+                            System.Diagnostics.Process.Start(fileName);
                         }
                     }
 

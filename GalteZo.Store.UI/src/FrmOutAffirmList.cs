@@ -479,19 +479,19 @@ namespace GalteZo.Store.UI
 
                     // The file name is built from the bill number plus the customer name. An
                     // existing file with the same bill and customer is the target again.
-                    string strClass = FilePath + @"\出库预约单" +billno+csname+   @".xlsx";
+                    string fileName = FilePath + @"\出库预约单" +billno+csname+   @".xlsx";
 
                     DataToExcel export = new DataToExcel();
 
-                    int aa = export.StoreImportToExcel(strClass, dt, "MainTable1", "Arg_BillNo");
+                    int result = export.StoreImportToExcel(fileName, dt, "MainTable1", "Arg_BillNo");
 
                     // StoreImportToExcel signals success with a positive count. Zero or less
                     // counts as a failure.
-                    if (aa > 0)
+                    if (result > 0)
                     {
                         if (BaseOp.Msg("导出成功！是否打开文件夹？", 2) == DialogResult.Yes)
                         {
-                            Process.Start(strClass);
+                            Process.Start(fileName);
                         }
                     }
                     else

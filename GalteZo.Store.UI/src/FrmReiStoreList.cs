@@ -394,7 +394,7 @@ namespace GalteZo.Store.UI
                     string CID = MainList["csname", MainList.CurrentRow.Index].Value.ToString();
                     // A database null email becomes an empty string so the mail form opens with no
                     // recipient.
-                    string HolCard = MainList["email", MainList.CurrentRow.Index].Value == DBNull.Value ? "" : MainList["email", MainList.CurrentRow.Index].Value.ToString();
+                    string Email = MainList["email", MainList.CurrentRow.Index].Value == DBNull.Value ? "" : MainList["email", MainList.CurrentRow.Index].Value.ToString();
 
                     DataTable dtPrint = Logic.BillPrint(transid).Tables[0];
                     string StrPath = path + @"\" + HID + CID + @"_入仓票.xls";
@@ -405,7 +405,7 @@ namespace GalteZo.Store.UI
                     int i = dtoe.StoreImportToExcel(StrPath, dtPrint, "入库票", @"一仓多票模板.xls");
                     if (i > 0)
                     {
-                        using (SendMail.FrmBillSendEmail frm = new GalteZo.SendMail.FrmBillSendEmail("入仓票", StrPath, HolCard, CID, "入库票"))
+                        using (SendMail.FrmBillSendEmail frm = new GalteZo.SendMail.FrmBillSendEmail("入仓票", StrPath, Email, CID, "入库票"))
                         {
                             frm.ShowDialog();
                         }
