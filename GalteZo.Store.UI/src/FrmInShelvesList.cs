@@ -97,7 +97,7 @@ namespace GalteZo.Store.UI
                     Logic.Export(ID, TempID, FileName, OrderNo + CsName);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
         }
 
@@ -205,7 +205,7 @@ namespace GalteZo.Store.UI
                     FrmForm.Show();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
         }
 
@@ -230,7 +230,7 @@ namespace GalteZo.Store.UI
                     Logic.GetInstatus(ID);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
 
 
@@ -284,7 +284,7 @@ namespace GalteZo.Store.UI
 
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
         }
 
         private void Btn_Qs_Click(object sender, EventArgs e)
@@ -307,7 +307,7 @@ namespace GalteZo.Store.UI
                     }
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
 
         }
         private void Btn_Zy_Click (object sender, EventArgs e)
@@ -331,7 +331,7 @@ namespace GalteZo.Store.UI
 
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
 
 
 
@@ -463,7 +463,7 @@ namespace GalteZo.Store.UI
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 
             }
@@ -492,7 +492,7 @@ namespace GalteZo.Store.UI
                     FrmForm.Show();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
 
         }
@@ -513,7 +513,7 @@ namespace GalteZo.Store.UI
                     FrmForm.Show();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
 
         }
@@ -534,7 +534,7 @@ namespace GalteZo.Store.UI
                     FrmForm.Show();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
 
         }
@@ -565,7 +565,7 @@ namespace GalteZo.Store.UI
 
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
         }
 
 

@@ -186,7 +186,7 @@ namespace GalteZo.Store.UI
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 
             }
@@ -538,7 +538,7 @@ namespace GalteZo.Store.UI
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 
             }

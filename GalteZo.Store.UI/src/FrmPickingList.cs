@@ -71,7 +71,7 @@ namespace GalteZo.Store.UI
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -167,7 +167,7 @@ namespace GalteZo.Store.UI
                     Frm.Show();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
                
@@ -243,7 +243,7 @@ namespace GalteZo.Store.UI
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
 
@@ -273,7 +273,7 @@ namespace GalteZo.Store.UI
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
 
@@ -303,7 +303,7 @@ namespace GalteZo.Store.UI
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
 
@@ -398,7 +398,7 @@ namespace GalteZo.Store.UI
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -423,14 +423,14 @@ namespace GalteZo.Store.UI
                         Frm.Owner = this;
                         Frm.Show();
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         return;
                     }
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
 
@@ -456,14 +456,14 @@ namespace GalteZo.Store.UI
                         Frm.Owner = this;
                         Frm.Show();
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         return;
                     }
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
 
@@ -489,14 +489,14 @@ namespace GalteZo.Store.UI
                         Frm.Owner = this;
                         Frm.Show();
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         return;
                     }
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
 
@@ -527,7 +527,7 @@ namespace GalteZo.Store.UI
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
 
