@@ -457,7 +457,7 @@ namespace GalteZo.Store.UI
                     // the chance to open the file.
                     if (flag > 0)
                     {
-                        if (GalteZo.Common.Client.BaseOp.Msg(Utilities.Models.ProjectResource("system1076"), 2) == DialogResult.Yes)
+                        if (GalteZo.Common.Client.BaseOp.Msg(Utilities.Models.ProjectResource("system1076"), BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                             System.Diagnostics.Process.Start(filename);
                         }
@@ -603,7 +603,7 @@ namespace GalteZo.Store.UI
                     istatus = Logic.GetInstatus(id);
                     if (istatus == Utilities.Models.ProjectResource("print0994"))
                     {
-                        if (GalteZo.Common.Client.BaseOp.Msg(Utilities.Models.ProjectResource("print0334"), 2) == DialogResult.Yes)
+                        if (GalteZo.Common.Client.BaseOp.Msg(Utilities.Models.ProjectResource("print0334"), BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                             int flag = Logic.ApproveData(id);
                             // A result of zero or less means nothing was approved, and then

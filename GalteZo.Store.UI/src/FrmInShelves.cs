@@ -189,7 +189,7 @@ namespace GalteZo.Store.UI
             {
                 this.MySet.Tables[0].Rows[0]["oparano"] = BaseOp.GetBillNo("S5820");
             }
-            if (BaseOp.Msg("确定提交保存？", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("确定提交保存？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 // The status fields are set before EndCurrentEdit and SaveData so that the saved
                 // header already carries the shelved status.
@@ -304,7 +304,7 @@ namespace GalteZo.Store.UI
             this.MyBinding.EndCurrentEdit();
             if ( this.isDataChanged && this.Btn_Save.Visible)
             {
-                DialogResult result = BaseOp.Msg("数据已更改，确认要保存?", 3);
+                DialogResult result = BaseOp.Msg("数据已更改，确认要保存?", BaseOp.MsgType.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
                     // Choosing Yes runs the full save with its checks; if a check fails or the

@@ -448,7 +448,7 @@ namespace GalteZo.Store.UI
                     if (result > 0)
                     {
 
-                        if (GalteZo.Common.Client.BaseOp.Msg("导出成功,是否立即打开？", 2) == DialogResult.Yes)
+                        if (GalteZo.Common.Client.BaseOp.Msg("导出成功,是否立即打开？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                             // Opens the file with whatever program Windows has registered for
                             // .xlsx.

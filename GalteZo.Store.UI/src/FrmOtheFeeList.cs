@@ -321,7 +321,7 @@ namespace GalteZo.Store.UI
             if (MainList.RowCount > 0)
             {
                 //信息提示
-                if (BaseOp.Msg("是否确定要回单吗?", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("是否确定要回单吗?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                 {
                     #region 更改标记位
 
@@ -513,7 +513,7 @@ namespace GalteZo.Store.UI
             {
                 if (MainList.RowCount > 0)
                 {
-                    if (BaseOp.Msg("确定要删除此记录吗?", 2) == DialogResult.Yes)
+                    if (BaseOp.Msg("确定要删除此记录吗?", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                     {
                         //声明存储费用采购单主键
 

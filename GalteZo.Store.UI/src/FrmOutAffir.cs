@@ -241,7 +241,7 @@ namespace GalteZo.Store.UI
                 this.ActiveControl = retriever;
                 return;
             }
-            if (GalteZo.Common.Client.BaseOp.Msg("是否确认出库", 2) == DialogResult.Yes)
+            if (GalteZo.Common.Client.BaseOp.Msg("是否确认出库", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 MySet.Tables[0].Rows[0]["outstatus"] = "业务的";
                 MySet.Tables[0].Rows[0]["outstatus"] = "APP";
@@ -296,7 +296,7 @@ namespace GalteZo.Store.UI
             MyBinding.EndCurrentEdit();
             if (isDataChanged && Btn_Save.Visible)
             {
-                DialogResult result = GalteZo.Common.Client.BaseOp.Msg("有数据未保存，是否保存", 3);
+                DialogResult result = GalteZo.Common.Client.BaseOp.Msg("有数据未保存，是否保存", BaseOp.MsgType.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);

@@ -489,7 +489,7 @@ namespace GalteZo.Store.UI
                     // counts as a failure.
                     if (result > 0)
                     {
-                        if (BaseOp.Msg("导出成功！是否打开文件夹？", 2) == DialogResult.Yes)
+                        if (BaseOp.Msg("导出成功！是否打开文件夹？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                             Process.Start(fileName);
                         }

@@ -355,7 +355,7 @@ namespace GalteZo.Store.UI
                     int ret = d2e.StoreImportToExcel(filename, tmpTable, "KDK", "I,J,K,P,Q,R,S");
                     if (ret > 0)
                     {
-                        if (GalteZo.Common.Client.BaseOp.Msg("单据输出成功,是否现在打开？", 2) == DialogResult.Yes)
+                        if (GalteZo.Common.Client.BaseOp.Msg("单据输出成功,是否现在打开？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                             Process.Start(filename);
                     }
                     else
@@ -467,7 +467,7 @@ namespace GalteZo.Store.UI
                     Instatus = this.Logic.GetInstatus(billid);
                     if (Instatus == "A")
                     {
-                        if (GalteZo.Common.Client.BaseOp.Msg("是否审核当前订单？", 2) == DialogResult.Yes)
+                        if (GalteZo.Common.Client.BaseOp.Msg("是否审核当前订单？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                             int rest = this.Logic.ApproveData(billid);
                             if (rest > 0)

@@ -384,7 +384,7 @@ namespace GalteZo.Store.UI
                 //检查拣货数量是否大于库存
                 if (ld_newopqty > ld_pickqty)
                 {
-                    if (GalteZo.Common.Client.BaseOp.Msg("拣货量大于库存，是否拆分为两行?", 2) == System.Windows.Forms.DialogResult.Yes)
+                    if (GalteZo.Common.Client.BaseOp.Msg("拣货量大于库存，是否拆分为两行?", GalteZo.Common.Client.BaseOp.MsgType.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
                         //混合批次
                         long ll_pickid =
@@ -643,7 +643,7 @@ namespace GalteZo.Store.UI
             if (isDataChanged && Btn_Save.Visible)
             {
                 System.Windows.Forms.DialogResult ldr_dr;
-                ldr_dr = GalteZo.Common.Client.BaseOp.Msg("数据已经做出修改,是否保存", 3);
+                ldr_dr = GalteZo.Common.Client.BaseOp.Msg("数据已经做出修改,是否保存", GalteZo.Common.Client.BaseOp.MsgType.YesNoCancel);
                 if (ldr_dr == System.Windows.Forms.DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
@@ -821,7 +821,7 @@ namespace GalteZo.Store.UI
         {
             try
             {
-                if (GalteZo.Common.Client.BaseOp.Msg("是否删除拣货单明细", 2) == System.Windows.Forms.DialogResult.Yes)
+                if (GalteZo.Common.Client.BaseOp.Msg("是否删除拣货单明细", GalteZo.Common.Client.BaseOp.MsgType.YesNo) == System.Windows.Forms.DialogResult.Yes)
                 {
                     string ls_pdid =
                         MainList["pdid", MainList.CurrentRow.Index].Value.ToString();

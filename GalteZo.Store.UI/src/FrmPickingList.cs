@@ -385,7 +385,7 @@ namespace GalteZo.Store.UI
                     int Result = Excel.StoreImportToExcel(FileName, ExTable, "入库抬头", "A9");
                     if (Result > 0)
                     {
-                        if (BaseOp.Msg("Excel 文件生成成功！是否打开文档？", 2) == DialogResult.Yes)
+                        if (BaseOp.Msg("Excel 文件生成成功！是否打开文档？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                             System.Diagnostics.Process.Start(FileName);
                         }

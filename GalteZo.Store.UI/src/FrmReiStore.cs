@@ -279,7 +279,7 @@ namespace GalteZo.Store.UI
 
            
 
-            if (BaseOp.Msg("是否保存本单据数据", 2) == DialogResult.Yes)
+            if (BaseOp.Msg("是否保存本单据数据", BaseOp.MsgType.YesNo) == DialogResult.Yes)
             {
                 // The status is set to "10" before saving; SetEnabled locks the form on that
                 // value.
@@ -334,7 +334,7 @@ namespace GalteZo.Store.UI
             {
                 // Yes runs the full save, including validation and its own confirmation. Cancel
                 // keeps the form open. No closes without saving.
-                DialogResult result = BaseOp.Msg("收货明细清单发生变化，是否保存本次改动？", 3);
+                DialogResult result = BaseOp.Msg("收货明细清单发生变化，是否保存本次改动？", BaseOp.MsgType.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);

@@ -359,7 +359,7 @@ namespace GalteZo.Store.UI
                     // nothing to export.
                     if (i > 0)
                     {
-                        if (BaseOp.Msg("导出成功,是否立刻打开文件!", 2) == DialogResult.Yes)
+                        if (BaseOp.Msg("导出成功,是否立刻打开文件!", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                         {
                            System.Diagnostics.Process.Start(StrPath);
                         }

@@ -147,7 +147,7 @@ namespace GalteZo.Store.UI
         }
         private void Btn_Retstore_Click(object sender, EventArgs e)
         {
-            if (BaseOp.Msg("Wilt u de instellingen van Sommaires kolommen herstellen?", 2) == System.Windows.Forms.DialogResult.Yes)
+            if (BaseOp.Msg("Wilt u de instellingen van Sommaires kolommen herstellen?", BaseOp.MsgType.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
                 int r = BaseOp.ExcStr("Delete from Set_WhsSumCol Where UserId=" + BaseOp.Userid.ToString() + " and SumType=" + SqlText(stype) + "");
                 if (r > 0)

@@ -319,7 +319,7 @@ namespace GalteZo.Store.UI
         {
             if (isDataChanged && Btn_Save.Enabled)
             {
-                DialogResult result = BaseOp.Msg("数据已更改，确认要保存?", 3);
+                DialogResult result = BaseOp.Msg("数据已更改，确认要保存?", BaseOp.MsgType.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);

@@ -321,7 +321,7 @@ namespace GalteZo.Main
             if (!string.IsNullOrEmpty(Errortext))  //查看错误信息
             {
                 this.ControlShow(false);
-                if (BaseOp.Msg("连接服务器异常：" + Errortext + "\n是否尝试连接远程服务器？", 2) == DialogResult.Yes)
+                if (BaseOp.Msg("连接服务器异常：" + Errortext + "\n是否尝试连接远程服务器？", BaseOp.MsgType.YesNo) == DialogResult.Yes)
                 {
                     System.Diagnostics.Process.Start("https://203.0.113.10:8098/Login.aspx");
                 }

@@ -1241,7 +1241,7 @@ namespace GalteZo.Main
 		}
 		private void Btn_Logout_Click(object sender, EventArgs e)
 		{
-			if (BaseOp.Msg(StringTable.Get(22566), 2) == DialogResult.Yes)
+			if (BaseOp.Msg(StringTable.Get(22566), BaseOp.MsgType.YesNo) == DialogResult.Yes)
 			{
 				PublicClass.SetLogOut();
 				FrmLogin frmLogin = new FrmLogin();
@@ -1265,7 +1265,7 @@ namespace GalteZo.Main
 		}
 		private void Btn_Close_Click(object sender, EventArgs e)
 		{
-			if (BaseOp.Msg(StringTable.Get(22588), 2) == DialogResult.Yes)
+			if (BaseOp.Msg(StringTable.Get(22588), BaseOp.MsgType.YesNo) == DialogResult.Yes)
 			{
 				Application.Exit();
 			}
