@@ -343,8 +343,7 @@ namespace GalteZo.Store.UI
                         return;
                     }
                     
-                    long  transid = 0;
-                    transid = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
+                    long  transid = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
                     string HID =  MainList["billno", MainList.CurrentRow.Index].Value.ToString();
                     string CID =  MainList["csname", MainList.CurrentRow.Index].Value.ToString();
 

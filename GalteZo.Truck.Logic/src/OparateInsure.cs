@@ -72,9 +72,7 @@ namespace GalteZo.Truck.Logic
 
         public int SaveData(DataSet Arg_Set)
         {
-            int result = 0;
-
-            result = GalteZo.Common.Client.BaseOp.SaveData(Arg_Set.Tables[0], "TM_INSURE_HEADER", "INSURE_ID");
+            int result = GalteZo.Common.Client.BaseOp.SaveData(Arg_Set.Tables[0], "TM_INSURE_HEADER", "INSURE_ID");
             if (result > 0)
             {
                 Arg_Set.AcceptChanges();

@@ -1105,8 +1105,7 @@ namespace GalteZo.Main
 				// The close and home buttons are always shown, whatever the roles say.
 				if (!(tag == StringTable.Get(20926) || tag == StringTable.Get(20266)))
 				{
-					DataRow[] rows = null;
-					rows = BaseOp.UserRoleTable.Select(StringTable.Get(22460) + tag + StringTable.Get(22488));
+					DataRow[] rows = BaseOp.UserRoleTable.Select(StringTable.Get(22460) + tag + StringTable.Get(22488));
 					// A module is hidden only when there are no role rows and the user id is
 					// positive, so ids of zero or less see every module.
 					if (rows.Length == 0 && BaseOp.Userid > 0L)
