@@ -115,7 +115,7 @@ namespace GalteZo.Common.Client.Tests
 		public void CopyPd_GivesBackTheProductPicked()
 		{
 			DataRow[] rows = null;
-			// As the contract screen offers the products that match a typed number (FrmInContract.3).
+			// As the contract screen offers the products that match a typed number (FrmInContract.GoodsLines).
 			Drive<FrmCopyPd>(() =>
 			{
 				using (FrmCopyPd x = new FrmCopyPd(Matches("pdno", "P100", "P101", "P102"), "2", "P10"))
