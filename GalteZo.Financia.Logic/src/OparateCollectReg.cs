@@ -222,6 +222,7 @@ namespace GalteZo.Financia.Logic
         {
             int myreturn;
             string strSqlList = "declare @Arg_CollectRegID int select  @Arg_CollectRegID=" + Arg_CollectRegID.ToString();
+            strSqlList = strSqlList + " delete from cr_registerbody where idra=@Arg_CollectRegID delete from cr_register where idra=@Arg_CollectRegID";
             myreturn = BaseOp.ExcStr(strSqlList);
             return myreturn;
         }
@@ -235,6 +236,7 @@ namespace GalteZo.Financia.Logic
         {
             int myreturn;
             string strSqlList = "declare @Arg_CollectRegID int select  @Arg_CollectRegID=" + Arg_CollectRegID.ToString();
+            strSqlList = strSqlList + " delete from cr_registerbody where idra=@Arg_CollectRegID delete from cr_register where idra=@Arg_CollectRegID";
             myreturn = BaseOp.ExcStr(strSqlList);
             return myreturn;
         }

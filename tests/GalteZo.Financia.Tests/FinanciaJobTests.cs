@@ -95,6 +95,22 @@ namespace GalteZo.Financia.Tests
         }
 
         [Fact]
+        public void CollectionRegister_DeletedBillIsGone()
+        {
+            OparateCollectReg logic = new OparateCollectReg();
+            DataSet set = logic.InsertRow(), ye = logic.InsertRow();
+            long id = Convert.ToInt64(set.Tables[0].Rows[0]["idra"]), yeid = Convert.ToInt64(ye.Tables[0].Rows[0]["idra"]);
+            ye.Tables[0].Rows[0]["ninvoicecount"] = 0;
+            Store(set, new[] { "cr_register" }, new[] { "idra" });
+            Store(ye, new[] { "cr_register" }, new[] { "idra" });
+
+            Assert.True(logic.DelBill(id) > 0);
+            Assert.False(Lists(logic.RetrieveList(""), "idra", id));
+            Assert.True(logic.DelYeBill(yeid) > 0);
+            Assert.False(Lists(logic.RetrieveYeList(""), "idra", yeid));
+        }
+
+        [Fact]
         public void DayMoneyReport_WaitsInTheAuditListUntilApproved()
         {
             OparateDayMoney logic = new OparateDayMoney();
