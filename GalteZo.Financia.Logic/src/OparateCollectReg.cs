@@ -380,7 +380,7 @@ namespace GalteZo.Financia.Logic
         /// </summary>
         public DataTable SelectCollectReg(string csid, string CollectRegIDlist)
         {
-            return BaseOp.GetDt("exec ReturnRegidlist " + CollectRegIDlist + " ,0");
+            return FinSql.Table("exec ReturnRegidlist @p0 ,0", CollectRegIDlist);
         }
 
 
