@@ -470,7 +470,7 @@ namespace GalteZo.Financia.Logic
         }
         public void CreateYsYfSubject(string arg_billtype, string arg_csid, string arg_csname)
         {
-            string Lo_Sql = "insert into tb_Fi_YfysQuan(Orgid,Csid,Csname,Status) values('" + SqlText(arg_billtype) + "','" + SqlText(arg_csid) + "','" + SqlText(arg_csname) + "'";
+            string Lo_Sql = "insert into tb_Fi_YfysQuan(Orgid,Csid,Csname,Status) values(" + BaseOp.Orgid.ToString() + ",'" + SqlText(arg_csid) + "','" + SqlText(arg_csname) + "','" + SqlText(arg_billtype) + "')";
             BaseOp.ExcStr(Lo_Sql);
         }
         #endregion
