@@ -130,12 +130,12 @@ namespace GalteZo.Financia.Logic
                     }
                 case "department":
                     {
-                        strTemp += " and t_Dept.orgid=" + BaseOp.Orgid.ToString();
+                        strTemp += " and t_RefundRow.operatordeptid=" + BaseOp.Deptid.ToString();
                         break;
                     }
                 case "company":
                     {
-                        strTemp += " and t_RefundRow.operatordeptid=" + BaseOp.Deptid.ToString();
+                        strTemp += " and t_Dept.orgid=" + BaseOp.Orgid.ToString();
                         break;
                     }
                 default:
