@@ -160,7 +160,7 @@ namespace GalteZo.Report.UI
         {
             string strbilno = "";
             int seqno = 0;
-            string ColHide = "cur;rate;";
+            string ColHide = "cur;rate";
 
             Progress.Progressbar(MainList.Rows.Count, true);
             // Pumps messages so the progress bar repaints during the row loop.
