@@ -196,7 +196,7 @@ namespace GalteZo.Master.UI
                         BaseOp.Msg("状态已经是草稿！");
                         return;
                     }
-                    else if (Auditing != "审" && Auditing != "終")
+                    else if (Auditing != "审" && Auditing != "终")
                     {
                         string tret = Approval.BackBill(Billtype, cid);
                         string[] s = tret.Split(';');

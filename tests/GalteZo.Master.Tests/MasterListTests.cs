@@ -88,6 +88,25 @@ namespace GalteZo.Master.Tests
         }
 
         [Fact]
+        public void CsAuditList_SendBackOfAFinalCustomer_IsRefused()
+        {
+            OparateClient logic = new OparateClient();
+            long csid = MasterJobTests.NewCustomer(logic, Unique("终审"));
+            logic.OpAuditing(csid, "终");
+            using (FrmBaseList audit = (FrmBaseList)Open(UI, "FrmCsAuditList"))
+            {
+                // An approval step still open for the user (the admin, user 0), sent by 张三 (user 7).
+                BaseOp.ExcStr("insert into gs_approved_bills (MASTERID, BILLTYPE, AUDITID, APPROVER, STATUS, AGENTID, AGENTER) values (" + csid + ", '" + audit.Billtype + "', 0, 0, '1', 7, '张三')");
+                Select(Listed(audit), "csid", csid);
+                // 反审核 of a final (终) customer: no send-back dialog opens (one that did is answered 否)
+                bool asked = false;
+                Drive<FrmMsgBox>(() => Click(audit, "Btn_Fdx_Click"), box => { asked = true; Click(box, "Btn_No_Click"); return true; });
+                Assert.False(asked);
+                Assert.Equal("终", logic.isAuditing(csid));
+            }
+        }
+
+        [Fact]
         public void CsAuditList_ShowsTheDefaultContactSavedInFrmCs()
         {
             long csid = MasterJobTests.NewCustomer(new OparateClient(), Unique("华北"));
