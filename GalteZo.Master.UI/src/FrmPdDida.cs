@@ -185,8 +185,8 @@ namespace GalteZo.Master.UI
 		{
 			DataRow[] dr = BaseOp.SelectUseCs("数据字典", "Code in ('SUPPLIER','JESUPPLIER','FGSUPPLIER','WAIXUESUPPLIER','GUANGSHENSUPPLIER','DPWTSUPPLIER','SHENGTANGSUPPLIER','ZGJESUPPLIER','BDLSUPPLIER')");
 			if (dr != null) {
-				csid = long.Parse(dr[0]["Code"].ToString());
-				Txtcsname.Text = dr[0]["DataValue"].ToString();
+				csid = long.Parse(dr[0]["csid"].ToString());
+				Txtcsname.Text = dr[0]["csname"].ToString();
 				
 				ActiveControl = Txtfilepath;
 			}

@@ -72,6 +72,22 @@ namespace GalteZo.Master.Tests
 		}
 
 		[Fact]
+		public void SupplierPick_OfTheProductImport_TakesThePickedSupplier()
+		{
+			string name = Unique("供货");
+			// cstype 3, customer and supplier, which the supplier pick lists
+			long csid = Convert.ToInt64(GalteZo.Tests.Shared.Partners.Save(new OparateClient(), name, "王五", "cstype", "3")["csid"]);
+			using (Form frm = Open(UI, "FrmPdDida"))
+			{
+				// 供应商's pick button; the name typed, the query, a double-click
+				Pick<FrmFindAllcs>(() => Click(frm, "Btn_FindCsno_Click"), "txt_csname", name, "csname");
+
+				Assert.Equal(csid, Field<long>(frm, "csid"));
+				Assert.Equal(name, Field<Control>(frm, "Txtcsname").Text);
+			}
+		}
+
+		[Fact]
 		public void SupplierPick_FromTheCustomerScreen_FillsTheSupplierLine()
 		{
 			string supplier = Unique("供方");
