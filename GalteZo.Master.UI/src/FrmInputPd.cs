@@ -665,18 +665,18 @@ namespace GalteZo.Master.UI
 					// missing, IndexOf gives -1 and the whole entry is used.
 					string k = ohd[i].Substring(ohd[i].IndexOf(StringLookup.Get(57976))+1);
 					j += 1;
-					// Entry i maps to column spec(i+1). More than twenty entries would ask for a
-					// column that does not exist.
+					// Entry i maps to column spec(i+1). With the fixed column after them, more than
+					// nineteen entries would ask for a column that does not exist.
 					MainList.Columns[StringLookup.Get(12332)+j.ToString()].Visible = true;
 					MainList.Columns[StringLookup.Get(12332)+j.ToString()].HeaderText = k;
 					MainList.Columns[StringLookup.Get(12332)+j.ToString()].HeaderCell.Style.ForeColor = Color.Blue;
 					MainList.Columns[StringLookup.Get(12332)+j.ToString()].DefaultCellStyle.ForeColor = Color.Blue;
 				}
-				// Column number m, the last one shown, gets a fixed header in place of the one set
-				// in the loop.
-				MainList.Columns[StringLookup.Get(12332)+m.ToString()].Visible = true;
-				MainList.Columns[StringLookup.Get(12332) + m.ToString()].HeaderText = StringLookup.Get(57982);
-				MainList.Columns[StringLookup.Get(12332) + m.ToString()].HeaderCell.Style.ForeColor = Color.Blue;
+				// Column number m + 1, the one after the last entry, is shown too, under a fixed
+				// header.
+				MainList.Columns[StringLookup.Get(12332)+(m + 1).ToString()].Visible = true;
+				MainList.Columns[StringLookup.Get(12332) + (m + 1).ToString()].HeaderText = StringLookup.Get(57982);
+				MainList.Columns[StringLookup.Get(12332) + (m + 1).ToString()].HeaderCell.Style.ForeColor = Color.Blue;
 			}
 		}
 		
