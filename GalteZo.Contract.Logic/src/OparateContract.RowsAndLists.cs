@@ -152,13 +152,13 @@ namespace GalteZo.Contract.Logic
 			switch (Common.Client.BaseOp.Datarang)
 			{
 				case Common.Client.Pm.DataRangPrivate:
-					rst = rst + " and biocontract.billman=" + Common.Client.BaseOp.Userid.ToString();
+					rst = rst + " and biocontract.billmanid=" + Common.Client.BaseOp.Userid.ToString();
 					break;
 				case Common.Client.Pm.DataRangDept:
-                    rst = rst + " and biocontract.deptid=" + Common.Client.BaseOp.Orgid.ToString();
+                    rst = rst + " and biocontract.deptid=" + Common.Client.BaseOp.Deptid.ToString();
 					break;
 				case Common.Client.Pm.DataRangOrg:
-                    rst = rst + "  and biocontract.deptid=" + Common.Client.BaseOp.Deptid.ToString();
+                    rst = rst + "  and biocontract.orgid=" + Common.Client.BaseOp.Orgid.ToString();
 					break;
 			}
 
@@ -241,13 +241,13 @@ namespace GalteZo.Contract.Logic
 			switch (Common.Client.BaseOp.Datarang)
 			{
 				case Common.Client.Pm.DataRangPrivate:
-					rst = rst + " and biocontract.billman=" + Common.Client.BaseOp.Userid.ToString();
+					rst = rst + " and biocontract.billmanid=" + Common.Client.BaseOp.Userid.ToString();
 					break;
 				case Common.Client.Pm.DataRangDept:
-                    rst = rst + " and biocontract.deptid=" + Common.Client.BaseOp.Orgid.ToString();
+                    rst = rst + " and biocontract.deptid=" + Common.Client.BaseOp.Deptid.ToString();
 					break;
 				case Common.Client.Pm.DataRangOrg:
-                    rst = rst + "  and biocontract.deptid=" + Common.Client.BaseOp.Deptid.ToString();
+                    rst = rst + "  and biocontract.orgid=" + Common.Client.BaseOp.Orgid.ToString();
 					break;
 			}
 

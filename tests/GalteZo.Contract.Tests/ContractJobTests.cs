@@ -52,6 +52,34 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
+        public void ListsTheContractsOfTheUsersDataRange()
+        {
+            // A user of department 7 in organisation 8: his own contract, another's in his department
+            // (another organisation), another's in his organisation (another department).
+            string type = Unique("R"), rang = BaseOp.Datarang;
+            long orgid = BaseOp.Orgid;
+            int deptid = BaseOp.Deptid;
+            Contracts.NewContract(type, "own", Now(0), "待派工", "deptid", 7, "orgid", 8, "billmanid", BaseOp.Userid);
+            Contracts.NewContract(type, "dept", Now(0), "待派工", "deptid", 7, "orgid", 9, "billmanid", BaseOp.Userid + 1);
+            Contracts.NewContract(type, "org", Now(0), "待派工", "deptid", 6, "orgid", 8, "billmanid", BaseOp.Userid + 1);
+            try
+            {
+                BaseOp.Deptid = 7;
+                BaseOp.Orgid = 8;
+                Func<string, string[]> list = r => { BaseOp.Datarang = r; return Logic.RetrieveContracList(type, "").Rows.Cast<DataRow>().Select(c => (string)c["contractno"]).OrderBy(n => n).ToArray(); };
+                Assert.Equal(new[] { "own" }, list("0"));
+                Assert.Equal(new[] { "dept", "own" }, list("1"));
+                Assert.Equal(new[] { "org", "own" }, list("2"));
+            }
+            finally
+            {
+                BaseOp.Datarang = rang;
+                BaseOp.Orgid = orgid;
+                BaseOp.Deptid = deptid;
+            }
+        }
+
+        [Fact]
         public void SavesANewContractAndReadsItBack()
         {
             string type = Unique("S");
