@@ -638,7 +638,7 @@ namespace GalteZo.Contract.UI
                 string strprepay = Logic.isPrePay(ContractID);
                 if (strAuditing != "在场" || strAudit != "已审核" || strprepay != "未付款")
                 {
-                    BaseOp.Msg("合同已收预付款、已审核、且派工阶段才可以作删单处理!");
+                    BaseOp.Msg("合同未收预付款、已审核、且派工阶段才可以作删单处理!");
                     return;
                 }
                 DataRow dr = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;

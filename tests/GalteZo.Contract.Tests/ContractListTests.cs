@@ -56,6 +56,23 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
+        public void InList_RefusesTheDeletionOfAPrepaidContractWithAMessageThatSaysWhy()
+        {
+            string paid = Unique("SD");
+            long id = NewContract("FrmInContractList", paid, Now(0), "在场", "billaudit", "已审核");
+            BaseOp.ExcStr("update wms_contract set isPrePay='已付款' where contractid=" + id);
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmInContractList"))
+            {
+                Pick(Wait(frm, null), paid);
+                Click(frm, "Btn_Check_Click");
+                Assert.Equal("合同未收预付款、已审核、且派工阶段才可以作删单处理!", answers.Messages.Single());
+                Assert.Empty(frm.OwnedForms);
+            }
+        }
+
+        [Fact]
         public void InList_ShowsTheFileCounts_AndItsSortOnFilesSortsTheList()
         {
             string two = Unique("WJ"), seven = Unique("WJ"), none = Unique("WJ");
