@@ -7,7 +7,7 @@ create table biocontract (id bigint not null primary key, contractid bigint, ise
 	-- the columns FrmInContract's copy of a contract sets (CopyData, CopyHead)
 	businessno nvarchar(50), jfcontractno nvarchar(50), truecustomscode nvarchar(50), guid nvarchar(50), ApprovalDesc nvarchar(200),
 	declsteps nvarchar(200), isBillinfo int, isLock int, isCopy int, ContractStatus nvarchar(10), jobid bigint, createby nvarchar(50),
-	createby_id bigint, orgbranch bigint, isBonded nvarchar(10), state nvarchar(50), jcbdstatus nvarchar(10), approvalstatus nvarchar(10),
+	createby_id bigint, orgbranch bigint, isBonded nvarchar(10), state nvarchar(50), jcbdstatus nvarchar(10), approvalstatus nvarchar(10), status nvarchar(10),
 	jfpipattritm nvarchar(10), businessdate nvarchar(20), isApproval nvarchar(10), ApprovalResult nvarchar(200), lastupdateby nvarchar(50),
 	lastupdatetime nvarchar(20), THEMEIDS nvarchar(200), THEME nvarchar(200), DEPARTURE nvarchar(100), ORIGIN nvarchar(100),
 	DESTINATION nvarchar(100), FORWARD nvarchar(100), ALLQTY decimal(18,4), TEMP2 int, BILLSTATE int, FID bigint, REFBILLNO nvarchar(50),

@@ -73,6 +73,24 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
+        public void InList_OpensTheDeletionRequestOfAnUnpaidAuditedContract()
+        {
+            string unpaid = Unique("SD");
+            long id = NewContract("FrmInContractList", unpaid, Now(0), "在场", "billaudit", "已审核");
+            BaseOp.ExcStr("update wms_contract set isPrePay='未付款' where contractid=" + id);
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmInContractList"))
+            {
+                Pick(Wait(frm, null), unpaid);
+                Click(frm, "Btn_Check_Click");
+                using (Form request = frm.OwnedForms.Single())
+                    Assert.Equal("FrmContracDel", request.GetType().Name);
+                Assert.Empty(answers.Messages);
+            }
+        }
+
+        [Fact]
         public void InList_ShowsTheFileCounts_AndItsSortOnFilesSortsTheList()
         {
             string two = Unique("WJ"), seven = Unique("WJ"), none = Unique("WJ");
