@@ -153,8 +153,10 @@ namespace GalteZo.FileManage
             this.btn_send.Enabled = true;
 
             if (Exist && BaseOp.Msg("此文件在系统中已存在！是否覆盖?",
-                MessageBoxButtons.AbortRetryIgnore) != DialogResult.Yes)
+                MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
+            if (Exist)
+                this.intResult = this.Op.Decompress(this.Op.Compress(this.ZipFile), "TORSAZO", this.strFilename);
 
             // The selection is cleared only on success, so after a failure the same file can be
             // sent again.

@@ -128,6 +128,45 @@ namespace GalteZo.Report.Tests
         }
 
         [Fact]
+        public void Upload_ANameTheServerHas_IsOverwrittenWhenTheUserSaysYes()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "filetest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string name = "价目表-" + Guid.NewGuid().ToString("N") + ".txt", local = Path.Combine(dir, name);
+            File.WriteAllText(local, "旧价", Encoding.UTF8);
+            var files = new CallFileManageService();
+            try
+            {
+                Assert.Equal(1, files.Decompress(files.Compress(local), "TORSAZO", name));
+                File.WriteAllText(local, "新价", Encoding.UTF8);
+                var said = new System.Collections.Generic.List<string>();
+                using (Form up = Open(NS, "FrmUploadFile"))
+                {
+                    Field<Control>(up, "txt_path").Text = local;
+                    BackgroundWorker worker = Field<BackgroundWorker>(up, "backwork");
+                    // each message read once; 是 pressed where it is offered, else the box closed
+                    Drive<FrmMsg>(() => { Click(up, "btn_send_Click"); Pump(() => !worker.IsBusy); }, msg =>
+                    {
+                        if (msg.DialogResult != DialogResult.None) return false;
+                        said.Add(Field<Label>(msg, "Lbl_Show").Text);
+                        Button yes = Field<FlowLayoutPanel>(msg, "PanelButton").Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
+                        if (yes != null) yes.PerformClick(); else msg.Close();
+                        return said.Count == 2;
+                    });
+                }
+                Assert.Equal(new[] { "此文件在系统中已存在！是否覆盖?", "文件上传成功！" }, said);
+                string back = Path.Combine(dir, "back.txt");
+                Assert.Equal(1, files.Decompress(files.Compress("TORSAZO", name), back));
+                Assert.Equal("新价", File.ReadAllText(back, Encoding.UTF8));
+            }
+            finally
+            {
+                files.DelFile("TORSAZO", name);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void Open_AFileGoneFromTheServer_SaysTheDownloadFailed()
         {
             string dir = Path.Combine(Path.GetTempPath(), "filetest-" + Guid.NewGuid().ToString("N"));
