@@ -644,9 +644,10 @@ namespace GalteZo.Common.Client
         /// <summary>
         /// 构造函数
         /// </summary>
-        public FrmCopyPd(DataTable Arg_table, string arg_pdtype, string arg_pdno)
+        public FrmCopyPd(string arg_csname, DataTable Arg_table, string arg_pdtype, string arg_pdno)
         {
             InitializeComponent();
+            csname=arg_csname;
             Mytable = Arg_table;
             pdtype = arg_pdtype;
             MainList.DataSource = Mytable;
@@ -656,9 +657,10 @@ namespace GalteZo.Common.Client
         /// <summary>
         /// 构造函数
         /// </summary>
-        public FrmCopyPd(DataTable Arg_table, string arg_pdno)
+        public FrmCopyPd(string arg_csname, DataTable Arg_table, string arg_pdno)
         {
             InitializeComponent();
+            csname=arg_csname;
             Mytable = Arg_table;
             MainList.DataSource = Mytable;
             txt_pdno.Text = arg_pdno;

@@ -436,7 +436,7 @@ namespace GalteZo.Contract.UI
             }
             else
             {
-                using (GalteZo.Common.Client.FrmCopyPd x = new GalteZo.Common.Client.FrmCopyPd(dt, arg_type, Arg_pdno))
+                using (GalteZo.Common.Client.FrmCopyPd x = new GalteZo.Common.Client.FrmCopyPd(this.csname.Text, dt, arg_type, Arg_pdno))
                 {
                     if (x.ShowDialog() == DialogResult.OK)
                     {

@@ -118,11 +118,37 @@ namespace GalteZo.Common.Client.Tests
 			// As the contract screen offers the products that match a typed number (FrmInContract.GoodsLines).
 			Drive<FrmCopyPd>(() =>
 			{
-				using (FrmCopyPd x = new FrmCopyPd(Matches("pdno", "P100", "P101", "P102"), "2", "P10"))
+				using (FrmCopyPd x = new FrmCopyPd("华东贸易", Matches("pdno", "P100", "P101", "P102"), "2", "P10"))
 					if (x.ShowDialog() == DialogResult.OK) rows = x.SelectRow;
 			}, dlg => DoubleClick(dlg, 1));
 
 			Assert.Equal("P101", Assert.Single(rows)["pdno"]);
+		}
+
+		[Fact]
+		public void CopyPd_OfferingMatches_QueriesTheCustomersProducts()
+		{
+			string cs = "货主" + DateTime.Now.Ticks, no = "Q" + DateTime.Now.Ticks;
+			BaseOp.ExcStr("insert into pdinfo (pdid, orgid, csname, pdno, pdname) values (" + BaseOp.GetTableId("pdinfo") + ", 1, '" + cs + "', '" + no + "', '机油')");
+			BaseOp.ExcStr("insert into pdinfo (pdid, orgid, csname, pdno, pdname) values (" + BaseOp.GetTableId("pdinfo") + ", 1, '另一" + cs + "', '" + no + "B', '机油')");
+			string[] listed = null;
+			// The matches of a typed number offered (FrmInContract.GoodsLines), then the dialog's own query on that number.
+			Drive<FrmCopyPd>(() =>
+			{
+				using (FrmCopyPd x = new FrmCopyPd(cs, Matches("pdno", "P100", "P101"), "2", no))
+					x.ShowDialog();
+			}, dlg =>
+			{
+				DataGridView grid = Field<DataGridView>(dlg, "MainList");
+				if (listed == null) { Click(dlg, "Btn_Qry_Click"); listed = new string[0]; return false; }
+				if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy) return false;
+				listed = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["pdno"].Value.ToString()).ToArray();
+				dlg.Close();
+				return true;
+			});
+
+			Assert.Equal(new[] { no }, listed);
+			Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
 		}
 
 		[Fact]
