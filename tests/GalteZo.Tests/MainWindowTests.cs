@@ -111,6 +111,22 @@ namespace GalteZo.Tests
 		}
 
 		[Fact]
+		public void ChangePictureWithTheCustomPictureCancelledGivesNoPicture()
+		{
+			DialogResult result = DialogResult.None;
+			using (Timer cancel = new Timer { Interval = 50 })
+			{
+				// the open-file dialog that 自定义 shows, closed by the user
+				cancel.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Namespace == "System.Windows.Forms").ToList().ForEach(f => f.Close());
+				cancel.Start();
+				// As the main window's picture menu opens it (FrmMain.Menu_ChangePic_Click).
+				Drive<FrmChangPic>(() => { using (FrmChangPic frm = new FrmChangPic()) result = frm.ShowDialog(); },
+					dlg => { dlg.BeginInvoke((MethodInvoker)delegate { Click(dlg, "Btn_Custom_Click"); }); return true; });
+			}
+			Assert.NotEqual(DialogResult.OK, result);
+		}
+
+		[Fact]
 		public void ChangePasswordChecksTheOldAndRepeatedPasswordAndSavesTheNewOne()
 		{
 			using (Dialogs dialogs = new Dialogs())

@@ -60,13 +60,13 @@ namespace GalteZo.Main
                 try
                 {
                     this.StrPicFileName = DlgFileName.FileName;
+                    this.DialogResult = DialogResult.OK;
                 }
                 catch(Exception)
                 {
                     GalteZo.Common.Client.BaseOp.Msg("文件打开错误！");
                 }
             }
-            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
