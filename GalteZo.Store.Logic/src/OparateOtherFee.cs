@@ -14,7 +14,7 @@ namespace GalteZo.Store.Logic
                     result = result + " and logorg=" + GalteZo.Common.Client.BaseOp.Orgid.ToString();
                     break;
                 case "部门":
-                    result = result + " and logdept=" + GalteZo.Common.Client.BaseOp.Deptid.ToString();
+                    result = result + " and logdeptid=" + GalteZo.Common.Client.BaseOp.Deptid.ToString();
                     break;
             }
             if (GalteZo.Common.Client.GetBaseData.UserCs.Rows.Count > 0)

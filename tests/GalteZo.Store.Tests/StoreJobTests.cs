@@ -115,5 +115,29 @@ namespace GalteZo.Store.Tests
             DataTable factories = logic.Factoryinfo(Convert.ToInt64(saved["companyid"]));
             Assert.Equal("示例工厂", factories.Rows[0]["companyname"].ToString());
         }
+
+        /// <summary>A user whose data range is 部门 lists the other-fee bill made in their department (FrmOtheFeeList's list).</summary>
+        [Fact]
+        public void OtherFeeBill_MadeInTheDepartment_IsListedForADepartmentRange()
+        {
+            // the user's limits the login reads (FrmLogin): none for the admin
+            GetBaseData.UserQryRole();
+            // the bill as OparateOtherFee.AddRow makes it (its save, BaseOp.SaveSql, builds its SQL from hidden strings), with a customer and a warehouse
+            long id = BaseOp.GetTableId("STORE");
+            StoreTestData.Exec("insert into STORE (STOREID, STOREDATE, RADIOCSID, SALESWAREHOUSE, LOGPT, LOGUSER, LOGDEPT, LOGDEPTID, LOGUSED, LOGORG, LOGBILLSTATUS, BILLTYPE) " +
+                "values (@p0, @p1, 1, 1, 'OTHFEE', @p2, @p3, @p4, @p5, @p6, '-9', 'OtherCompareMMEMMSTYPE4')",
+                id, DateTime.Today.ToString("yyyy-MM-dd"), BaseOp.Username, BaseOp.Dept, BaseOp.Deptid, BaseOp.Userid, BaseOp.Orgid);
+
+            string range = BaseOp.Datarang;
+            BaseOp.Datarang = "部门";
+            try
+            {
+                Assert.Contains(new OparateOtherFee().OtheFeeList("").Rows.Cast<DataRow>(), r => Convert.ToInt64(r["id"]) == id);
+            }
+            finally
+            {
+                BaseOp.Datarang = range;
+            }
+        }
     }
 }
