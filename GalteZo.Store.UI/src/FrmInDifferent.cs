@@ -95,7 +95,7 @@ namespace GalteZo.Store.UI
 
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string StrWhere = "DATEDIFF(day,u.billdate,'" + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "')=0";
+            string StrWhere = "DATEDIFF(day,u.billdate,'" + GalteZo.Common.Client.BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "')<=0";
             this.BeginWork(StrWhere);
         }
 

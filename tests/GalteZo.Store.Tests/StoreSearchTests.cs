@@ -116,5 +116,21 @@ namespace GalteZo.Store.Tests
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
         }
+
+        /// <summary>入库差异's 30天内数据 lists an order of ten days ago and leaves out one of two months ago.</summary>
+        [Fact]
+        public void InDifferent_ThirtyDays_ListsTheMonthsOrders()
+        {
+            long recent = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 2), old = StoreTestData.SaveOrder(true, StoreTestData.NewPdno(), 3);
+            StoreTestData.Exec("update wms_store set informdate=@p0 where storeid=@p1; update wms_store set informdate=@p2 where storeid=@p3",
+                DateTime.Today.AddDays(-10).ToString("yyyy-MM-dd"), recent, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"), old);
+            using (Form diff = Open(UI, "FrmInDifferent"))
+            {
+                Click(diff, "Rbt_Thirty_Click");
+                Assert.Contains(Billno(recent), Shown(diff, "billno"));
+                Assert.DoesNotContain(Billno(old), Shown(diff, "billno"));
+                Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
+            }
+        }
     }
 }
