@@ -445,7 +445,7 @@ namespace GalteZo.Store.UI
             // 
             this.天内数据ToolStripMenuItem.Name = "天内数据ToolStripMenuItem";
             this.天内数据ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.天内数据ToolStripMenuItem.Text = "One month ago";
+            this.天内数据ToolStripMenuItem.Text = "Within one month";
             this.天内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Thirty_Click);
             // 
             // TxtSearch

@@ -81,7 +81,7 @@ namespace GalteZo.Store.UI
 
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string StrWhere = " and convert(char(10),informdate,120)='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
+            string StrWhere = " and convert(char(10),informdate,120)>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
             this.BeginWork(StrWhere);
         }
         private void Btn_Qry_Click(object sender, EventArgs e)

@@ -87,7 +87,7 @@ namespace GalteZo.Store.UI
         /// </summary>
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string Arg_where = " and Convert(varchar(10),informdate,120)=Convert(varchar(10),'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "',120)";//where 语句
+            string Arg_where = " and Convert(varchar(10),informdate,120)>=Convert(varchar(10),'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "',120)";//where 语句
           
             BeginWork(Arg_where); 
         }

@@ -150,7 +150,7 @@ namespace GalteZo.Store.UI
 
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string Arg_where = "where 1=1 and a.vchbill=" + "'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'" + " ";
+            string Arg_where = "where 1=1 and a.vchbill>=" + "'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'" + " ";
             BeginWork(Arg_where);
         }
 

@@ -30,5 +30,22 @@ namespace GalteZo.Store.Tests
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
         }
+
+        /// <summary>30天内数据 lists the line of an out order of ten days ago and leaves out one of two months ago.</summary>
+        [Fact]
+        public void OutOrderDetailStat_ThirtyDays_ListsTheMonthsLines()
+        {
+            string recent = StoreTestData.NewPdno(), old = StoreTestData.NewPdno();
+            long recentid = StoreTestData.SaveOrder(false, recent, 2), oldid = StoreTestData.SaveOrder(false, old, 3);
+            StoreTestData.Exec("update wms_store set informdate=@p0 where storeid=@p1; update wms_store set informdate=@p2 where storeid=@p3",
+                DateTime.Today.AddDays(-10).ToString("yyyy-MM-dd"), recentid, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"), oldid);
+            using (Form stat = Open(UI, "FrmOutOrderDetailStat"))
+            {
+                Click(stat, "Rbt_Thirty_Click");
+                Assert.Contains(recent, Products(stat));
+                Assert.DoesNotContain(old, Products(stat));
+                Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
+            }
+        }
     }
 }

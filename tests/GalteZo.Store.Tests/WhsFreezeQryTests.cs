@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -45,6 +47,27 @@ namespace GalteZo.Store.Tests
             });
             Assert.Equal(cs["csno"], shown);
             Assert.Empty(Application.OpenForms.OfType<FrmFindAllcs>());
+        }
+
+        /// <summary>30天内数据 lists a freeze of ten days ago and leaves out one of two months ago.</summary>
+        [Fact]
+        public void FreezeDetail_ThirtyDays_ListsTheMonthsFreezes()
+        {
+            string recent = StoreTestData.NewPdno(), old = StoreTestData.NewPdno();
+            long recentid = StoreTestData.Shelve(StoreTestData.SaveOrder(true, recent, 10), "A-01-01"), oldid = StoreTestData.Shelve(StoreTestData.SaveOrder(true, old, 10), "A-01-01");
+            // the freeze lines written as StoreJobTests writes them (no screen of this part writes a freeze)
+            StoreTestData.Exec("insert into wms_whsop (opid, optype, billno, opdate, storageid, whsqty, freezeqty) values (@p0, 'WhsFreeze', 'DJ'||@p0, @p1, @p0, 10, 3); " +
+                "insert into wms_whsop (opid, optype, billno, opdate, storageid, whsqty, freezeqty) values (@p2, 'WhsFreeze', 'DJ'||@p2, @p3, @p2, 10, 3)",
+                recentid, DateTime.Today.AddDays(-10).ToString("yyyy-MM-dd"), oldid, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"));
+            using (Form list = Open("GalteZo.Store.UI", "FrmWhsFreezeDetail"))
+            {
+                Click(list, "Rbt_Thirty_Click");
+                DataGridView grid = Field<DataGridView>(list, "MainList");
+                Pump(() => !Field<BackgroundWorker>(list, "MyWork").IsBusy && grid.DataSource != null && !Application.OpenForms.OfType<FrmMessage>().Any());
+                string[] shown = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdno"].Value)).ToArray();
+                Assert.Contains(recent, shown);
+                Assert.DoesNotContain(old, shown);
+            }
         }
     }
 }
