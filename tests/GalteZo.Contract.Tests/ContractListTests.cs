@@ -56,37 +56,28 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
-        public void InList_RefusesTheDeletionOfAPrepaidContractWithAMessageThatSaysWhy()
+        public void InList_DeletionRequest_IsRefusedForAPrepaidContractWithAMessageThatSaysWhy_AndOpensForAnUnpaidOne()
         {
-            string paid = Unique("SD");
+            string paid = Unique("SD"), unpaid = Unique("SD");
             long id = NewContract("FrmInContractList", paid, Now(0), "在场", "billaudit", "已审核");
             BaseOp.ExcStr("update wms_contract set isPrePay='已付款' where contractid=" + id);
-
-            using (Answers answers = new Answers())
-            using (Form frm = Open(UI, "FrmInContractList"))
-            {
-                Pick(Wait(frm, null), paid);
-                Click(frm, "Btn_Check_Click");
-                Assert.Equal("合同未收预付款、已审核、且派工阶段才可以作删单处理!", answers.Messages.Single());
-                Assert.Empty(frm.OwnedForms);
-            }
-        }
-
-        [Fact]
-        public void InList_OpensTheDeletionRequestOfAnUnpaidAuditedContract()
-        {
-            string unpaid = Unique("SD");
-            long id = NewContract("FrmInContractList", unpaid, Now(0), "在场", "billaudit", "已审核");
+            id = NewContract("FrmInContractList", unpaid, Now(0), "在场", "billaudit", "已审核");
             BaseOp.ExcStr("update wms_contract set isPrePay='未付款' where contractid=" + id);
 
             using (Answers answers = new Answers())
             using (Form frm = Open(UI, "FrmInContractList"))
             {
-                Pick(Wait(frm, null), unpaid);
+                DataGridView list = Wait(frm, null);
+                Pick(list, paid);
+                Click(frm, "Btn_Check_Click");
+                Assert.Equal("合同未收预付款、已审核、且派工阶段才可以作删单处理!", answers.Messages.Single());
+                Assert.Empty(frm.OwnedForms);
+
+                Pick(list, unpaid);
                 Click(frm, "Btn_Check_Click");
                 using (Form request = frm.OwnedForms.Single())
                     Assert.Equal("FrmContracDel", request.GetType().Name);
-                Assert.Empty(answers.Messages);
+                Assert.Single(answers.Messages);
             }
         }
 
