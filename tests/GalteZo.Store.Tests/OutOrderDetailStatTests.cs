@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GalteZo.Store.Tests
 {
-    /// <summary>Store.UI's out-line statistics (FrmOutOrderDetailStat).</summary>
+    /// <summary>Store.UI's out-line statistics (FrmOutOrderDetailStat), and the in-line statistics' month item.</summary>
     public partial class OutStoreScreenTests
     {
         /// <summary>
@@ -31,15 +31,20 @@ namespace GalteZo.Store.Tests
             }
         }
 
-        /// <summary>30天内数据 lists the line of an out order of ten days ago and leaves out one of two months ago.</summary>
-        [Fact]
-        public void OutOrderDetailStat_ThirtyDays_ListsTheMonthsLines()
+        /// <summary>
+        /// The in- and out-line statistics' month item (30天内数据, Within one month) lists the line of an order of ten days
+        /// ago and leaves out one of two months ago.
+        /// </summary>
+        [Theory]
+        [InlineData(true, "FrmInOrderDetailStat")]
+        [InlineData(false, "FrmOutOrderDetailStat")]
+        public void OrderDetailStat_ThirtyDays_ListsTheMonthsLines(bool instore, string screen)
         {
             string recent = StoreTestData.NewPdno(), old = StoreTestData.NewPdno();
-            long recentid = StoreTestData.SaveOrder(false, recent, 2), oldid = StoreTestData.SaveOrder(false, old, 3);
+            long recentid = StoreTestData.SaveOrder(instore, recent, 2), oldid = StoreTestData.SaveOrder(instore, old, 3);
             StoreTestData.Exec("update wms_store set informdate=@p0 where storeid=@p1; update wms_store set informdate=@p2 where storeid=@p3",
                 DateTime.Today.AddDays(-10).ToString("yyyy-MM-dd"), recentid, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"), oldid);
-            using (Form stat = Open(UI, "FrmOutOrderDetailStat"))
+            using (Form stat = Open(UI, screen))
             {
                 Click(stat, "Rbt_Thirty_Click");
                 Assert.Contains(recent, Products(stat));

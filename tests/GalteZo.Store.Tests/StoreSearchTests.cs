@@ -132,22 +132,5 @@ namespace GalteZo.Store.Tests
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
         }
-
-        /// <summary>FrmInOrderDetailStat's Within one month lists the line of an order of ten days ago and leaves out one of two months ago.</summary>
-        [Fact]
-        public void InOrderDetailStat_ThirtyDays_ListsTheMonthsLines()
-        {
-            string recent = StoreTestData.NewPdno(), old = StoreTestData.NewPdno();
-            long recentid = StoreTestData.SaveOrder(true, recent, 2), oldid = StoreTestData.SaveOrder(true, old, 3);
-            StoreTestData.Exec("update wms_store set informdate=@p0 where storeid=@p1; update wms_store set informdate=@p2 where storeid=@p3",
-                DateTime.Today.AddDays(-10).ToString("yyyy-MM-dd"), recentid, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"), oldid);
-            using (Form stat = Open(UI, "FrmInOrderDetailStat"))
-            {
-                Click(stat, "Rbt_Thirty_Click");
-                Assert.Contains(recent, Products(stat));
-                Assert.DoesNotContain(old, Products(stat));
-                Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
-            }
-        }
     }
 }
