@@ -63,7 +63,7 @@ namespace GalteZo.Master.Tests
         }
 
         [Fact]
-        public void CsAuditList_SendBackCancelledInTheDialog_StoresNothing_AndOneSentBackIsRefusedAgain()
+        public void CsAuditList_SendBackCancelledInTheDialog_StoresNothing_AndOneSentBackOrFinalIsRefused()
         {
             OparateClient logic = new OparateClient();
             long csid = MasterJobTests.NewCustomer(logic, Unique("东方"));
@@ -84,21 +84,11 @@ namespace GalteZo.Master.Tests
                 Select(Listed(audit), "csid", csid);
                 Click(audit, "Btn_Fdx_Click");
                 Assert.Equal("test", BaseOp.GetValue("select updater from client where csid = " + csid));
-            }
-        }
 
-        [Fact]
-        public void CsAuditList_SendBackOfAFinalCustomer_IsRefused()
-        {
-            OparateClient logic = new OparateClient();
-            long csid = MasterJobTests.NewCustomer(logic, Unique("终审"));
-            logic.OpAuditing(csid, "终");
-            using (FrmBaseList audit = (FrmBaseList)Open(UI, "FrmCsAuditList"))
-            {
-                // An approval step still open for the user (the admin, user 0), sent by 张三 (user 7).
-                BaseOp.ExcStr("insert into gs_approved_bills (MASTERID, BILLTYPE, AUDITID, APPROVER, STATUS, AGENTID, AGENTER) values (" + csid + ", '" + audit.Billtype + "', 0, 0, '1', 7, '张三')");
+                // Refused too: a final (终) customer; no send-back dialog opens (one that did is answered 否).
+                logic.OpAuditing(csid, "终");
+                Click(audit, "Btn_Qry_Click");
                 Select(Listed(audit), "csid", csid);
-                // 反审核 of a final (终) customer: no send-back dialog opens (one that did is answered 否)
                 bool asked = false;
                 Drive<FrmMsgBox>(() => Click(audit, "Btn_Fdx_Click"), box => { asked = true; Click(box, "Btn_No_Click"); return true; });
                 Assert.False(asked);
