@@ -110,7 +110,7 @@ namespace GalteZo.Common.Client
             }
             if (isUse.Length > 0)
             {
-                Where = Where + "(C.CSSUBTYPES " + isUse + " OR   not c.cssubtypes is null or C.CSSUBTYPES <>'') AND";
+                Where = Where + "(C.CSSUBTYPES " + isUse + " OR   c.cssubtypes is null or C.CSSUBTYPES ='') AND";
 
             }
             if (Relationcs != "")

@@ -28,5 +28,24 @@ namespace GalteZo.Common.Client.Tests
 				}
 			});
 		}
+
+		[Fact]
+		public void FindExternalsupplier_WithAUsage_ListsOnlyThePartnersOfThatUsage()
+		{
+			// Two partners of the name, of type 1 and of type 2 (the dialog's cssubtypes).
+			string name = "用途往来" + DateTime.Now.Ticks, no = "U" + DateTime.Now.Ticks;
+			Client(BaseOp.GetTableId("client"), no, name);
+			Client(BaseOp.GetTableId("client"), no + "B", name + "乙");
+			BaseOp.ExcStr("update client set cstype = '2' where csno = '" + no + "B'");
+			// Opened with a usage (its isUse, written after C.CSSUBTYPES): the name typed, the query, a double-click.
+			Reported(() =>
+			{
+				using (FrmFindExternalsupplier dlg = new FrmFindExternalsupplier("false", "= '1'"))
+				{
+					Pick<FrmFindExternalsupplier>(() => dlg.ShowDialog(), "txt_csname", name, "csname");
+					Assert.Equal(new object[] { name }, Field<DataGridView>(dlg, "MainList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["csname"].Value));
+				}
+			});
+		}
 	}
 }
