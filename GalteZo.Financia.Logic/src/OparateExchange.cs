@@ -240,8 +240,8 @@ namespace GalteZo.Financia.Logic
             string Lo_sql = "";
             int i = 0;
             Lo_sql = BaseOp.SaveSql(Arg_Set.Tables[0], "tb_Fi_AccBill", "Accbill_MID");
-            Lo_sql = Lo_sql + BaseOp.SaveSql(Arg_Set.Tables[1], "tb_Fi_Accbill", "Accbill_MItemID");
-            Lo_sql = Lo_sql + BaseOp.SaveSql(Arg_Set.Tables[2], "tb_Fi_Accbill", "Accbill_MID");
+            Lo_sql = Lo_sql + BaseOp.SaveSql(Arg_Set.Tables[1], "tb_Fi_AccbillItem", "Accbill_MItemID");
+            Lo_sql = Lo_sql + BaseOp.SaveSql(Arg_Set.Tables[2], "tb_Fi_AccbillItem", "Accbill_MItemID");
             if (Lo_sql.Length > 0)
             {
                 try
