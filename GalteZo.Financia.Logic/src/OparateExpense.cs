@@ -531,7 +531,7 @@ namespace GalteZo.Financia.Logic
                     billamt = 0;
                     deptid = "";
                     username = "";
-                    dt1 = BaseOp.GetDt("select contract_Person, Contract_id from Grd_Accexpense_M where Accbill_Mid=" + ToIdText(csid) );
+                    dt1 = BaseOp.GetDt("select contract_Person, Contract_id from Grd_Accexpense_M where Accbill_Mid=" + ToIdText(ExpenseID) );
                     if (dt1.Rows.Count>0)
                     {
                         deptid = dt1.Rows[0]["Contract_Person"].ToString();
