@@ -162,7 +162,7 @@ namespace GalteZo.Financia.Logic
         /// </summary>
         public DataTable RetrieveAuditList(string Arg_where)
         {
-            string sqlTemp = "select 0 as ischeck,T_RefundRow.ID,T_RefundRow.ReturnCode,T_RefundRow.CheckDate,T_RefundRow.SupplierName, T_Dept.chaname,T_Operator.chaname as OperatorName,T_RefundRow.LastUpdate,T_RefundRow.SupplierMark from T_Operator left outer join T_RefundRow on T_RefundRow.OperatorID = T_Operator.ID and T_RefundRow.Deleted=0 left outer join T_Dept on T_RefundRow.OperatorDeptID = T_Dept.ID where T_RefundRow.Deleted = 0 and Auditing=0";
+            string sqlTemp = "select 0 as ischeck,T_RefundRow.ID,T_RefundRow.ReturnCode,T_RefundRow.CheckDate,T_RefundRow.SupplierName, T_Dept.chaname,T_Operator.chaname as OperatorName,T_RefundRow.LastUpdate,T_RefundRow.SupplierMark from T_Operator left outer join T_RefundRow on T_RefundRow.OperatorID = T_Operator.ID and T_RefundRow.Deleted=0 left outer join T_Dept on T_RefundRow.OperatorDeptID = T_Dept.ID where T_RefundRow.Deleted = 0 and Auditing=0" + CreateWhere(Arg_where);
 
             return BaseOp.GetDt(sqlTemp);
         }
