@@ -173,7 +173,7 @@ namespace GalteZo.Financia.Logic
         /// <param name="Arg_where"></param>
         public DataTable RetrieveAuditList(string Arg_where)
         {
-            string strSql = " select * from  cr_register where itrantypecode<3 and nfillmatqty-isnull(RcTotalSum,0)>0  order by  idra desc";
+            string strSql = " select * from  cr_register where itrantypecode<3 and nfillmatqty-isnull(RcTotalSum,0)>0 " + CreateWhere(Arg_where) + " order by  idra desc";
             return BaseOp.GetDt(strSql);
         }
 

@@ -90,6 +90,7 @@ namespace GalteZo.Financia.Tests
             Assert.True(Lists(logic.RetrieveList(""), "idra", id));
             Assert.False(Lists(logic.RetrieveYeList(""), "idra", id));
             Assert.True(Lists(logic.RetrieveAuditList(""), "idra", id));
+            Assert.False(Lists(logic.RetrieveAuditList(" and idra <> " + id), "idra", id));
             Assert.True(logic.Approve(id, "3") > 0);
             Assert.False(Lists(logic.RetrieveAuditList(""), "idra", id));
         }
