@@ -123,9 +123,7 @@ namespace GalteZo.Financia.UI
             }
             if (cslinker.Text != "")
             {
-                // Only a leading % is added, so this matches contact names ending in the text,
-                // while billno and csname match anywhere.
-                sb.Append(" and cslinker like '%" + SqlEscape(cslinker.Text) + "' ");
+                sb.Append(" and cslinker like '%" + SqlEscape(cslinker.Text) + "%' ");
             }
             if (accountno.Text != "")
             {

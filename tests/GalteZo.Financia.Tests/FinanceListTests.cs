@@ -154,7 +154,8 @@ namespace GalteZo.Financia.Tests
                         picking = true;
                         Pick<FrmFindAllcs>(() => Click(dlg, "Btn_FindCsno_Click"), "txt_csname", customer, "csname");
                         picked = Field<Control>(dlg, "csname").Text;
-                        Field<Control>(dlg, "cslinker").Text = customer + "联络员";
+                        // the start of the contact's name (customer + 联络员)
+                        Field<Control>(dlg, "cslinker").Text = customer;
                         Field<Control>(dlg, "account").Text = customer;
                         Field<Control>(dlg, "accountno").Text = BaseOp.Account.Rows[0]["accountno"].ToString();
                         Click(dlg, "Btn_Qry_Click");
