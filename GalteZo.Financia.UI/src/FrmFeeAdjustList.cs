@@ -320,13 +320,13 @@ namespace GalteZo.Financia.UI
                 string Auditing = Logic.isAuditing(ID);
                 if (Auditing != "是")
                 {
+                    if (BaseOp.isEnd("AccBill_M", ID))
+                    {
+                        BaseOp.Msg("该日期下Dept已执行期末结账，不允许反审核/反核销！");
+                        return;
+                    }
                     if (Logic.Approve(ID, "是") > 0)
                     {
-                        if (BaseOp.isEnd("AccBill_M", ID))
-                        {
-                            BaseOp.Msg("该日期下Dept已执行期末结账，不允许反审核/反核销！");
-                            return;
-                        }
                         MainList["Auditing", MainList.CurrentRow.Index].Value = "是";
                         string Accbillno = MainList["accbillno", MainList.CurrentRow.Index].Value.ToString();
                         BaseOp.InsertLog("单据取消审核:" + this.Text + ":单据号为:" + Accbillno);
