@@ -140,14 +140,14 @@ namespace GalteZo.Financia.UI
             }
             string year;
             string month;
-            // The default load keeps rows whose person_date year is after last year and whose
-            // month is after the current month. In month 6 of year Y this gives "year > Y-1 and
-            // month > 6".
+            // The default load keeps rows dated before the current month of last year, as the
+            // label says. In month 6 of year Y this gives "year < Y-1 or year = Y-1 and
+            // month < 6".
             year = (DateTime.Now.AddYears(-1).Year).ToString();
             month = DateTime.Now.Month.ToString();
             // Where is built before BeginWork because the worker gets it as its argument.
-            Where = " year(person_date) >" + year + "";
-            Where = Where + " and month(person_date) >" + month + "";
+            Where = " (year(person_date) <" + year + "";
+            Where = Where + " or year(person_date) =" + year + " and month(person_date) <" + month + ")";
             Lbl_Show.Text= year + "年" +month + "月前";
             BeginWork(Where);
         }

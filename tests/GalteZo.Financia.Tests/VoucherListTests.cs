@@ -110,5 +110,26 @@ namespace GalteZo.Financia.Tests
                 Listed(Shown(list, "Credence_DID"), recent.Concat(old).ToArray(), new string[0]);
             }
         }
+
+        [Fact]
+        public void PreVoucherList_DefaultQuery_ListsTheSubjectsOfVouchersBeforeItsLabelsMonth()
+        {
+            // two shown subjects (subject_col, typename 381): one on a voucher of thirteen months ago, one on today's
+            string stamp = DateTime.Now.Ticks.ToString();
+            string[] old = Voucher(20m, stamp + "预凭证旧7381", stamp + "库存现金1001");
+            Voucher(10m, stamp + "预凭证新7382", stamp + "库存现金1001");
+            new CallCommonService().ReturnDataTable("update tb_Fi_CredenceM set Credence_Date = @d where CredenceID in (select CredenceID from tb_Fi_CredenceD where Credence_DID = @id)",
+                new[] { "@d", "@id" }, new object[] { DateTime.Now.AddMonths(-13).ToString("yyyy-MM-dd"), long.Parse(old[0]) });
+            foreach (string code in new[] { "7381", "7382" })
+                BaseOp.ExcStr("insert into subject_col (typename, subjectcode, subjectname) values ('381', '" + code + "', '预凭证" + code + "')");
+
+            using (Form list = Open(UI, "FrmPreCredenceList"))
+            {
+                Click(list, "Btn_Insert_Click");
+                string[] shown = Shown(list, "rescode");
+                Assert.Equal(DateTime.Now.AddYears(-1).Year + "年" + DateTime.Now.Month + "月前", Field<Control>(list, "Lbl_Show").Text);
+                Listed(shown, new[] { "7381" }, new[] { "7382" });
+            }
+        }
     }
 }
