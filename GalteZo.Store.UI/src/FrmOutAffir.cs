@@ -165,7 +165,7 @@ namespace GalteZo.Store.UI
                     vol = dr["unitvol"] == System.DBNull.Value ? 0 : Convert.ToDecimal(dr["unitvol"]);   // 单体积
                     netweight = dr["unitnetweight"] == System.DBNull.Value ? 0 : Convert.ToDecimal(dr["unitnetweight"]);   // 单净重
                     grossweight = dr["unitgrossweight"] == System.DBNull.Value ? 0 : Convert.ToDecimal(dr["unitgrossweight"]);   // 单毛重
-                    prc = dr["unitgrossweight"] == System.DBNull.Value ? 0 : Convert.ToDecimal(dr["unitgrossweight"]);
+                    prc = dr["prc"] == System.DBNull.Value ? 0 : Convert.ToDecimal(dr["prc"]);   // 单价
                     decimal vol1 = qty * vol;
                     // Totals are stored as N2 text, rounded to two places, e.g. 1.2345 becomes
                     // "1.23". Readers parse them back with the current culture.

@@ -56,13 +56,14 @@ namespace GalteZo.Store.Tests
             Assert.Equal(10.0, Convert.ToDouble(StoreTestData.StockSum(pdno)["qty"]));
         }
 
-        /// <summary>The confirm, a line's quantity changed and closed unsaved, saved by the question's 是, keeps the work date, delivery person and driver typed in, stores the quantities' sum and takes what is typed off the stock; the confirm list's 一个月内 lists the order confirmed today.</summary>
+        /// <summary>The confirm, a line's quantity changed and closed unsaved, saved by the question's 是, keeps the work date, delivery person and driver typed in, stores the quantities' sum, the line's amount at its price (prc) and their sum, and takes what is typed off the stock; the confirm list's 一个月内 lists the order confirmed today.</summary>
         [Fact]
         public void OutAffirmList_Confirm_StoresWhatIsTypedAndTakesTheStock_AndIsListedWithinAMonth()
         {
             string pdno = StoreTestData.NewPdno();
             StoreTestData.Shelve(StoreTestData.SaveOrder(true, pdno, 10), "A-01-02");
             long outid = Picked(pdno, 4, "Invoice");
+            StoreTestData.Exec("update wms_storedetail set prc=2.5, unitgrossweight=4 where storeid=@p0", outid);
             DateTime workday = DateTime.Today.AddDays(1);
             using (Form list = Open(UI, "FrmOutAffirmList"))
             {
@@ -89,8 +90,11 @@ namespace GalteZo.Store.Tests
                 Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
             }
             Assert.Equal(new[] { "有数据未保存，是否保存", "是否确认出库" }, messages);
-            DataRow stored = new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0];
+            DataSet order = new OparateOutStore().RetrieveRow(outid);
+            DataRow stored = order.Tables[0].Rows[0];
             Assert.Equal(3.0, Convert.ToDouble(stored["sumqty"]));
+            Assert.Equal(7.5, Convert.ToDouble(order.Tables[1].Rows[0]["amt"]));
+            Assert.Equal(7.5, Convert.ToDouble(stored["sumamt"]));
             Assert.Equal("APP", stored["outstatus"].ToString());
             Assert.Equal(workday, DateTime.Parse(stored["workdate"].ToString()));
             Assert.Equal("张三", stored["safer"].ToString());
