@@ -152,7 +152,7 @@ namespace GalteZo.Store.UI
                 t_vol = cRow["unitvol"] == DBNull.Value ? 0 : Convert.ToDecimal(cRow["unitvol"]);
                 t_netweight = cRow["unitnetweight"] == DBNull.Value ? 0 : Convert.ToDecimal(cRow["unitnetweight"]);
                 t_grossweight = cRow["unitgrossweight"] == DBNull.Value ? 0 : Convert.ToDecimal(cRow["unitgrossweight"]);
-                t_uprice = cRow["unitgrossweight"] == DBNull.Value ? 0 : Convert.ToDecimal(cRow["unitgrossweight"]);
+                t_uprice = cRow["prc"] == DBNull.Value ? 0 : Convert.ToDecimal(cRow["prc"]);
                 //体积计算
                 t_amt = t_qty * t_vol;
                 cRow["vol"] = t_amt.ToString("0.00");

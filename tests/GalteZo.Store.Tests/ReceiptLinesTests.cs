@@ -11,14 +11,14 @@ namespace GalteZo.Store.Tests
 {
     public partial class OutStoreScreenTests
     {
-        /// <summary>A receipt opened from FrmReiStoreList's 修改 shows each line's 货品代码, 名称, 规格 and 包装; its lines received as 5 and 4, then closed and saved by the question's 是, store sumqty 9, which the list shows as 实际数量.</summary>
+        /// <summary>A receipt opened from FrmReiStoreList's 修改 shows each line's 货品代码, 名称, 规格 and 包装; its lines, priced 2 and 3, received as 5 and 4, then closed and saved by the question's 是, store sumqty 9, which the list shows as 实际数量, the amounts 10 and 12 and their total 22.</summary>
         [Fact]
         public void Receipt_ShowsEachLinesProduct_AndStoresTheReceivedTotal()
         {
             string pdno = StoreTestData.NewPdno(), pdno2 = StoreTestData.NewPdno();
             long id = StoreTestData.SaveOrder(true, pdno, 6);
-            StoreTestData.Exec("update wms_storedetail set spec='10KG/箱', packtype='Box' where storeid=@p0", id);
-            StoreTestData.Exec("insert into wms_storedetail (storedetailid, storeid, sortno, pdno, pdname, spec, packtype, informqty) values (@p0, @p1, 1, @p2, @p3, '5L/桶', 'Bag', 4)",
+            StoreTestData.Exec("update wms_storedetail set spec='10KG/箱', packtype='Box', prc=2, unitgrossweight=7 where storeid=@p0", id);
+            StoreTestData.Exec("insert into wms_storedetail (storedetailid, storeid, sortno, pdno, pdname, spec, packtype, informqty, prc) values (@p0, @p1, 1, @p2, @p3, '5L/桶', 'Bag', 4, 3)",
                 BaseOp.GetTableId("wms_storedetail"), id, pdno2, "货品" + pdno2);
             string where = " where billno='" + new OparateInStore().RetrieveRow(id).Tables[0].Rows[0]["billno"] + "'";
             using (Form list = Open(UI, "FrmReiStoreList"))
@@ -29,6 +29,8 @@ namespace GalteZo.Store.Tests
                 DataSet saved = new OparateInStore().RetrieveRow(id);
                 Assert.Equal(new[] { 5.0, 4.0 }, saved.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["qty"])));
                 Assert.Equal(9.0, Convert.ToDouble(saved.Tables[0].Rows[0]["sumqty"]));
+                Assert.Equal(new[] { 10.0, 12.0 }, saved.Tables[1].Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["amt"])));
+                Assert.Equal(22.0, Convert.ToDouble(saved.Tables[0].Rows[0]["totalamt"]));
                 Query(list, where);
                 Assert.Equal(9.0, Convert.ToDouble(Field<DataGridView>(list, "MainList")["sumqty", 0].Value));
             }
