@@ -827,11 +827,11 @@ namespace GalteZo.Store.UI
                         MainList["pdid", MainList.CurrentRow.Index].Value.ToString();
                     string ls_prestoreid =
                         MainList["storedetailid", MainList.CurrentRow.Index].Value.ToString();
-                    // The filter compares storedetailid with the current row's pdid and pdid with
-                    // its storedetailid, in the order written. If the current grid row matches the
-                    // filter, the quantities are merged into that same row before it is deleted.
-                    System.Data.DataRow[] l_seloutstore = MySet.Tables[1].Select("storedetailid=" + ls_pdid +
-                        " and pdid=" + ls_prestoreid);
+                    // A row made by a split is the copy of its line with storedetailid 0, so only
+                    // such a row matches, and it is merged into the first line of the same goods
+                    // (pdid) that is not a split copy: the line it was split from.
+                    System.Data.DataRow[] l_seloutstore = MySet.Tables[1].Select("storedetailid<>0 and pdid=" + ls_pdid +
+                        " and " + ls_prestoreid + "=0");
                     if (l_seloutstore.Length > 0)
                     {
                         // The handler is detached so the merged quantities are not re-checked
@@ -860,6 +860,7 @@ namespace GalteZo.Store.UI
                         l_seloutstore[0]["informqty"] =
                             ldpicklong;
                         l_seloutstore[0]["opqty"] = ldopqty;
+                        RowSplit(l_seloutstore[0]);
                         GalteZo.Common.Client.BaseOp.DeleteRow(MainList);
                         SumPdInfo();
                         SetSortNo();

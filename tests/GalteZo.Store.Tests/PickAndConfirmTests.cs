@@ -122,6 +122,36 @@ namespace GalteZo.Store.Tests
             Assert.Equal(new[] { "A-01-02" }, listed);
         }
 
+        /// <summary>
+        /// A line of 3 and the row split off it (storedetailid 0, as 拆分 leaves it) of 2, opened from FrmPickingList's 修改: the split
+        /// row deleted (删除, 是): the line notifies and picks 5 again and weighs 5 times its unit net weight of 2.
+        /// </summary>
+        [Fact]
+        public void Picking_SplitRowDeleted_GoesBackIntoItsLine()
+        {
+            string pdno = StoreTestData.NewPdno();
+            long outid = StoreTestData.SaveOrder(false, pdno, 3);
+            StoreTestData.Exec("update wms_storedetail set pdid=77, opqty=3, netweight=6 where storeid=@p0", outid);
+            StoreTestData.Exec("insert into wms_storedetail (storedetailid, storeid, sortno, pdid, pdno, pdname, informqty, opqty, unitnetweight, netweight) values (0, @p0, 1, 77, @p1, @p2, 2, 2, 2, 4)",
+                outid, pdno, "货品" + pdno);
+            using (Form list = Open(UI, "FrmPickingList"))
+            {
+                Query(list, " where billno='" + Billno(outid) + "'");
+                Click(list, "Btn_Modify_Click");
+                using (Form pick = list.OwnedForms.Single())
+                {
+                    DataGridView lines = Field<DataGridView>(pick, "MainList");
+                    lines.CurrentCell = lines["Dgvpdno", 1];
+                    Click(pick, "Btn_DelPd_Click");
+                    Assert.Equal(new[] { "是否删除拣货单明细" }, messages);
+                    // (Mono's Rows.RemoveAt drops the grid line but not its bound row, a known limit: the grid's lines are read)
+                    DataGridViewRow line = lines.Rows.Cast<DataGridViewRow>().Single();
+                    Assert.Equal(new[] { 5.0, 5.0, 10.0 }, new[] { "Dgvinformqty", "Dgvopqty", "Dgvnetweight" }.Select(c => Convert.ToDouble(line.Cells[c].Value)));
+                    pick.Close();
+                }
+            }
+        }
+
         /// <summary>In the stock dialog: the rows' values of the column listed handed on, then a double-click on the first row (none: the dialog closed).</summary>
         static Func<FrmSelectStorage, DataGridView, bool> TakeFirst(string arg_column, Action<string[]> arg_listed)
         {
