@@ -76,7 +76,7 @@ namespace GalteZo.Contract.Logic
           //产品名称 
           Arg_ToRow["d92q13"] = Arg_FromRow["d92q13"];
           //产品规格
-          Arg_ToRow["d92q23"] = Arg_FromRow["d92q13"];
+          Arg_ToRow["d92q23"] = Arg_FromRow["d92q23"];
           //料件料号
           Arg_ToRow["d92q24"] = Arg_FromRow["d92q24"];
           //规格

@@ -139,6 +139,24 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
+        public void ALineTakesTheProductSpecOfTheRowItIsFilledFrom()
+        {
+            // the columns SetItem copies and LogicComput reads (the source rows come from T_SP_Deref, not held here)
+            DataTable t = new DataTable();
+            foreach (string c in ("d92i39 d92q105 d92q38 d92q53 d92q1 d92q05 d92q13 d92q23 d92q24 d92q26 d92q28 d92i22 d92i4 d92i18 d92i5 "
+                + "d92i31 d92i30 d92q130 d92q31 d92i50 d92i52 d92q135 d92q41 d92q123 d92q217 d92q6 d92q17 d92q18 d92q212 d92q189 "
+                + "d92q191 CasePart d92q75 d92q216 d92q15 d92q183 Gcolor d92q19 {spec} {tolowsunit} {touniteach} {conqty} {qty1} {qty} {qty3} {conunit}").Split(' '))
+                t.Columns.Add(c);
+            DataRow from = t.Rows.Add(), line = t.Rows.Add();
+            from["d92q13"] = "螺栓";
+            from["d92q23"] = "M8x40";
+
+            Logic.SetItem("I", from, line);
+            Assert.Equal("螺栓", line["d92q13"]);
+            Assert.Equal("M8x40", line["d92q23"]);
+        }
+
+        [Fact]
         public void DeclarationDataIsLookedUpByCommodityCode()
         {
             GetTongGuanData data = new GetTongGuanData();
