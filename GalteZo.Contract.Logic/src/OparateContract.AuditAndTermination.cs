@@ -180,7 +180,9 @@ namespace GalteZo.Contract.Logic
             // are already approved (1) or have a null approve are never listed.
             string str = "select case when isnull(approve,0)=0 and isnull(auditdate,0)<>0  then '未审核' when isnull(approve,0)=0 and isnull(auditdate,0)=0 then '未提交' when isnull(approve,0)=1 then '审核通过'  when isnull(approve,0)=2 then '审核不通过'end as 审核状态,"
                          + "release as 预制,* from  ContracDelmst where (approve is not   null) and approve<> 1 "
-                         + " and 1 = case when " + BaseOp.Userid.ToString() + "=2 then case when flag=1 then 1 else 0 end when flag=0 or flag=2 then 1 else 0 end";
+                         + " and 1 = case when " + BaseOp.Userid.ToString() + "=2 then case when flag=1 then 1 else 0 end when flag=0 or flag=2 then 1 else 0 end"
+                         // the screen's condition on ContracDelmst (empty for the whole list)
+                         + (Arg_where.Trim() == "" ? "" : " and (" + Arg_where + ")");
             return BaseOp.GetDt(str);
         }
         #endregion

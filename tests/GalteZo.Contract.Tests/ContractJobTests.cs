@@ -119,6 +119,18 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
+        public void TheTerminationAuditListKeepsToTheGivenCondition()
+        {
+            string wanted = Unique("JY"), other = Unique("JY");
+            foreach (string billno in new[] { wanted, other })
+                Insert("ContracDelmst", "ContracDelID", BaseOp.GetTableId("ContracDelmst"), "ContractID", "78", "BillNo", billno);
+
+            DataRow[] rows = Logic.ContractDelAuditList("").Rows.Cast<DataRow>().Where(r => r["BillNo"].Equals(wanted) || r["BillNo"].Equals(other)).ToArray();
+            Assert.Equal(2, rows.Length);
+            Assert.Equal(new object[] { wanted }, Logic.ContractDelAuditList("BillNo='" + wanted + "'").Rows.Cast<DataRow>().Select(r => r["BillNo"]).ToArray());
+        }
+
+        [Fact]
         public void CountsTheLinesOfAContractThatCarryAUnitPrice()
         {
             long id = NewContract(Unique("J"), "J-1");
