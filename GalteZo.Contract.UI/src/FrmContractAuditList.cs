@@ -602,8 +602,8 @@ namespace GalteZo.Contract.UI
                 // Single quotes are doubled so the text stays inside the SQL string literals.
                 string text = this.TxtSearch.Text.Replace("'", "''");
                 // The same text is matched against the contract number, the invoice number and
-                // d.name.
-                string strWhere = "jobtype='I' and contractno like '%" + text + "%' or invoiceno like '%" + text + "%' or d.name  like '%" + text + "%' ";
+                // d.name, of import (I) orders only.
+                string strWhere = "jobtype='I' and (contractno like '%" + text + "%' or invoiceno like '%" + text + "%' or d.name  like '%" + text + "%') ";
                 this.BeginWork(strWhere);
                 this.TxtSearch.SelectAll();
             }

@@ -129,6 +129,8 @@ namespace GalteZo.Contract.Tests
             Insert("useracl", "userid", BaseOp.Userid, "cscode", cscode);
             NewContract("I", recent, Now(0), "N", "cscode", cscode, "contractdate", Now(-3).Substring(0, 10), "billaudit", "N");
             NewContract("I", old, Now(-60), "N", "cscode", cscode, "contractdate", Now(-60).Substring(0, 10));
+            // an order of another type whose invoice number holds the searched text: the search keeps to import orders
+            NewContract("O", Unique("AU"), Now(0), "N", "cscode", cscode, "invoiceno", old);
 
             using (Answers answers = new Answers())
             using (Form frm = Open(UI, "FrmContractAuditList"))
