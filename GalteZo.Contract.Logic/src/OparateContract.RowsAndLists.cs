@@ -557,8 +557,9 @@ namespace GalteZo.Contract.Logic
 				"biocontract.changeman," +
 				"case biocontract.gomain when 'M' then '有效订单' when 'G' then '归档订单' else '已删除' end gomainstr " +
 				"FROM biocontract LEFT join baseorg ON biocontract.port = baseorg.name  WHERE  cscode in (SELECT cscode	FROM V_useracl WHERE userid ="+GalteZo.Common.Client.BaseOp.Userid.ToString()+")"+
-				// the screen's conditions name the contract c and its port d
-				(Arg_where.Trim() == "" ? "" : " and biocontract.id in (select c.id from biocontract c left join baseorg d on c.port = d.name where " + Arg_where + ")");
+				// the screen's conditions name the contract c and its port d; the query dialog's (FrmInContractQry: " and a.x ...") go through QryWhere
+				(Arg_where.Trim() == "" ? "" : Arg_where.TrimStart().StartsWith("and ", StringComparison.OrdinalIgnoreCase) ? " and " + QryWhere(Arg_where)
+					: " and biocontract.id in (select c.id from biocontract c left join baseorg d on c.port = d.name where " + Arg_where + ")");
 
 			return Common.Client.BaseOp.GetDt(strSql);
 

@@ -92,6 +92,23 @@ namespace GalteZo.Contract.Tests
         }
 
         [Fact]
+        public void AuditList_QueryFindsACustomer()
+        {
+            string cscode = Unique("CS"), no = Unique("AQ"), customer = Unique("客户");
+            Insert("useracl", "userid", BaseOp.Userid, "cscode", cscode);
+            NewContract("I", no, Now(0), "N", "cscode", cscode, "csname", customer);
+            NewContract("I", Unique("AQ"), Now(0), "N", "cscode", cscode, "csname", Unique("客户"));
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmContractAuditList"))
+            {
+                Wait(frm, null);
+                Assert.Equal(new[] { no }, Numbers(Query(frm, "csname", customer)));
+                NoWaitWindow(frm);
+            }
+        }
+
+        [Fact]
         public void InList_QueryFindsContractsByStateAndByPort()
         {
             string customer = Unique("客户"), approved = Unique("QS"), pending = Unique("QS"), port = Unique("Shanghai");
