@@ -52,19 +52,19 @@ namespace GalteZo.Setting.UI
             }
             if (UserName.Text != "")
             {
-                StrWhere = StrWhere + "and username like '%" + SqlText(UserName.Text) + "%' ";
+                StrWhere = StrWhere + " and username like '%" + SqlText(UserName.Text) + "%' ";
             }
             if (UserNO.Text != "")
             {
-                StrWhere = StrWhere + "and userno like '%" + SqlText(UserNO.Text) + "%' ";
+                StrWhere = StrWhere + " and userno like '%" + SqlText(UserNO.Text) + "%' ";
             }
             if (Reason.Text != "")
             {
-                StrWhere = StrWhere + "and Reason like '%" + SqlText(Reason.Text) + "%' ";
+                StrWhere = StrWhere + " and Reason like '%" + SqlText(Reason.Text) + "%' ";
             }
             if (dept.Text != "")
             {
-                StrWhere = StrWhere + "and dept like '%" + SqlText(dept.Text) + "%' ";
+                StrWhere = StrWhere + " and dept like '%" + SqlText(dept.Text) + "%' ";
             }
             // Setting DialogResult closes the modal dialog and signals the caller to read
             // StrWhere.
