@@ -64,6 +64,12 @@ namespace GalteZo.Setting.UI
                 ActiveControl = UserNO;
                 return;
             }
+            if (UserPwd.Text != UserPwd2.Text)
+            {
+                BaseOp.Msg("两次输入的密码不一致！");
+                ActiveControl = UserPwd2;
+                return;
+            }
             MyBinding.EndCurrentEdit();
             if (this.Logic.SaveData(MySet) == -1)
             {

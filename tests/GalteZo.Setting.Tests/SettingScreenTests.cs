@@ -181,6 +181,27 @@ namespace GalteZo.Setting.Tests
             }
         }
 
+        /// <summary>用户注册 saved with 确认密码 not the password typed above it: told so, and nothing is saved.</summary>
+        [Fact]
+        public void UserReg_WithTheConfirmationDifferent_IsRefusedAndNotSaved()
+        {
+            using (Form frm = Open(UI, "FrmUserReg"))
+            {
+                long id = Convert.ToInt64(Field<DataSet>(frm, "MySet").Tables[0].Rows[0]["userregid"]);
+                foreach (string[] typed in new[] { new[] { "UserNO", "reg" + id }, new[] { "UserPwd", "p1" }, new[] { "UserPwd2", "p2" } })
+                {
+                    Control box = Field<Control>(frm, typed[0]);
+                    box.Focus();
+                    box.Text = typed[1];
+                }
+                Field<Control>(frm, "tel").Focus();
+                bool told = false;
+                Drive<FrmMsg>(() => Click(frm, "Btn_Save_Click"), box => { told = true; box.Close(); return true; });
+                Assert.True(told);
+                Assert.Equal("0", Value("select count(*) from userreg where userregid=" + id));
+            }
+        }
+
         [Theory]
         [InlineData("FrmSetImXmlList", "ImportXml", "FrmSetImXml")]
         [InlineData("FrmSetEdiXmlList", "EditXml", "FrmSetEdiXml")]
