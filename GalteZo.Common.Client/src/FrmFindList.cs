@@ -132,7 +132,7 @@ namespace GalteZo.Common.Client
 	{
 		public FrmFindUser(string arg_isMulSelect, string arg_isUser)
 			: base("选择员工", arg_isMulSelect,
-				"select u.userid, u.usercode as userno, u.username, d.name as dept from users u left join dept_t d on d.dept_id = u.deptid where u.isuse = 'Y' and (u.usercode like @key or u.username like @key) order by u.usercode")
+				"select u.userid, u.usercode as userno, u.username, d.name as dept, u.duty from users u left join dept_t d on d.dept_id = u.deptid where u.isuse = 'Y' and (u.usercode like @key or u.username like @key) order by u.usercode")
 		{
 		}
 	}

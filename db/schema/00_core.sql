@@ -34,7 +34,7 @@ create table dept_t (dept_id int not null primary key, parent_id bigint, name nv
 create table users (userid bigint not null primary key, usercode nvarchar(20) not null collate nocase, username nvarchar(50),
 	password nvarchar(20), logincount int default 0, ip nvarchar(20), maclist nvarchar(500), logdate nvarchar(20),
 	zjgsid bigint, deptid int, empid bigint, groupid bigint, usertel nvarchar(50), useroffadd nvarchar(200),
-	reminder nvarchar(200), feerang nvarchar(20), datarang nvarchar(20), isuse nvarchar(1) default 'Y');
+	reminder nvarchar(200), feerang nvarchar(20), datarang nvarchar(20), isuse nvarchar(1) default 'Y', duty nvarchar(50));
 create unique index users_usercode on users (usercode);
 create table userrole (userroleid bigint not null primary key, rolename nvarchar(50), roletype int default 0,
 	ifright bit default 1, zjgsid bigint);
