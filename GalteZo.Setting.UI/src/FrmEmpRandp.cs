@@ -279,10 +279,10 @@ private void Btn_Sh_Click(object sender, EventArgs e)
             DataRow[] drSelected = BaseOp.SelectUser("审批人", "Y");
             if (drSelected != null)
             {
-                // The row the picker returns fills the approver, the user number and name, and the
-                // outgoing department and duty all together, so these fields always describe the
-                // same person. Only the first selected row is used.
-                MySet.Tables[0].Rows[0]["Checkman"] = drSelected[0]["userno"];
+                // The row the picker returns fills the member's number and name, and the outgoing
+                // department and duty all together, so these fields always describe the same person;
+                // the approver (Checkman) is typed in its own box and left as it is. Only the first
+                // selected row is used.
                 MySet.Tables[0].Rows[0]["userno"] = drSelected[0]["userno"];
                 MySet.Tables[0].Rows[0]["username"] = drSelected[0]["username"]; ;
                 MySet.Tables[0].Rows[0]["Bdept"] = drSelected[0]["Dept"];  //部门             

@@ -147,6 +147,34 @@ namespace GalteZo.Setting.Tests
             }
         }
 
+        /// <summary>人员转档 with its 审核人 typed, then the member picked with the button beside 会员编号: the member fills in, 审核人 stays.</summary>
+        [Fact]
+        public void EmployeeRandp_MemberPicked_KeepsTheApproverTyped()
+        {
+            using (Form frm = Open(UI, "FrmEmpRandpList"))
+            {
+                Listed(frm);
+                Click(frm, "Btn_Add_Click");
+                using (Form add = frm.OwnedForms.Single(f => f.GetType().Name == "FrmEmpRandp"))
+                {
+                    Control checkman = Field<Control>(add, "Checkman");
+                    checkman.Focus();
+                    checkman.Text = "审核人甲";
+                    Field<Control>(add, "memo").Focus();
+                    Drive<FrmFindUser>(() => Click(add, "Btn_Sh_Click"), dlg =>
+                    {
+                        Field<TextBox>(dlg, "Txt_Key").Text = "admin";
+                        dlg.Query();
+                        dlg.Confirm();
+                        return true;
+                    });
+                    DataRow row = Field<DataSet>(add, "MySet").Tables[0].Rows[0];
+                    Assert.Equal("admin", row["userno"]);
+                    Assert.Equal("审核人甲", row["Checkman"]);
+                }
+            }
+        }
+
         [Fact]
         public void EmployeeQuery_WithoutCriteriaListsAll_WithANumberOnlyThatEmployee()
         {
