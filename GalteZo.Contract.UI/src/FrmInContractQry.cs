@@ -55,7 +55,7 @@ namespace GalteZo.Contract.UI
             if (bargaintype.Text.Length > 0) { StrWhere = StrWhere + " and a.bargaintype like '%" + bargaintype.Text.Replace("'", "''") + "%'"; }
 
             if (contractdate_bg.Text.Length > 0) { StrWhere = StrWhere + " and a.contractdate >= '" + contractdate_bg.Text.Replace("'", "''") + AppSet.sDateBg; }
-            if (contractdate_ed.Text.Length > 0) { StrWhere = StrWhere + " and a.contractdate <= '" + contractdate_ed.Text.Replace("'", "''") + AppSet.sDateBg; }
+            if (contractdate_ed.Text.Length > 0) { StrWhere = StrWhere + " and a.contractdate <= '" + contractdate_ed.Text.Replace("'", "''") + AppSet.sDateEd; }
 
             if (createtime_bg.Text.Length > 0) { StrWhere = StrWhere + " and a.createtime >= '" + createtime_bg.Text.Replace("'", "''") + AppSet.sDateBg; }
             if (createtime_ed.Text.Length > 0) { StrWhere = StrWhere + " and a.createtime <= '" + createtime_ed.Text.Replace("'", "''") + AppSet.sDateEd; }

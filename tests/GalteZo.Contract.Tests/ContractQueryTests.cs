@@ -61,12 +61,16 @@ namespace GalteZo.Contract.Tests
             string no = Unique("TQ"), customer = Unique("客户");
             NewContract("InAndOut", no, Now(0), "未审核", "csname", customer);
             NewContract("InAndOut", Unique("TQ"), Now(0), "未审核", "csname", Unique("客户"));
+            string late = Unique("TQ"), lateCustomer = Unique("客户");
+            NewContract("InAndOut", late, Now(0), "未审核", "csname", lateCustomer, "contractdate", DateTime.Now.ToString("yyyy-MM-dd") + " 23:00:00");
 
             using (Answers answers = new Answers())
             using (Form frm = Open(UI, "FrmContractTipList"))
             {
                 Wait(frm, null);
                 Assert.Equal(new[] { no }, Numbers(Query(frm, "csname", customer)));
+                // 合同日期 up to today takes in a contract dated later today
+                Assert.Equal(new[] { late }, Numbers(Query(frm, "csname", lateCustomer, "contractdate_ed", DateTime.Now.ToString("yyyy-MM-dd"))));
                 NoWaitWindow(frm);
             }
         }
