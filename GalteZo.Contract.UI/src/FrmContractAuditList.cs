@@ -523,8 +523,12 @@ namespace GalteZo.Contract.UI
             {
                 this.FrmMessage.Close();
             }
-            // The report file is the menu item's Tag plus ".frx". If DoWork threw, PrintSet still
-            // holds the previous result or null.
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
+            // The report file is the menu item's Tag plus ".frx".
             BaseOp.Print(this.PrintSet, this.strReportname + ".frx", "", "");
         }
 

@@ -1035,6 +1035,11 @@ namespace GalteZo.Contract.UI
             {
                 this.FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             BaseOp.Print(this.PrintSet, this.strReportname + "报关委托书", "", "");
         }
 

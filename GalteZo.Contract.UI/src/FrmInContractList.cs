@@ -247,6 +247,11 @@ namespace GalteZo.Contract.UI
             {
                 this.FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             BaseOp.Print(PrintSet, strReportname + ".frx", "", "");
         }
 

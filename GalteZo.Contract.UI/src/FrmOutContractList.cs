@@ -282,6 +282,11 @@ namespace GalteZo.Contract.UI
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             BaseOp.Print(PrintSet, strReportname + ".frx", "", "");
         }
         #endregion
