@@ -260,10 +260,10 @@ namespace GalteZo.Financia.Logic
                      "T_Refundrow.SupplierName,T_Refundrow.SupplierMark,receiving,T_Operator.ChaName as OperatorName,"+
                      "T_Dept.ChaName as deptname,T_Refundrow.totalmoney, "+
                     "T_Refundrow.Remark  "+
-                    "from T_Refundmove join T_Operator on T_Refundmove.operatorid=T_Operator.ID "+
+                    "from T_Refundrow join T_Operator on T_Refundrow.operatorid=T_Operator.ID "+
                     ", T_Dept "+
-                    "where  T_refundmove.id in (" + SafeIdList(RefundIDlist) + ") " +
-                    "and T_Refundmove.operatordeptid=T_Dept.id order by T_Refundmove.checkdate,T_Refundmove.id desc");
+                    "where  T_Refundrow.id in (" + SafeIdList(RefundIDlist) + ") " +
+                    "and T_Refundrow.operatordeptid=T_Dept.id order by T_Refundrow.checkdate,T_Refundrow.id desc");
 
         }
 
