@@ -70,11 +70,13 @@ namespace GalteZo.Job.Logic
 
 
                 string memberid = Store.Rows[0]["memberid"].ToString();
-                // The bill number is the member's highest billno plus one, appended to memberid.
-                // For example, a max of 7 for member "A12" gives "A12-00008".
-                int billno = int.Parse(GalteZo.Common.Client.BaseOp.GetValue("select (max(billno)+1) from T_Store where memberid= '" + memberid.Replace("'", "''") + "'"));
+                // The bill number is the highest billno of the member's bills and of the bills split
+                // from them, plus one, appended to memberid and kept in billno. For example, a max
+                // of 7 for member "A12" gives "A12-00008".
+                int billno = int.Parse(GalteZo.Common.Client.BaseOp.GetValue("select (max(billno)+1) from T_Store where memberid= '" + memberid.Replace("'", "''") + "' or memberid like '" + memberid.Replace("'", "''") + "-%'"));
 
                 dtCopy.Rows[0]["memberid"] = (memberid + "-" + billno.ToString("00000"));
+                dtCopy.Rows[0]["billno"] = billno;
                 //分配单号
 
                 for (int i = 0; i < CustomsDetail.Rows.Count; i++)
