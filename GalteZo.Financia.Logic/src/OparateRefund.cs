@@ -17,7 +17,7 @@ namespace GalteZo.Financia.Logic
 
         public string isAuditing(long Arg_RefundID)
         {
-            return BaseOp.GetValue("select Auditing from T_REFUNDMOVE where ID=" + Arg_RefundID.ToString() + " and Auditing in('1','2')");
+            return BaseOp.GetValue("select Auditing from t_refundrow where ID=" + Arg_RefundID.ToString() + " and Auditing in('1','2')");
         }
 
         public void IniRefund(DataTable arg_table)
