@@ -23,7 +23,7 @@ namespace GalteZo.Store.Logic
             }
             if (GalteZo.Common.Client.GetBaseData.UserWhs.Rows.Count > 0)
             {
-                result = result + " and f.swhid in (select whid from SYS_RelationsEx where userid= " + GalteZo.Common.Client.BaseOp.Userid.ToString() + " and RelationsType='CanSeeWareHouseRight' )";
+                result = result + " and f.whid in (select whid from SYS_RelationsEx where userid= " + GalteZo.Common.Client.BaseOp.Userid.ToString() + " and RelationsType='CanSeeWareHouseRight' )";
             }
             if (GalteZo.Common.Client.GetBaseData.UserStoretype.Rows.Count > 0)
             {
