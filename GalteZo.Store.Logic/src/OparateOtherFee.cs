@@ -27,7 +27,7 @@ namespace GalteZo.Store.Logic
             }
             if (GalteZo.Common.Client.GetBaseData.UserStoretype.Rows.Count > 0)
             {
-                result = result + " and storetype in (select UserID from SYS_RelationsEx where RelationsType='StoretypeInRightOepArea' and userid= " + GalteZo.Common.Client.BaseOp.Userid.ToString() + " )";
+                result = result + " and storetype in (select storetype from userstoretype where userid= " + GalteZo.Common.Client.BaseOp.Userid.ToString() + " )";
             }
             return arg_where + result;
         }

@@ -116,7 +116,10 @@ namespace GalteZo.Store.Tests
             Assert.Equal("示例工厂", factories.Rows[0]["companyname"].ToString());
         }
 
-        /// <summary>A user whose data range is 部门 lists the other-fee bill made in their department (FrmOtheFeeList's list).</summary>
+        /// <summary>
+        /// A user whose data range is 部门 lists the other-fee bill made in their department (FrmOtheFeeList's list); so does the
+        /// user who may see only that bill's warehouse (WH01) and its store type.
+        /// </summary>
         [Fact]
         public void OtherFeeBill_MadeInTheDepartment_IsListedForADepartmentRange()
         {
@@ -124,8 +127,8 @@ namespace GalteZo.Store.Tests
             GetBaseData.UserQryRole();
             // the bill as OparateOtherFee.AddRow makes it (its save, BaseOp.SaveSql, builds its SQL from hidden strings), with a customer and a warehouse
             long id = BaseOp.GetTableId("STORE");
-            StoreTestData.Exec("insert into STORE (STOREID, STOREDATE, RADIOCSID, SALESWAREHOUSE, LOGPT, LOGUSER, LOGDEPT, LOGDEPTID, LOGUSED, LOGORG, LOGBILLSTATUS, BILLTYPE) " +
-                "values (@p0, @p1, 1, 1, 'OTHFEE', @p2, @p3, @p4, @p5, @p6, '-9', 'OtherCompareMMEMMSTYPE4')",
+            StoreTestData.Exec("insert into STORE (STOREID, STOREDATE, STORETYPE, RADIOCSID, SALESWAREHOUSE, LOGPT, LOGUSER, LOGDEPT, LOGDEPTID, LOGUSED, LOGORG, LOGBILLSTATUS, BILLTYPE) " +
+                "values (@p0, @p1, '一般', 1, 1, 'OTHFEE', @p2, @p3, @p4, @p5, @p6, '-9', 'OtherCompareMMEMMSTYPE4')",
                 id, DateTime.Today.ToString("yyyy-MM-dd"), BaseOp.Username, BaseOp.Dept, BaseOp.Deptid, BaseOp.Userid, BaseOp.Orgid);
 
             string range = BaseOp.Datarang;
@@ -133,10 +136,20 @@ namespace GalteZo.Store.Tests
             try
             {
                 Assert.Contains(new OparateOtherFee().OtheFeeList("").Rows.Cast<DataRow>(), r => Convert.ToInt64(r["id"]) == id);
+                StoreTestData.Exec("insert into userwhs (userid, whscode) values (@p0, 'WH01')", BaseOp.Userid);
+                StoreTestData.Exec("insert into userstoretype (userid, storetype) values (@p0, '一般')", BaseOp.Userid);
+                StoreTestData.Exec("insert into SYS_RelationsEx (userid, whid, RelationsType) values (@p0, 1, 'CanSeeWareHouseRight')", BaseOp.Userid);
+                GetBaseData.UserQryRole();
+                Assert.Contains(new OparateOtherFee().OtheFeeList("").Rows.Cast<DataRow>(), r => Convert.ToInt64(r["id"]) == id);
             }
             finally
             {
                 BaseOp.Datarang = range;
+                foreach (string table in new[] { "userwhs", "userstoretype", "SYS_RelationsEx" })
+                {
+                    StoreTestData.Exec("delete from " + table + " where userid=@p0", BaseOp.Userid);
+                }
+                GetBaseData.UserQryRole();
             }
         }
     }
