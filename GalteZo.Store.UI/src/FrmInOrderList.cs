@@ -644,6 +644,11 @@ namespace GalteZo.Store.UI
 
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A header click reports index -1 and is ignored.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
             string ColName = MainList.Columns[e.ColumnIndex].Name;
             // Only the status-history column opens the history dialog; clicks on other cells do
             // nothing.

@@ -11,7 +11,7 @@ namespace GalteZo.Store.Tests
     /// <summary>Store.UI's order screens (FrmNewInstore / FrmNewOutstore) with their goods lines typed into the grid.</summary>
     public partial class OutStoreScreenTests
     {
-        /// <summary>A new order made from an order list is an order of that list's kind (CK out-store, RK in-store) and is listed there.</summary>
+        /// <summary>A new order made from an order list is an order of that list's kind (CK out-store, RK in-store) and is listed there; a click on its row header does nothing.</summary>
         [Theory]
         [InlineData("FrmOutOrderList", "CK", 7.0)]
         [InlineData("FrmInOrderList", "RK", 4.0)]
@@ -31,6 +31,8 @@ namespace GalteZo.Store.Tests
                 DataRow shown = Query(list, " where orderno='" + orderno + "'").Single();
                 Assert.StartsWith(arg_prefix, shown["billno"].ToString());
                 Assert.Equal(arg_qty, System.Convert.ToDouble(shown["suminformqty"]));
+                // a click on the row's header (column index -1) does nothing
+                Call(list, "MainList_CellClick", Listed(list), new DataGridViewCellEventArgs(-1, 0));
             }
         }
 
