@@ -865,13 +865,13 @@ namespace GalteZo.Store.UI
                         SumPdInfo();
                         SetSortNo();
                         this.BindingContext[MySet.Tables[1]].EndCurrentEdit();
+                        MySet.Tables[1].ColumnChanged +=
+                            new System.Data.DataColumnChangeEventHandler(StoreDetailChanged);
                     }
                     else
                     {
                         GalteZo.Common.Client.BaseOp.Msg("不允许删除，因为不是拆分而产生的行");
                     }
-                    MySet.Tables[1].ColumnChanged +=
-                        new System.Data.DataColumnChangeEventHandler(StoreDetailChanged);
 
                 }
             }

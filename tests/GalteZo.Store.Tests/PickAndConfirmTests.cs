@@ -123,8 +123,9 @@ namespace GalteZo.Store.Tests
         }
 
         /// <summary>
-        /// A line of 3 and the row split off it (storedetailid 0, as 拆分 leaves it) of 2, opened from FrmPickingList's 修改: the split
-        /// row deleted (删除, 是): the line notifies and picks 5 again and weighs 5 times its unit net weight of 2.
+        /// A line of 3 and the row split off it (storedetailid 0, as 拆分 leaves it) of 2, opened from FrmPickingList's 修改: 删除 on
+        /// the line is refused; the split row deleted (删除, 是): the line notifies and picks
+        /// 5 again and weighs 5 times its unit net weight of 2; its pick then set to 4, over the stock (none), asks once whether to split.
         /// </summary>
         [Fact]
         public void Picking_SplitRowDeleted_GoesBackIntoItsLine()
@@ -141,12 +142,24 @@ namespace GalteZo.Store.Tests
                 using (Form pick = list.OwnedForms.Single())
                 {
                     DataGridView lines = Field<DataGridView>(pick, "MainList");
+                    lines.CurrentCell = lines["Dgvpdno", 0];
+                    Click(pick, "Btn_DelPd_Click");
                     lines.CurrentCell = lines["Dgvpdno", 1];
                     Click(pick, "Btn_DelPd_Click");
-                    Assert.Equal(new[] { "是否删除拣货单明细" }, messages);
+                    Assert.Equal(new[] { "是否删除拣货单明细", "不允许删除，因为不是拆分而产生的行", "是否删除拣货单明细" }, messages);
                     // (Mono's Rows.RemoveAt drops the grid line but not its bound row, a known limit: the grid's lines are read)
                     DataGridViewRow line = lines.Rows.Cast<DataGridViewRow>().Single();
                     Assert.Equal(new[] { 5.0, 5.0, 10.0 }, new[] { "Dgvinformqty", "Dgvopqty", "Dgvnetweight" }.Select(c => Convert.ToDouble(line.Cells[c].Value)));
+                    answer.Stop();
+                    int asked = 0;
+                    lines.CurrentCell = line.Cells["Dgvopqty"];
+                    Drive<FrmMsg>(() => ((DataRowView)line.DataBoundItem).Row["opqty"] = 4, box =>
+                    {
+                        if (box.DialogResult == DialogResult.None) { asked++; box.DialogResult = DialogResult.No; }
+                        return false;
+                    });
+                    answer.Start();
+                    Assert.Equal(1, asked);
                     pick.Close();
                 }
             }
