@@ -929,6 +929,11 @@ namespace GalteZo.Store.UI
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void MainList_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
+            // A header click reports index -1 and is ignored.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
             string s_colname = ((System.Windows.Forms.DataGridView)sender).Columns[e.ColumnIndex].Name;
             // "Img" is the runtime Name given to the selec image column. Picking is allowed only
             // while Save is enabled, so documents locked by SetEnabled cannot be changed this way.

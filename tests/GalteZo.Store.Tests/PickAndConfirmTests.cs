@@ -123,8 +123,8 @@ namespace GalteZo.Store.Tests
         }
 
         /// <summary>
-        /// A line of 3 and the row split off it (storedetailid 0, as 拆分 leaves it) of 2, opened from FrmPickingList's 修改: 删除 on
-        /// the line is refused; the split row deleted (删除, 是): the line notifies and picks
+        /// A line of 3 and the row split off it (storedetailid 0, as 拆分 leaves it) of 2, opened from FrmPickingList's 修改: a click on
+        /// the line's row header does nothing; 删除 on the line is refused; the split row deleted (删除, 是): the line notifies and picks
         /// 5 again and weighs 5 times its unit net weight of 2; its pick then set to 4, over the stock (none), asks once whether to split.
         /// </summary>
         [Fact]
@@ -142,6 +142,7 @@ namespace GalteZo.Store.Tests
                 using (Form pick = list.OwnedForms.Single())
                 {
                     DataGridView lines = Field<DataGridView>(pick, "MainList");
+                    Call(pick, "MainList_CellClick", lines, new DataGridViewCellEventArgs(-1, 0));
                     lines.CurrentCell = lines["Dgvpdno", 0];
                     Click(pick, "Btn_DelPd_Click");
                     lines.CurrentCell = lines["Dgvpdno", 1];
