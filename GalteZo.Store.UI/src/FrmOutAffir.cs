@@ -442,6 +442,11 @@ namespace GalteZo.Store.UI
         #region MainList_CellClick
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A header click reports index -1 and is ignored.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
             String strColName = MainList.Columns[e.ColumnIndex].Name;
             if (strColName == "Link")
             {

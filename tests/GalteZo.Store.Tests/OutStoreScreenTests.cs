@@ -74,6 +74,7 @@ namespace GalteZo.Store.Tests
                 Click(list, "Btn_Modify_Click");
                 using (Form affirm = list.OwnedForms.Single())
                 {
+                    Call(affirm, "MainList_CellClick", Field<DataGridView>(affirm, "MainList"), new DataGridViewCellEventArgs(-1, 0));
                     Field<Control>(affirm, "safer").Text = "张三";
                     Field<Control>(affirm, "driver").Text = "王五";
                     Field<DateTimePicker>(affirm, "workdate").Value = workday;
