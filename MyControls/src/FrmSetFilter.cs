@@ -151,8 +151,9 @@ namespace MyControls
             string strRight = "";
 
             // Each row is appended as relate + left bracket + column + operator + value + right
-            // bracket, with no separators but the spaces around like / not like. The other spacing
-            // comes from the leading space in relate and the Replace after the loop.
+            // bracket (a range as two comparisons), with no separators but the spaces around like /
+            // not like and in a range. The other spacing comes from the leading space in relate and
+            // the Replace after the loop.
             StringBuilder builder = new StringBuilder();
             //遍历数据
             for (int i = 0; i < MainList.Rows.Count; i++)
@@ -187,12 +188,21 @@ namespace MyControls
                 if (builder.Length == 0) relate = "";
 
                 //根据不同的类型加入过滤信息
-                //范围的分支 不带数值
+                //范围的分支 两端以 and 相连
                 if (operate == "Between" || operate == "not Between")
                 {
-                    // Range operators append no value. Only the logic word, brackets, column and
-                    // operator are written.
-                    builder.Append(relate + strLeft + strcol + operate + strRight);
+                    // The two ends are typed in the value cell joined by "and", as SQL's between
+                    // takes them ("1 and 5"). RowFilter has no between, so the range is written as
+                    // "(col>=1 and col<=5)", with "not " before it for not Between. Numbers go
+                    // unquoted and other values quoted, as in the switch below.
+                    string[] ends = strvalue.Split(new string[] { " and " }, StringSplitOptions.None);
+                    string quote = (coltype == "decimal" || coltype == "int32") ? "" : "'";
+                    if (ends.Length != 2 || (quote == "" && !(isNum(ends[0]) && isNum(ends[1]))) || (coltype == "datetime" && !(isDatetime(ends[0]) && isDatetime(ends[1]))))
+                    {
+                        MessageBox.Show("范围请输入以 and 相连的两端, 如: 1 and 5!", "请检查", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    builder.Append(relate + strLeft + (operate == "Between" ? "(" : "not (") + strcol + ">=" + quote + ends[0].Trim() + quote + " and " + strcol + "<=" + quote + ends[1].Trim() + quote + ")" + strRight);
                 }
                 else
                 {
@@ -504,8 +514,8 @@ namespace MyControls
 
                     rowope = Operatetable.NewRow();
                     Operatetable.Rows.Add(rowope);
-                    // The operator name is inserted verbatim between column and value, so its
-                    // exact text and case go into the condition.
+                    // Btn_Ok_Click knows the range operators by these exact names and writes
+                    // them as two comparisons.
                     rowope["operate_name"] = "Between";
                     rowope["operate_text"] = "范围";
                     rowope["autoCode"] = GetFirstLetter("范围");

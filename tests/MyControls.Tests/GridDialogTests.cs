@@ -210,18 +210,21 @@ namespace MyControls.Tests
             Assert.Equal(new[] { "5", "3", "7", "9" }, Column("qty"));
         }
 
-        /// <summary>Adds a condition row in the filter dialog and picks its column the way the user does.</summary>
-        private static void AddCondition(FrmSetFilter dlg, string column, string value)
+        /// <summary>Adds a condition row in the filter dialog and picks its column (and operator) the way the user does.</summary>
+        private static void AddCondition(FrmSetFilter dlg, string column, string value, string operate = null)
         {
             DataGridView list = dlg.MainList;
             Click(dlg, "Btn_Add");
             int row = list.Rows.Count - 1;
-            list.CurrentCell = list["col_text", row];
-            list.BeginEdit(true);
-            DataWindow picker = (DataWindow)list.EditingControl;
-            picker.SelectedIndex = picker.Items.Cast<DataRowView>().ToList().FindIndex(r => r["col_name"].ToString() == column);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { EventArgs.Empty });
-            list.EndEdit();
+            foreach (string cell in operate == null ? new[] { "col_text" } : new[] { "col_text", "operate_text" })
+            {
+                list.CurrentCell = list[cell, row];
+                list.BeginEdit(true);
+                DataWindow picker = (DataWindow)list.EditingControl;
+                picker.SelectedIndex = picker.Items.Cast<DataRowView>().ToList().FindIndex(r => cell == "col_text" ? r["col_name"].ToString() == column : r["operate_name"].ToString() == operate);
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { EventArgs.Empty });
+                list.EndEdit();
+            }
             // The value is typed into the value cell's editor.
             list.CurrentCell = list["value", row];
             list.BeginEdit(true);
@@ -235,11 +238,13 @@ namespace MyControls.Tests
             Drive<FrmSetFilter>(() => typeof(MyDataGridView).GetMethod("ItemFilter_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { null, EventArgs.Empty }), dlg =>
             {
                 AddCondition(dlg, "qty", "5");
+                // A range (范围) has its two ends joined by "and"; RowFilter has no between.
+                AddCondition(dlg, "qty", "1 and 8", "Between");
                 Click(dlg, "Btn_Ok");
-                Assert.Equal("qty>5", dlg.strWhere);
+                Assert.Equal("qty>5 and (qty>=1 and  qty<=8)", dlg.strWhere);
             });
 
-            Assert.Equal(new[] { "b", "c" }, Column("name"));
+            Assert.Equal(new[] { "b" }, Column("name"));
         }
 
         [Fact]
