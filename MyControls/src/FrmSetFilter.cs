@@ -152,8 +152,7 @@ namespace MyControls
 
             // Each row is appended as relate + left bracket + column + operator + value + right
             // bracket (a range as two comparisons), with no separators but the spaces around like /
-            // not like and in a range. The other spacing comes from the leading space in relate and
-            // the Replace after the loop.
+            // not like and in a range. The other spacing comes from the spaces around relate.
             StringBuilder builder = new StringBuilder();
             //遍历数据
             for (int i = 0; i < MainList.Rows.Count; i++)
@@ -175,7 +174,10 @@ namespace MyControls
                 //类型
                 coltype = MainList["col_type", i].Value.ToString().ToLower();
                 //逻辑
-                relate = MainList["relate", i].Value.ToString();
+                // Relate values are " and" / " or" with no trailing space. This adds one, so "A>1
+                // andB>2" becomes "A>1 and B>2"; only relate gets it, so a value such as 'x or y'
+                // keeps its text.
+                relate = MainList["relate", i].Value.ToString().Replace(" and", " and ").Replace(" or", " or ");
                 //右括弧
                 strRight = MainList["RightKh", i].Value.ToString().ToLower();
                 //数据类型为空
@@ -278,9 +280,6 @@ namespace MyControls
             }
 
             strWhere = builder.ToString();
-            // Relate values are " and" / " or" with no trailing space. This adds one, so "A>1
-            // andB>2" becomes "A>1 and B>2".
-            strWhere = strWhere.Replace(" and", " and ").Replace(" or", " or ");
             //是否是直接过滤 还是 仅仅是生成字符串
             if (isFilter == true)
             {

@@ -241,7 +241,7 @@ namespace MyControls.Tests
                 // A range (范围) has its two ends joined by "and"; RowFilter has no between.
                 AddCondition(dlg, "qty", "1 and 8", "Between");
                 Click(dlg, "Btn_Ok");
-                Assert.Equal("qty>5 and (qty>=1 and  qty<=8)", dlg.strWhere);
+                Assert.Equal("qty>5 and (qty>=1 and qty<=8)", dlg.strWhere);
             });
 
             Assert.Equal(new[] { "b" }, Column("name"));
@@ -289,10 +289,11 @@ namespace MyControls.Tests
             {
                 AddCondition(dlg, "qty", "5");
                 AddCondition(dlg, "name", "b");
+                AddCondition(dlg, "memo", "x or y");
                 Click(dlg, "Btn_Ok");
             });
 
-            Assert.Equal(" and (qty>5 and name>'b')", where);
+            Assert.Equal(" and (qty>5 and name>'b' and memo>'x or y')", where);
             Assert.Equal(3, grid.Rows.Count);
         }
 
