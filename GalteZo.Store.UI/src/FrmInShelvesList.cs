@@ -342,8 +342,9 @@ namespace GalteZo.Store.UI
         private void MyPrintWork_DoWork(object sender, DoWorkEventArgs e)
         {
             // PrintType and ReportFile are set on the UI thread just before RunWorkerAsync. The
-            // IsBusy check in each print button keeps them fixed while this runs.
-            if (PrintType == "入库清单")
+            // IsBusy check in each print button keeps them fixed while this runs. Btn_Qs's slip
+            // (入库单退库单) prints the bill's data in its own layout, as the sibling lists' Btn_Qs do.
+            if (PrintType == "入库清单" || PrintType == "入库单退库单")
             {
                 PrintSet = Logic.BillPrint(Int64.Parse(e.Argument.ToString()));
 
