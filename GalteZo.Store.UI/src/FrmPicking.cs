@@ -509,10 +509,10 @@ namespace GalteZo.Store.UI
 
             if (MainList.Rows.Count > 0)
             {
-                // realopdate receives the product name of the current grid row, exactly as
-                // written.
+                // realopdate, the date the pick was really done, is the day of the save, written
+                // as instoredate is below.
                 MySet.Tables[0].Rows[0]["realopdate"] =
-                    MainList["Dgvpdname", MainList.CurrentRow.Index].Value;
+                    System.DateTime.Now.ToString("yyyy-MM-dd");
             }
 
             // Each row is checked in grid order and the save stops at the first failure, so later

@@ -36,6 +36,8 @@ namespace GalteZo.Store.Tests
             Assert.Equal(stockid, Convert.ToInt64(line["trackid"]));
             Assert.Equal("B-02-03", line["whsareano"]);
             Assert.Equal(4.0, Convert.ToDouble(line["opqty"]));
+            // the pick's real operation date is the day of the save, not a goods name
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), new OparateOutStore().RetrieveRow(outid).Tables[0].Rows[0]["realopdate"]);
         }
 
         /// <summary>
