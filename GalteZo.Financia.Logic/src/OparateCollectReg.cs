@@ -68,8 +68,8 @@ namespace GalteZo.Financia.Logic
         /// </summary>
         public void IniCollectRegFile(DataTable arg_table)
         {
-            arg_table.Columns.Add("cfilename", System.Type.GetType("System.Decimal"));//文件名
-            arg_table.Columns.Add("cfilepath", System.Type.GetType("System.Decimal"));//文件路径
+            arg_table.Columns.Add("cfilename", System.Type.GetType("System.String"));//文件名
+            arg_table.Columns.Add("cfilepath", System.Type.GetType("System.String"));//文件路径
 
             arg_table.Columns.Add("valuerowstate", System.Type.GetType("System.String"));//行状态
             arg_table.Columns.Add("valueorgid", System.Type.GetType("System.String"));//归属组织

@@ -85,7 +85,12 @@ namespace GalteZo.Financia.Tests
             long id = Convert.ToInt64(set.Tables[0].Rows[0]["idra"]);
             set.Tables[0].Rows[0]["cCode"] = "CR-" + id;
             set.Tables[0].Rows[0]["nfillmatqty"] = 500m;
-            Store(set, new[] { "cr_register" }, new[] { "idra" });
+            set.Tables[1].Rows.Add(set.Tables[1].NewRow());
+            set.Tables[1].Rows[0]["cfilename"] = "回单-" + id + ".pdf";
+            set.Tables[1].Rows[0]["cfilepath"] = "cr_register/" + id;
+            set.Tables[1].Rows[0]["idra"] = id;
+            Store(set, new[] { "cr_register", "cr_registerfile" }, new[] { "idra", "cfilename" });
+            Assert.Equal("cr_register/" + id, BaseOp.GetValue("select cfilepath from cr_registerfile where idra = " + id));
 
             Assert.True(Lists(logic.RetrieveList(""), "idra", id));
             Assert.False(Lists(logic.RetrieveYeList(""), "idra", id));
