@@ -30,12 +30,12 @@ namespace GalteZo.Financia.Logic
             arg_table.Columns.Add("valuedeptid", System.Type.GetType("System.Decimal"));//归属部门
             arg_table.Columns.Add("itrantypecode", System.Type.GetType("System.Decimal"));//审核状态
             arg_table.Columns.Add("idprincipalcode", System.Type.GetType("System.Decimal"));
-            arg_table.Columns.Add("cupdatename", System.Type.GetType("System.Decimal"));//修改人姓名
+            arg_table.Columns.Add("cupdatename", System.Type.GetType("System.String"));//修改人姓名
             arg_table.Columns.Add("cIsCancell", System.Type.GetType("System.Decimal"));//是否已删除
             arg_table.Columns.Add("cnsettlecode", System.Type.GetType("System.Decimal"));//会计月
-            arg_table.Columns.Add("dupdatedate", System.Type.GetType("System.Decimal"));//修改日期
+            arg_table.Columns.Add("dupdatedate", System.Type.GetType("System.String"));//修改日期
             arg_table.Columns.Add("ssell_stockid", System.Type.GetType("System.Decimal"));
-            arg_table.Columns.Add("cUserName", System.Type.GetType("System.Decimal"));//单据录入人
+            arg_table.Columns.Add("cUserName", System.Type.GetType("System.String"));//单据录入人
             arg_table.Columns.Add("cCode", System.Type.GetType("System.String"));//单据号
             arg_table.Columns.Add("cdatetime", System.Type.GetType("System.String"));//时间
             arg_table.Columns.Add("csprincode", System.Type.GetType("System.String"));//客户编码

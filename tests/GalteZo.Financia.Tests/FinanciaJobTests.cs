@@ -85,6 +85,7 @@ namespace GalteZo.Financia.Tests
             long id = Convert.ToInt64(set.Tables[0].Rows[0]["idra"]);
             set.Tables[0].Rows[0]["cCode"] = "CR-" + id;
             set.Tables[0].Rows[0]["nfillmatqty"] = 500m;
+            set.Tables[0].Rows[0]["cUserName"] = BaseOp.Username;
             set.Tables[1].Rows.Add(set.Tables[1].NewRow());
             set.Tables[1].Rows[0]["cfilename"] = "回单-" + id + ".pdf";
             set.Tables[1].Rows[0]["cfilepath"] = "cr_register/" + id;
