@@ -324,7 +324,7 @@ namespace GalteZo.Financia.Logic
             DataTable tableD = arg_dataset.Tables[1];
             object bod = tableD.Compute("sum(exp)", "");
             amt = (bod == DBNull.Value) ? 0 : double.Parse(bod.ToString());
-            tableM.Rows[0]["Accbill_Ftot"] = amt.ToString("####.##");
+            tableM.Rows[0]["Accbill_Ftot"] = amt.ToString("0.##");
         }
 
         #endregion

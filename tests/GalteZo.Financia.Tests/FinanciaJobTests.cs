@@ -63,6 +63,10 @@ namespace GalteZo.Financia.Tests
             logic.ComputBillAmt(set);
             Assert.Equal(2, set.Tables[1].Select("Accbill_MID = " + mid).Length);
             Assert.Equal("99.75", set.Tables[0].Rows[0]["Accbill_Ftot"].ToString());
+            set.Tables[1].Rows[0]["exp"] = 0m;
+            set.Tables[1].Rows[1]["exp"] = 0m;
+            logic.ComputBillAmt(set);
+            Assert.Equal("0", set.Tables[0].Rows[0]["Accbill_Ftot"].ToString());
             Store(set, new[] { "Grd_Accexpense_M" }, new[] { "Accbill_MID" });
 
             // the NEW/ING/PASS steps keep Accbill_Audit; the screens' state (Auditing) is isAuditing's (ExpenseApprovalTests)
