@@ -928,7 +928,7 @@ namespace GalteZo.Financia.Logic
             Arg_ToRow["Accbill_Deptid"] = Arg_FromRow["Accbill_Deptid"];
             Arg_ToRow["Accbill_BillState"] = "未审核";
             decimal Lo_amt = Convert.ToDecimal(Arg_FromRow[StringResources.StringLookup.D75ygOBQH(9594)]);
-            decimal Lo_paid = Convert.ToDecimal(Arg_FromRow["Accbill_Exrate"]);
+            decimal Lo_paid = Convert.ToDecimal(Arg_FromRow["Accbill_Fhadpayamt"]);
             Arg_ToRow[StringResources.StringLookup.D75ygOBQH(15980)] = Lo_amt - Lo_paid;
         }
         public long CarryFeePay(string arg_accbill_mid)
