@@ -819,8 +819,8 @@ namespace GalteZo.Financia.Logic
                         if (new_Mid > 0L)
                         {
                             ls_ds.AcceptChanges();
+                            new_Mid = Lo_NewMid;
                         }
-                        new_Mid = Lo_NewMid;
                     }
                 }
                 else
@@ -861,9 +861,9 @@ namespace GalteZo.Financia.Logic
                         if (new_Mid != -1L)
                         {
                             ds.AcceptChanges();
+                            new_Mid = long.Parse(ds.Tables[0].Rows[0]["Accbill_MID"].ToString());
                         }
                     }
-                    new_Mid = long.Parse(ds.Tables[0].Rows[0]["Accbill_MID"].ToString());
                 }
             }
             return new_Mid;
@@ -994,8 +994,8 @@ namespace GalteZo.Financia.Logic
                         if (Lo_Main_Mid > 0)
                         {
                             ls_ds.AcceptChanges();
+                            Lo_Main_Mid = Lo_NewMid;
                         }
-                        Lo_Main_Mid = Lo_NewMid;
                     }
 
                 }
@@ -1035,9 +1035,9 @@ namespace GalteZo.Financia.Logic
                         if (Lo_Main_Mid != -1)
                         {
                             ds.AcceptChanges();
+                            Lo_Main_Mid = long.Parse(ds.Tables[0].Rows[0]["Accbill_MID"].ToString());
                         }
                     }
-                    Lo_Main_Mid = long.Parse(ds.Tables[0].Rows[0]["Accbill_MID"].ToString());
                 }
             }
             return Lo_Main_Mid;
