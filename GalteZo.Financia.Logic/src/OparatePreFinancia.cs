@@ -98,7 +98,7 @@ namespace GalteZo.Financia.Logic
              }
             if (GetBaseData.UserCs.Rows.Count > 0)
             {
-                where += " and accbill_cs_id in(" + BaseOp.Userid.ToString() + ")";
+                where += " and accbill_cs_id in (select csid from b_cs where csno in (select cscode from useracl where userid=" + BaseOp.Userid.ToString() + "))";
             }
              return arg_where + where;
         }
