@@ -194,6 +194,7 @@ namespace GalteZo.Common.Client
                 return;
             }
             MainList.DataSource = Mytable;
+            OldRow = -1;
 
             if (FrmMessage != null)
             {

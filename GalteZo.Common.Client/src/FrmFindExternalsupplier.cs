@@ -161,6 +161,7 @@ namespace GalteZo.Common.Client
                 return;
             }
             MainList.DataSource = Mytable;
+            OldRow = -1;
             if (FrmMessage != null)
             {
                 FrmMessage.Close();

@@ -29,6 +29,18 @@ namespace GalteZo.Common.Client.Tests
 			Assert.Empty(Application.OpenForms.OfType<FrmMessage>());
 		}
 
+		[Fact]
+		public void FindAllcs_TicksARowAfterAQueryWithFewerRows()
+		{
+			// Two customers of the name, then the second alone; opened as the finance queries open it (single-select).
+			string name = "重查客户" + DateTime.Now.Ticks;
+			Client(BaseOp.GetTableId("client"), "R" + DateTime.Now.Ticks, name);
+			Client(BaseOp.GetTableId("client"), "R" + DateTime.Now.Ticks + "B", name + "乙");
+
+			// The tick after the second query is not taken for a row of the first.
+			TickAfterRequery<FrmFindAllcs>(() => BaseOp.SelectCs(""), name);
+		}
+
 		/// <summary>
 		/// The cells of the columns given in the first row the pick shows for a customer number, opened as the finance
 		/// queries open it (BaseOp.SelectCs("")): the number typed, the query, the row read, the pick closed.

@@ -73,6 +73,32 @@ namespace GalteZo.Common.Client.Tests
 			return true;
 		}
 
+		/// <summary>
+		/// Drives single-select pick dialog T, which open shows: the query for name (two rows), the last row's box
+		/// clicked, the query for name + "乙" (one row) and that row's box clicked; what a click throws is thrown.
+		/// </summary>
+		static void TickAfterRequery<T>(Action open, string name) where T : Form
+		{
+			int step = 0;
+			Exception failed = null;
+			Reported(() => Drive<T>(open, dlg =>
+			{
+				DataGridView grid = Field<DataGridView>(dlg, "MainList");
+				if (Field<BackgroundWorker>(dlg, "MyWork").IsBusy || (step > 0 && grid.Rows.Count != 3 - step)) return false;
+				try
+				{
+					if (step < 2) Field<Control>(dlg, "txt_csname").Text = step == 0 ? name : name + "乙";
+					if (step > 0) ClickBox(grid, grid.Rows[grid.Rows.Count - 1].Cells["selec"]);
+					if (step < 2) Click(dlg, "Btn_Qry_Click");
+				}
+				catch (Exception e) { failed = e; }
+				if (++step < 3 && failed == null) return false;
+				dlg.Close();
+				return true;
+			}));
+			if (failed != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
+		}
+
 		[Fact]
 		public void ModifyHistory_ShowsAContractsChangesRevisionByRevision()
 		{

@@ -30,6 +30,21 @@ namespace GalteZo.Common.Client.Tests
 		}
 
 		[Fact]
+		public void FindExternalsupplier_TicksARowAfterAQueryWithFewerRows()
+		{
+			// Two partners of the name, then the second alone; opened as FrmCs's supplier lines open it (single-select).
+			string name = "重查往来" + DateTime.Now.Ticks;
+			Client(BaseOp.GetTableId("client"), "S" + DateTime.Now.Ticks, name);
+			Client(BaseOp.GetTableId("client"), "S" + DateTime.Now.Ticks + "B", name + "乙");
+
+			// The tick after the second query is not taken for a row of the first.
+			using (FrmFindExternalsupplier dlg = new FrmFindExternalsupplier("false"))
+			{
+				TickAfterRequery<FrmFindExternalsupplier>(() => dlg.ShowDialog(), name);
+			}
+		}
+
+		[Fact]
 		public void FindExternalsupplier_WithAUsage_ListsOnlyThePartnersOfThatUsage()
 		{
 			// Two partners of the name, of type 1 and of type 2 (the dialog's cssubtypes).
