@@ -622,7 +622,9 @@ namespace GalteZo.Job.Logic
                 MySet = RetrieveRow(System.Int64.Parse(TransPortid));
                 MySet.Tables[0].Rows[0]["LastUpdateBy"] = BaseOp.Username;
                 MySet.Tables[0].Rows[0]["Lastupdatetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                DataRow[] rows = MySet.Tables[1].Select("tztruckno=" + Storeid);
+                string tztruckno = new CallCommonService().ReturnDataTable("Select tztruckno From gccm_store Where storeid=@storeid",
+                    new string[] { "@storeid" }, new object[] { Storeid }).Rows[0]["tztruckno"].ToString();
+                DataRow[] rows = MySet.Tables[1].Select("tztruckno='" + tztruckno.Replace("'", "''") + "'");
                 if (rows.Length > 0)
                 {
                     rows[0]["Attribute"] = "3"; //进本单据的都废弃               
