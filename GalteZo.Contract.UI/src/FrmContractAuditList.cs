@@ -108,7 +108,7 @@ namespace GalteZo.Contract.UI
                     else
                     {
                         // ContractID comes from a hidden grid column. A null or non-numeric value
-                        // throws, and the empty catch below ends the click with no message.
+                        // throws, and the catch below shows the error.
                         containerId = long.Parse(this.MainList["ContractID", this.MainList.CurrentRow.Index].Value.ToString());
                         // Status is re-read from the server rather than from the grid. "Y" stops
                         // approval and shows the message in the else branch.
@@ -155,8 +155,9 @@ namespace GalteZo.Contract.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -173,8 +174,7 @@ namespace GalteZo.Contract.UI
                     }
                     else
                     {
-                        // Same hidden-column parse as approval. A failure ends silently in the
-                        // catch.
+                        // Same hidden-column parse as approval. A failure is shown by the catch.
                         containerId = long.Parse(this.MainList["ContractID", this.MainList.CurrentRow.Index].Value.ToString());
                         string s = this.Logic.isBillAudit(containerId);
                         // "Y" is refused with a message. "R" is skipped without any message, so a
@@ -205,8 +205,9 @@ namespace GalteZo.Contract.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 

@@ -76,5 +76,30 @@ namespace GalteZo.Contract.Tests
                 Assert.Empty(answers.Messages);
             }
         }
+
+        /// <summary>With the server out of reach the approve and the send-back buttons fail: each shows the error (finds 93, 98).</summary>
+        [Theory]
+        [InlineData("FrmContractAuditList", "I", "Btn_Back_Click")]
+        public void List_ApproveAndSendBackShowAFailedServerCall(string screen, string jobtype, string back)
+        {
+            string cscode = Unique("CS"), no = Unique("SD");
+            Insert("useracl", "userid", BaseOp.Userid, "cscode", cscode);
+            NewContract(jobtype, no, Now(0), "待派工", "cscode", cscode, "billaudit", "N");
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, screen))
+            {
+                Pick(Wait(frm, null), no);
+                string url = BaseOp.UrlPath;
+                BaseOp.UrlPath = "http://127.0.0.1:1";
+                try
+                {
+                    Click(frm, "Btn_Approve_Click");
+                    Click(frm, back);
+                }
+                finally { BaseOp.UrlPath = url; }
+                Assert.Equal(2, answers.Messages.Count);
+            }
+        }
     }
 }
