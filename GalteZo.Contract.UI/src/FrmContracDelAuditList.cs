@@ -267,7 +267,7 @@ namespace GalteZo.Contract.UI
 		/// <summary>
 		/// Reverses an approval. It stops when the row is flagged as already handled, or when
 		/// DelisAuditing returns the code that shows a message. It does nothing for the two codes
-		/// excluded below. Any exception is swallowed, so a parse or lookup failure ends silently.
+		/// excluded below. Any exception (a parse, lookup or server failure) is shown.
 		/// </summary>
 		private void Btn_Fdx_Click(object sender, EventArgs e)
 		{
@@ -306,8 +306,9 @@ namespace GalteZo.Contract.UI
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				BaseOp.Msg(ex.Message);
 			}
 		}
 

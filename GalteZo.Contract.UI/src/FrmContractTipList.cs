@@ -146,8 +146,9 @@ namespace GalteZo.Contract.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -179,8 +180,9 @@ namespace GalteZo.Contract.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 

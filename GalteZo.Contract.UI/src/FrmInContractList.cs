@@ -495,8 +495,9 @@ namespace GalteZo.Contract.UI
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -542,8 +543,9 @@ namespace GalteZo.Contract.UI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
 

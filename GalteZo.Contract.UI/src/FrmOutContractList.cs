@@ -537,7 +537,7 @@ namespace GalteZo.Contract.UI
             }
             catch (Exception ex)
             {
-
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -580,7 +580,7 @@ namespace GalteZo.Contract.UI
             }
             catch (Exception ex)
             {
-
+                BaseOp.Msg(ex.Message);
             }
         }
 

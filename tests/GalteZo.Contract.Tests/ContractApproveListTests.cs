@@ -77,9 +77,12 @@ namespace GalteZo.Contract.Tests
             }
         }
 
-        /// <summary>With the server out of reach the approve and the send-back buttons fail: each shows the error (finds 93, 98).</summary>
+        /// <summary>With the server out of reach the approve and the send-back buttons fail: each shows the error (finds 93, 98; the other lists' buttons alike).</summary>
         [Theory]
         [InlineData("FrmContractAuditList", "I", "Btn_Back_Click")]
+        [InlineData("FrmContractTipList", "InAndOut", "Btn_Back_Click")]
+        [InlineData("FrmInContractList", "FrmInContractList", "Btn_Fdx_Click")]
+        [InlineData("FrmOutContractList", "出口", "Btn_Fdx_Click")]
         public void List_ApproveAndSendBackShowAFailedServerCall(string screen, string jobtype, string back)
         {
             string cscode = Unique("CS"), no = Unique("SD");
