@@ -432,9 +432,9 @@ namespace GalteZo.Contract.UI
                 long recordkey;
                 long.TryParse(recordid, out recordkey);
                 string modifytime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                // int.Parse throws if the max query returns nothing, for example when no earlier
-                // revision row exists for this contract.
-                int _sortno = int.Parse(BaseOp.GetValue("select max(sortno) from modifymaster where contractid="+recordkey+" and fb='N'"));
+                // With no earlier revision row for this contract the max is taken as 0, so the
+                // first change log gets revision 1.
+                int _sortno = int.Parse(BaseOp.GetValue("select isnull(max(sortno),0) from modifymaster where contractid="+recordkey+" and fb='N'"));
                 _sortno++;
                 ModifyString = BaseOp.GetModifyData(MySet.Tables[0], dttag, "id", "id", "", "contractmaster", "'N'", _sortno.ToString(), modifytime);
                 ModifyString += BaseOp.GetModifyData(MySet.Tables[1], dttag, "id", "modifypdmaster", "sortno", "contractid", "headerid", _sortno.ToString(), modifytime);

@@ -52,13 +52,19 @@ namespace GalteZo.Contract.Tests
         /// The boxes the save asks for typed, 保存: the save sets isModify, translamt and the header's cspdname and runs on through
         /// Logic.SaveData, where BaseOp.SaveSql builds no statement from its hidden pieces (the known stop): nothing is stored,
         /// no box shows, and BaseOp.ShareData, the line after SaveData, puts the form's row into the list (its filter is hidden too).
+        /// 变更申请 on an approved contract opens it to log its changes: the save first numbers the change log, the first one of the
+        /// contract (no modifymaster row yet, find 79) too.
         /// </summary>
-        [Fact]
-        public void InList_EditedContractsSaveRunsToTheSaveSqlStop()
+        [Theory]
+        [InlineData("Btn_Modify_Click", "未审核")]
+        [InlineData("Btn_ModifyApp_ButtonClick", "已审核")]
+        public void InList_EditedContractsSaveRunsToTheSaveSqlStop(string button, string billaudit)
         {
             string no = Unique("IE");
+            // the server's change-log table, which the stand-in's db does not hold
+            BaseOp.ExcStr("create table if not exists modifymaster (contractid bigint, sortno int, fb nvarchar(10))");
             long id = NewContract("FrmInContractList", no, Now(0), "待派工", "csname", Unique("客户"), "storetype", "一般贸易", "isbranch", "否",
-                "scottare", "美国", "billcur", "USD", "sumcost", 1000m);
+                "scottare", "美国", "billcur", "USD", "sumcost", 1000m, "billaudit", billaudit);
             foreach (int n in new[] { 1, 2 })
                 Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "sortno", n, "pdno", "P" + n, "pdname", "品" + n,
                     "cspdno", "C" + n, "cspdname", "客品" + n, "ciqno", "Q" + n, "pdtype", "料件" + n, "iscommtax", "是");
@@ -67,7 +73,7 @@ namespace GalteZo.Contract.Tests
             using (Form frm = Open(UI, "FrmInContractList"))
             {
                 int shown = Refreshed(frm, no).DataGridView.Rows.Count;
-                Click(frm, "Btn_Modify_Click");
+                Click(frm, button);
                 using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
                 {
                     DataGridView lines = Field<DataGridView>(edit, "MainList");
