@@ -298,9 +298,13 @@ namespace GalteZo.Contract.UI
                             searchsyntax = searchsyntax + " and " + code + "='" + codevalue + "'";
                         }
                     }
+                    else
+                    {
+                        // An empty value asks for the field empty (null or ''), so a pair with an
+                        // empty field selects only its own rows.
+                        searchsyntax = (searchsyntax == "" ? "" : searchsyntax + " and ") + "isnull(" + code + ",'')=''";
+                    }
                 }
-                // If both fields are empty, the filter is empty and Select returns every row, so
-                // all rows get that number. A later pair can then overwrite it.
                 DataRow[] rows = MySet.Tables[1].Select(searchsyntax);
                 foreach (DataRow row in rows)
                 {

@@ -95,5 +95,30 @@ namespace GalteZo.Contract.Tests
                 Assert.All(answers.Messages, m => Assert.Contains("FrmInContract.IniDw", m));
             }
         }
+
+        /// <summary>归并序号 numbers the lines once per barcode/item-number pair; a pair with an empty field is a pair of its own (find 89).</summary>
+        [Fact]
+        public void InList_MergedLineNumbersKeepPairsWithEmptyFieldsApart()
+        {
+            string no = Unique("IG");
+            long id = NewContract("FrmInContractList", no, Now(0), "待派工");
+            string[,] pairs = { { "B1", "I1" }, { null, null }, { "B2", "I2" }, { null, null }, { "B2", null } };
+            for (int n = 0; n < pairs.GetLength(0); n++)
+                Insert("contractdetail", "id", BaseOp.GetTableId("contractdetail"), "contractid", id, "sortno", n + 1, "pdno", "P" + (n + 1),
+                    "barcode", (object)pairs[n, 0] ?? DBNull.Value, "itemno", (object)pairs[n, 1] ?? DBNull.Value);
+
+            using (Answers answers = new Answers())
+            using (Form frm = Open(UI, "FrmInContractList"))
+            {
+                Refreshed(frm, no);
+                Click(frm, "Btn_Modify_Click");
+                using (Form edit = frm.OwnedForms.Single(f => f.GetType().Name == "FrmInContract"))
+                {
+                    Click(edit, "Btn_GetItemNo_Click");
+                    Assert.Equal(new[] { "P1 1", "P2 2", "P3 3", "P4 2", "P5 4" }, Field<DataSet>(edit, "MySet").Tables[1].Rows.Cast<DataRow>()
+                        .Select(r => r["pdno"] + " " + r["sortno"]).OrderBy(t => t).ToArray());
+                }
+            }
+        }
     }
 }
